@@ -1,0 +1,12 @@
+namespace cyleTra.Data
+{
+    /// <summary>
+    /// Case applied to query text.
+    /// </summary>
+    public enum QueryStringFormat
+    {
+        None,
+        LowerCase,
+        UpperCase
+    }
+}

@@ -1,0 +1,228 @@
+using System;
+using com.zenvatix.swissqlapi.sql.statement.select;
+using System.Collections;
+using com.zenvatix.swissqlapi.sql.parser;
+using com.zenvatix.swissqlapi.sql.statement.query;
+using com.zenvatix.swissqlapi.sql.exception;
+using com.zenvatix.swissqlapi.sql.@object;
+
+namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
+{
+
+    public class repeat : FunctionCalls
+    {
+        public repeat()
+            : base()
+        {
+        }
+
+        public override void toOracle(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toOracleSelect(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+
+            FunctionArguments = fArguments;
+
+            Object column = FunctionArguments[0];
+
+            System.String repString = column.ToString();
+
+            if (column is SelectColumn)
+            {
+                SelectColumn countColumn = (SelectColumn)FunctionArguments[1];
+
+                if (countColumn.ColumnExpression[0] is System.String)
+                {
+                    try
+                    {
+                        int count = System.Int32.Parse((System.String)countColumn.ColumnExpression[0]);
+
+                        for (int i = 0; i < (count - 1); i++)
+                        {
+                            repString += "||" + column.ToString();
+                        }
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                }
+            }
+
+            FunctionArguments[0] = repString;
+
+            SupportClass.SetSize(FunctionArguments, 1);
+        }
+
+        public override void toMSSQLServer(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("REPLICATE");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toMSSQLServerSelect(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+            FunctionArguments = fArguments;
+        }
+
+        public override void toSybase(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("REPLICATE");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toSybaseSelect(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+            FunctionArguments = fArguments;
+        }
+
+        public override void toDB2(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("REPEAT");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toDB2Select(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+            FunctionArguments = fArguments;
+        }
+
+        public override void toPostgreSQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("REPEAT");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toPostgreSQLSelect(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+            FunctionArguments = fArguments;
+        }
+
+        public override void toMySQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("REPEAT");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toMySQLSelect(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+            FunctionArguments = fArguments;
+        }
+
+        public override void toANSISQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("REPEAT");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toANSISelect(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+            FunctionArguments = fArguments;
+        }
+
+        public override void toInformix(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+            functionName.setColumnName("");
+            ArrayList fArguments = new ArrayList(10);
+            for (int i = 0; i < FunctionArguments.Count; i++)
+            {
+                if (FunctionArguments[i] is SelectColumn)
+                {
+                    fArguments.Add(((SelectColumn)FunctionArguments[i]).toInformixSelect(to_sqs, from_sqs));
+                }
+                else
+                {
+                    fArguments.Add(FunctionArguments[i]);
+                }
+            }
+
+            FunctionArguments = fArguments;
+
+            Object column = FunctionArguments[0];
+
+            System.String repString = column.ToString();
+
+            if (column is SelectColumn)
+            {
+                SelectColumn countColumn = (SelectColumn)FunctionArguments[1];
+
+                if (countColumn.ColumnExpression[0] is System.String)
+                {
+                    try
+                    {
+                        int count = System.Int32.Parse((System.String)countColumn.ColumnExpression[0]);
+
+                        for (int i = 0; i < (count - 1); i++)
+                        {
+                            repString += "||" + column.ToString();
+                        }
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                }
+            }
+
+            FunctionArguments[0] = repString;
+
+            SupportClass.SetSize(FunctionArguments, 1);
+        }
+
+        public override void toTimesTen(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+        {
+                        throw new ConvertException("\nThe built-in function " + this.functionName.getColumnName().ToUpper() + " is not supported in TimesTen 5.1.21\n");
+        }
+    }
+}

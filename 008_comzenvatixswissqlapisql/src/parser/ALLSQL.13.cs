@@ -1,0 +1,727 @@
+namespace com.zenvatix.swissqlapi.sql.parser
+{
+using SwisSQLStatement = com.zenvatix.swissqlapi.sql.statement.SwisSQLStatement;
+using Server = com.zenvatix.swissqlapi.sql.statement.create.server.Server;
+using DropDomainStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropDomainStatement;
+using DropRoleStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropRoleStatement;
+using DropServerStatement = com.zenvatix.swissqlapi.sql.statement.drop.server.DropServerStatement;
+using DropUserMappingStatement = com.zenvatix.swissqlapi.sql.statement.drop.server.DropUserMappingStatement;
+using PerformStatement = com.zenvatix.swissqlapi.sql.statement.others.PerformStatement;
+using GrantStatement = com.zenvatix.swissqlapi.sql.statement.grant.GrantStatement;
+using InsertRow = com.zenvatix.swissqlapi.sql.statement.insert.InsertRow;
+using InsertIntoValues = com.zenvatix.swissqlapi.sql.statement.insert.InsertIntoValues;
+using InsertStatement = com.zenvatix.swissqlapi.sql.statement.insert.InsertStatement;
+using InsertRows = com.zenvatix.swissqlapi.sql.statement.insert.InsertRows;
+using ReturningClause = com.zenvatix.swissqlapi.sql.statement.insert.ReturningClause;
+using CreateSynonymStatement = com.zenvatix.swissqlapi.sql.statement.synonym.CreateSynonymStatement;
+using UpdateQueryStatement = com.zenvatix.swissqlapi.sql.statement.update.UpdateQueryStatement;
+using UpdateClause = com.zenvatix.swissqlapi.sql.statement.update.UpdateClause;
+using OptionalSpecifier = com.zenvatix.swissqlapi.sql.statement.update.OptionalSpecifier;
+using WhereCurrentClause = com.zenvatix.swissqlapi.sql.statement.update.WhereCurrentClause;
+using SetClause = com.zenvatix.swissqlapi.sql.statement.update.SetClause;
+using SetExpression = com.zenvatix.swissqlapi.sql.statement.update.SetExpression;
+using ColumnRefList = com.zenvatix.swissqlapi.sql.statement.update.ColumnRefList;
+using TableRefList = com.zenvatix.swissqlapi.sql.statement.update.TableRefList;
+using OptionalHintClause = com.zenvatix.swissqlapi.sql.statement.update.OptionalHintClause;
+using ReturningClause5 = com.zenvatix.swissqlapi.sql.statement.update.ReturningClause;
+using TableExpression = com.zenvatix.swissqlapi.sql.statement.update.TableExpression;
+using HintClause = com.zenvatix.swissqlapi.sql.statement.update.HintClause;
+using UnPivotInClause = com.zenvatix.swissqlapi.sql.statement.update.UnPivotInClause;
+using RecognizeErrorStatement = com.zenvatix.swissqlapi.sql.statement.cobol.RecognizeErrorStatement;
+using RecognizationPart = com.zenvatix.swissqlapi.sql.statement.cobol.RecognizationPart;
+using PicStatement = com.zenvatix.swissqlapi.sql.statement.cobol.PicStatement;
+using CopyStatement = com.zenvatix.swissqlapi.sql.statement.cobol.CopyStatement;
+using UpdateLimitClause = com.zenvatix.swissqlapi.sql.statement.update.UpdateLimitClause;
+using UpdateOrderClause = com.zenvatix.swissqlapi.sql.statement.update.UpdateOrderClause;
+using UpdateOrderByColumnNameList = com.zenvatix.swissqlapi.sql.statement.update.UpdateOrderByColumnNameList;
+using UtlmonStatement = com.zenvatix.swissqlapi.sql.statement.utlmon.UtlmonStatement;
+using MonitorServiceClause = com.zenvatix.swissqlapi.sql.statement.utlmon.MonitorServiceClause;
+using SelectQueryStatement = com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement;
+using SelectClause = com.zenvatix.swissqlapi.sql.statement.select.SelectClause;
+using SelectOption = com.zenvatix.swissqlapi.sql.statement.select.SelectOption;
+using SelectExpressionList = com.zenvatix.swissqlapi.sql.statement.select.SelectExpressionList;
+using SelectExpressionItem = com.zenvatix.swissqlapi.sql.statement.select.SelectExpressionItem;
+using DatabaseIdentifier = com.zenvatix.swissqlapi.sql.statement.select.DatabaseIdentifier;
+using TableIdentifier = com.zenvatix.swissqlapi.sql.statement.select.TableIdentifier;
+using TableColumn = com.zenvatix.swissqlapi.sql.statement.select.TableColumn;
+using TableNameClause = com.zenvatix.swissqlapi.sql.statement.select.TableNameClause;
+using JoinTableClause = com.zenvatix.swissqlapi.sql.statement.select.JoinTableClause;
+using JoinClause = com.zenvatix.swissqlapi.sql.statement.select.JoinClause;
+using JoinPartitionTableColumn = com.zenvatix.swissqlapi.sql.statement.select.JoinPartitionTableColumn;
+using OptimizerHints = com.zenvatix.swissqlapi.sql.statement.select.OptimizerHints;
+using OptimizerHintClause = com.zenvatix.swissqlapi.sql.statement.select.OptimizerHintClause;
+using AddressedPartClause = com.zenvatix.swissqlapi.sql.statement.select.AddressedPartClause;
+using OrderByStatement = com.zenvatix.swissqlapi.sql.statement.select.OrderByStatement;
+using FromClause = com.zenvatix.swissqlapi.sql.statement.select.FromClause;
+using WhereExpression = com.zenvatix.swissqlapi.sql.statement.select.WhereExpression;
+using HierarchicalQueryClause = com.zenvatix.swissqlapi.sql.statement.select.HierarchicalQueryClause;
+using GroupBy = com.zenvatix.swissqlapi.sql.statement.select.GroupBy;
+using HavingClause = com.zenvatix.swissqlapi.sql.statement.select.HavingClause;
+using SubQuery = com.zenvatix.swissqlapi.sql.statement.select.SubQuery;
+using SetOperatorClause = com.zenvatix.swissqlapi.sql.statement.select.SetOperatorClause;
+using ForUpdateClause = com.zenvatix.swissqlapi.sql.statement.select.ForUpdateStatement;
+using LimitClause = com.zenvatix.swissqlapi.sql.statement.select.LimitClause;
+using FetchClause = com.zenvatix.swissqlapi.sql.statement.select.FetchClause;
+using StringUtils = com.zenvatix.swissqlapi.util.StringUtils;
+public partial class ALLSQL : ALLSQLConstants
+{
+    public SetOperatorClause SETOperatorClause()
+    {
+        SetOperatorClause setOpClause = new SetOperatorClause();
+        SelectQueryStatement selStmt = new SelectQueryStatement();
+        System.Text.StringBuilder tokenstr = new System.Text.StringBuilder();
+        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case UNION_TOK:
+                jj_consume_token(UNION_TOK);
+                tokenstr.Append(getToken(0).image);
+                // CommentClass is set once the operator keyword has been consumed, so comments
+                // that follow are tied to this clause and not to the earlier query.
+                CommentClass = setOpClause;
+                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                switch(jj_ntk_Renamed_Field_temp)
+                {
+                
+                    case K_ALL_TOK:
+                        jj_consume_token(K_ALL_TOK);
+                        tokenstr.Append(" " + getToken(0).image); break;
+                    
+                    default:
+                        choiceGenerations[338] = jj_gen; ;
+                    break;
+                }
+                break;
+            
+            case MINUS_TOK:
+                jj_consume_token(MINUS_TOK);
+                tokenstr.Append(getToken(0).image);
+                CommentClass = setOpClause;
+                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                switch(jj_ntk_Renamed_Field_temp)
+                {
+                
+                    case K_ALL_TOK:
+                        jj_consume_token(K_ALL_TOK);
+                        tokenstr.Append(" " + getToken(0).image); break;
+                    
+                    default:
+                        choiceGenerations[339] = jj_gen; ;
+                    break;
+                }
+                break;
+            
+            case INTERSECT_TOK:
+                jj_consume_token(INTERSECT_TOK);
+                tokenstr.Append(getToken(0).image);
+                CommentClass = setOpClause;
+                break;
+            
+            case EXCEPT_TOK:
+                jj_consume_token(EXCEPT_TOK);
+                tokenstr.Append(getToken(0).image);
+                CommentClass = setOpClause;
+                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                switch(jj_ntk_Renamed_Field_temp)
+                {
+                
+                    case K_ALL_TOK:
+                        jj_consume_token(K_ALL_TOK);
+                        tokenstr.Append(" " + getToken(0).image); break;
+                    
+                    default:
+                        choiceGenerations[340] = jj_gen; ;
+                    break;
+                }
+                break;
+            
+            default:
+                choiceGenerations[341] = jj_gen;
+                // Consuming kind -1 never matches; this records the failed choice before
+                // ParseException is thrown.
+                jj_consume_token(-1);
+                throw new ParseException();
+            
+        }
+        setOpClause.setSetClause(tokenstr.ToString());
+        
+        // The right-hand query is read without ORDER BY, so an ORDER BY after the whole set
+        // expression is left for the caller to read.
+        SelectWithoutOrder(selStmt);
+        setOpClause.SelectQueryStatement = selStmt;
+        return setOpClause;
+    }
+    
+    public ForUpdateClause forUpdateClause()
+    {
+        ForUpdateClause forUpdateClause = new ForUpdateClause();
+        System.Collections.ArrayList forUpdateTableName = new System.Collections.ArrayList();
+        TableColumn tableCol = new TableColumn();
+        System.Text.StringBuilder tempVal = new System.Text.StringBuilder();
+        
+        jj_consume_token(FOR_TOK);
+        tempVal.Append(getToken(0).image);
+        CommentClass = forUpdateClause;
+        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_UPDATE_TOK:
+                jj_consume_token(K_UPDATE_TOK);
+                break;
+            
+            case SHARE_TOK:
+                jj_consume_token(SHARE_TOK);
+                break;
+            
+            default:
+                choiceGenerations[342] = jj_gen;
+                jj_consume_token(-1);
+                throw new ParseException();
+            
+        }
+        tempVal.Append(" " + getToken(0).image);
+        forUpdateClause.ForUpdateClause = tempVal.ToString();
+        
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_ONLY_TOK:
+                jj_consume_token(K_ONLY_TOK);
+                break;
+            
+            default:
+                choiceGenerations[343] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_OF_TOK:
+                jj_consume_token(K_OF_TOK);
+                // ForUpdateQualifier holds the OF keyword text; the column list is returned in
+                // ForUpdateTableName, which is empty, not null, when there is no OF.
+                forUpdateClause.ForUpdateQualifier = getToken(0).image;
+                tableCol = TableColumn();
+                forUpdateTableName.Add(tableCol);
+                // The OF list takes one or more columns separated by commas and stops at the first
+                // token that is not a comma.
+                while (true)
+                {
+                    jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                    if (jj_ntk_Renamed_Field_temp != COMMA_TOK)
+                    {
+                        choiceGenerations[344] = jj_gen;
+                        break;
+                    }
+                    jj_consume_token(COMMA_TOK);
+                    tableCol = TableColumn();
+                    forUpdateTableName.Add(tableCol);
+                }
+                break;
+            
+            default:
+                choiceGenerations[345] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_NOWAIT_TOK:
+                jj_consume_token(K_NOWAIT_TOK);
+                forUpdateClause.NoWaitQualifier = getToken(0).image; 
+                break;
+            
+            default:
+                choiceGenerations[346] = jj_gen; ;
+            break;
+        }
+        forUpdateClause.ForUpdateTableName = forUpdateTableName;
+        return forUpdateClause;
+        
+    }
+    
+    public HierarchicalQueryClause hierarchicalClause()
+    {
+        HierarchicalQueryClause hierarchicalClause = new HierarchicalQueryClause();
+        WhereExpression whereExp = new WhereExpression();
+        WhereExpression connectExp = new WhereExpression();
+        
+        System.Text.StringBuilder strBuf = new System.Text.StringBuilder();
+        System.Text.StringBuilder strBuf1 = new System.Text.StringBuilder();
+        
+        // The three-token lookahead picks the CONNECT-first order; without it a leading CONNECT
+        // would also fit the else branch, and that branch only adds START WITH when it comes
+        // first.
+        if (MatchesLookahead196(3))
+        {
+            strBuf = new System.Text.StringBuilder();
+            jj_consume_token(K_CONNECT_TOK);
+            strBuf.Append(getToken(0).image);
+            jj_consume_token(K_BY_TOK);
+            strBuf.Append(" " + getToken(0).image);
+            hierarchicalClause.setConnectByClause(strBuf.ToString());
+            connectExp = SQLExpression();
+            hierarchicalClause.setConnectByCondition(connectExp);
+            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+            switch(jj_ntk_Renamed_Field_temp)
+            {
+            
+                case K_START_TOK:
+                    jj_consume_token(K_START_TOK);
+                    strBuf1.Append(getToken(0).image);
+                    jj_consume_token(K_WITH_TOK);
+                    strBuf1.Append(" " + getToken(0).image);
+                    hierarchicalClause.setStartWithClause(strBuf1.ToString());
+                    whereExp = SQLExpression();
+                    hierarchicalClause.setStartWithCondition(whereExp);
+                    break;
+                
+                default:
+                    choiceGenerations[347] = jj_gen;
+                    break;
+                
+            }
+        }
+        else
+        {
+            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+            switch(jj_ntk_Renamed_Field_temp)
+            {
+            
+                case K_START_TOK:
+                case K_CONNECT_TOK:
+                    jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                    switch(jj_ntk_Renamed_Field_temp)
+                    {
+                    
+                        case K_START_TOK:
+                            jj_consume_token(K_START_TOK);
+                            strBuf.Append(getToken(0).image);
+                            jj_consume_token(K_WITH_TOK);
+                            strBuf.Append(" " + getToken(0).image);
+                            hierarchicalClause.setStartWithClause(strBuf.ToString());
+                            whereExp = SQLExpression();
+                            hierarchicalClause.setStartWithCondition(whereExp);
+                            break;
+                        
+                        default:
+                            choiceGenerations[348] = jj_gen; ;
+                        break;
+                    }
+                    // strBuf is reset here but takes no further text on this path.
+                    strBuf = new System.Text.StringBuilder();
+                    jj_consume_token(K_CONNECT_TOK);
+                    // In this order the START WITH text was built in strBuf, so CONNECT BY is
+                    // collected in strBuf1, which is still empty at this point, giving the text
+                    // "CONNECT BY".
+                    strBuf1.Append(getToken(0).image);
+                    jj_consume_token(K_BY_TOK);
+                    strBuf1.Append(" " + getToken(0).image);
+                    hierarchicalClause.setConnectByClause(strBuf1.ToString());
+                    connectExp = SQLExpression();
+                    hierarchicalClause.setConnectByCondition(connectExp);
+                    break;
+                
+                default:
+                    choiceGenerations[349] = jj_gen;
+                    jj_consume_token(-1);
+                    throw new ParseException();
+                
+            }
+        }
+        
+        return hierarchicalClause;
+    }
+    
+    public LimitClause limitClause()
+    {
+        LimitClause limitClauseVal = new LimitClause();
+        if (MatchesLookahead197(3))
+        {
+            jj_consume_token(LIMIT_TOK);
+            limitClauseVal.setLimitClause(getToken(0).image);
+            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+            switch(jj_ntk_Renamed_Field_temp)
+            {
+            
+                case K_ALL_TOK:
+                    jj_consume_token(K_ALL_TOK);
+                    break;
+                
+                case INTEGER_LITERAL:
+                    jj_consume_token(INTEGER_LITERAL);
+                    break;
+                
+                default:
+                    choiceGenerations[350] = jj_gen;
+                    jj_consume_token(-1);
+                    throw new ParseException();
+                
+            }
+            // getToken(0) is the token just consumed, so LimitValue holds either the number text
+            // or the ALL keyword as written, for example "ALL".
+            limitClauseVal.LimitValue = getToken(0).image;
+            jj_consume_token(OFFSET_TOK);
+            limitClauseVal.OffSetClause = getToken(0).image;
+            jj_consume_token(INTEGER_LITERAL);
+            limitClauseVal.OffSetStart = getToken(0).image;
+        }
+        else if (MatchesLookahead198(3))
+        {
+            jj_consume_token(LIMIT_TOK);
+            limitClauseVal.setLimitClause(getToken(0).image);
+            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+            switch(jj_ntk_Renamed_Field_temp)
+            {
+            
+                case K_ALL_TOK:
+                    jj_consume_token(K_ALL_TOK);
+                    break;
+                
+                case INTEGER_LITERAL:
+                    jj_consume_token(INTEGER_LITERAL);
+                    break;
+                
+                default:
+                    choiceGenerations[351] = jj_gen;
+                    jj_consume_token(-1);
+                    throw new ParseException();
+                
+            }
+            // In the comma form the first number is the offset and the second the row count, so
+            // "LIMIT 10, 5" gives OffSetStart "10" and LimitValue "5". The comma token's image is
+            // stored as OffSetClause, so later code cannot tell the two forms apart by that
+            // property alone.
+            limitClauseVal.OffSetStart = getToken(0).image;
+            jj_consume_token(COMMA_TOK);
+            limitClauseVal.OffSetClause = getToken(0).image;
+            jj_consume_token(INTEGER_LITERAL);
+            limitClauseVal.LimitValue = getToken(0).image;
+        }
+        else if (MatchesLookahead199(3))
+        {
+            jj_consume_token(OFFSET_TOK);
+            limitClauseVal.OffSetClause = getToken(0).image;
+            jj_consume_token(INTEGER_LITERAL);
+            limitClauseVal.OffSetStart = getToken(0).image;
+            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+            // Only the OFFSET-first form lets LIMIT be left out; with no LIMIT, LimitValue and the
+            // limit clause text stay unset.
+            if (jj_ntk_Renamed_Field_temp == LIMIT_TOK)
+            {
+                jj_consume_token(LIMIT_TOK);
+                limitClauseVal.setLimitClause(getToken(0).image);
+                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                switch(jj_ntk_Renamed_Field_temp)
+                {
+                
+                    case K_ALL_TOK:
+                        jj_consume_token(K_ALL_TOK);
+                        break;
+                    
+                    case INTEGER_LITERAL:
+                        jj_consume_token(INTEGER_LITERAL);
+                        break;
+                    
+                    default:
+                        choiceGenerations[352] = jj_gen;
+                        jj_consume_token(-1);
+                        throw new ParseException();
+                    
+                }
+                limitClauseVal.LimitValue = getToken(0).image;
+            }
+            else
+            {
+                choiceGenerations[353] = jj_gen;
+            }
+        }
+        else
+        {
+            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+            if (jj_ntk_Renamed_Field_temp == LIMIT_TOK)
+            {
+                jj_consume_token(LIMIT_TOK);
+                limitClauseVal.setLimitClause(getToken(0).image);
+                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                switch(jj_ntk_Renamed_Field_temp)
+                {
+                
+                    case K_ALL_TOK:
+                        jj_consume_token(K_ALL_TOK);
+                        break;
+                    
+                    case INTEGER_LITERAL:
+                        jj_consume_token(INTEGER_LITERAL);
+                        break;
+                    
+                    default:
+                        choiceGenerations[354] = jj_gen;
+                        jj_consume_token(-1);
+                        throw new ParseException();
+                    
+                }
+                limitClauseVal.LimitValue = getToken(0).image;
+            }
+            else
+            {
+                // Reached when none of the lookaheads matched and no LIMIT follows, so an input
+                // such as "OFFSET" with no integer after it ends here as a parse error.
+                choiceGenerations[355] = jj_gen;
+                jj_consume_token(-1);
+                throw new ParseException();
+            }
+        }
+        return limitClauseVal;
+    }
+    
+    public FetchClause fetchClause()
+    {
+        FetchClause fetchClauseVal = new FetchClause();
+        System.Text.StringBuilder fetch_str = new System.Text.StringBuilder();
+        System.Text.StringBuilder rowOnlyStr = new System.Text.StringBuilder();
+        
+        jj_consume_token(FETCH_TOK);
+        fetch_str.Append(getToken(0).image);
+        jj_consume_token(K_FIRST_TOK);
+        fetch_str.Append(" " + getToken(0).image);
+        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case INTEGER_LITERAL:
+                jj_consume_token(INTEGER_LITERAL);
+                fetchClauseVal.FetchCount = getToken(0).image; 
+                break;
+            
+            default:
+                choiceGenerations[356] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_ROWS_TOK:
+                jj_consume_token(K_ROWS_TOK);
+                break;
+            
+            case K_ROW_TOK:
+                jj_consume_token(K_ROW_TOK);
+                break;
+            
+            default:
+                choiceGenerations[357] = jj_gen;
+                jj_consume_token(-1);
+                throw new ParseException();
+            
+        }
+        rowOnlyStr.Append(getToken(0).image);
+        jj_consume_token(K_ONLY_TOK);
+        rowOnlyStr.Append(" " + getToken(0).image);
+        fetchClauseVal.FetchFirstClause = fetch_str.ToString();
+        fetchClauseVal.RowOnlyClause = rowOnlyStr.ToString();
+        return fetchClauseVal;
+    }
+    
+    public SwisSQLStatement SQLUpdateStatement()
+    {
+        UpdateQueryStatement updateStmt = UpdateQueryStatement();
+        return updateStmt;
+    }
+    
+    public UpdateQueryStatement UpdateQueryStatement()
+    {
+        UpdateQueryStatement queryStmt = new UpdateQueryStatement();
+        UpdateClause updateClause = null;
+        TableExpression tableExpr = null;
+        WhereCurrentClause whereCurrClause = null;
+        WhereExpression whereClause = null;
+        FromClause fromClause = null;
+        SetClause setClause = null;
+        OrderByStatement orderByClause = null;
+        ReturningClause5 returningClause = null;
+        OptionalHintClause optionalHintClause = null;
+        UpdateLimitClause updateLimitClause = null;
+        HintClause hintClause = null;
+        
+        updateClause = UpdateClause();
+        queryStmt.UpdateClause = updateClause;
+        tableExpr = TableExpressionClause();
+        queryStmt.TableExpression = tableExpr;
+        
+        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_WITH_TOK:
+            // Token kind 458 also starts a hint clause; it is listed by number only, with no named
+            // constant.
+            case 458:
+                hintClause = HintClause();
+                queryStmt.HintClause = hintClause;
+                break;
+            
+            default:
+                choiceGenerations[358] = jj_gen; ;
+            break;
+        }
+        setClause = SetClause();
+        queryStmt.SetClause = setClause;
+        
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_FROM_TOK:
+                fromClause = FromClause();
+                queryStmt.FromClause = fromClause;
+                break;
+            
+            default:
+                choiceGenerations[359] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case WHERE_TOK:
+            case K_WHERE_TOK:
+                // "WHERE CURRENT OF cursor" and an ordinary WHERE begin with the same token, so a
+                // three-token lookahead decides between them before anything is consumed.
+                if (MatchesLookahead200(3))
+                {
+                    whereCurrClause = WhereCurrentClause();
+                    queryStmt.WhereCurrentClause = whereCurrClause;
+                }
+                else
+                {
+                    jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                    switch(jj_ntk_Renamed_Field_temp)
+                    {
+                    
+                        case WHERE_TOK:
+                        // Only reached when the lookahead rejected WHERE CURRENT OF, so the
+                        // ordinary WHERE clause is read here.
+                        case K_WHERE_TOK:
+                            whereClause = WhereClause();
+                            queryStmt.WhereClause = whereClause;
+                            break;
+                        
+                        default:
+                            choiceGenerations[360] = jj_gen;
+                            jj_consume_token(-1);
+                            throw new ParseException();
+                        
+                    }
+                }
+                break;
+            
+            default:
+                choiceGenerations[361] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case OPTION_TOK:
+                optionalHintClause = OptionalHintClause();
+                queryStmt.OptionalHintClause = optionalHintClause;
+                break;
+            
+            default:
+                choiceGenerations[362] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case K_ORDER_TOK:
+                orderByClause = orderClause();
+                queryStmt.OrderByStatement = orderByClause;
+                break;
+            
+            default:
+                choiceGenerations[363] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case RETURNING_TOK:
+                returningClause = ReturningClause();
+                queryStmt.ReturningClause = returningClause;
+                break;
+            
+            default:
+                choiceGenerations[364] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            case LIMIT_TOK:
+                // LimitClause() gives an UpdateLimitClause and is a different method from
+                // limitClause(), which is used for SELECT.
+                updateLimitClause = LimitClause();
+                queryStmt.UpdateLimitClause = updateLimitClause;
+                break;
+            
+            default:
+                choiceGenerations[365] = jj_gen; ;
+            break;
+        }
+        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+        switch(jj_ntk_Renamed_Field_temp)
+        {
+        
+            // A trailing WITH is read into the statement itself through withClause and is not kept
+            // in a local variable.
+            case K_WITH_TOK:
+                withClause(queryStmt);
+                break;
+            
+            default:
+                choiceGenerations[366] = jj_gen; ;
+            break;
+        }
+        return queryStmt;
+    }
+    
+    public UpdateClause UpdateClause()
+    {
+        UpdateClause updateClause = new UpdateClause();
+        HintClause hintClause = new HintClause();
+        System.Text.StringBuilder updateStr = new System.Text.StringBuilder();
+        jj_consume_token(K_UPDATE_TOK);
+        updateClause.Update = getToken(0).image;
+        OptionalSpecifier optionalSpecifier = OptionalSpecifier();
+        updateClause.OptionalSpecifier = optionalSpecifier;
+        
+        return updateClause;
+    }
+    public WhereCurrentClause WhereCurrentClause()
+    {
+        WhereCurrentClause whereCurrentClause = new WhereCurrentClause();
+        jj_consume_token(WHERE_TOK);
+        whereCurrentClause.WhereClause = getToken(0).image;
+        jj_consume_token(K_CURRENT_TOK);
+        whereCurrentClause.CurrentClause = getToken(0).image;
+        jj_consume_token(K_OF_TOK);
+        whereCurrentClause.OfClause = getToken(0).image;
+        jj_consume_token(IDENTIFIER);
+        whereCurrentClause.CursorId = getToken(0).image;
+        return whereCurrentClause;
+    }
+}
+}

@@ -1,0 +1,1958 @@
+namespace com.zenvatix.swissqlapi.sql.parser {
+  public partial class ALLSQL : ALLSQLConstants {
+
+    /// <summary>
+    /// Lookahead for a statement tail, in the JavaCC-style convention used throughout this class: a
+    /// scan method returns true when the upcoming tokens do NOT match, and false when they do.
+    /// Callers rely on that inverted sense, so a method that "succeeds" returns false.
+    /// </summary>
+    private bool ScanStatementTail()
+        {
+            Token xsp;
+            // Saving jj_scanpos before an optional piece lets a failed attempt rewind the cursor,
+            // so the optional part consumes nothing when absent. Dropping the restore would leave
+            // the cursor past tokens that were never matched.
+            xsp = jj_scanpos;
+            if (ScanKeyword263()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanKeyword21Optional()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            // Alternatives are tried in a fixed order, each starting from the same saved position.
+            // The first one that matches wins, so reordering them can change which branch a
+            // statement is taken as. Only when all five fail does the whole tail fail.
+            if (ScanEntryF())
+            {
+                jj_scanpos = xsp;
+                if (ScanEntryE())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanEntryD())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanEntryB())
+                        {
+                            jj_scanpos = xsp;
+                            if (ScanEntryA()) return true;
+                        }
+                    }
+                }
+            }
+            // Zero-or-more loop: it keeps consuming name groups until one fails, then rewinds to
+            // just before the failed attempt. An empty run is accepted.
+            while (true)
+            {
+                xsp = jj_scanpos;
+                if (ScanNameGroup())
+                {
+                    jj_scanpos = xsp;
+                    break;
+                }
+            }
+            xsp = jj_scanpos;
+            // An optional trailing keyword. Its absence does not fail the tail, so the method ends
+            // by reporting a match.
+            if (ScanKeyword137Or135()) jj_scanpos = xsp;
+            return false;
+        }
+
+    /// <summary>
+    /// Wrapper that exists so that a choice point can call a named alternative. It succeeds exactly
+    /// when ScanRepeatedPrimary succeeds.
+    /// </summary>
+    private bool ScanFirstOperand()
+        {
+            if (ScanRepeatedPrimary()) return true;
+            return false;
+        }
+
+    private bool ScanOptionalLeadingSign()
+        {
+            if (jj_scan_token(47)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Token 57 is required first. After it, the operand may be either form, and the second is
+    /// tried only after rewinding from a failed first try.
+    /// </summary>
+    private bool ScanCommaSeparatedItem()
+        {
+            if (jj_scan_token(57)) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanFirstOperand())
+            {
+                jj_scanpos = xsp;
+                if (ScanOperandS()) return true;
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// The sign token is optional: a missing sign rewinds and still lets the expression block be
+    /// scanned at the original position.
+    /// </summary>
+    private bool ScanSignedOperand()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalLeadingSign()) jj_scanpos = xsp;
+            if (ScanExpressionBlock()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Two tokens scanned in sequence. This requires 417 followed by 437, not either one on its
+    /// own.
+    /// </summary>
+    private bool ScanSetOperator()
+        {
+            if (jj_scan_token(417)) return true;
+            if (jj_scan_token(437)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Sequence of token 22 then token 121; both must appear in that order.
+    /// </summary>
+    private bool ScanJoinKeyword()
+        {
+            if (jj_scan_token(22)) return true;
+            if (jj_scan_token(121)) return true;
+            return false;
+        }
+
+    private bool ScanExpressionAlternative2()
+        {
+            if (ScanKeyword27Optional()) return true;
+            return false;
+        }
+
+    private bool ScanValueOrSigned()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanExpressionAlternative2())
+            {
+                jj_scanpos = xsp;
+                if (ScanSignedOperand()) return true;
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// The set operator pair is optional. Token 416 is mandatory whether or not the pair is
+    /// present.
+    /// </summary>
+    private bool ScanClosingOperator()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanSetOperator()) jj_scanpos = xsp;
+            if (jj_scan_token(416)) return true;
+            return false;
+        }
+
+    private bool ScanCloseBracket()
+        {
+            if (jj_scan_token(429)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Despite the name, this is a two-token sequence, 47 followed by 224, not a choice between
+    /// them.
+    /// </summary>
+    private bool ScanStarOrKeyword()
+        {
+            if (jj_scan_token(47)) return true;
+            if (jj_scan_token(224)) return true;
+            return false;
+        }
+
+    private bool ScanOpenBracket()
+        {
+            if (jj_scan_token(428)) return true;
+            return false;
+        }
+
+    private bool ScanColumnReference()
+        {
+            if (ScanNameReference()) return true;
+            return false;
+        }
+
+    private bool ScanLeadingMinus()
+        {
+            if (jj_scan_token(47)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// The leading token 47 is optional and is consumed only when present. The operand that follows
+    /// is always required.
+    /// </summary>
+    private bool ScanNumericExpression()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanLeadingMinus()) jj_scanpos = xsp;
+            if (ScanValueOrSigned()) return true;
+            return false;
+        }
+
+    private bool ScanOpenParenOrKeyword()
+        {
+            if (jj_scan_token(390)) return true;
+            return false;
+        }
+
+    private bool ScanIdentifierOperand2()
+        {
+            if (ScanRepeatedPrimary()) return true;
+            return false;
+        }
+
+    private bool ScanDotPrefix()
+        {
+            if (jj_scan_token(19)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Shape: an optional 390, then 434, then one of 428 or 429, then 435. If any mandatory token
+    /// is absent the whole group fails.
+    /// </summary>
+    private bool ScanParenthesizedGroup2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOpenParenOrKeyword()) jj_scanpos = xsp;
+            if (jj_scan_token(434)) return true;
+            xsp = jj_scanpos;
+            if (ScanOpenBracket())
+            {
+                jj_scanpos = xsp;
+                if (ScanCloseBracket()) return true;
+            }
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// An optional leading token 19 precedes a name. The name may match either the repeated-primary
+    /// form or the plain name reference, tried in that order.
+    /// </summary>
+    private bool ScanQualifiedName2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanDotPrefix()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanIdentifierOperand2())
+            {
+                jj_scanpos = xsp;
+                if (ScanColumnReference()) return true;
+            }
+            return false;
+        }
+
+    private bool ScanOperatorNineteen()
+        {
+            if (jj_scan_token(369)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorEighteen()
+        {
+            if (jj_scan_token(368)) return true;
+            return false;
+        }
+
+    private bool ScanPlainOperand()
+        {
+            if (ScanNameReference()) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSeventeen()
+        {
+            if (jj_scan_token(408)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSixteen()
+        {
+            if (jj_scan_token(407)) return true;
+            return false;
+        }
+
+    private bool ScanIdentifierTerm()
+        {
+            if (ScanRepeatedPrimary()) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFifteen()
+        {
+            if (jj_scan_token(394)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFourteen()
+        {
+            if (jj_scan_token(406)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalKeyword()
+        {
+            if (jj_scan_token(398)) return true;
+            return false;
+        }
+
+    private bool ScanSubqueryOperand2()
+        {
+            if (ScanParenthesizedList3()) return true;
+            return false;
+        }
+
+    private bool ScanOperandTerm()
+        {
+            if (ScanNameReference()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Token 167 and a unary operator are both required before the operand. The operand then
+    /// prefers the repeated-primary form over a plain name.
+    /// </summary>
+    private bool ScanNamedOperand()
+        {
+            if (jj_scan_token(167)) return true;
+            if (ScanUnaryOperator()) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanIdentifierTerm())
+            {
+                jj_scanpos = xsp;
+                if (ScanPlainOperand()) return true;
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// Token 398 may optionally precede the required 403. If 398 is absent, the cursor is rewound
+    /// so that 403 is tested at the same position.
+    /// </summary>
+    private bool ScanOperatorThirteen()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalKeyword()) jj_scanpos = xsp;
+            if (jj_scan_token(403)) return true;
+            return false;
+        }
+
+    private bool ScanSimpleExpression()
+        {
+            if (ScanNumericExpression()) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTwelve()
+        {
+            if (jj_scan_token(402)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorEleven()
+        {
+            if (jj_scan_token(401)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTen()
+        {
+            if (jj_scan_token(400)) return true;
+            return false;
+        }
+
+    private bool ScanBareIdentifier()
+        {
+            if (ScanRepeatedPrimary()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Optional 47, then an argument sequence enclosed by 434 and 435. This has the same structure
+    /// as ScanBracketedArgument, ScanSignedBracket and ScanParenthesizedCall.
+    /// </summary>
+    private bool ScanParenthesizedArgument()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(47)) jj_scanpos = xsp;
+            if (jj_scan_token(434)) return true;
+            if (ScanArgumentSequence()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalMinus()
+        {
+            if (jj_scan_token(47)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorNine()
+        {
+            if (jj_scan_token(399)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorEight()
+        {
+            if (jj_scan_token(395)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSeven()
+        {
+            if (jj_scan_token(396)) return true;
+            return false;
+        }
+
+    private bool ScanBracketedArgument()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalMinus()) jj_scanpos = xsp;
+            if (jj_scan_token(434)) return true;
+            if (ScanArgumentSequence()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSix()
+        {
+            if (jj_scan_token(397)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Token 434 is mandatory here even though the name suggests only a prefix. A leading 19 is
+    /// optional.
+    /// </summary>
+    private bool ScanPrefixedIdentifier()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(19)) jj_scanpos = xsp;
+            if (jj_scan_token(434)) return true;
+            xsp = jj_scanpos;
+            if (ScanBareIdentifier())
+            {
+                jj_scanpos = xsp;
+                if (ScanOperandTerm()) return true;
+            }
+            return false;
+        }
+
+    private bool ScanAliasKeyword()
+        {
+            if (jj_scan_token(21)) return true;
+            if (jj_scan_token(419)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFive()
+        {
+            if (jj_scan_token(393)) return true;
+            return false;
+        }
+
+    private bool ScanCloseParen()
+        {
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Token 434 is required, then an optional alias pair (21 then 419), then sequence 316.
+    /// </summary>
+    private bool ScanAliasedOperand()
+        {
+            if (jj_scan_token(434)) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanAliasKeyword()) jj_scanpos = xsp;
+            if (ScanSequence316()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Fifteen single-token operator alternatives, each retried from the same saved position.
+    /// Because every alternative is exactly one token, their order matters only for clarity, not
+    /// for the result. After the operator, a parenthesized group and the 47/224 pair may each
+    /// appear or be absent.
+    /// </summary>
+    private bool ScanOperatorChoice3()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOperatorFive())
+            {
+                jj_scanpos = xsp;
+                if (ScanOperatorSix())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanOperatorSeven())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanOperatorEight())
+                        {
+                            jj_scanpos = xsp;
+                            if (ScanOperatorNine())
+                            {
+                                jj_scanpos = xsp;
+                                if (ScanOperatorTen())
+                                {
+                                    jj_scanpos = xsp;
+                                    if (ScanOperatorEleven())
+                                    {
+                                        jj_scanpos = xsp;
+                                        if (ScanOperatorTwelve())
+                                        {
+                                            jj_scanpos = xsp;
+                                            if (ScanOperatorThirteen())
+                                            {
+                                                jj_scanpos = xsp;
+                                                if (ScanOperatorFourteen())
+                                                {
+                                                    jj_scanpos = xsp;
+                                                    if (ScanOperatorFifteen())
+                                                    {
+                                                        jj_scanpos = xsp;
+                                                        if (ScanOperatorSixteen())
+                                                        {
+                                                            jj_scanpos = xsp;
+                                                            if (ScanOperatorSeventeen())
+                                                            {
+                                                                jj_scanpos = xsp;
+                                                                if (ScanOperatorEighteen())
+                                                                {
+                                                                    jj_scanpos = xsp;
+                                                                    if (ScanOperatorNineteen()) return true;
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            xsp = jj_scanpos;
+            if (ScanParenthesizedGroup2()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanStarOrKeyword()) jj_scanpos = xsp;
+            return false;
+        }
+
+    private bool ScanNumericOperand()
+        {
+            if (ScanNumericExpression()) return true;
+            return false;
+        }
+
+    private bool ScanOptionalAllKeyword()
+        {
+            if (jj_scan_token(266)) return true;
+            return false;
+        }
+
+    private bool ScanFunctionCall2()
+        {
+            if (ScanCallExpression()) return true;
+            return false;
+        }
+
+    private bool ScanIdentifierChain()
+        {
+            if (ScanNameReference()) return true;
+            return false;
+        }
+
+    private bool ScanSimpleIdentifier()
+        {
+            if (ScanRepeatedPrimary()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Sequence: 76, optional 266, then 217 and 218. Each mandatory token must follow directly,
+    /// with no gap.
+    /// </summary>
+    private bool ScanOrderDirection()
+        {
+            if (jj_scan_token(76)) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalAllKeyword()) jj_scanpos = xsp;
+            if (jj_scan_token(217)) return true;
+            if (jj_scan_token(218)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Two-token sequence, 352 then 47.
+    /// </summary>
+    private bool ScanCastKeyword()
+        {
+            if (jj_scan_token(352)) return true;
+            if (jj_scan_token(47)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Choice between 265 and 266. Exactly one token is consumed when it matches.
+    /// </summary>
+    private bool ScanOptionalSign2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(265))
+            {
+                jj_scanpos = xsp;
+                if (jj_scan_token(266)) return true;
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// Fixed three-token form: 434, 428, 435.
+    /// </summary>
+    private bool ScanParenthesizedStar()
+        {
+            if (jj_scan_token(434)) return true;
+            if (jj_scan_token(428)) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTwenty()
+        {
+            if (jj_scan_token(220)) return true;
+            return false;
+        }
+
+    private bool ScanDotKeyword()
+        {
+            if (jj_scan_token(19)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorNineteenAlt()
+        {
+            if (jj_scan_token(415)) return true;
+            return false;
+        }
+
+    private bool ScanAdditiveExpression()
+        {
+            if (ScanNumericExpression()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// One step of a dotted chain: an optional 19, then a name. It is used as the body of the
+    /// repeat loop in ScanQualifiedColumn.
+    /// </summary>
+    private bool ScanDottedSuffix()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanDotKeyword()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanSimpleIdentifier())
+            {
+                jj_scanpos = xsp;
+                if (ScanIdentifierChain()) return true;
+            }
+            return false;
+        }
+
+    private bool ScanOperatorEighteenAlt()
+        {
+            if (jj_scan_token(414)) return true;
+            return false;
+        }
+
+    private bool ScanMultiplicativeExpression()
+        {
+            if (ScanNamedOperand()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// The sign choice is optional; token 241 is required.
+    /// </summary>
+    private bool ScanNullableSuffix()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalSign2()) jj_scanpos = xsp;
+            if (jj_scan_token(241)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSixteenAlt()
+        {
+            if (jj_scan_token(392)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFifteenAlt()
+        {
+            if (jj_scan_token(217)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFourteenAlt()
+        {
+            if (jj_scan_token(391)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorThirteenAlt()
+        {
+            if (jj_scan_token(219)) return true;
+            return false;
+        }
+
+    private bool ScanIdentifierOnly2()
+        {
+            if (ScanNameReference()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// The named-operand form is preferred, and the numeric form is tried only after rewinding from
+    /// its failure.
+    /// </summary>
+    private bool ScanUnaryOperand()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanMultiplicativeExpression())
+            {
+                jj_scanpos = xsp;
+                if (ScanNumericOperand()) return true;
+            }
+            return false;
+        }
+
+    private bool ScanOpenKeyword()
+        {
+            if (jj_scan_token(215)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Either 76 or 191 must appear, followed by 190.
+    /// </summary>
+    private bool ScanNotKeyword3()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(76))
+            {
+                jj_scanpos = xsp;
+                if (jj_scan_token(191)) return true;
+            }
+            if (jj_scan_token(190)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Three alternatives are tried in order. The bracketed argument comes before the plain
+    /// expression, so a leading 434 is first read as an argument list.
+    /// </summary>
+    private bool ScanOperandChoice2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanUnaryOperand())
+            {
+                jj_scanpos = xsp;
+                if (ScanBracketedArgument())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanSimpleExpression()) return true;
+                }
+            }
+            return false;
+        }
+
+    private bool ScanOptionalPrefix2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOpenKeyword())
+            {
+                jj_scanpos = xsp;
+                if (ScanNullableSuffix()) return true;
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// Seven single-token alternatives. Each of ScanParenthesizedStar and ScanOrderDirection may
+    /// follow or be absent.
+    /// </summary>
+    private bool ScanPredicateOperator()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOperatorThirteenAlt())
+            {
+                jj_scanpos = xsp;
+                if (ScanOperatorFourteenAlt())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanOperatorFifteenAlt())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanOperatorSixteenAlt())
+                        {
+                            jj_scanpos = xsp;
+                            if (ScanOperatorEighteenAlt())
+                            {
+                                jj_scanpos = xsp;
+                                if (ScanOperatorNineteenAlt())
+                                {
+                                    jj_scanpos = xsp;
+                                    if (ScanOperatorTwenty()) return true;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            xsp = jj_scanpos;
+            if (ScanParenthesizedStar()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanOrderDirection()) jj_scanpos = xsp;
+            return false;
+        }
+
+    private bool ScanPlainIdentifier()
+        {
+            if (ScanRepeatedPrimary()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// The prefix choice is optional; 58 is required.
+    /// </summary>
+    private bool ScanOptionalQualifier()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalPrefix2()) jj_scanpos = xsp;
+            if (jj_scan_token(58)) return true;
+            return false;
+        }
+
+    private bool ScanBracketedExpression()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanNumericExpression()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanOpenBracketToken()
+        {
+            if (jj_scan_token(434)) return true;
+            return false;
+        }
+
+    private bool ScanStarAlias()
+        {
+            if (jj_scan_token(47)) return true;
+            if (jj_scan_token(224)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// An optional opening 434, then a name, then any number of dotted suffixes, an optional 435,
+    /// and any number of prefixed identifiers. Both loops accept zero repetitions, so a single bare
+    /// name matches.
+    /// </summary>
+    private bool ScanQualifiedColumn()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOpenBracketToken()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanPlainIdentifier())
+            {
+                jj_scanpos = xsp;
+                if (ScanIdentifierOnly2()) return true;
+            }
+            while (true)
+            {
+                xsp = jj_scanpos;
+                if (ScanDottedSuffix())
+                {
+                    jj_scanpos = xsp;
+                    break;
+                }
+            }
+            xsp = jj_scanpos;
+            if (ScanCloseParen()) jj_scanpos = xsp;
+            while (true)
+            {
+                xsp = jj_scanpos;
+                if (ScanPrefixedIdentifier())
+                {
+                    jj_scanpos = xsp;
+                    break;
+                }
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// Three-token sequence: 32, 401, 133.
+    /// </summary>
+    private bool ScanTypeKeyword2()
+        {
+            if (jj_scan_token(32)) return true;
+            if (jj_scan_token(401)) return true;
+            if (jj_scan_token(133)) return true;
+            return false;
+        }
+
+    private bool ScanDescKeyword()
+        {
+            if (jj_scan_token(294)) return true;
+            return false;
+        }
+
+    private bool ScanBracketedOperand()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanNumericExpression()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanNamedCall()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanSequence316()) return true;
+            return false;
+        }
+
+    private bool ScanAscKeyword()
+        {
+            if (jj_scan_token(293)) return true;
+            return false;
+        }
+
+    private bool ScanOrderKeyword()
+        {
+            if (jj_scan_token(292)) return true;
+            return false;
+        }
+
+    private bool ScanTableReference2()
+        {
+            if (ScanQualifiedColumn()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Choice among 292, 293 and 294. Exactly one of them must be present.
+    /// </summary>
+    private bool ScanSortKeyword()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOrderKeyword())
+            {
+                jj_scanpos = xsp;
+                if (ScanAscKeyword())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanDescKeyword()) return true;
+                }
+            }
+            return false;
+        }
+
+    private bool ScanMinusToken()
+        {
+            if (jj_scan_token(399)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Two-token sequence, 76 then 65.
+    /// </summary>
+    private bool ScanCharKeyword()
+        {
+            if (jj_scan_token(76)) return true;
+            if (jj_scan_token(65)) return true;
+            return false;
+        }
+
+    private bool ScanAsKeyword2()
+        {
+            if (jj_scan_token(22)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// One of 10, 50 or 49 is required first. Then the bracketed operand is tried before the
+    /// general operand choice, so input beginning with 434 takes the bracketed path first.
+    /// </summary>
+    private bool ScanUnaryTail()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(10))
+            {
+                jj_scanpos = xsp;
+                if (jj_scan_token(50))
+                {
+                    jj_scanpos = xsp;
+                    if (jj_scan_token(49)) return true;
+                }
+            }
+            xsp = jj_scanpos;
+            if (ScanBracketedOperand())
+            {
+                jj_scanpos = xsp;
+                if (ScanOperandChoice2()) return true;
+            }
+            return false;
+        }
+
+    private bool ScanOptionalNull()
+        {
+            if (jj_scan_token(75)) return true;
+            return false;
+        }
+
+    private bool ScanPercentToken()
+        {
+            if (jj_scan_token(424)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Choice of one token among 428, 419, 424, 19 and 429.
+    /// </summary>
+    private bool ScanArithmeticOperator()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(428))
+            {
+                jj_scanpos = xsp;
+                if (jj_scan_token(419))
+                {
+                    jj_scanpos = xsp;
+                    if (ScanPercentToken())
+                    {
+                        jj_scanpos = xsp;
+                        if (jj_scan_token(19))
+                        {
+                            jj_scanpos = xsp;
+                            if (jj_scan_token(429)) return true;
+                        }
+                    }
+                }
+            }
+            return false;
+        }
+
+    private bool ScanPrimaryExpression3()
+        {
+            if (ScanNumericExpression()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// 271 is optional before the required 272.
+    /// </summary>
+    private bool ScanOptionalNotNull()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(271)) jj_scanpos = xsp;
+            if (jj_scan_token(272)) return true;
+            return false;
+        }
+
+    private bool ScanDivideOperator()
+        {
+            if (jj_scan_token(240)) return true;
+            return false;
+        }
+
+    private bool ScanMultiplyOperator()
+        {
+            if (jj_scan_token(239)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalNotToken()
+        {
+            if (jj_scan_token(50)) return true;
+            return false;
+        }
+
+    private bool ScanStarToken2()
+        {
+            if (jj_scan_token(32)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalDistinct()
+        {
+            if (jj_scan_token(390)) return true;
+            return false;
+        }
+
+    private bool ScanValueExpression3()
+        {
+            if (ScanKeywordChoice()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Keyword choice first, then 32, then 239, then 240. The first single match ends the choice.
+    /// </summary>
+    private bool ScanMultiplicativeOperator()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanValueExpression3())
+            {
+                jj_scanpos = xsp;
+                if (ScanStarToken2())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanMultiplyOperator())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanDivideOperator()) return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// Three independent optional pieces, each rewound when missing, then the required token 74.
+    /// Because each optional piece is tried once in this order, they can only appear in this order.
+    /// </summary>
+    private bool ScanComparisonSuffix()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalNotToken()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalNotNull()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalNull()) jj_scanpos = xsp;
+            if (jj_scan_token(74)) return true;
+            return false;
+        }
+
+    private bool ScanRightParenToken()
+        {
+            if (jj_scan_token(427)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Optional 390, then 434 and at least one arithmetic-operator token. The first is required
+    /// before the loop adds zero or more. An optional 294 may come before the closing 435.
+    /// </summary>
+    private bool ScanInListPredicate()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalDistinct()) jj_scanpos = xsp;
+            if (jj_scan_token(434)) return true;
+            if (ScanArithmeticOperator()) return true;
+            while (true)
+            {
+                xsp = jj_scanpos;
+                if (ScanArithmeticOperator())
+                {
+                    jj_scanpos = xsp;
+                    break;
+                }
+            }
+            xsp = jj_scanpos;
+            if (jj_scan_token(294)) jj_scanpos = xsp;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanLeftParenToken()
+        {
+            if (jj_scan_token(425)) return true;
+            return false;
+        }
+
+    private bool ScanIdentifierToken2()
+        {
+            if (jj_scan_token(419)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTwentyTwo()
+        {
+            if (jj_scan_token(413)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTwentyOne()
+        {
+            if (jj_scan_token(412)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Two-token sequence, 66 then 49.
+    /// </summary>
+    private bool ScanOrKeyword()
+        {
+            if (jj_scan_token(66)) return true;
+            if (jj_scan_token(49)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTwenty2()
+        {
+            if (jj_scan_token(411)) return true;
+            return false;
+        }
+
+    private bool ScanTermExpression()
+        {
+            if (ScanNamedOperand()) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Either 419 or 427, followed by the required 437.
+    /// </summary>
+    private bool ScanSignedStar()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(419))
+            {
+                jj_scanpos = xsp;
+                if (jj_scan_token(427)) return true;
+            }
+            if (jj_scan_token(437)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// An optional signed-star prefix, then one of four alternatives. The multiplicative operator
+    /// is tried last.
+    /// </summary>
+    private bool ScanSelectItem2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanSignedStar()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanIdentifierToken2())
+            {
+                jj_scanpos = xsp;
+                if (ScanLeftParenToken())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanRightParenToken())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanMultiplicativeOperator()) return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+    private bool ScanOperatorNineteenB()
+        {
+            if (jj_scan_token(410)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalPlus()
+        {
+            if (jj_scan_token(47)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorEighteenB()
+        {
+            if (jj_scan_token(405)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSeventeenB()
+        {
+            if (jj_scan_token(404)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// A term (named operand preferred over numeric), followed by zero or more unary tails.
+    /// </summary>
+    private bool ScanLogicalTerm()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanTermExpression())
+            {
+                jj_scanpos = xsp;
+                if (ScanPrimaryExpression3()) return true;
+            }
+            while (true)
+            {
+                xsp = jj_scanpos;
+                if (ScanUnaryTail())
+                {
+                    jj_scanpos = xsp;
+                    break;
+                }
+            }
+            return false;
+        }
+
+    private bool ScanOperatorSixteenB()
+        {
+            if (jj_scan_token(388)) return true;
+            return false;
+        }
+
+    private bool ScanSignedBracket()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalPlus()) jj_scanpos = xsp;
+            if (jj_scan_token(434)) return true;
+            if (ScanArgumentSequence()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFifteenB()
+        {
+            if (jj_scan_token(389)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFourteenB()
+        {
+            if (jj_scan_token(387)) return true;
+            return false;
+        }
+
+    private bool ScanSelectListTail()
+        {
+            if (jj_scan_token(19)) return true;
+            if (ScanSelectItem2()) return true;
+            return false;
+        }
+
+    private bool ScanOperatorThirteenB()
+        {
+            if (jj_scan_token(386)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTwelveB()
+        {
+            if (jj_scan_token(385)) return true;
+            return false;
+        }
+
+    private bool ScanParenOperand()
+        {
+            if (ScanNumericExpression()) return true;
+            return false;
+        }
+
+    private bool ScanOperatorElevenB()
+        {
+            if (jj_scan_token(384)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTenB()
+        {
+            if (jj_scan_token(383)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorNineB()
+        {
+            if (jj_scan_token(381)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorEightB()
+        {
+            if (jj_scan_token(382)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// 434, at least one select item, then zero or more items each preceded by 19, then 435. For
+    /// example, 434 a 19 b 19 c 435 matches with three items.
+    /// </summary>
+    private bool ScanParenthesizedList2()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanSelectItem2()) return true;
+            while (true)
+            {
+                Token xsp = jj_scanpos;
+                if (ScanSelectListTail()) { jj_scanpos = xsp; break; }
+            }
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanSignedNumeric()
+        {
+            if (ScanNumericExpression()) return true;
+            return false;
+        }
+
+    private bool ScanStarSuffix()
+        {
+            if (jj_scan_token(398)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// 398 is required; 381 may follow it.
+    /// </summary>
+    private bool ScanStarOrAlias()
+        {
+            if (jj_scan_token(398)) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOperatorNineB()) jj_scanpos = xsp;
+            return false;
+        }
+
+    private bool ScanOrderTerminator()
+        {
+            if (jj_scan_token(252)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// 398 is optional; 381 is required. This overlaps ScanStarOrAlias when both tokens are
+    /// present, and in that case the earlier alternative in ScanStarOrPrefixed wins.
+    /// </summary>
+    private bool ScanStarPrefixed()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanStarSuffix()) jj_scanpos = xsp;
+            if (jj_scan_token(381)) return true;
+            return false;
+        }
+
+    private bool ScanCountKeyword()
+        {
+            if (jj_scan_token(108)) return true;
+            return false;
+        }
+
+    private bool ScanStarOrPrefixed()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanStarPrefixed())
+            {
+                jj_scanpos = xsp;
+                if (ScanStarOrAlias()) return true;
+            }
+            return false;
+        }
+
+    private bool ScanEndKeyword()
+        {
+            if (jj_scan_token(240)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSevenB()
+        {
+            if (jj_scan_token(380)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSixB()
+        {
+            if (jj_scan_token(239)) return true;
+            return false;
+        }
+
+    private bool ScanStarChoice()
+        {
+            if (jj_scan_token(32)) return true;
+            return false;
+        }
+
+    private bool ScanValueChoice()
+        {
+            if (ScanKeywordChoice()) return true;
+            return false;
+        }
+
+    private bool ScanDoubleStar()
+        {
+            if (jj_scan_token(438)) return true;
+            return false;
+        }
+
+    private bool ScanNestedExpression()
+        {
+            if (ScanNamedOperand()) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSixB2()
+        {
+            if (jj_scan_token(379)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Six single-position alternatives. Keyword choice is first, so it takes precedence if it also
+    /// matches 32, 239, 240, 108 or 252.
+    /// </summary>
+    private bool ScanTerminalOperand()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanValueChoice())
+            {
+                jj_scanpos = xsp;
+                if (ScanStarChoice())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanOperatorSixB())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanEndKeyword())
+                        {
+                            jj_scanpos = xsp;
+                            if (ScanCountKeyword())
+                            {
+                                jj_scanpos = xsp;
+                                if (ScanOrderTerminator()) return true;
+                            }
+                        }
+                    }
+                }
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// Choice between token 53 and 438.
+    /// </summary>
+    private bool ScanOptionalSuffix2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (jj_scan_token(53))
+            {
+                jj_scanpos = xsp;
+                if (ScanDoubleStar()) return true;
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// Nested named operand first, then a numeric expression, then a signed bracketed argument
+    /// list.
+    /// </summary>
+    private bool ScanCompoundOperand2()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanNestedExpression())
+            {
+                jj_scanpos = xsp;
+                if (ScanSignedNumeric())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanSignedBracket()) return true;
+                }
+            }
+            return false;
+        }
+
+    /// <summary>
+    /// An optional leading 379, then one required operator from the chain. ScanStarOrPrefixed sits
+    /// second, so 398-led forms are tested before the remaining single tokens. After that come five
+    /// independent optional pieces in fixed order, each rewound when absent.
+    /// </summary>
+    private bool ScanOperatorSet()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOperatorSixB2()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanOperatorSevenB())
+            {
+                jj_scanpos = xsp;
+                if (ScanStarOrPrefixed())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanOperatorEightB())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanOperatorTenB())
+                        {
+                            jj_scanpos = xsp;
+                            if (ScanOperatorElevenB())
+                            {
+                                jj_scanpos = xsp;
+                                if (ScanOperatorTwelveB())
+                                {
+                                    jj_scanpos = xsp;
+                                    if (ScanOperatorThirteenB())
+                                    {
+                                        jj_scanpos = xsp;
+                                        if (ScanOperatorFourteenB())
+                                        {
+                                            jj_scanpos = xsp;
+                                            if (ScanOperatorFifteenB())
+                                            {
+                                                jj_scanpos = xsp;
+                                                if (ScanOperatorSixteenB())
+                                                {
+                                                    jj_scanpos = xsp;
+                                                    if (ScanOperatorSeventeenB())
+                                                    {
+                                                        jj_scanpos = xsp;
+                                                        if (ScanOperatorEighteenB())
+                                                        {
+                                                            jj_scanpos = xsp;
+                                                            if (ScanOperatorNineteenB())
+                                                            {
+                                                                jj_scanpos = xsp;
+                                                                if (ScanOperatorTwenty2())
+                                                                {
+                                                                    jj_scanpos = xsp;
+                                                                    if (ScanOperatorTwentyOne())
+                                                                    {
+                                                                        jj_scanpos = xsp;
+                                                                        if (ScanOperatorTwentyTwo()) return true;
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            xsp = jj_scanpos;
+            if (ScanInListPredicate()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanMinusToken()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanSortKeyword()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanTypeKeyword2()) jj_scanpos = xsp;
+            xsp = jj_scanpos;
+            if (ScanStarAlias()) jj_scanpos = xsp;
+            return false;
+        }
+
+    /// <summary>
+    /// Suffix 53 or 438 is optional; token 428 is required.
+    /// </summary>
+    private bool ScanOptionalStarTail()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalSuffix2()) jj_scanpos = xsp;
+            if (jj_scan_token(428)) return true;
+            return false;
+        }
+
+    private bool ScanOpenParenToken()
+        {
+            if (jj_scan_token(424)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalAliasPair()
+        {
+            if (jj_scan_token(19)) return true;
+            if (jj_scan_token(428)) return true;
+            return false;
+        }
+
+    private bool ScanCloseBracketToken()
+        {
+            if (jj_scan_token(426)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalSemicolon()
+        {
+            if (jj_scan_token(59)) return true;
+            return false;
+        }
+
+    private bool ScanCommaToken()
+        {
+            if (jj_scan_token(427)) return true;
+            return false;
+        }
+
+    private bool ScanParenthesizedOperand()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanNumericExpression()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanSemicolonToken()
+        {
+            if (jj_scan_token(425)) return true;
+            return false;
+        }
+
+    private bool ScanIdentifierSymbol()
+        {
+            if (jj_scan_token(419)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Seven alternatives, single tokens first. ScanOptionalStarTail and ScanTerminalOperand run
+    /// only after every single-token form has failed.
+    /// </summary>
+    private bool ScanPunctuationSet()
+        {
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanIdentifierSymbol())
+            {
+                jj_scanpos = xsp;
+                if (ScanSemicolonToken())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanCommaToken())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanCloseBracketToken())
+                        {
+                            jj_scanpos = xsp;
+                            if (ScanOpenParenToken())
+                            {
+                                jj_scanpos = xsp;
+                                if (ScanOptionalStarTail())
+                                {
+                                    jj_scanpos = xsp;
+                                    if (ScanTerminalOperand()) return true;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return false;
+        }
+
+    private bool ScanParenthesizedTerm()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanNumericExpression()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// 434 and 428 are required, then an optional 19 and 428 pair, then 435. For example, 434 428
+    /// 19 428 435 and 434 428 435 both match.
+    /// </summary>
+    private bool ScanParenthesizedAlias()
+        {
+            if (jj_scan_token(434)) return true;
+            if (jj_scan_token(428)) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalAliasPair()) jj_scanpos = xsp;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// Token 18 is required, then one of five alternatives tried in order from the same position.
+    /// The semicolon form is tested first.
+    /// </summary>
+    private bool ScanStatementEnd()
+        {
+            if (jj_scan_token(18)) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalSemicolon())
+            {
+                jj_scanpos = xsp;
+                if (ScanComparisonSuffix())
+                {
+                    jj_scanpos = xsp;
+                    if (ScanOptionalQualifier())
+                    {
+                        jj_scanpos = xsp;
+                        if (ScanSortSpecification())
+                        {
+                            jj_scanpos = xsp;
+                            if (ScanStatementOption()) return true;
+                        }
+                    }
+                }
+            }
+            return false;
+        }
+
+    private bool ScanOperatorFiveB()
+        {
+            if (jj_scan_token(378)) return true;
+            return false;
+        }
+
+    private bool ScanParenthesizedCall()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanArgumentSequence()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorFourB()
+        {
+            if (jj_scan_token(377)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorThreeB()
+        {
+            if (jj_scan_token(376)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorTwoB()
+        {
+            if (jj_scan_token(375)) return true;
+            return false;
+        }
+
+    private bool ScanBracketedCall()
+        {
+            if (jj_scan_token(434)) return true;
+            if (ScanArgumentSequence()) return true;
+            if (jj_scan_token(435)) return true;
+            return false;
+        }
+
+    private bool ScanOptionalTrailer2()
+        {
+            if (jj_scan_token(374)) return true;
+            return false;
+        }
+
+    /// <summary>
+    /// 373 is required; 374 may follow it.
+    /// </summary>
+    private bool ScanTrailerChoice()
+        {
+            if (jj_scan_token(373)) return true;
+            Token xsp;
+            xsp = jj_scanpos;
+            if (ScanOptionalTrailer2()) jj_scanpos = xsp;
+            return false;
+        }
+
+    private bool ScanOperatorOneB()
+        {
+            if (jj_scan_token(372)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorZeroB()
+        {
+            if (jj_scan_token(371)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorMinusB()
+        {
+            if (jj_scan_token(370)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorPlusB()
+        {
+            if (jj_scan_token(366)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorSlashB()
+        {
+            if (jj_scan_token(365)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorPercentB()
+        {
+            if (jj_scan_token(364)) return true;
+            return false;
+        }
+
+    private bool ScanOperatorStarB()
+        {
+            if (jj_scan_token(363)) return true;
+            return false;
+        }
+  }
+}

@@ -1,0 +1,1427 @@
+namespace com.zenvatix.swissqlapi.sql.parser
+{
+public partial class ALLSQL : ALLSQLConstants
+  {
+  /// <summary>
+  /// Scan routines return true when the upcoming tokens do not match and false when they do. A
+  /// caller treats true as the end of this alternative and false as permission to keep scanning.
+  /// </summary>
+  private bool ScanTrailingOperand3() {
+    // The result is passed straight through. A failure inside ScanChoice237 makes this whole
+    // operand fail.
+    if (ScanChoice237()) return true;
+    return false;
+  }
+  private bool ScanPrimaryOperand() {
+    if (ScanStatementBody()) return true;
+    return false;
+  }
+  private bool ScanIdentifierToken3() {
+    if (jj_scan_token(419)) return true;
+    return false;
+  }
+  private bool ScanNamedItem2() {
+    if (jj_3R_146()) return true;
+    return false;
+  }
+  private bool ScanKeywordOption155() {
+    if (jj_scan_token(155)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Matches token 434, then a nested ScanSimpleTerm, then token 435. The group must be closed by
+  /// 435 or the scan fails even if the inner term matched.
+  /// </summary>
+  private bool ScanParenthesizedGroup() {
+    if (jj_scan_token(434)) return true;
+    // This recurses back into ScanSimpleTerm, so nesting depth is bounded only by the tokens
+    // available to the lookahead.
+    if (ScanSimpleTerm()) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanValueExpression() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  private bool ScanIdentifierOrNumber() {
+    if (jj_scan_token(428)) return true;
+    return false;
+  }
+  private bool ScanKeywordOption156() {
+    if (jj_scan_token(156)) return true;
+    return false;
+  }
+  private bool ScanCommaListItem() {
+    if (jj_scan_token(19)) return true;
+    if (ScanChoice237()) return true;
+    return false;
+  }
+  private bool ScanPrefixedOperand() {
+    if (jj_scan_token(257)) return true;
+    if (ScanChoice237()) return true;
+    return false;
+  }
+  private bool ScanKeywordOption22() {
+    if (jj_scan_token(22)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Requires tokens 247 and 233 in that order. Then an optional 428, exactly one of 243 or 250,
+  /// and finally 223.
+  /// </summary>
+  private bool ScanTypeDeclaration() {
+    if (jj_scan_token(247)) return true;
+    if (jj_scan_token(233)) return true;
+    // jj_scanpos is saved before each optional or alternative part. A failed attempt can then
+    // rewind to where it started instead of leaving the position partway through the tokens it
+    // consumed.
+    Token xsp;
+    xsp = jj_scanpos;
+    // Optional part. On a mismatch the position is restored and the scan continues, so a missing
+    // 428 is not a failure.
+    if (ScanIdentifierOrNumber()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    // Alternatives are tried in order and the first match wins. 250 is tried only after 243 has
+    // failed and the position has been rewound.
+    if (jj_scan_token(243)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(250)) return true;
+    }
+    if (jj_scan_token(223)) return true;
+    return false;
+  }
+  private bool ScanValueExpressionB() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  private bool ScanValueExpressionC() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  private bool ScanKeywordOption155B() {
+    if (jj_scan_token(155)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Token 136 is mandatory. It must be followed by one of 22, 156 or 155, tried in that order.
+  /// </summary>
+  private bool ScanOptionalKeyword136() {
+    if (jj_scan_token(136)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    // Each nested failure rewinds to the same saved position xsp. This way every alternative
+    // starts from the token right after 136.
+    if (ScanKeywordOption22()) {
+    jj_scanpos = xsp;
+    if (ScanKeywordOption156()) {
+    jj_scanpos = xsp;
+    if (ScanKeywordOption155()) return true;
+    }
+    }
+    return false;
+  }
+  private bool ScanKeywordOption156B() {
+    if (jj_scan_token(156)) return true;
+    return false;
+  }
+  private bool ScanValueExpressionD() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  /// <summary>
+  /// ScanOptionalSizeSpec and ScanSizeSpecification match the same sequence: 240 followed by 7 or
+  /// 428. Changing one does not change the other.
+  /// </summary>
+  private bool ScanOptionalSizeSpec() {
+    if (jj_scan_token(240)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(7)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(428)) return true;
+    }
+    return false;
+  }
+  private bool ScanSizeSpecification() {
+    if (jj_scan_token(240)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(7)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(428)) return true;
+    }
+    return false;
+  }
+  /// <summary>
+  /// Token 257, then token 434, then at least one ScanChoice237 item, then any number of comma
+  /// items, then token 435.
+  /// </summary>
+  private bool ScanBracketedArgList() {
+    if (jj_scan_token(257)) return true;
+    if (jj_scan_token(434)) return true;
+    if (ScanChoice237()) return true;
+    // Zero-or-more loop. Each iteration saves the position, and the first failed ScanCommaListItem
+    // rewinds and exits. The loop therefore never fails the enclosing rule by itself.
+    while (true) {
+      Token xsp;
+      xsp = jj_scanpos;
+      // The rewind on break matters. Without it, a partly matched comma item would leave
+      // jj_scanpos past tokens the closing 435 check needs to see.
+      if (ScanCommaListItem()) { jj_scanpos = xsp; break; }
+    }
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanSignOption() {
+    if (jj_scan_token(8)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeywordOption156B()) {
+    jj_scanpos = xsp;
+    if (ScanKeywordOption155B()) return true;
+    }
+    return false;
+  }
+  /// <summary>
+  /// Tries five leading forms in a fixed order. The order matters because the first one that
+  /// matches is used and later forms are never tried.
+  /// </summary>
+  private bool ScanSimpleTerm() {
+    Token xsp;
+    xsp = jj_scanpos;
+    // ScanBracketedArgList and ScanPrefixedOperand both begin with token 257. The bracketed form
+    // is tried first so that 257 followed by 434 is taken as an argument list rather than a
+    // prefixed operand.
+    if (ScanBracketedArgList()) {
+    jj_scanpos = xsp;
+    if (ScanPrefixedOperand()) {
+    jj_scanpos = xsp;
+    if (ScanParenthesizedGroup()) {
+    jj_scanpos = xsp;
+    if (ScanPrimaryOperand()) {
+    jj_scanpos = xsp;
+    // Only if all five forms fail does the term fail. Each failed form has already rewound to xsp.
+    if (ScanTrailingOperand3()) return true;
+    }
+    }
+    }
+    }
+    // After the leading form come any number of ScanChoice505 items, then any number of
+    // ScanSequence506 items. Both loops may match nothing.
+    while (true) {
+      xsp = jj_scanpos;
+      if (ScanChoice505()) { jj_scanpos = xsp; break; }
+    }
+    while (true) {
+      xsp = jj_scanpos;
+      if (ScanSequence506()) { jj_scanpos = xsp; break; }
+    }
+    return false;
+  }
+  /// <summary>
+  /// Tokens 239 and 428 are required. The trailing size spec is optional.
+  /// </summary>
+  private bool ScanDefaultClause() {
+    if (jj_scan_token(239)) return true;
+    if (jj_scan_token(428)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOptionalSizeSpec()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword23() {
+    if (jj_scan_token(23)) return true;
+    return false;
+  }
+  private bool ScanKeyword304() {
+    if (jj_scan_token(304)) return true;
+    return false;
+  }
+  private bool ScanKeyword30() {
+    if (jj_scan_token(30)) return true;
+    return false;
+  }
+  private bool ScanDottedName() {
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(428)) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Token 240, then 7 or 428, then 19, then 428.
+  /// </summary>
+  private bool ScanQualifiedCall() {
+    if (jj_scan_token(240)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(7)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(428)) return true;
+    }
+    if (jj_scan_token(19)) return true;
+    if (jj_scan_token(428)) return true;
+    return false;
+  }
+  private bool ScanCastTarget() {
+    if (ScanKeywordPair291Or12()) return true;
+    return false;
+  }
+  /// <summary>
+  /// One of 419, 424 or 425. If none of these tokens matches, falls back to the keyword choice in
+  /// ScanValueExpression.
+  /// </summary>
+  private bool ScanPrefixedName() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(419)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(424)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(425)) {
+    jj_scanpos = xsp;
+    if (ScanValueExpression()) return true;
+    }
+    }
+    }
+    return false;
+  }
+  private bool ScanAlterAction() {
+    if (jj_3R_320()) return true;
+    return false;
+  }
+  /// <summary>
+  /// One of 30, 304 or 23 is required. It is followed by an optional 98 and a mandatory 305.
+  /// </summary>
+  private bool ScanPairedKeyword() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword30()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword304()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword23()) return true;
+    }
+    }
+    xsp = jj_scanpos;
+    // An optional single token. A mismatch only rewinds, so 305 may follow the keyword directly.
+    if (jj_scan_token(98)) jj_scanpos = xsp;
+    if (jj_scan_token(305)) return true;
+    return false;
+  }
+  /// <summary>
+  /// One-or-more repetition. The first ScanAlterAction is mandatory and the loop picks up any
+  /// further ones.
+  /// </summary>
+  private bool ScanRepeatedAction() {
+    if (ScanAlterAction()) return true;
+    while (true) {
+      Token xsp;
+      xsp = jj_scanpos;
+      if (ScanAlterAction()) { jj_scanpos = xsp; break; }
+    }
+    return false;
+  }
+  /// <summary>
+  /// Token 19 starts each extra list entry. Each entry repeats the same shape as the first entry of
+  /// ScanParenthesizedList: a head token or value, jj_3R_816, then the optional dotted part and
+  /// prefixed name.
+  /// </summary>
+  private bool ScanListSuffix() {
+    if (jj_scan_token(19)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(419)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(427)) {
+    jj_scanpos = xsp;
+    if (ScanValueExpressionB()) return true;
+    }
+    }
+    if (jj_3R_816()) return true;
+    xsp = jj_scanpos;
+    if (ScanDottedName()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanPrefixedName()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanAlterItem() {
+    if (jj_3R_319()) return true;
+    return false;
+  }
+  private bool ScanDottedPair() {
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(428)) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  /// <summary>
+  /// ScanAlterItem is tried before ScanRepeatedAction and ScanCastTarget. Reordering these could
+  /// change which form a token sequence is taken as.
+  /// </summary>
+  private bool ScanAlterTarget() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanAlterItem()) {
+    jj_scanpos = xsp;
+    if (ScanRepeatedAction()) {
+    jj_scanpos = xsp;
+    if (ScanCastTarget()) return true;
+    }
+    }
+    return false;
+  }
+  private bool ScanPrefixedNameB() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(419)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(424)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(425)) {
+    jj_scanpos = xsp;
+    if (ScanValueExpressionC()) return true;
+    }
+    }
+    }
+    return false;
+  }
+  /// <summary>
+  /// Alternatives of ScanColumnSpec overlap on the leading 240 followed by 7 or 428. The longer
+  /// forms are listed first in ScanColumnSpec so they get the chance to match before the shorter
+  /// ScanSizeSpecification.
+  /// </summary>
+  private bool ScanColumnDefault() {
+    if (jj_scan_token(240)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(7)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(428)) return true;
+    }
+    if (jj_scan_token(239)) return true;
+    if (jj_scan_token(428)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Order: 240 … 239 428, then 240 … 19 428, then 239 428 with optional size, then the bare 240
+  /// size. If the bare size form were first, it would match the prefix of the longer forms and they
+  /// would never be tried.
+  /// </summary>
+  private bool ScanColumnSpec() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanColumnDefault()) {
+    jj_scanpos = xsp;
+    if (ScanQualifiedCall()) {
+    jj_scanpos = xsp;
+    if (ScanDefaultClause()) {
+    jj_scanpos = xsp;
+    if (ScanSizeSpecification()) return true;
+    }
+    }
+    }
+    return false;
+  }
+  /// <summary>
+  /// Token 434, at least one entry, any number of comma-led entries via ScanListSuffix, then token
+  /// 435.
+  /// </summary>
+  private bool ScanParenthesizedList() {
+    if (jj_scan_token(434)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(419)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(427)) {
+    jj_scanpos = xsp;
+    if (ScanValueExpressionD()) return true;
+    }
+    }
+    if (jj_3R_816()) return true;
+    xsp = jj_scanpos;
+    if (ScanDottedPair()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanPrefixedNameB()) jj_scanpos = xsp;
+    // Zero-or-more entries. A failed suffix rewinds so the closing 435 is checked at the right
+    // position.
+    while (true) {
+      xsp = jj_scanpos;
+      if (ScanListSuffix()) { jj_scanpos = xsp; break; }
+    }
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanIdentifierOnly() {
+    if (jj_scan_token(428)) return true;
+    return false;
+  }
+  private bool ScanTypedValue() {
+    if (jj_scan_token(169)) return true;
+    if (jj_scan_token(76)) return true;
+    if (ScanArgumentSequence()) return true;
+    return false;
+  }
+  /// <summary>
+  /// The typed-value part is optional and precedes 170. ScanComparison puts the same typed part
+  /// after the argument sequence instead.
+  /// </summary>
+  private bool ScanRelationalPart() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanTypedValue()) jj_scanpos = xsp;
+    if (jj_scan_token(170)) return true;
+    if (jj_scan_token(35)) return true;
+    if (ScanArgumentSequence()) return true;
+    return false;
+  }
+  private bool ScanDotOrParen() {
+    if (jj_scan_token(445)) return true;
+    if (jj_scan_token(434)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Fixed sequence: 77, 434, 421, 19, 424. Then an optional 19 and an optional 428, a closing 435,
+  /// an optional 76, and a mandatory parenthesized list.
+  /// </summary>
+  private bool ScanFunctionDecl() {
+    if (jj_scan_token(77)) return true;
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(421)) return true;
+    if (jj_scan_token(19)) return true;
+    if (jj_scan_token(424)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    // The optional 19 and optional identifier are independent. Any of none, either or both may
+    // appear before 435.
+    if (jj_scan_token(19)) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanIdentifierOnly()) jj_scanpos = xsp;
+    if (jj_scan_token(435)) return true;
+    xsp = jj_scanpos;
+    if (jj_scan_token(76)) jj_scanpos = xsp;
+    if (ScanParenthesizedList()) return true;
+    return false;
+  }
+  private bool ScanTypedValueOpt() {
+    if (jj_scan_token(169)) return true;
+    if (jj_scan_token(76)) return true;
+    if (ScanArgumentSequence()) return true;
+    return false;
+  }
+  private bool ScanKeyword76() {
+    if (jj_scan_token(76)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Optional 76, then 434, 419 and 435 in that order.
+  /// </summary>
+  private bool ScanIndexedItem() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword76()) jj_scanpos = xsp;
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(419)) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanDoubleParen() {
+    if (jj_scan_token(435)) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanComparison() {
+    if (jj_scan_token(170)) return true;
+    if (jj_scan_token(35)) return true;
+    if (ScanArgumentSequence()) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanTypedValueOpt()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword445() {
+    if (jj_scan_token(445)) return true;
+    return false;
+  }
+  /// <summary>
+  /// ScanComparison is tried first. ScanRelationalPart also accepts input that begins with 170, so
+  /// keeping this order lets a trailing typed value be matched by the first form.
+  /// </summary>
+  private bool ScanComparisonChoice() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanComparison()) {
+    jj_scanpos = xsp;
+    if (ScanRelationalPart()) return true;
+    }
+    return false;
+  }
+  /// <summary>
+  /// After an optional 76 and tokens 434 and 288, one of 445, 434, or 445 followed by 434 must
+  /// appear.
+  /// </summary>
+  private bool ScanCallSuffix() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(76)) jj_scanpos = xsp;
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(288)) return true;
+    xsp = jj_scanpos;
+    // ScanKeyword445 matches the bare 445 before ScanDotOrParen is tried. So for input 445 434,
+    // the third alternative is reached only if the first two fail, which the first will not. The
+    // scan then continues from the 434.
+    if (ScanKeyword445()) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(434)) {
+    jj_scanpos = xsp;
+    if (ScanDotOrParen()) return true;
+    }
+    }
+    if (jj_scan_token(419)) return true;
+    xsp = jj_scanpos;
+    // Ends with either 435 435 or a single 435. The double form is tried first so both closing
+    // tokens are consumed when present.
+    if (ScanDoubleParen()) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(435)) return true;
+    }
+    return false;
+  }
+  private bool ScanValueRef() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  private bool ScanKeyword419() {
+    if (jj_scan_token(419)) return true;
+    return false;
+  }
+  private bool ScanKeyword424() {
+    if (jj_scan_token(424)) return true;
+    return false;
+  }
+  private bool ScanKeyword163() {
+    if (jj_scan_token(163)) return true;
+    return false;
+  }
+  private bool ScanKeyword427() {
+    if (jj_scan_token(427)) return true;
+    return false;
+  }
+  private bool ScanKeyword20() {
+    if (jj_scan_token(20)) return true;
+    return false;
+  }
+  private bool ScanCommaArg() {
+    if (jj_scan_token(19)) return true;
+    if (ScanOperatorSequence()) return true;
+    return false;
+  }
+  private bool ScanKeyword425() {
+    if (jj_scan_token(425)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Tries 425, 427, 424 and 419 before the general keyword choice.
+  /// </summary>
+  private bool ScanOperandChoice3() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword425()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword427()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword424()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword419()) {
+    jj_scanpos = xsp;
+    if (ScanValueRef()) return true;
+    }
+    }
+    }
+    }
+    return false;
+  }
+  /// <summary>
+  /// Token 260, one operator sequence, then any number of comma-led operator sequences.
+  /// </summary>
+  private bool ScanKeyword260Group() {
+    if (jj_scan_token(260)) return true;
+    if (ScanOperatorSequence()) return true;
+    while (true) {
+      Token xsp;
+      xsp = jj_scanpos;
+      if (ScanCommaArg()) { jj_scanpos = xsp; break; }
+    }
+    return false;
+  }
+  private bool ScanKeyword12() {
+    if (jj_scan_token(12)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Token 32, then 71 or 245. These are followed by optional 223, an optional 260 group and an
+  /// optional 163, each skipped independently.
+  /// </summary>
+  private bool ScanTypeSpec() {
+    if (jj_scan_token(32)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(71)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(245)) return true;
+    }
+    xsp = jj_scanpos;
+    if (jj_scan_token(223)) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword260Group()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword163()) jj_scanpos = xsp;
+    return false;
+  }
+  /// <summary>
+  /// Only ScanFunctionDecl is required. The four parts after it are each optional, but they must
+  /// appear in this order if they appear.
+  /// </summary>
+  private bool ScanStatementBody() {
+    if (ScanFunctionDecl()) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword12()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanOperandChoice3()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanCallSuffix()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanIndexedItem()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword7() {
+    if (jj_scan_token(7)) return true;
+    return false;
+  }
+  private bool ScanKeyword33Group() {
+    if (jj_scan_token(33)) return true;
+    if (ScanSimpleTerm()) return true;
+    return false;
+  }
+  private bool ScanValueOrToken() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  private bool ScanChoiceToken419() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanValueOrToken()) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(419)) return true;
+    }
+    return false;
+  }
+  private bool ScanLeadingItem2() {
+    if (ScanStatementEnd()) return true;
+    return false;
+  }
+  private bool ScanValueOnly() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  private bool ScanKeyword7B() {
+    if (jj_scan_token(7)) return true;
+    return false;
+  }
+  private bool ScanChoiceToken419B() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanValueOnly()) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(419)) return true;
+    }
+    return false;
+  }
+  private bool ScanKeyword423() {
+    if (jj_scan_token(423)) return true;
+    return false;
+  }
+  private bool ScanKeyword427B() {
+    if (jj_scan_token(427)) return true;
+    return false;
+  }
+  private bool ScanKeyword238Opt() {
+    if (jj_scan_token(238)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword7()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword7C() {
+    if (jj_scan_token(7)) return true;
+    return false;
+  }
+  private bool ScanKeyword236() {
+    if (jj_scan_token(236)) return true;
+    return false;
+  }
+  private bool ScanKeyword249() {
+    if (jj_scan_token(249)) return true;
+    return false;
+  }
+  private bool ScanKeyword421Opt() {
+    if (jj_scan_token(421)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword427B()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword256() {
+    if (jj_scan_token(256)) return true;
+    return false;
+  }
+  private bool ScanKeyword237() {
+    if (jj_scan_token(237)) return true;
+    return false;
+  }
+  private bool ScanNamedRef() {
+    if (jj_scan_token(19)) return true;
+    if (ScanPunctuationSet()) return true;
+    return false;
+  }
+  private bool ScanKeyword240() {
+    if (jj_scan_token(240)) return true;
+    return false;
+  }
+  private bool ScanKeyword239() {
+    if (jj_scan_token(239)) return true;
+    return false;
+  }
+  private bool ScanKeyword70Opt() {
+    if (jj_scan_token(70)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword7B()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword167() {
+    if (jj_scan_token(167)) return true;
+    return false;
+  }
+  private bool ScanKeyword32() {
+    if (jj_scan_token(32)) return true;
+    return false;
+  }
+  private bool ScanNamedRefB() {
+    if (jj_scan_token(19)) return true;
+    if (ScanPunctuationSet()) return true;
+    return false;
+  }
+  private bool ScanValueAny() {
+    if (ScanKeywordChoice()) return true;
+    return false;
+  }
+  /// <summary>
+  /// The keyword choice is tried before the fixed tokens 32, 239, 240, 237, 256 and 236. A token
+  /// accepted by ScanKeywordChoice is taken there first.
+  /// </summary>
+  private bool ScanKeywordAlternatives() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanValueAny()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword32()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword239()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword240()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword237()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword256()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword236()) return true;
+    }
+    }
+    }
+    }
+    }
+    }
+    return false;
+  }
+  private bool ScanKeyword248Opt() {
+    if (jj_scan_token(248)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword7C()) jj_scanpos = xsp;
+    return false;
+  }
+  /// <summary>
+  /// Token kind 0 is the end-of-input token in JavaCC. This rule therefore succeeds only when the
+  /// operand block, with an optional 301, runs to the end of the input.
+  /// </summary>
+  private bool ScanStatementEnd2() {
+    if (ScanOperandBlock()) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(301)) jj_scanpos = xsp;
+    if (jj_scan_token(0)) return true;
+    return false;
+  }
+  private bool ScanKeyword427C() {
+    if (jj_scan_token(427)) return true;
+    return false;
+  }
+  private bool ScanKeyword425B() {
+    if (jj_scan_token(425)) return true;
+    return false;
+  }
+  private bool ScanKeyword167B() {
+    if (jj_scan_token(167)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Exactly one of the four leading forms is required before the primary expression. Three of them
+  /// allow a trailing 7.
+  /// </summary>
+  private bool ScanQualifiedItem2() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword248Opt()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword70Opt()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword249()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword238Opt()) return true;
+    }
+    }
+    }
+    if (ScanPrimaryExpression2()) return true;
+    return false;
+  }
+  private bool ScanKeyword426() {
+    if (jj_scan_token(426)) return true;
+    return false;
+  }
+  private bool ScanDeclaratorPart() {
+    if (ScanChoiceToken419()) return true;
+    return false;
+  }
+  private bool ScanKeyword419C() {
+    if (jj_scan_token(419)) return true;
+    return false;
+  }
+  private bool ScanKeyword167C() {
+    if (jj_scan_token(167)) return true;
+    return false;
+  }
+  private bool ScanKeyword51() {
+    if (jj_scan_token(51)) return true;
+    return false;
+  }
+  private bool ScanKeyword422() {
+    if (jj_scan_token(422)) return true;
+    return false;
+  }
+  private bool ScanKeyword167D() {
+    if (jj_scan_token(167)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Nine alternatives tried in this order. Single-token checks come before ScanKeywordAlternatives
+  /// and the 421 form, so the cheap exact tokens are taken first.
+  /// </summary>
+  private bool ScanOperatorChoice() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword422()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword51()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword419C()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword426()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword425B()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword427C()) {
+    jj_scanpos = xsp;
+    if (ScanKeywordAlternatives()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword421Opt()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword423()) return true;
+    }
+    }
+    }
+    }
+    }
+    }
+    }
+    }
+    return false;
+  }
+  private bool ScanKeyword167E() {
+    if (jj_scan_token(167)) return true;
+    return false;
+  }
+  private bool ScanOperatorChoiceB() {
+    if (ScanOperatorChoice()) return true;
+    return false;
+  }
+  private bool ScanSuffixOperator437() {
+    if (jj_scan_token(437)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorChoiceB()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword167()) return true;
+    }
+    return false;
+  }
+  private bool ScanKeyword167F() {
+    if (jj_scan_token(167)) return true;
+    return false;
+  }
+  private bool ScanKeyword146() {
+    if (jj_scan_token(146)) return true;
+    return false;
+  }
+  private bool ScanKeyword17() {
+    if (jj_scan_token(17)) return true;
+    return false;
+  }
+  private bool ScanOperatorChoiceC() {
+    if (ScanOperatorChoice()) return true;
+    return false;
+  }
+  /// <summary>
+  /// The operator choice or token 167 is required. A following 437 suffix is optional.
+  /// </summary>
+  private bool ScanOperatorSuffix() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorChoiceC()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword167B()) return true;
+    }
+    xsp = jj_scanpos;
+    if (ScanSuffixOperator437()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanSubexpression() {
+    if (jj_3R_171()) return true;
+    return false;
+  }
+  private bool ScanKeyword21Alt() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword17()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword146()) return true;
+    }
+    if (jj_scan_token(21)) return true;
+    return false;
+  }
+  private bool ScanKeyword167G() {
+    if (jj_scan_token(167)) return true;
+    return false;
+  }
+  private bool ScanOperatorChoiceD() {
+    if (ScanOperatorChoice()) return true;
+    return false;
+  }
+  private bool ScanKeyword49Opt() {
+    if (jj_scan_token(49)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(58)) jj_scanpos = xsp;
+    if (ScanOperandWithTail()) return true;
+    return false;
+  }
+  private bool ScanBracketSuffix() {
+    if (jj_scan_token(437)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorSuffix()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword419Pair() {
+    if (jj_scan_token(419)) return true;
+    if (jj_scan_token(437)) return true;
+    return false;
+  }
+  private bool ScanOperatorChoiceE() {
+    if (ScanOperatorChoice()) return true;
+    return false;
+  }
+  /// <summary>
+  /// ScanOperatorTail tries the 437 437 form before the single 437 form. Otherwise the single form
+  /// would accept the first 437 and leave the second one unmatched.
+  /// </summary>
+  private bool ScanOperatorAlt437() {
+    if (jj_scan_token(437)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorChoiceD()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword167C()) return true;
+    }
+    return false;
+  }
+  /// <summary>
+  /// Tokens 164 and 35, an optional 419 437 prefix, then a mandatory 419. Without the prefix a lone
+  /// 419 is enough.
+  /// </summary>
+  private bool ScanKeyword164Pair() {
+    if (jj_scan_token(164)) return true;
+    if (jj_scan_token(35)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword419Pair()) jj_scanpos = xsp;
+    if (jj_scan_token(419)) return true;
+    return false;
+  }
+  private bool ScanOperatorAlt437B() {
+    if (jj_scan_token(437)) return true;
+    if (jj_scan_token(437)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorChoiceE()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword167D()) return true;
+    }
+    return false;
+  }
+  private bool ScanOptionalKeyword136B() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(136)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(23)) return true;
+    }
+    return false;
+  }
+  private bool ScanParenKeyword53() {
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(53)) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanOperatorTail() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorAlt437B()) {
+    jj_scanpos = xsp;
+    if (ScanOperatorAlt437()) return true;
+    }
+    xsp = jj_scanpos;
+    if (ScanBracketSuffix()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanOpenParenExpr() {
+    if (jj_scan_token(434)) return true;
+    if (ScanChoiceToken419B()) return true;
+    return false;
+  }
+  /// <summary>
+  /// The bracketed form 447 428 19 428 448 is tried before the operator tail.
+  /// </summary>
+  private bool ScanOperatorTailB() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanBracketedForm()) {
+    jj_scanpos = xsp;
+    if (ScanOperatorTail()) return true;
+    }
+    return false;
+  }
+  private bool ScanBracketedForm() {
+    if (jj_scan_token(447)) return true;
+    if (jj_scan_token(428)) return true;
+    if (jj_scan_token(19)) return true;
+    if (jj_scan_token(428)) return true;
+    if (jj_scan_token(448)) return true;
+    return false;
+  }
+  /// <summary>
+  /// Token 151 and 434, with an optional 164 pair and an optional subexpression, then 435. The
+  /// empty form 151 434 435 matches.
+  /// </summary>
+  private bool ScanInvocation() {
+    if (jj_scan_token(151)) return true;
+    if (jj_scan_token(434)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword164Pair()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanSubexpression()) jj_scanpos = xsp;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanCommaKeyword() {
+    if (jj_scan_token(19)) return true;
+    if (ScanPrimaryExpression()) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanParenKeyword53()) jj_scanpos = xsp;
+    return false;
+  }
+  /// <summary>
+  /// Parenthesized operator or 167, then 435 and 437, then another operator or 167. All of these
+  /// parts are mandatory once 434 has matched.
+  /// </summary>
+  private bool ScanTypeTail() {
+    if (jj_scan_token(434)) return true;
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorChoiceG()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword167E()) return true;
+    }
+    if (jj_scan_token(435)) return true;
+    if (jj_scan_token(437)) return true;
+    xsp = jj_scanpos;
+    if (ScanOperatorChoiceF()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword167G()) return true;
+    }
+    return false;
+  }
+  private bool ScanOperatorChoiceF() {
+    if (ScanOperatorChoice()) return true;
+    return false;
+  }
+  /// <summary>
+  /// Never fails. Any number of comma entries, including none, makes it succeed. Callers cannot use
+  /// it to require at least one entry.
+  /// </summary>
+  private bool ScanRepeatedComma() {
+    while (true) {
+      Token xsp;
+      xsp = jj_scanpos;
+      if (ScanCommaKeyword()) { jj_scanpos = xsp; break; }
+    }
+    return false;
+  }
+  private bool ScanOperatorChoiceG() {
+    if (ScanOperatorChoice()) return true;
+    return false;
+  }
+  private bool ScanKeyword419D() {
+    if (jj_scan_token(419)) return true;
+    return false;
+  }
+  private bool ScanOperatorChoiceH() {
+    if (ScanOperatorChoice()) return true;
+    return false;
+  }
+  private bool ScanPredicate() {
+    if (ScanValueExpression2()) return true;
+    return false;
+  }
+  /// <summary>
+  /// An operator or 167 is required. The type tail and the operator tail that follow are each
+  /// optional.
+  /// </summary>
+  private bool ScanOperatorSequence() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorChoiceH()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword167F()) return true;
+    }
+    xsp = jj_scanpos;
+    if (ScanTypeTail()) jj_scanpos = xsp;
+    xsp = jj_scanpos;
+    if (ScanOperatorTailB()) jj_scanpos = xsp;
+    return false;
+  }
+  private bool ScanKeyword12B() {
+    if (jj_scan_token(12)) return true;
+    return false;
+  }
+  private bool ScanParenKeyword53B() {
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(53)) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+  private bool ScanWrappedRef() {
+    if (ScanRepeatedPrimary()) return true;
+    return false;
+  }
+  private bool ScanNamedPredicate() {
+    if (jj_scan_token(434)) return true;
+    if (LookaheadRule301()) return true;
+    return false;
+  }
+  private bool ScanKeyword434() {
+    if (jj_scan_token(434)) return true;
+    return false;
+  }
+  private bool ScanKeyword423B() {
+    if (jj_scan_token(423)) return true;
+    return false;
+  }
+  private bool ScanKeyword4392() {
+    if (jj_scan_token(439)) return true;
+    return false;
+  }
+  private bool ScanKeyword421B() {
+    if (jj_scan_token(421)) return true;
+    return false;
+  }
+  private bool ScanKeyword424B() {
+    if (jj_scan_token(424)) return true;
+    return false;
+  }
+  private bool ScanNamedRefC() {
+    if (jj_scan_token(19)) return true;
+    if (ScanPunctuationSet()) return true;
+    return false;
+  }
+  private bool ScanKeyword428B() {
+    if (jj_scan_token(428)) return true;
+    return false;
+  }
+  private bool ScanExprRef() {
+    if (LookaheadExpressionTail210()) return true;
+    return false;
+  }
+  private bool ScanKeyword20B() {
+    if (jj_scan_token(20)) return true;
+    return false;
+  }
+  private bool ScanSelectPart() {
+    if (LookaheadRule829()) return true;
+    return false;
+  }
+  /// <summary>
+  /// Operator, 437, operator, 437, 439, all required. ScanThreePartSeq is the shorter operator 437
+  /// 439 form.
+  /// </summary>
+  private bool ScanFourPartSeq() {
+    if (ScanOperatorChoice()) return true;
+    if (jj_scan_token(437)) return true;
+    if (ScanOperatorChoice()) return true;
+    if (jj_scan_token(437)) return true;
+    if (jj_scan_token(439)) return true;
+    return false;
+  }
+  /// <summary>
+  /// The 20 is optional and the punctuation set is required.
+  /// </summary>
+  private bool ScanTailRef() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword20B()) jj_scanpos = xsp;
+    if (ScanPunctuationSet()) return true;
+    return false;
+  }
+  private bool ScanDropOption() {
+    if (ScanOptionalKeyword136B()) return true;
+    return false;
+  }
+  private bool ScanOperatorSequenceB() {
+    if (ScanOperatorSequence()) return true;
+    return false;
+  }
+  /// <summary>
+  /// 136 or 23 first, then either a tail reference or a bare 434. The tail reference is tried
+  /// before the bare 434.
+  /// </summary>
+  private bool ScanOptionalKeyword136C() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(136)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(23)) return true;
+    }
+    xsp = jj_scanpos;
+    if (ScanTailRef()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword434()) return true;
+    }
+    return false;
+  }
+  private bool ScanExprRefB() {
+    if (LookaheadExpressionTail210()) return true;
+    return false;
+  }
+  private bool ScanSpecRef() {
+    if (jj_3R_213()) return true;
+    return false;
+  }
+  private bool ScanKeyword220() {
+    if (jj_scan_token(220)) return true;
+    return false;
+  }
+  private bool ScanKeyword219() {
+    if (jj_scan_token(219)) return true;
+    return false;
+  }
+  private bool ScanThreePartSeq() {
+    if (ScanOperatorChoice()) return true;
+    if (jj_scan_token(437)) return true;
+    if (jj_scan_token(439)) return true;
+    return false;
+  }
+  private bool ScanKeyword217() {
+    if (jj_scan_token(217)) return true;
+    return false;
+  }
+  private bool ScanAlterSpec() {
+    if (ScanOptionalKeyword136C()) return true;
+    return false;
+  }
+  /// <summary>
+  /// One of 25, 7 or 172, tried in that order.
+  /// </summary>
+  private bool ScanKeyword25Alt() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (jj_scan_token(25)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(7)) {
+    jj_scanpos = xsp;
+    if (jj_scan_token(172)) return true;
+    }
+    }
+    return false;
+  }
+  private bool ScanTailRefB() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanAlterSpec()) {
+    jj_scanpos = xsp;
+    if (ScanDropOption()) return true;
+    }
+    return false;
+  }
+  private bool ScanOptionalKeyword221() {
+    Token xsp;
+    xsp = jj_scanpos;
+    if (ScanKeyword217()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword219()) {
+    jj_scanpos = xsp;
+    if (ScanKeyword220()) return true;
+    }
+    }
+    return false;
+  }
+  /// <summary>
+  /// Tokens 87, 7 and 158 must appear consecutively.
+  /// </summary>
+  private bool ScanKeyword87Seq() {
+    if (jj_scan_token(87)) return true;
+    if (jj_scan_token(7)) return true;
+    if (jj_scan_token(158)) return true;
+    return false;
+  }
+  private bool ScanParenKeyword53C() {
+    if (jj_scan_token(434)) return true;
+    if (jj_scan_token(53)) return true;
+    if (jj_scan_token(435)) return true;
+    return false;
+  }
+}
+}
