@@ -3,6 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
+using cyleTra.Data;
+using ConnectionState = System.Data.ConnectionState;
+using DataRelation = cyleTra.Data.DataRelation;
 
 namespace cyleTra.UI.Windows.IDE
 {
@@ -291,7 +294,7 @@ namespace cyleTra.UI.Windows.IDE
                     ColumnSchema column = new ColumnSchema();
                     column.TableName = dr["TABLE_NAME"].ToString();
                     column.ColumnName = dr["COLUMN_NAME"].ToString();
-                    column.DataType = (OleDbType)Convert.ToInt32(dr["DATA_TYPE"]);
+                    column.DataType = GetDataDictionaryType((OleDbType)Convert.ToInt32(dr["DATA_TYPE"]));
 
                     // COLUMN_DEFAULT is read only when COLUMN_HASDEFAULT is true, so DefaultValue
                     // stays at its initial value for columns without a default.

@@ -889,15 +889,15 @@ namespace cyleTra.UI.Windows.IDE
 			// TSQL.
 			cyleTra.BO.Base.Constants.vsDataBase s = DataBaseConfig.GetServerType();
 			
-			if (s == cyleTra.BO.Base.Constants.vsDataBase.SQLSERVER)
+			if (s == cyleTra.BO.Base.Constants.vsDataBase.SQLServer2000)
 				Fireball.CodeEditor.SyntaxFiles.CodeEditorSyntaxLoader.SetSyntax(cecCodigo, Fireball.CodeEditor.SyntaxFiles.SyntaxLanguage.TSQL);
-			else if (s == cyleTra.BO.Base.Constants.vsDataBase.MYSQL)
+			else if (s == cyleTra.BO.Base.Constants.vsDataBase.MySQL)
 				Fireball.CodeEditor.SyntaxFiles.CodeEditorSyntaxLoader.SetSyntax(cecCodigo, Fireball.CodeEditor.SyntaxFiles.SyntaxLanguage.MySql);
-			else if (s == cyleTra.BO.Base.Constants.vsDataBase.FIREBIRD)
+			else if (s == cyleTra.BO.Base.Constants.vsDataBase.Firebird)
 				Fireball.CodeEditor.SyntaxFiles.CodeEditorSyntaxLoader.SetSyntax(cecCodigo, Fireball.CodeEditor.SyntaxFiles.SyntaxLanguage.InterBaseSql);
 			else if (s == cyleTra.BO.Base.Constants.vsDataBase.DB2)
 				Fireball.CodeEditor.SyntaxFiles.CodeEditorSyntaxLoader.SetSyntax(cecCodigo, Fireball.CodeEditor.SyntaxFiles.SyntaxLanguage.SQL);
-			else if (s == cyleTra.BO.Base.Constants.vsDataBase.ORACLE)
+			else if (s == cyleTra.BO.Base.Constants.vsDataBase.Oracle)
 				Fireball.CodeEditor.SyntaxFiles.CodeEditorSyntaxLoader.SetSyntax(cecCodigo, Fireball.CodeEditor.SyntaxFiles.SyntaxLanguage.SQL);
 			else
 				Fireball.CodeEditor.SyntaxFiles.CodeEditorSyntaxLoader.SetSyntax(cecCodigo, Fireball.CodeEditor.SyntaxFiles.SyntaxLanguage.TSQL);

@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using cyleTra.BO.Base.Constants;
+using static cyleTra.BO.Base.Constants;
 using cyleTra.BO.Base.Domain;
 using cyleTra.UI.Base.Windows.Common;
 

@@ -412,7 +412,7 @@ namespace cyleTra.UI.Windows.IDE
 		{
 			cyleTra.UI.Windows.IDE.Properties.Settings _opcoes = new cyleTra.UI.Windows.IDE.Properties.Settings();
 
-			DomainInfo _opcoesClasse = new DomainInfo();
+			DomainInfo _opcoesClasse = new DomainInfo().GetDomainInfo();
 
 			_opcoesClasse.SolutionClasseAcessoDados = txtNamespaceClasseAcessoDados.Text;
 			_opcoesClasse.SolutionClasseBasica = txtNamespaceClasseBasica.Text;

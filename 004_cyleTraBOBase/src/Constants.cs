@@ -21,7 +21,11 @@ namespace cyleTra.BO.Base
 			MySQL,
 			SQLServer2005,
 			SQLServerEverywhere,
-			Firebird
+			Firebird,
+			// Nomes de outra versão que o 003 e o 006 ainda comparam; GetServerType nunca os devolve.
+			DB2,
+			SqlServerConexaoTerceiroModuloFiscalWeb,
+			Access
 		};
 	}
 }

@@ -2,8 +2,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.OracleClient;
 using System.Data.SqlClient;
-using SwisSQLApi.Convert;
-using SwisSQLApi.Connection;
 using MySql.Data.MySqlClient;
 using FirebirdSql.Data.FirebirdClient;
 using Npgsql;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Text;
 using cyleTra.BO.Info;
-using cyleTra.BO.Base.Constants;
+using static cyleTra.BO.Base.Constants;
 using cyleTra.BO.Base.Domain;
 
 
@@ -71,8 +71,8 @@ namespace cyleTra.Data
             vsDataBase serverType = DataBaseConfig.GetServerType();
 
             DataTable schemaTables = con.GetSchemaTables(DataBaseConfig.GetDataBaseName());
-            // Sized to the full table count but left filled with nulls when modules are given; the
-            // loops below stop at the first null row.
+            // Holds every schema row, or only the module tables when modules are given; the loops
+            // below stop at the first null row.
             DataRow[] schemaTableRows = new DataRow[schemaTables.Rows.Count];
 
             ArrayList entities = new ArrayList();
@@ -96,6 +96,7 @@ namespace cyleTra.Data
             }
             else
             {
+                schemaTables.Rows.CopyTo(schemaTableRows, 0);
                 entities.AddRange(new SystemDataDictionaryEntity().GetEntityList());
             }
 
@@ -206,9 +207,9 @@ namespace cyleTra.Data
                                 case vsDataBase.Firebird:
                                     // Firebird has no auto-increment flag, so the column counts as
                                     // auto-increment when it is a key and a generator named
-                                    // table_column exists, cut to 31 characters, e.g. "ORDERS_ID"
-                                    // matches "ORDERS_ID%".
-                                    string field = scol.TableName + "_" + scol.ColumnName;
+                                    // GEN_column_table_ID exists, cut to 31 characters, e.g.
+                                    // "GEN_ID_ORDERS_ID" matches "GEN_ID_ORDERS_ID%".
+                                    string field = "GEN_" + scol.ColumnName + "_" + scol.TableName + "_ID";
                                     field = field.Substring(0, Math.Min(31, field.Length));
                                     con.EnableSqlParser = false;
                                     string strSQL = "SELECT COUNT(RDB$GENERATOR_NAME) FROM RDB$GENERATORS WHERE RDB$GENERATOR_NAME LIKE '" + field + "%'";
@@ -231,8 +232,9 @@ namespace cyleTra.Data
                                     if (!dcol.Size.Equals(scol.Size.ToString()))
                                     {
                                         // Turns Varchar back into BlobText only above 255
-                                        // characters and only when the dictionary size differs.
-                                        if (scol.Size > 255 && scol.Size != null)
+                                        // characters, or with no size (-1), and only when the
+                                        // dictionary size differs.
+                                        if ((scol.Size > 255 || scol.Size < 0) && scol.Size != null)
                                         {
                                             scol.DataType = "BlobText";
                                         }
@@ -333,13 +335,14 @@ namespace cyleTra.Data
                     DataTable tblDefault =
                         new SystemDataDictionaryDefaultValue().GetListColumnsAndValues(
                         entity.Name).Tables[0];
+                    tblDefault.TableName = entity.Name;
                     //copiando a estrutura do valor padrao
                     DataTable tblDefaultToDelete = tblDefault.Clone();
                     switch (serverType)
                     {
                         // These servers skip the existence check, so every default row goes to
                         // ReplaceDefaultValues.
-                        case vsDataBase.SqlServer:
+                        case vsDataBase.SQLServer2000:
                         case vsDataBase.Oracle:
                         case vsDataBase.SqlServerConexaoTerceiroModuloFiscalWeb:
                         case vsDataBase.Access:
@@ -350,8 +353,9 @@ namespace cyleTra.Data
                                 try
                                 {
                                     //Selecionando o campo da chave primaria
-                                    string field = ((DataColumn)tblDefault.PrimaryKey.GetValue(0)).ColumnName;
-                                    foreach (DataRow drow in tblDefault.Rows)
+                                    string field = new SystemDataDictionaryEntityColumns().GetEntityPrimaryKeyColumn(entity.Name).Name;
+                                    tblDefaultToDelete.PrimaryKey = new DataColumn[] { tblDefaultToDelete.Columns[field] };
+                                    foreach (DataRow drow in tblDefault.Select())
                                     {
                                         //Verificando se possue a chave primaria no sql
                                         this.con.AddParameter("@chave", drow[field]);
@@ -362,8 +366,8 @@ namespace cyleTra.Data
                                             //copiando as colunas que existem
                                             tblDefaultToDelete.Rows.Add(drow.ItemArray);
                                             // Rows already present in the database move to the
-                                            // update set; deleted rows stay in tblDefault with
-                                            // Deleted state for ReplaceDefaultValues.
+                                            // update set and leave tblDefault, so
+                                            // ReplaceDefaultValues writes only the new ones.
                                             drow.Delete();
                                         }
                                     }
@@ -438,9 +442,8 @@ namespace cyleTra.Data
             {
                 SystemDataDictionaryInfoReferences relation =
                     (SystemDataDictionaryInfoReferences)collection[i];
-                // Matches when the database FK name ends with the dictionary name; matching is
-                // case-sensitive.
-                if (find.RelationName.EndsWith(relation.Name))
+                // Matches when the database FK name ends with the dictionary name, ignoring case.
+                if (find.RelationName.EndsWith(relation.Name, StringComparison.CurrentCultureIgnoreCase))
                 {
                     return relation;
                 }
@@ -476,7 +479,7 @@ namespace cyleTra.Data
                 relation.ForeignKeyTableName = drow["FKTABLE_NAME"].ToString();
                 relation.ForeignKeyColumnName = drow["FKCOLUMN_NAME"].ToString();
 
-                if (relation.RelationName.EndsWith(find.Name))
+                if (relation.RelationName.EndsWith(find.Name, StringComparison.CurrentCultureIgnoreCase))
                 {
                     return relation;
                 }
@@ -603,20 +606,20 @@ namespace cyleTra.Data
         /// Retornar o provider da tipo de servidor do banco de dados que esta configurado
         /// </summary>
         /// <returns></returns>
-        private static Providers RetornaProviderConfigurado()
+        public static Providers RetornaProviderConfigurado()
         {
 	        Providers oProvider;
             // Non-short-circuit OR, so GetServerType is called twice here.
-            if(DataBaseConfig.GetServerType() == vsDataBase.SqlServer | 
+            if(DataBaseConfig.GetServerType() == vsDataBase.SQLServer2000 | 
                 DataBaseConfig.GetServerType() == vsDataBase.SqlServerConexaoTerceiroModuloFiscalWeb)
                 oProvider = Providers.SqlServer;
             else if (DataBaseConfig.GetServerType() == vsDataBase.Oracle)
                 oProvider = Providers.Oracle;
-            else if (DataBaseConfig.GetServerType() == vsDataBase.MySql)
+            else if (DataBaseConfig.GetServerType() == vsDataBase.MySQL)
                 oProvider = Providers.MySql;
             else if (DataBaseConfig.GetServerType() == vsDataBase.Firebird)
                 oProvider = Providers.Firebird;
-            else if (DataBaseConfig.GetServerType() == vsDataBase.PostgreSql)
+            else if (DataBaseConfig.GetServerType() == vsDataBase.PostgreSQL)
                 oProvider = Providers.PostgreSql;
             else
                 oProvider = Providers.SqlServer;

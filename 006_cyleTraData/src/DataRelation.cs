@@ -103,18 +103,18 @@ namespace cyleTra.Data
 		}
 
 		/// <summary>
-		/// Unlike CompareTo, names are compared with case, and the type is ignored; the relation
+		/// As in CompareTo, names are compared ignoring case, and the type is ignored; the relation
 		/// name only has to end with the dictionary name, so a prefixed name still matches.
 		/// </summary>
 		public Boolean Equals(SystemDataDictionaryInfoReferences relation)
 		{
 			String cardinality = relation.Cardinality;
 
-			return this.primaryKeyTableName == relation.ParentName &&
-					this.primaryKeyColumnName == relation.ParentField &&
-					this.foreignKeyTableName == relation.ChildName &&
-					this.foreignKeyColumnName == relation.ChildField &&
-					this.relationName.EndsWith(relation.Name);
+			return String.Equals(this.primaryKeyTableName, relation.ParentName, StringComparison.CurrentCultureIgnoreCase) &&
+					String.Equals(this.primaryKeyColumnName, relation.ParentField, StringComparison.CurrentCultureIgnoreCase) &&
+					String.Equals(this.foreignKeyTableName, relation.ChildName, StringComparison.CurrentCultureIgnoreCase) &&
+					String.Equals(this.foreignKeyColumnName, relation.ChildField, StringComparison.CurrentCultureIgnoreCase) &&
+					this.relationName.EndsWith(relation.Name, StringComparison.CurrentCultureIgnoreCase);
 		}
 	}
 }

@@ -14,6 +14,7 @@ namespace cyleTra.Data
 		ODBC,
 		MySql,
 		PostgreSql,
-        Firebird
+        Firebird,
+        Ansi
 	}
 }

@@ -59,7 +59,7 @@ namespace cyleTra.Data
 
         #region Private Methods
         /// <summary>
-        /// Only these five providers are accepted; any other one throws InvalidOperationException.
+        /// Only these six providers are accepted; any other one throws InvalidOperationException.
         /// </summary>
         private static string ConvertSQL(Providers destinationProvider, string givenSQL)
         {
@@ -76,6 +76,7 @@ namespace cyleTra.Data
                 case Providers.PostgreSql:
                     return api.convert(4);
                 case Providers.Firebird:
+                case Providers.Ansi:
                     return api.convert(8);
                 default:
                     error = String.Format("Provedor de dados não suportado: '{0}'", destinationProvider.ToString());

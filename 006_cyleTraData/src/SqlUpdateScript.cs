@@ -159,7 +159,7 @@ namespace cyleTra.Data
 
                 cyleTra.BO.Base.Sql.DbType types = new cyleTra.BO.Base.Sql.DbType();
 
-                string str = "ALTER TABLE " + column.TableName + " CHANGE [" + column.ColumnName + "] [" + column.ColumnName + "] " + types.GetSqlType(column.DataType, column.Size.ToString());
+                string str = "ALTER TABLE " + column.TableName + " CHANGE " + column.ColumnName + " " + column.ColumnName + " " + types.GetSqlType(column.DataType, column.Size.ToString());
                 str += column.IsNullable ? " NULL" : " NOT NULL";
                 if (column.IsAutoIncrement)
                 {
@@ -175,7 +175,7 @@ namespace cyleTra.Data
 
             public void DropColumn(ColumnSchema column)
             {
-                _w.AppendLine("ALTER TABLE " + column.TableName + " DROP COLUMN [" + column.ColumnName + "]");
+                _w.AppendLine("ALTER TABLE " + column.TableName + " DROP COLUMN " + column.ColumnName);
                 _w.AppendLine();
             }
 
@@ -199,7 +199,7 @@ namespace cyleTra.Data
                 foreach (DataRow row in table.Rows)
                 {
 
-                    string str1 = "REPLACE INTO " + table.TableName;
+                    string str1 = "REPLACE INTO " + table.TableName + " SET";
                     foreach (DataColumn column in row.Table.Columns)
                     {
                         str1 += " " + column.ColumnName + " = ";
@@ -807,16 +807,16 @@ namespace cyleTra.Data
                     _w.AppendLine(");");
                     _w.AppendLine();
 
-                    // The generator is named <entity>_<key column> so it can be traced back to its
-                    // table.
-                    string str2 = primaryKeyColumn.EntityName + "_" + primaryKeyColumn.Name;
+                    // The generator is named GEN_<key column>_<entity>_ID, as in the CREATE script,
+                    // so it can be traced back to its table.
+                    string str2 = "GEN_" + primaryKeyColumn.Name + "_" + primaryKeyColumn.EntityName + "_ID";
                     // Keeps the generator name within Firebird's 31-character identifier limit.
                     // For example, CUSTOMERINVOICEDETAIL_INVOICEDETAILID has 37 characters and is
                     // cut to its first 31.
                     str2 = str2.Substring(0, Math.Min(31, str2.Length));
                     _w.AppendLine("CREATE GENERATOR " + str2 + ";");
                     _w.AppendLine();
-                    _w.AppendLine("CREATE TRIGGER " + primaryKeyColumn.Name + "_BI FOR " + primaryKeyColumn.EntityName);
+                    _w.AppendLine("CREATE TRIGGER " + primaryKeyColumn.EntityName + "_BI FOR " + primaryKeyColumn.EntityName);
                     _w.AppendLine("ACTIVE BEFORE INSERT POSITION 0");
                     _w.AppendLine("AS");
                     _w.AppendLine("BEGIN");
@@ -863,7 +863,7 @@ namespace cyleTra.Data
                     // trigger below must refer to exactly the same name.
                     _w.AppendLine("CREATE GENERATOR GEN_" + column.ColumnName + "_" + column.TableName + "_ID;");
                     _w.AppendLine();
-                    _w.AppendLine("CREATE TRIGGER " + column.ColumnName + "_BI FOR " + column.TableName);
+                    _w.AppendLine("CREATE TRIGGER " + column.TableName + "_BI FOR " + column.TableName);
                     _w.AppendLine("ACTIVE BEFORE INSERT POSITION 0");
                     _w.AppendLine("AS");
                     _w.AppendLine("BEGIN");
@@ -889,13 +889,13 @@ namespace cyleTra.Data
 
                 if (column.IsAutoIncrement)
                 {
-                    // This generator uses <table>_<column>, truncated to 31 characters, the same
-                    // naming as CreateTable.
-                    string str1 = column.TableName + "_" + column.ColumnName;
+                    // This generator uses GEN_<column>_<table>_ID, truncated to 31 characters, the
+                    // same naming as CreateTable.
+                    string str1 = "GEN_" + column.ColumnName + "_" + column.TableName + "_ID";
                     str1 = str1.Substring(0, Math.Min(31, str1.Length));
                     _w.AppendLine("CREATE GENERATOR " + str1 + ";");
                     _w.AppendLine();
-                    _w.AppendLine("CREATE TRIGGER " + column.ColumnName + "_BI FOR " + column.TableName);
+                    _w.AppendLine("CREATE TRIGGER " + column.TableName + "_BI FOR " + column.TableName);
                     _w.AppendLine("ACTIVE BEFORE INSERT POSITION 0");
                     _w.AppendLine("AS");
                     _w.AppendLine("BEGIN");
@@ -1007,9 +1007,9 @@ namespace cyleTra.Data
             switch (DataBaseConfig.GetServerType())
             {
                 // Any server type that is not listed here falls through to the SQL Server writer.
-                case Constants.vsDataBase.MySql: objFactory = new MySql();
+                case Constants.vsDataBase.MySQL: objFactory = new MySql();
                     break;
-                case Constants.vsDataBase.SqlServerCE: objFactory = new SqlServerCE();
+                case Constants.vsDataBase.SQLServerEverywhere: objFactory = new SqlServerCE();
                     break;
                 case Constants.vsDataBase.Firebird: objFactory = new Firebird();
                     break;

@@ -136,19 +136,19 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig
                 // Setting SelectedIndex raises SelectedIndexChanged, which clears the login and
                 // database name for SQL Server Everywhere, so the text fields are filled only
                 // after this. An unknown type leaves the index at -1 and the handler does not run.
-                if ( tipoServidor == Constants.vsDataBase.SQLSERVER )
+                if ( tipoServidor == Constants.vsDataBase.SQLServer2000 )
                     cmbTipoServidor.SelectedIndex = 0;
-                else if ( tipoServidor == Constants.vsDataBase.ORACLE )
+                else if ( tipoServidor == Constants.vsDataBase.Oracle )
                     cmbTipoServidor.SelectedIndex = 1;
-                else if ( tipoServidor == Constants.vsDataBase.POSTGRESQL )
+                else if ( tipoServidor == Constants.vsDataBase.PostgreSQL )
                     cmbTipoServidor.SelectedIndex = 2;
-                else if ( tipoServidor == Constants.vsDataBase.MYSQL )
+                else if ( tipoServidor == Constants.vsDataBase.MySQL )
                     cmbTipoServidor.SelectedIndex = 3;
-                else if ( tipoServidor == Constants.vsDataBase.SQLSERVER2005 )
+                else if ( tipoServidor == Constants.vsDataBase.SQLServer2005 )
                     cmbTipoServidor.SelectedIndex = 4;
-                else if ( tipoServidor == Constants.vsDataBase.SQLSERVER_EVERYWHERE )
+                else if ( tipoServidor == Constants.vsDataBase.SQLServerEverywhere )
                     cmbTipoServidor.SelectedIndex = 5;
-                else if ( tipoServidor == Constants.vsDataBase.FIREBIRD )
+                else if ( tipoServidor == Constants.vsDataBase.Firebird )
                 {
                     cmbTipoServidor.SelectedIndex = 6;
                     CarregaTipoServidorFirebird();
@@ -195,20 +195,20 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig
                 // Same index order as CarregaConfiguracoes. With no selection (-1) the server type
                 // is not written, but the other fields still are.
                 if ( cmbTipoServidor.SelectedIndex == 0 )
-                    DataBaseConfig.SetServerType( Constants.vsDataBase.SQLSERVER );
+                    DataBaseConfig.SetServerType( Constants.vsDataBase.SQLServer2000 );
                 else if ( cmbTipoServidor.SelectedIndex == 1 )
-                    DataBaseConfig.SetServerType( Constants.vsDataBase.ORACLE );
+                    DataBaseConfig.SetServerType( Constants.vsDataBase.Oracle );
                 else if ( cmbTipoServidor.SelectedIndex == 2 )
-                    DataBaseConfig.SetServerType( Constants.vsDataBase.POSTGRESQL );
+                    DataBaseConfig.SetServerType( Constants.vsDataBase.PostgreSQL );
                 else if ( cmbTipoServidor.SelectedIndex == 3 )
-                    DataBaseConfig.SetServerType( Constants.vsDataBase.MYSQL );
+                    DataBaseConfig.SetServerType( Constants.vsDataBase.MySQL );
                 else if ( cmbTipoServidor.SelectedIndex == 4 )
-                    DataBaseConfig.SetServerType( Constants.vsDataBase.SQLSERVER2005 );
+                    DataBaseConfig.SetServerType( Constants.vsDataBase.SQLServer2005 );
                 else if ( cmbTipoServidor.SelectedIndex == 5 )
-                    DataBaseConfig.SetServerType( Constants.vsDataBase.SQLSERVER_EVERYWHERE );
+                    DataBaseConfig.SetServerType( Constants.vsDataBase.SQLServerEverywhere );
                 else if ( cmbTipoServidor.SelectedIndex == 6 )
                 {
-                    DataBaseConfig.SetServerType( Constants.vsDataBase.FIREBIRD );
+                    DataBaseConfig.SetServerType( Constants.vsDataBase.Firebird );
                     // Index 0 stores 0; Embedded, or no selection, stores 1.
                     if ( cmbTipoServidorFirebird.SelectedIndex == 0 )
                         DataBaseConfig.SetServerTypeConfig( 0 );

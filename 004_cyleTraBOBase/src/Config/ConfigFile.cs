@@ -1,5 +1,4 @@
 using System;
-using cyleTra.BO.Exception;
 using cyleTra.Util.Config;
 
 namespace cyleTra.BO.Base.Config

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using cyleTra.BO.Base.Config;
 using cyleTra.BO.Base.Domain;
-using Constants;
+using static cyleTra.BO.Base.Constants;
 
 namespace cyleTra.BO.Base.Domain
 {
@@ -156,7 +156,7 @@ namespace cyleTra.BO.Base.Domain
                     break;
                 case vsDataBase.Oracle:
                     ConnectionString.Append("Integrated Security=no;");
-                    ConnectionString.AppendFormat("myUsername={0};", GetLogin());
+                    ConnectionString.AppendFormat("User Id={0};", GetLogin());
                     ConnectionString.AppendFormat("Password={0};", GetPassword());
                     // For Oracle the database name goes into Data Source and the host goes into
                     // Server.

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using cyleTra.BO.Base.Config;
-using cyleTra.BO.Exception;
 using cyleTra.Util.Config;
 using cyleTra.BO.Base.Xml;
 

@@ -57,7 +57,7 @@ namespace cyleTra.BO.Base.Domain
 
         /// <summary>
         /// If no Version matches, the returned object has its default Version and CreatedDate.
-        /// CreatedDate is parsed with the current culture from the text written by AddVersion.
+        /// CreatedDate is parsed in the fixed format that AddVersion writes.
         /// </summary>
         public SystemDataDictionaryInfoHistory GetVersion(string Version)
         {
@@ -81,7 +81,7 @@ namespace cyleTra.BO.Base.Domain
                         {
                             if (a.Name == "CreatedDate")
                             {
-                                info.CreatedDate = Convert.ToDateTime(a.InnerText);
+                                info.CreatedDate = DateTime.ParseExact(a.InnerText, "dd/MM/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                             }
                             else if (a.Name == "Description")
                             {
@@ -177,9 +177,8 @@ namespace cyleTra.BO.Base.Domain
                element = xml.InsertTextNode(mxDoc, nodeRoot, "Version", "");
                element.SetAttribute("number", InfoHistory.Version);
                // Written as "dd/MM/yyyy HH:mm". For example, 3 March 2024 at 14:05 is stored as
-               // "03/03/2024 14:05". GetVersion reads this back with Convert.ToDateTime, so the
-               // two formats have to agree under the current culture.
-               element.AppendChild(xml.InsertTextNode(mxDoc, nodeRoot, "CreatedDate", InfoHistory.CreatedDate.ToString("dd/MM/yyyy HH:mm")));
+               // "03/03/2024 14:05". GetVersion reads this back with the same format.
+               element.AppendChild(xml.InsertTextNode(mxDoc, nodeRoot, "CreatedDate", InfoHistory.CreatedDate.ToString("dd/MM/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture)));
                element.AppendChild(xml.InsertTextNode(mxDoc, nodeRoot, "Description", InfoHistory.Description));
                element.AppendChild(xml.InsertTextNode(mxDoc, nodeRoot, "Entities", ""));
                element.AppendChild(xml.InsertTextNode(mxDoc, nodeRoot, "References", ""));

@@ -5,10 +5,7 @@ using System.Xml.Xsl;
 using System.Collections;
 using System.Collections.Generic;
 using cyleTra.BO.Base.Sql;
-using cyleTra.BO.Base.Logic;
 using cyleTra.BO.Base.Domain;
-using cyleTra.BO.Base.Conversion;
-using Utility = cyleTra.Utility;
 using cyleTra.BO.Info;
 using cyleTra.BO.Base.Xml;
 

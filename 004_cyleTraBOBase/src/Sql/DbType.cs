@@ -1,5 +1,4 @@
 using System;
-using cyleTra.BO.Base.Logic;
 using cyleTra.BO.Base.Domain;
 
 namespace cyleTra.BO.Base.Sql {

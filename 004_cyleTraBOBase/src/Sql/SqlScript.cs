@@ -293,9 +293,9 @@ namespace cyleTra.BO.Base.Sql
 
                         _w.WriteLine(txtWriteTemp);
 
-                        // TYPE=InnoDB selects the engine that enforces FOREIGN KEY constraints.
+                        // ENGINE=InnoDB selects the engine that enforces FOREIGN KEY constraints.
                         // The ALTER TABLE statements from CreateReferences depend on it.
-                        _w.WriteLine(") TYPE=InnoDB;");
+                        _w.WriteLine(") ENGINE=InnoDB;");
                     }
                 }
                 _w.WriteLine("");
@@ -610,7 +610,8 @@ namespace cyleTra.BO.Base.Sql
                                 txtWriteTemp.Remove(txtWriteTemp.Length - 1, 1);
                             }
 
-                            _w.WriteLine(txtWriteTemp);
+                            // After the PRIMARY KEY clause the foreign keys need a separating comma.
+                            _w.WriteLine((_existeIdentity && txtWriteTemp.Length > 0 ? "," : "") + txtWriteTemp);
                         }
 
                         _w.WriteLine(");");
@@ -635,6 +636,7 @@ namespace cyleTra.BO.Base.Sql
                                     _w.WriteLine("CREATE GENERATOR GEN_" + objColumns.Name + "_" + objEntityInfo.Name + "_ID;");
                                     _w.WriteLine("");
 
+                                    _w.WriteLine("SET TERM ^ ;");
                                     _w.WriteLine("CREATE TRIGGER " + objEntityInfo.Name + "_BI FOR " + objEntityInfo.Name);
                                     _w.WriteLine("ACTIVE BEFORE INSERT POSITION 0");
                                     _w.WriteLine("AS");
@@ -642,7 +644,8 @@ namespace cyleTra.BO.Base.Sql
                                     _w.WriteLine("BEGIN");
                                     _w.WriteLine("  IF (NEW." + objColumns.Name + " IS NULL) THEN");
                                     _w.WriteLine("    NEW." + objColumns.Name + " = GEN_ID(GEN_" + objColumns.Name + "_" + objEntityInfo.Name + "_ID,1);");
-                                    _w.WriteLine("END");
+                                    _w.WriteLine("END^");
+                                    _w.WriteLine("SET TERM ; ^");
                                 }
 
                             }

@@ -1549,6 +1549,9 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 // ending in "functions." and finds no type, so the creation fails and the catch
                 // returns null.
                 System.String className = getClassName(functionName);
+                // The string handlers stand in functions.stringfunctions; "str" is StrFunction.
+                if (className != null && className.StartsWith("string."))
+                    className = "stringfunctions." + (className.Equals("string.str") ? "StrFunction" : className.Substring(7));
                 System.Type c = System.Type.GetType("com.zenvatix.swissqlapi.sql.functions." + className);
                 return (FunctionCalls)SupportClass.CreateNewInstance(c);
             }

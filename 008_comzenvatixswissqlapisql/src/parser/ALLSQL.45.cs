@@ -17,6 +17,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			jj_rescan = true;
 			for (int c = 0; c < 368; c++)
 			{
+				try {
 				// The do/while reads the slot before testing for null, so every slot from 0 to 367
 				// must already hold a JJCalls instance. A null slot fails on the first read of
 				// call.gen.
@@ -415,9 +416,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					call = call.next;
 				}
 				while (call != null);
+				}
+				// A replay that reaches its limit on a match ends with LookaheadSuccess, which
+				// ends only this slot's replays.
+				catch (LookaheadSuccess) { }
 			}
-			// This is reached only when no replayed scan throws. If one does, jj_rescan is left
-			// true.
 			jj_rescan = false;
 		}
 		

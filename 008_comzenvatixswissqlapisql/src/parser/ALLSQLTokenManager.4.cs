@@ -34,7 +34,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                   // Letter cases list both the upper and lower character codes, for example 65 and
                   // 97 for 'A' and 'a', so keywords match regardless of case. Digits and '_' have
                   // one code only.
-                  switch(curChar)
+                  switch((int)curChar)
                   {
                     // Character '4' completes kind 361 only. The follow-on state 17 differs from
                     // the 171 used by the letter cases, so a token ending in a digit continues in
@@ -277,7 +277,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				jjStopStringLiteralDfa_0(5, active0, active1, active2, active3, active4, active5, active6, 0L);
 				return 6;
 			}
-			switch(curChar)
+			switch((int)curChar)
 			{
 				
 				// An underscore only narrows the candidates for the eighth character. None of them

@@ -1,5 +1,4 @@
 using System;
-using SupportClass = com.zenvatix.swissqlapi.util.SupportClass;
 using SelectQueryStatement = com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement;
 using SelectColumn = com.zenvatix.swissqlapi.sql.statement.select.SelectColumn;
 using TableColumn = com.zenvatix.swissqlapi.sql.statement.select.TableColumn;

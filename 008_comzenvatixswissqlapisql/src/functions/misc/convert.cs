@@ -724,8 +724,8 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                     }
                                 }
                             }
+                            FunctionArguments = funcArg;
                         }
-                        FunctionArguments = funcArg;
                     }
                     else if (arg1.ToString().Trim().ToUpper().Equals("DATE".ToUpper()) || arg1.ToString().Trim().ToUpper().Equals("DATETIME".ToUpper()))
                     {

@@ -2,7 +2,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create{
 	using System;
 	
 	
-	using UserObjectContext            = com.zenvatix.swissqlapi.sql.parser.context.UserObjectContext;
+	using UserObjectContext            = com.zenvatix.swissqlapi.sql.statement.UserObjectContext;
 	using TableObject                  = com.zenvatix.swissqlapi.sql.statement.update.TableObject;
 	/// <summary>
 	/// Holds the parsed clauses of a CREATE SEQUENCE statement as raw keyword strings; a null field

@@ -1,7 +1,7 @@
 namespace com.zenvatix.swissqlapi.sql.statement.create
 {
     using System;
-    using UserObjectContext = com.zenvatix.swissqlapi.sql.parser.context.UserObjectContext;
+    using UserObjectContext = com.zenvatix.swissqlapi.sql.statement.UserObjectContext;
     using TableObject = com.zenvatix.swissqlapi.sql.statement.update.TableObject;
     using CommentClass = com.zenvatix.swissqlapi.sql.statement.CommentClass;
 

@@ -1,7 +1,7 @@
 namespace com.zenvatix.swissqlapi.sql.statement.create{
 	using System;
 	
-	using UserObjectContext            = com.zenvatix.swissqlapi.sql.parser.context.UserObjectContext;
+	using UserObjectContext            = com.zenvatix.swissqlapi.sql.statement.UserObjectContext;
 	using com.zenvatix.swissqlapi.config;
 	/// <summary>
 	/// Date and time column type, rewritten in place by the to*String methods; nothing is returned,

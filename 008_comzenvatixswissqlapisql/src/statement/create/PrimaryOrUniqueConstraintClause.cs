@@ -296,7 +296,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 							allKeywords = com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(2);
 							if (columnNamees.Trim().Length > 0)
 							{
-								columnNamees = com.zenvatix.swissqlapi.util.misc.CustomizeUtil.objectNamesToBracedIdentifier(columnNamees, allKeywords, thisIsKeyword);
+								columnNamees = com.zenvatix.swissqlapi.util.misc.CustomizeUtil.objectNamesToBracedIdentifier(columnNamees, allKeywords, null);
 							}
 						}
 						// Only backtick quoting is removed here, because bracket quoting is what

@@ -1,6 +1,6 @@
 namespace com.zenvatix.swissqlapi.sql.statement.insert {
     using System;
-    using UserObjectContext = metadata.output.dataobject.UserObjectDataType.UserObjectContext;
+    using UserObjectContext = com.zenvatix.swissqlapi.sql.statement.UserObjectContext;
     using OptionalSpecifier = com.zenvatix.swissqlapi.sql.statement.update.OptionalSpecifier;
     using TableExpression = com.zenvatix.swissqlapi.sql.statement.update.TableExpression;
     using TableClause = com.zenvatix.swissqlapi.sql.statement.update.TableClause;

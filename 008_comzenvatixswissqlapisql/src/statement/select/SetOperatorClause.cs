@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-using UserObjectContext = com.zenvatix.swissqlapi.sql.util.UserObjectContext;
+using UserObjectContext = com.zenvatix.swissqlapi.sql.statement.UserObjectContext;
 using ConvertException = com.zenvatix.swissqlapi.sql.exception.ConvertException;
 using SelectQueryStatement = com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement;
 using FunctionCalls = com.zenvatix.swissqlapi.sql.functions.FunctionCalls;

@@ -3,11 +3,6 @@ using System;
 namespace com.zenvatix.swissqlapi.sql.statement.select
 {
 	
-	using RelationalOperatorExpression = com.zenvatix.swissqlapi.sql.statement.select.RelationalOperatorExpression;
-	using SelectColumn = com.zenvatix.swissqlapi.sql.statement.select.SelectColumn;
-	using SelectQueryStatement = com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement;
-	using TableQueryStatement = com.zenvatix.swissqlapi.sql.statement.select.TableQueryStatement;
-	using WhereExpression = com.zenvatix.swissqlapi.sql.statement.select.WhereExpression;
 	
 	
 	/// <summary>

@@ -3157,6 +3157,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				}
 			}
 		}
+
+		/// <summary>
+		/// Shifts the pending removal indexes down by one after an element before them was
+		/// removed from the list.
+		/// </summary>
+		private void decrement(int[] indexes)
+		{
+			for (int i = 0; i < indexes.Length; i++)
+				if (indexes[i] > 0)
+					indexes[i]--;
+		}
 		
 		private void  groupWhereItems(ArrayList whereItemList, ArrayList[] joinExpression, SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
 		{

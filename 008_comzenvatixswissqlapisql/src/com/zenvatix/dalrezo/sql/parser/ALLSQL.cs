@@ -1,4 +1,4 @@
-namespace com.zenvatix.dalrezo.sql.parser
+namespace com.zenvatix.swissqlapi.sql.parser
 {
     public partial class ALLSQL : ALLSQLConstants
     {

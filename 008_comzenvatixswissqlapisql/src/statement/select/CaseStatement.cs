@@ -1,6 +1,6 @@
 using System;
-using com.zenvatix.dalrezo.sql.exception;
-namespace com.zenvatix.dalrezo.sql.statement.select
+using com.zenvatix.swissqlapi.sql.exception;
+namespace com.zenvatix.swissqlapi.sql.statement.select
 {
 	
 	/// <summary> This class will help to parse the Case Statement
@@ -739,7 +739,7 @@ namespace com.zenvatix.dalrezo.sql.statement.select
         {
             // In DECODE mode this object is changed in place: only decodeFunction is set, and this
             // same instance is returned. ToString then prints just that text.
-            if (DalreZo.convertCaseToDecode)
+            if (SwisSQLAPI.convertCaseToDecode)
             {
                 //Convert the Case Statement in Query to corresponding Decode Statement in Oracle
                 System.Text.StringBuilder decodeFun = new System.Text.StringBuilder();

@@ -1,0 +1,248 @@
+namespace com.zenvatix.swissqlapi.sql.parser
+{
+	using System.Collections;
+	using System.IO;
+
+	/// <summary>
+	/// The parser's runtime: construction, reading and checking tokens, lookahead scanning and the
+	/// ParseException that names the unexpected token.
+	/// </summary>
+	public partial class ALLSQL : ALLSQLConstants
+	{
+		// Token kinds under the names the grammar uses (ALLSQLConstants_Fields holds their list).
+		private const int EOF = ALLSQLConstants_Fields.EOF;
+		private const int COMMA_TOK = 19, K_ALL_TOK = 7, FOR_TOK = 32, K_FROM_TOK = 33, K_BY_TOK = 35,
+			K_ORDER_TOK = 51, K_WHERE_TOK = 53, UNION_TOK = 70, K_UPDATE_TOK = 71, K_WITH_TOK = 76,
+			WHERE_TOK = 79, K_NOWAIT_TOK = 163, RETURNING_TOK = 166, K_START_TOK = 169,
+			K_CONNECT_TOK = 170, K_CURRENT_TOK = 216, K_ONLY_TOK = 223, K_FIRST_TOK = 233,
+			EXCEPT_TOK = 238, OFFSET_TOK = 239, LIMIT_TOK = 240, K_ROWS_TOK = 243, SHARE_TOK = 245,
+			OPTION_TOK = 246, FETCH_TOK = 247, INTERSECT_TOK = 248, MINUS_TOK = 249, K_ROW_TOK = 250,
+			K_OF_TOK = 260, IDENTIFIER = 419, INTEGER_LITERAL = 428;
+
+		// True while generateParseException replays the lookaheads to collect expected tokens.
+		private bool jj_rescan = false;
+		// Counts consumed tokens; every 100 the lookahead records that are done with let go of their tokens.
+		private int jj_gc = 0;
+		// The kind a failed jj_consume_token wanted, for the exception's message.
+		private int jj_kind = -1;
+
+		public ALLSQL(TextReader stream)
+		{
+			InitBlock();
+			jj_input_stream = new JavaCharStream(stream, 1, 1);
+			token_source = new ALLSQLTokenManager(jj_input_stream);
+			Reset();
+		}
+
+		public ALLSQL(Stream stream) : this(new StreamReader(stream))
+		{
+		}
+
+		public ALLSQL(ALLSQLTokenManager tm)
+		{
+			InitBlock();
+			token_source = tm;
+			Reset();
+		}
+
+		public virtual void ReInit(TextReader stream)
+		{
+			jj_input_stream.ReInit(stream, 1, 1);
+			token_source.ReInit(jj_input_stream);
+			Reset();
+		}
+
+		private void Reset()
+		{
+			token = new Token();
+			jj_ntk_Renamed_Field = -1;
+			jj_gen = 0;
+			for (int i = 0; i < choiceGenerations.Length; i++)
+				choiceGenerations[i] = -1;
+			for (int i = 0; i < LookaheadCalls.Length; i++)
+				LookaheadCalls[i] = new JJCalls();
+		}
+
+		private Token jj_consume_token(int kind)
+		{
+			Token oldToken;
+			if ((oldToken = token).next != null)
+				token = token.next;
+			else
+				token = token.next = token_source.NextToken;
+			jj_ntk_Renamed_Field = -1;
+			if (token.kind == kind)
+			{
+				jj_gen++;
+				if (++jj_gc > 100)
+				{
+					jj_gc = 0;
+					for (int i = 0; i < LookaheadCalls.Length; i++)
+					{
+						for (JJCalls c = LookaheadCalls[i]; c != null; c = c.next)
+							if (c.gen < jj_gen)
+								c.first = null;
+					}
+				}
+				return token;
+			}
+			token = oldToken;
+			jj_kind = kind;
+			throw generateParseException();
+		}
+
+		/// <summary>
+		/// One token of a lookahead scan: true when the token at the scan position is not of the
+		/// given kind. Reaching the lookahead limit on a match ends the scan with LookaheadSuccess.
+		/// </summary>
+		private bool jj_scan_token(int kind)
+		{
+			if (jj_scanpos == jj_lastpos)
+			{
+				lookaheadLimit--;
+				if (jj_scanpos.next == null)
+					jj_lastpos = jj_scanpos = jj_scanpos.next = token_source.NextToken;
+				else
+					jj_lastpos = jj_scanpos = jj_scanpos.next;
+			}
+			else
+				jj_scanpos = jj_scanpos.next;
+			if (jj_rescan)
+			{
+				int i = 0;
+				Token tok = token;
+				while (tok != null && tok != jj_scanpos)
+				{
+					i++;
+					tok = tok.next;
+				}
+				if (tok != null)
+					jj_add_error_token(kind, i);
+			}
+			if (jj_scanpos.kind != kind)
+				return true;
+			if (lookaheadLimit == 0 && jj_scanpos == jj_lastpos)
+				throw lookaheadSuccess;
+			return false;
+		}
+
+		/// <summary>The token index places ahead of the current one; 0 is the current token.</summary>
+		public Token getToken(int index)
+		{
+			Token t = token;
+			for (int i = 0; i < index; i++)
+			{
+				if (t.next != null)
+					t = t.next;
+				else
+					t = t.next = token_source.NextToken;
+			}
+			return t;
+		}
+
+		/// <summary>The kind of the next token, read once and kept in jj_ntk_Renamed_Field.</summary>
+		private int jj_ntk()
+		{
+			if ((PeekToken = token.next) == null)
+				return (jj_ntk_Renamed_Field = (token.next = token_source.NextToken).kind);
+			return (jj_ntk_Renamed_Field = PeekToken.kind);
+		}
+
+		// The tokens each choice point can take, one bit a kind in 15 words of 32 kinds, for the
+		// list of expected tokens in a ParseException. The grammar gives no tables, so each choice
+		// point lists none and the message names the expected tokens the failed consume and the
+		// lookaheads give.
+		private static void jj_la1_0() { jj_la1_0_Renamed_Field = new int[846]; }
+		private static void jj_la1_1() { jj_la1_1_Renamed_Field = new int[846]; }
+		private static void jj_la1_2() { jj_la1_2_Renamed_Field = new int[846]; }
+		private static void jj_la1_3() { jj_la1_3_Renamed_Field = new int[846]; }
+		private static void jj_la1_4() { jj_la1_4_Renamed_Field = new int[846]; }
+		private static void jj_la1_5() { jj_la1_5_Renamed_Field = new int[846]; }
+		private static void jj_la1_6() { jj_la1_6_Renamed_Field = new int[846]; }
+		private static void jj_la1_7() { jj_la1_7_Renamed_Field = new int[846]; }
+		private static void jj_la1_8() { jj_la1_8_Renamed_Field = new int[846]; }
+		private static void jj_la1_9() { jj_la1_9_Renamed_Field = new int[846]; }
+		private static void jj_la1_10() { jj_la1_10_Renamed_Field = new int[846]; }
+		private static void jj_la1_11() { jj_la1_11_Renamed_Field = new int[846]; }
+		private static void jj_la1_12() { jj_la1_12_Renamed_Field = new int[846]; }
+		private static void jj_la1_13() { jj_la1_13_Renamed_Field = new int[846]; }
+		private static void jj_la1_14() { jj_la1_14_Renamed_Field = new int[846]; }
+
+		private void jj_add_error_token(int kind, int pos)
+		{
+			if (pos >= 100)
+				return;
+			if (pos == jj_endpos + 1)
+			{
+				jj_lasttokens[jj_endpos++] = kind;
+			}
+			else if (jj_endpos != 0)
+			{
+				jj_expentry = new int[jj_endpos];
+				System.Array.Copy(jj_lasttokens, jj_expentry, jj_endpos);
+				bool exists = false;
+				foreach (int[] oldentry in jj_expentries)
+				{
+					if (oldentry.Length == jj_expentry.Length)
+					{
+						exists = true;
+						for (int i = 0; i < jj_expentry.Length; i++)
+						{
+							if (oldentry[i] != jj_expentry[i])
+							{
+								exists = false;
+								break;
+							}
+						}
+						if (exists)
+							break;
+					}
+				}
+				if (!exists)
+					jj_expentries.Add(jj_expentry);
+				if (pos != 0)
+					jj_lasttokens[(jj_endpos = pos) - 1] = kind;
+			}
+		}
+
+		/// <summary>
+		/// The exception for the token after the current one: it names that token and lists the
+		/// tokens that the choice points, the failed consume and the lookaheads expected there.
+		/// </summary>
+		public virtual ParseException generateParseException()
+		{
+			jj_expentries.Clear();
+			int[][] la1 = { jj_la1_0_Renamed_Field, jj_la1_1_Renamed_Field, jj_la1_2_Renamed_Field, jj_la1_3_Renamed_Field,
+				jj_la1_4_Renamed_Field, jj_la1_5_Renamed_Field, jj_la1_6_Renamed_Field, jj_la1_7_Renamed_Field,
+				jj_la1_8_Renamed_Field, jj_la1_9_Renamed_Field, jj_la1_10_Renamed_Field, jj_la1_11_Renamed_Field,
+				jj_la1_12_Renamed_Field, jj_la1_13_Renamed_Field, jj_la1_14_Renamed_Field };
+			bool[] la1tokens = new bool[460];
+			if (jj_kind >= 0)
+			{
+				la1tokens[jj_kind] = true;
+				jj_kind = -1;
+			}
+			for (int i = 0; i < choiceGenerations.Length; i++)
+			{
+				if (choiceGenerations[i] != jj_gen)
+					continue;
+				for (int w = 0; w < la1.Length; w++)
+					for (int j = 0; j < 32 && w * 32 + j < la1tokens.Length; j++)
+						if ((la1[w][i] & (1 << j)) != 0)
+							la1tokens[w * 32 + j] = true;
+			}
+			for (int i = 0; i < la1tokens.Length; i++)
+			{
+				if (la1tokens[i])
+					jj_expentries.Add(new int[] { i });
+			}
+			jj_endpos = 0;
+			jj_rescan_token();
+			jj_add_error_token(0, 0);
+			int[][] exptokseq = new int[jj_expentries.Count][];
+			for (int i = 0; i < jj_expentries.Count; i++)
+				exptokseq[i] = (int[])jj_expentries[i];
+			return new ParseException(token, exptokseq, ALLSQLConstants_Fields.tokenImage);
+		}
+	}
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Collections;
+using System.Text;
+using com.zenvatix.swissqlapi.sql.statement;
+
+namespace com.zenvatix.swissqlapi.sql.statement.select
+{
+	/// <summary>
+	/// ORDER BY (or ORDER SIBLINGS BY) and its items. The item list holds SelectColumn objects;
+	/// a string in the list after an item is that item's modifier (ASC, DESC, NULLS FIRST,
+	/// NULLS LAST), a string standing alone is an item as written.
+	/// </summary>
+	[Serializable]
+	public class OrderByStatement
+	{
+		private string orderClause;
+		private ArrayList orderItemList;
+		private CommentClass commentObj;
+
+		public OrderByStatement()
+		{
+		}
+
+		public virtual void setOrderClause(string orderClause)
+		{
+			this.orderClause = orderClause;
+		}
+
+		public virtual string getOrderClause()
+		{
+			return orderClause;
+		}
+
+		public virtual void setOrderItemList(ArrayList orderItemList)
+		{
+			this.orderItemList = orderItemList;
+		}
+
+		public virtual ArrayList getOrderItemList()
+		{
+			return orderItemList;
+		}
+
+		/// <summary>Appends the given items after the ones already there.</summary>
+		public virtual void addOrderItems(ArrayList items)
+		{
+			if (items == null)
+				return;
+			if (orderItemList == null)
+				orderItemList = new ArrayList();
+			orderItemList.AddRange(items);
+		}
+
+		public virtual CommentClass CommentClass
+		{
+			get { return commentObj; }
+			set { commentObj = value; }
+		}
+
+		private static bool isModifier(object item)
+		{
+			if (!(item is string))
+				return false;
+			string text = ((string)item).Trim().ToUpper();
+			return text.Equals("ASC") || text.Equals("DESC") || text.StartsWith("NULLS");
+		}
+
+		public virtual OrderByStatement toOracleSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 1);
+		}
+
+		public virtual OrderByStatement toMSSQLServerSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 2);
+		}
+
+		public virtual OrderByStatement toDB2Select(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 3);
+		}
+
+		public virtual OrderByStatement toPostgreSQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 4);
+		}
+
+		public virtual OrderByStatement toMySQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 5);
+		}
+
+		public virtual OrderByStatement toInformixSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 6);
+		}
+
+		public virtual OrderByStatement toSybaseSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 7);
+		}
+
+		public virtual OrderByStatement toANSISelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 8);
+		}
+
+		public virtual OrderByStatement toTimesTenSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
+		{
+			return convertTo(to_sqs, from_sqs, 10);
+		}
+
+		/// <summary>
+		/// Converts each item for the target. SQL Server, Sybase, MySQL and Informix have no
+		/// NULLS FIRST/LAST, so the modifier is dropped there; SIBLINGS is Oracle's alone.
+		/// </summary>
+		private OrderByStatement convertTo(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
+		{
+			OrderByStatement obs = new OrderByStatement();
+			obs.commentObj = commentObj;
+			obs.orderClause = orderClause;
+			if (orderClause != null && database != 1 && orderClause.ToUpper().IndexOf("SIBLINGS") != -1)
+				obs.orderClause = "ORDER BY";
+			if (orderItemList == null)
+				return obs;
+			bool noNullsOrder = database == 2 || database == 7 || database == 5 || database == 6;
+			ArrayList items = new ArrayList();
+			for (int i = 0; i < orderItemList.Count; i++)
+			{
+				object item = orderItemList[i];
+				if (item is SelectColumn)
+				{
+					SelectColumn sc = (SelectColumn)item;
+					sc.IsOrderItem = true;
+					switch (database)
+					{
+						case 1: items.Add(sc.toOracleSelect(to_sqs, from_sqs)); break;
+						case 2: items.Add(sc.toMSSQLServerSelect(to_sqs, from_sqs)); break;
+						case 3: items.Add(sc.toDB2Select(to_sqs, from_sqs)); break;
+						case 4: items.Add(sc.toPostgreSQLSelect(to_sqs, from_sqs)); break;
+						case 5: items.Add(sc.toMySQLSelect(to_sqs, from_sqs)); break;
+						case 6: items.Add(sc.toInformixSelect(to_sqs, from_sqs)); break;
+						case 7: items.Add(sc.toSybaseSelect(to_sqs, from_sqs)); break;
+						case 10: items.Add(sc.toTimesTenSelect(to_sqs, from_sqs)); break;
+						default: items.Add(sc.toANSISelect(to_sqs, from_sqs)); break;
+					}
+				}
+				else if (isModifier(item) && noNullsOrder && ((string)item).Trim().ToUpper().StartsWith("NULLS"))
+					continue;
+				else
+					items.Add(item);
+			}
+			obs.orderItemList = items;
+			return obs;
+		}
+
+		public override string ToString()
+		{
+			StringBuilder sb = new StringBuilder();
+			if (commentObj != null && commentObj.ToString().Length > 0)
+				sb.Append(commentObj.ToString().Trim() + " ");
+			if (orderClause != null)
+				sb.Append(orderClause.ToUpper());
+			if (orderItemList == null)
+				return sb.ToString();
+			bool first = true;
+			for (int i = 0; i < orderItemList.Count; i++)
+			{
+				object item = orderItemList[i];
+				if (item == null)
+					continue;
+				if (isModifier(item))
+				{
+					sb.Append(" " + ((string)item).Trim().ToUpper());
+					continue;
+				}
+				if (!first)
+					sb.Append(",");
+				sb.Append(" " + item.ToString().Trim());
+				first = false;
+			}
+			return sb.ToString();
+		}
+	}
+}

@@ -1,0 +1,792 @@
+using System;
+using System.Collections;
+using System.Text;
+using com.zenvatix.swissqlapi.config.datatypes;
+using com.zenvatix.swissqlapi.sql.statement;
+using com.zenvatix.swissqlapi.sql.statement.update;
+
+namespace com.zenvatix.swissqlapi.sql.statement.select
+{
+	/// <summary>
+	/// A SELECT statement: the select list (SelectStatement) and its clauses. toXxxSelect builds
+	/// the statement for a target database by handing each clause to the clause's own
+	/// toXxxSelect(to_sqs, from_sqs), where to_sqs is the statement being built and from_sqs this
+	/// one; toXxxString prints that result.
+	/// </summary>
+	[Serializable]
+	public class SelectQueryStatement : SwisSQLStatement
+	{
+		/// <summary>The indentation depth (in tabs) shared by every clause while a statement prints.</summary>
+		public static int beautyTabCount = 0;
+
+		/// <summary>
+		/// Extra statements a conversion had to split off from a single one; the statements that
+		/// print them clear it.
+		/// </summary>
+		public static string singleQueryConvertedToMultipleQueryList = null;
+
+		private SelectStatement selectStatement;
+		private IntoStatement intoStatement;
+		private FromClause fromClause;
+		private WhereExpression whereExpression;
+		private HierarchicalQueryClause hierarchicalQueryClause;
+		private GroupByStatement groupByStatement;
+		private HavingStatement havingStatement;
+		private SetOperatorClause setOperatorClause;
+		private OrderByStatement orderByStatement;
+		private LimitClause limitClause;
+		private FetchClause fetchClause;
+		private ForUpdateStatement forUpdateStatement;
+		private ArrayList computeByStatements;
+		private XMLStatement xmlStatements;
+		private OptionalHintClause optionalHintClause;
+		private string atIsolation;
+		private string isolationReadLevel;
+		private string isolationLevel;
+		private string withString;
+		private string openBrace;
+		private string closeBrace;
+		private string generalComments;
+		private int sybaseTopRowCount;
+		private int sqlDialect;
+		private ArrayList insertValList;
+		private DatatypeMapping datatypeMapping;
+		private UserObjectContext context;
+		private CommentClass commentObj;
+
+		public SelectQueryStatement()
+		{
+		}
+
+		public virtual SelectStatement SelectStatement
+		{
+			get { return selectStatement; }
+			set { selectStatement = value; }
+		}
+
+		public virtual IntoStatement IntoStatement
+		{
+			get { return intoStatement; }
+			set { intoStatement = value; }
+		}
+
+		public virtual FromClause FromClause
+		{
+			get { return fromClause; }
+			set { fromClause = value; }
+		}
+
+		public virtual WhereExpression WhereExpression
+		{
+			get { return whereExpression; }
+			set { whereExpression = value; }
+		}
+
+		public virtual HierarchicalQueryClause HierarchicalQueryClause
+		{
+			get { return hierarchicalQueryClause; }
+			set { hierarchicalQueryClause = value; }
+		}
+
+		public virtual GroupByStatement GroupByStatement
+		{
+			get { return groupByStatement; }
+			set { groupByStatement = value; }
+		}
+
+		public virtual HavingStatement HavingStatement
+		{
+			get { return havingStatement; }
+			set { havingStatement = value; }
+		}
+
+		public virtual SetOperatorClause SetOperatorClause
+		{
+			get { return setOperatorClause; }
+			set { setOperatorClause = value; }
+		}
+
+		public virtual OrderByStatement OrderByStatement
+		{
+			get { return orderByStatement; }
+			set { orderByStatement = value; }
+		}
+
+		public virtual LimitClause LimitClause
+		{
+			get { return limitClause; }
+			set { limitClause = value; }
+		}
+
+		public virtual FetchClause FetchClause
+		{
+			get { return fetchClause; }
+			set { fetchClause = value; }
+		}
+
+		public virtual ForUpdateStatement ForUpdateStatement
+		{
+			get { return forUpdateStatement; }
+			set { forUpdateStatement = value; }
+		}
+
+		/// <summary>SQL Server/Sybase COMPUTE clauses (ComputeByStatement objects).</summary>
+		public virtual ArrayList ComputeByStatements
+		{
+			get { return computeByStatements; }
+			set { computeByStatements = value; }
+		}
+
+		/// <summary>SQL Server FOR XML.</summary>
+		public virtual XMLStatement XMLStatements
+		{
+			get { return xmlStatements; }
+			set { xmlStatements = value; }
+		}
+
+		/// <summary>SQL Server OPTION (query hints).</summary>
+		public virtual OptionalHintClause OptionalHintClause
+		{
+			get { return optionalHintClause; }
+			set { optionalHintClause = value; }
+		}
+
+		/// <summary>Sybase AT ISOLATION and its level.</summary>
+		public virtual string AtIsolation
+		{
+			get { return atIsolation; }
+			set { atIsolation = value; }
+		}
+
+		public virtual string IsolationReadLevel
+		{
+			get { return isolationReadLevel; }
+			set { isolationReadLevel = value; }
+		}
+
+		/// <summary>DB2 WITH UR/CS/RS/RR: WithString holds WITH, IsolationLevel the level.</summary>
+		public virtual string IsolationLevel
+		{
+			get { return isolationLevel; }
+			set { isolationLevel = value; }
+		}
+
+		public virtual string WithString
+		{
+			get { return withString; }
+			set { withString = value; }
+		}
+
+		public virtual string OpenBrace
+		{
+			get { return openBrace; }
+			set { openBrace = value; }
+		}
+
+		public virtual string CloseBrace
+		{
+			get { return closeBrace; }
+			set { closeBrace = value; }
+		}
+
+		/// <summary>A message printed as a comment in front of the statement.</summary>
+		public virtual string GeneralComments
+		{
+			get { return generalComments; }
+			set { generalComments = value; }
+		}
+
+		/// <summary>The row count of a TOP for Sybase, which prints it as SET ROWCOUNT around the select.</summary>
+		public virtual int SybaseTopRowCount
+		{
+			get { return sybaseTopRowCount; }
+			set { sybaseTopRowCount = value; }
+		}
+
+		/// <summary>The target columns of the INSERT this SELECT feeds, matched to its select items.</summary>
+		public virtual ArrayList InsertValList
+		{
+			get { return insertValList; }
+			set { insertValList = value; }
+		}
+
+		public virtual DatatypeMapping DatatypeMapping
+		{
+			get { return datatypeMapping; }
+			set { datatypeMapping = value; }
+		}
+
+		public virtual UserObjectContext ObjectContext
+		{
+			get { return context; }
+			set { context = value; }
+		}
+
+		public virtual CommentClass CommentClass
+		{
+			get { return commentObj; }
+			set { commentObj = value; }
+		}
+
+		/// <summary>The target code this statement was converted for; 0 for a parsed one.</summary>
+		public virtual int getSQLDialect()
+		{
+			return sqlDialect;
+		}
+
+		public virtual SelectQueryStatement toOracleSelect()
+		{
+			return convertTo(1);
+		}
+
+		public virtual SelectQueryStatement toMSSQLServerSelect()
+		{
+			return convertTo(2);
+		}
+
+		public virtual SelectQueryStatement toDB2Select()
+		{
+			return convertTo(3);
+		}
+
+		public virtual SelectQueryStatement toPostgreSQLSelect()
+		{
+			return convertTo(4);
+		}
+
+		public virtual SelectQueryStatement toMySQLSelect()
+		{
+			return convertTo(5);
+		}
+
+		public virtual SelectQueryStatement toInformixSelect()
+		{
+			return convertTo(6);
+		}
+
+		public virtual SelectQueryStatement toSybaseSelect()
+		{
+			return convertTo(7);
+		}
+
+		public virtual SelectQueryStatement toANSISelect()
+		{
+			return convertTo(8);
+		}
+
+		public virtual SelectQueryStatement toTimesTenSelect()
+		{
+			return convertTo(10);
+		}
+
+		public virtual string toOracleString()
+		{
+			return toOracleSelect().ToString();
+		}
+
+		public virtual string toMSSQLServerString()
+		{
+			return toMSSQLServerSelect().ToString();
+		}
+
+		public virtual string toDB2String()
+		{
+			return toDB2Select().ToString();
+		}
+
+		public virtual string toPostgreSQLString()
+		{
+			return toPostgreSQLSelect().ToString();
+		}
+
+		public virtual string toMySQLString()
+		{
+			return toMySQLSelect().ToString();
+		}
+
+		public virtual string toInformixString()
+		{
+			return toInformixSelect().ToString();
+		}
+
+		public virtual string toSybaseString()
+		{
+			return toSybaseSelect().ToString();
+		}
+
+		public virtual string toANSIString()
+		{
+			return toANSISelect().ToString();
+		}
+
+		public virtual string toTimesTenString()
+		{
+			return toTimesTenSelect().ToString();
+		}
+
+		/// <summary>Replaces each newline and tab with a space.</summary>
+		public virtual string removeIndent(string formattedSqlString)
+		{
+			formattedSqlString = formattedSqlString.Replace('\n', ' ');
+			formattedSqlString = formattedSqlString.Replace('\t', ' ');
+			return formattedSqlString;
+		}
+
+		/// <summary>
+		/// Builds the statement for the target code. The select list goes first, since its
+		/// conversion may add a row limit to the WHERE or LIMIT of the new statement, or move a
+		/// function's ORDER BY into this one; then FROM, which the WHERE conversion reads when it
+		/// turns old-style outer joins into JOINs; then WHERE, unless the select list has already
+		/// put it there; then the rest. While the rest converts, the source WHERE says (CheckWhere)
+		/// that the new statement holds it, so a LIMIT or FETCH that becomes a row-number
+		/// condition is added to it. Oracle and TimesTen read a FROM-less select from DUAL, DB2
+		/// from SYSIBM.SYSDUMMY1. SQL Server-only parts (FOR XML, OPTION, AT ISOLATION) stay only
+		/// where the target takes them.
+		/// </summary>
+		private SelectQueryStatement convertTo(int database)
+		{
+			SelectQueryStatement to_sqs = new SelectQueryStatement();
+			to_sqs.sqlDialect = database;
+			to_sqs.context = context;
+			to_sqs.commentObj = commentObj;
+			to_sqs.datatypeMapping = datatypeMapping;
+			to_sqs.openBrace = openBrace;
+			to_sqs.closeBrace = closeBrace;
+			to_sqs.generalComments = generalComments;
+			if (commentObj != null)
+				commentObj.setSQLDialect(database);
+			bool sqlServerLike = database == 2 || database == 7;
+
+			if (selectStatement != null)
+			{
+				selectStatement.ObjectContext = context;
+				if (insertValList != null)
+					selectStatement.InsertValList = insertValList;
+				to_sqs.selectStatement = convertSelect(selectStatement, to_sqs, database);
+			}
+			if (fromClause != null)
+			{
+				fromClause.ObjectContext = context;
+				to_sqs.fromClause = convertFrom(fromClause, to_sqs, database);
+			}
+			if (to_sqs.fromClause == null && (database == 1 || database == 10 || database == 3) && selectStatement != null)
+			{
+				FromClause dual = new FromClause();
+				dual.setFromClause("FROM");
+				ArrayList items = new ArrayList();
+				items.Add(database == 3 ? "SYSIBM.SYSDUMMY1" : "DUAL");
+				dual.FromItemList = items;
+				to_sqs.fromClause = dual;
+			}
+			bool checkWhere = false;
+			if (whereExpression != null)
+			{
+				whereExpression.ObjectContext = context;
+				checkWhere = whereExpression.CheckWhere;
+				if (to_sqs.whereExpression == null)
+					to_sqs.whereExpression = convertWhere(whereExpression, to_sqs, database);
+				if (to_sqs.whereExpression != null)
+					whereExpression.CheckWhere = true;
+			}
+			try
+			{
+				if (hierarchicalQueryClause != null)
+					to_sqs.hierarchicalQueryClause = convertHierarchical(hierarchicalQueryClause, to_sqs, database);
+				if (groupByStatement != null && to_sqs.groupByStatement == null)
+				{
+					groupByStatement.ObjectContext = context;
+					to_sqs.groupByStatement = convertGroupBy(groupByStatement, to_sqs, database);
+				}
+				if (havingStatement != null && to_sqs.havingStatement == null)
+				{
+					havingStatement.ObjectContext = context;
+					to_sqs.havingStatement = convertHaving(havingStatement, to_sqs, database);
+				}
+				if (setOperatorClause != null && to_sqs.setOperatorClause == null)
+				{
+					setOperatorClause.ObjectContext = context;
+					to_sqs.setOperatorClause = convertSetOperator(setOperatorClause, to_sqs, database);
+				}
+				if (orderByStatement != null)
+					to_sqs.orderByStatement = convertOrderBy(orderByStatement, to_sqs, database);
+				if (limitClause != null)
+				{
+					LimitClause lc = convertLimit(limitClause, to_sqs, database);
+					if (lc != null && lc.ToString().Trim().Length > 0)
+						to_sqs.limitClause = lc;
+				}
+				if (fetchClause != null)
+					to_sqs.fetchClause = convertFetch(fetchClause, to_sqs, database);
+				if (forUpdateStatement != null)
+					to_sqs.forUpdateStatement = convertForUpdate(forUpdateStatement, to_sqs, database);
+				if (intoStatement != null)
+					to_sqs.intoStatement = convertInto(intoStatement, to_sqs, database);
+				if (computeByStatements != null && sqlServerLike)
+				{
+					ArrayList computes = new ArrayList();
+					for (int i = 0; i < computeByStatements.Count; i++)
+					{
+						ComputeByStatement cbs = (ComputeByStatement)computeByStatements[i];
+						computes.Add(database == 2 ? cbs.toMSSQLServerSelect(to_sqs, this) : cbs.toSybaseSelect(to_sqs, this));
+					}
+					to_sqs.computeByStatements = computes;
+				}
+			}
+			finally
+			{
+				if (whereExpression != null)
+					whereExpression.CheckWhere = checkWhere;
+			}
+			if (database == 2)
+				to_sqs.xmlStatements = xmlStatements;
+			if (sqlServerLike)
+				to_sqs.optionalHintClause = optionalHintClause;
+			if (database == 7)
+			{
+				to_sqs.atIsolation = atIsolation;
+				to_sqs.isolationReadLevel = isolationReadLevel;
+			}
+			if (database == 3)
+			{
+				to_sqs.withString = withString;
+				to_sqs.isolationLevel = isolationLevel;
+			}
+			return to_sqs;
+		}
+
+		private SelectStatement convertSelect(SelectStatement clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		private FromClause convertFrom(FromClause clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		private WhereExpression convertWhere(WhereExpression clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		/// <summary>CONNECT BY exists in Oracle, Informix, SQL Server-bound and TimesTen forms only; others keep it.</summary>
+		private HierarchicalQueryClause convertHierarchical(HierarchicalQueryClause clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause;
+			}
+		}
+
+		private GroupByStatement convertGroupBy(GroupByStatement clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		private HavingStatement convertHaving(HavingStatement clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		private SetOperatorClause convertSetOperator(SetOperatorClause clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		private OrderByStatement convertOrderBy(OrderByStatement clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		/// <summary>LimitClause has no ANSI form; ANSI keeps it as it is.</summary>
+		private LimitClause convertLimit(LimitClause clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause;
+			}
+		}
+
+		/// <summary>FetchClause has no ANSI form; ANSI keeps FETCH FIRST as it is.</summary>
+		private FetchClause convertFetch(FetchClause clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause;
+			}
+		}
+
+		/// <summary>FOR UPDATE stays as written for PostgreSQL, MySQL and ANSI.</summary>
+		private ForUpdateStatement convertForUpdate(ForUpdateStatement clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause;
+			}
+		}
+
+		private IntoStatement convertInto(IntoStatement clause, SelectQueryStatement to_sqs, int database)
+		{
+			switch (database)
+			{
+				case 1: return clause.toOracleSelect(to_sqs, this);
+				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
+				case 3: return clause.toDB2Select(to_sqs, this);
+				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
+				case 5: return clause.toMySQLSelect(to_sqs, this);
+				case 6: return clause.toInformixSelect(to_sqs, this);
+				case 7: return clause.toSybaseSelect(to_sqs, this);
+				case 10: return clause.toTimesTenSelect(to_sqs, this);
+				default: return clause.toANSISelect(to_sqs, this);
+			}
+		}
+
+		private static void newLine(StringBuilder sb)
+		{
+			sb.Append("\n");
+			for (int i = 0; i < beautyTabCount; i++)
+				sb.Append("\t");
+		}
+
+		/// <summary>
+		/// Prints the clauses in SQL order, each on a new line at the current indentation. The
+		/// closing bracket of a bracketed select comes before its set operator.
+		/// </summary>
+		public override string ToString()
+		{
+			StringBuilder sb = new StringBuilder();
+			if (generalComments != null)
+			{
+				sb.Append(generalComments);
+				newLine(sb);
+			}
+			if (sybaseTopRowCount > 0)
+			{
+				sb.Append("SET ROWCOUNT " + sybaseTopRowCount);
+				newLine(sb);
+			}
+			if (commentObj != null && commentObj.ToString().Length > 0)
+				sb.Append(commentObj.ToString().Trim() + " ");
+			if (openBrace != null)
+				sb.Append(openBrace);
+			if (selectStatement != null)
+			{
+				selectStatement.ObjectContext = context;
+				sb.Append(selectStatement.ToString());
+			}
+			if (intoStatement != null)
+			{
+				newLine(sb);
+				sb.Append(intoStatement.ToString());
+			}
+			if (fromClause != null)
+			{
+				fromClause.ObjectContext = context;
+				sb.Append("\n");
+				sb.Append(fromClause.ToString());
+			}
+			if (whereExpression != null)
+			{
+				string where = whereExpression.ToString();
+				if (where != null && where.Trim().Length > 0)
+				{
+					whereExpression.ObjectContext = context;
+					newLine(sb);
+					sb.Append("WHERE ");
+					sb.Append(where.Trim());
+				}
+			}
+			if (hierarchicalQueryClause != null)
+			{
+				newLine(sb);
+				sb.Append(hierarchicalQueryClause.ToString());
+			}
+			if (groupByStatement != null)
+			{
+				groupByStatement.ObjectContext = context;
+				sb.Append("\n");
+				sb.Append(groupByStatement.ToString());
+			}
+			if (havingStatement != null)
+			{
+				havingStatement.ObjectContext = context;
+				newLine(sb);
+				sb.Append(havingStatement.ToString().TrimEnd());
+			}
+			if (closeBrace != null)
+				sb.Append(closeBrace);
+			if (setOperatorClause != null)
+			{
+				setOperatorClause.ObjectContext = context;
+				sb.Append("\n");
+				sb.Append(setOperatorClause.ToString());
+			}
+			if (orderByStatement != null)
+			{
+				string orderBy = orderByStatement.ToString();
+				if (orderBy.Trim().Length > 0)
+				{
+					newLine(sb);
+					sb.Append(orderBy.Trim());
+				}
+			}
+			if (limitClause != null && limitClause.ToString().Trim().Length > 0)
+			{
+				newLine(sb);
+				sb.Append(limitClause.ToString().Trim());
+			}
+			if (fetchClause != null)
+			{
+				newLine(sb);
+				sb.Append(fetchClause.ToString());
+			}
+			if (forUpdateStatement != null)
+			{
+				newLine(sb);
+				sb.Append(forUpdateStatement.ToString());
+			}
+			if (computeByStatements != null)
+			{
+				for (int i = 0; i < computeByStatements.Count; i++)
+				{
+					newLine(sb);
+					sb.Append(computeByStatements[i].ToString());
+				}
+			}
+			if (xmlStatements != null)
+			{
+				newLine(sb);
+				sb.Append(xmlStatements.ToString());
+			}
+			if (optionalHintClause != null)
+			{
+				newLine(sb);
+				sb.Append(optionalHintClause.ToString());
+			}
+			if (atIsolation != null)
+			{
+				newLine(sb);
+				sb.Append(atIsolation.ToUpper());
+				if (isolationReadLevel != null)
+					sb.Append(" " + isolationReadLevel.ToUpper());
+			}
+			if (withString != null)
+			{
+				newLine(sb);
+				sb.Append(withString.ToUpper());
+				if (isolationLevel != null)
+					sb.Append(" " + isolationLevel.ToUpper());
+			}
+			if (sybaseTopRowCount > 0)
+			{
+				newLine(sb);
+				sb.Append("SET ROWCOUNT 0");
+			}
+			return sb.ToString();
+		}
+	}
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Data;
+using System.IO;
+using cyleTra.BO.Base.Domain;
+using cyleTra.BO.Base.Sql;
+using Xunit;
+using static cyleTra.BO.Base.Constants;
+
+namespace cyleTra.BO.Base.Tests
+{
+    public class SqlTests : TestDomain
+    {
+        [Fact]
+        public void SqlTypePerEngine()
+        {
+            var esperado = new[] {
+                (vsDataBase.SQLServer2000, "NVARCHAR(60)", "BIT"), (vsDataBase.Oracle, "varchar2(60)", "int"),
+                (vsDataBase.PostgreSQL, "varchar(60)", "boolean"), (vsDataBase.MySQL, "VARCHAR(60)", "TINYINT(1)"),
+                (vsDataBase.SQLServerEverywhere, "NVARCHAR(60)", "BIT"), (vsDataBase.Firebird, "VARCHAR(60)", "SMALLINT") };
+            foreach (var (banco, varchar, bit) in esperado)
+            {
+                DataBaseConfig.SetServerType(banco);
+                Sql.DbType tipo = new Sql.DbType();
+                Assert.Equal(varchar, tipo.GetSqlType("Varchar", "60"));
+                Assert.Equal(bit, tipo.GetSqlType("Bit", ""));
+            }
+        }
+
+        /// <summary>
+        /// The script as the IDE would build it for the configured engine: tables, default rows and
+        /// references per entity of the dictionary, then procedures and triggers.
+        /// </summary>
+        private static string CreateScript(vsDataBase banco)
+        {
+            DataBaseConfig.SetServerType(banco);
+            SqlScript script = new SqlScript(banco);
+            script.BeginCreate();
+            foreach (cyleTra.BO.Info.SystemDataDictionaryInfoEntity e in new SystemDataDictionaryEntity().GetEntityList())
+                script.CreateTable(e.Name);
+            script.CreateDefaultData("");
+            foreach (cyleTra.BO.Info.SystemDataDictionaryInfoEntity e in new SystemDataDictionaryEntity().GetEntityList())
+                script.CreateReferences(e.Name);
+            script.CreateStoredProcedures(banco);
+            script.CreateTriggers(banco);
+            script.EndCreate();
+            return System.Text.Encoding.UTF8.GetString(script.GetStream().ToArray());
+        }
+
+        /// <summary>The default rows are there, the sample trigger fills Valor, and the sample procedure sums it.</summary>
+        private const string Verifica = "INSERT INTO Pedido (ID, ClienteID) VALUES (2, 1); SELECT Nome FROM Cliente; SELECT Valor FROM Pedido WHERE ID = 2; ";
+
+        [Fact]
+        public void CreateScriptPostgreSql()
+        {
+            Db.Run("runuser", "-u postgres -- psql -q -v ON_ERROR_STOP=1", "DROP DATABASE IF EXISTS cyletra_t004; DROP ROLE IF EXISTS cyletra_t004;"
+                + "CREATE ROLE cyletra_t004 LOGIN PASSWORD 'cyletra'; CREATE DATABASE cyletra_t004 OWNER cyletra_t004;");
+            Db.Run("psql", "-q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U cyletra_t004 -d cyletra_t004", CreateScript(vsDataBase.PostgreSQL), "PGPASSWORD=cyletra");
+            string saida = Db.Run("psql", "-At -h 127.0.0.1 -U cyletra_t004 -d cyletra_t004",
+                Verifica + "SELECT TotalPedidos(1);", "PGPASSWORD=cyletra");
+            Assert.Equal("Consumidor\n0\n10\n", saida.Replace("INSERT 0 1\n", ""));
+        }
+
+        [Fact]
+        public void CreateScriptMySql()
+        {
+            Db.Run("mysql", "-u root", "DROP DATABASE IF EXISTS cyletra_t004; CREATE DATABASE cyletra_t004;"
+                + "CREATE OR REPLACE USER 'cyletra_t004'@'%' IDENTIFIED BY 'cyletra'; GRANT ALL ON cyletra_t004.* TO 'cyletra_t004'@'%';");
+            Db.Run("mysql", "-h 127.0.0.1 -u cyletra_t004 -pcyletra cyletra_t004", CreateScript(vsDataBase.MySQL));
+            string saida = Db.Run("mysql", "-N -h 127.0.0.1 -u cyletra_t004 -pcyletra cyletra_t004",
+                Verifica + "CALL TotalPedidos(1);");
+            Assert.Equal("Consumidor\n0\n10\n", saida);
+        }
+
+        [Fact]
+        public void CreateScriptFirebird()
+        {
+            string senha = Db.FirebirdPassword();
+            string banco = Path.Combine(Path.GetTempPath(), "cyletra_t004.fdb");
+            File.Delete(banco);
+            Db.Run("isql-fb", "-bail -q", "CREATE DATABASE '127.0.0.1:" + banco + "' USER 'SYSDBA' PASSWORD '" + senha + "';");
+            string login = "-bail -q -user SYSDBA -password " + senha + " 127.0.0.1:" + banco;
+            Db.Run("isql-fb", login, CreateScript(vsDataBase.Firebird));
+            string saida = Db.Run("isql-fb", login, "SET LIST ON; " + Verifica + "SELECT total FROM TotalPedidos(1);");
+            Assert.Matches(@"NOME\s+Consumidor\s+VALOR\s+0\s+TOTAL\s+10.00\s*$", saida);
+        }
+
+        [Fact]
+        public void CreateScriptSqlServerText()
+        {
+            string sql = CreateScript(vsDataBase.SQLServer2005);
+            Assert.Contains("CREATE TABLE [dbo].[Pedido] (\r\n ID INT IDENTITY not null,".Replace("\r\n", Environment.NewLine), sql);
+            Assert.Contains("insert into [dbo].[Cliente](ID,Nome,DataCadastro) values (1,'Consumidor','2026-01-01')", sql);
+            Assert.Contains("ALTER TABLE [dbo].[Pedido] ADD CONSTRAINT [FK__Pedido_Cliente] FOREIGN KEY ([ClienteID]) REFERENCES [dbo].[Cliente] ([ID])", sql);
+            Assert.Contains("CREATE PROCEDURE TotalPedidos @p_cliente INT", sql);
+            Assert.EndsWith("COMMIT TRANSACTION _b_" + Environment.NewLine + "GO" + Environment.NewLine, sql);
+        }
+
+        [Fact]
+        public void XmlConvertRoundTrip()
+        {
+            DataTable dt = new DataTable("Cliente");
+            dt.Columns.Add("ID", typeof(int));
+            dt.Columns.Add("Nome", typeof(string));
+            dt.Rows.Add(1, "Consumidor <&>");
+            DataTable lido = cyleTra.BO.Base.Xml.XmlConvert.ToDataTable(cyleTra.BO.Base.Xml.XmlConvert.ToXmlString(dt));
+            Assert.Equal(typeof(int), lido.Columns["ID"].DataType);
+            Assert.Equal("Consumidor <&>", lido.Rows[0]["Nome"]);
+        }
+    }
+}
