@@ -45,6 +45,7 @@ namespace cyleTra.BO.Base.Tests
             referencias.Update(new SystemDataDictionaryInfoReferences { Name = "Pedido_Pedido", ParentName = "Pedido", ParentField = "ID", ChildName = "Pedido", ChildField = "ID", Cardinality = "1:N", Description = "" });
             Assert.Equal("1:N", referencias.GetSystemDataDictionaryInfoReference("Pedido_Pedido").Cardinality);
             Assert.Equal(2, referencias.GetSystemDataDictionaryInfoReferencesByChild("Pedido").Count);
+            Assert.Equal("Pedido_Cliente", ((SystemDataDictionaryInfoReferences)referencias.GetSystemDataDictionaryInfoReferencesByParent("Cliente")[0]).Name);
             referencias.Delete("Pedido_Cliente");
             Assert.Single(referencias.GetReferencesList());
         }
@@ -82,6 +83,8 @@ namespace cyleTra.BO.Base.Tests
             new SystemProcedure().Insert(new SystemProcedure("Limpa", "Limpa pedidos", vsDataBase.MySQL, "DELETE FROM Pedido;"));
             SystemProcedure lida = new SystemProcedure().GetSystemProcedure("Limpa", "4");
             Assert.Equal("DELETE FROM Pedido;", lida.Code);
+            new SystemProcedure().Update(new SystemProcedure("Limpa", "Limpa tudo", vsDataBase.MySQL, "DELETE FROM Cliente;"));
+            Assert.Equal("DELETE FROM Cliente;", new SystemProcedure().GetSystemProcedure("Limpa", "4").Code);
             Assert.Equal(2, new SystemProcedure { DataBaseServerType = vsDataBase.MySQL }.GetProcedureListByDataBaseServerType().Count);
             new SystemProcedure("TotalPedidos") { DataBaseServerType = vsDataBase.Firebird }.Delete();
             Assert.Equal(4, new SystemProcedure().GetProcedureList().Count);
@@ -92,6 +95,8 @@ namespace cyleTra.BO.Base.Tests
         {
             new SystemTrigger().Insert(new SystemTrigger("Audita", "Auditoria", vsDataBase.PostgreSQL, "SELECT 1;"));
             Assert.Equal("SELECT 1;", new SystemTrigger().GetSystemTrigger("Audita", "3").Code);
+            new SystemTrigger().Update(new SystemTrigger("Audita", "Auditoria", vsDataBase.PostgreSQL, "SELECT 2;"));
+            Assert.Equal("SELECT 2;", new SystemTrigger().GetSystemTrigger("Audita", "3").Code);
             Assert.Equal(2, new SystemTrigger { DataBaseServerType = vsDataBase.PostgreSQL }.GetTriggerListByDataBaseServerType().Count);
             new SystemTrigger("Pedido_Valor") { DataBaseServerType = vsDataBase.SQLServer2005 }.Delete();
             Assert.Equal(4, new SystemTrigger().GetTriggerList().Count);
@@ -113,6 +118,20 @@ namespace cyleTra.BO.Base.Tests
             Assert.Equal(4, colunas.GetEntityColumnsList("Pedido").Count);
             SystemDataDictionaryReferences refs = new SystemDataDictionaryReferences { DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile(), FirstNode = "//Version[@number='1.0.0.1']" };
             Assert.Equal("Cliente", ((SystemDataDictionaryInfoReferences)refs.GetReferencesList()[0]).ParentName);
+        }
+
+        [Fact]
+        public void HistoryVersionsAfterTheFirst()
+        {
+            SystemDataDictionaryHistory historico = new SystemDataDictionaryHistory();
+            foreach (string versao in new[] { "1.0.0.9", "1.0.0.10" })
+                historico.AddVersion(new SystemDataDictionaryInfoHistory { Version = versao, CreatedDate = DateTime.Now, Description = "" });
+            Assert.Equal("1.0.0.10", historico.GetActualVersion());
+            Assert.Equal("1.0.0.9", historico.GetLastVersion());
+            // Each new version gets its own copy of the dictionary, and the lookups read the newest one.
+            Assert.Equal("Clientes", historico.GetEntity("Cliente").Description);
+            Assert.Equal("Varchar", historico.GetColumns("Cliente", "Nome").DataType);
+            Assert.Equal("Cliente", historico.GetReferences("Pedido_Cliente").ParentName);
         }
 
         [Fact]

@@ -100,6 +100,17 @@ namespace cyleTra.BO.Base.Tests
         }
 
         [Fact]
+        public void SolutionInfoDefaultIsBuilt()
+        {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(Files.GetDomainBaseDataFile());
+            doc.DocumentElement.RemoveChild(doc.SelectSingleNode("//Solution"));
+            doc.Save(Files.GetDomainBaseDataFile());
+            Assert.Equal("1.0.0.0", new DomainInfo().GetDomainInfo().Version);
+            Assert.Equal("Desenvolvimento", new DomainInfo().GetDomainInfo().VersionStatus);
+        }
+
+        [Fact]
         public void ModulesAreKept()
         {
             DomainModuleInfo modulos = new DomainModuleInfo();

@@ -95,6 +95,21 @@ namespace cyleTra.BO.Base.Tests
             Assert.EndsWith("COMMIT TRANSACTION _b_" + Environment.NewLine + "GO" + Environment.NewLine, sql);
         }
 
+        /// <summary>An empty entity name takes every entity in one call.</summary>
+        [Fact]
+        public void CreateScriptForAllEntitiesAtOnce()
+        {
+            SqlScript firebird = new SqlScript(vsDataBase.Firebird);
+            firebird.CreateTable("");
+            firebird.EndCreate();
+            Assert.Contains("FOREIGN KEY (ClienteID) REFERENCES Cliente(ID)", System.Text.Encoding.UTF8.GetString(firebird.GetStream().ToArray()));
+            SqlScript sqlServer = new SqlScript(vsDataBase.SQLServer2005) { DisableAutoIncrement = true };
+            sqlServer.CreateTable("");
+            sqlServer.CreateDefaultData("");
+            sqlServer.EndCreate();
+            Assert.Contains("SET IDENTITY_INSERT [dbo].[Pedido] ON", System.Text.Encoding.UTF8.GetString(sqlServer.GetStream().ToArray()));
+        }
+
         [Fact]
         public void XmlConvertRoundTrip()
         {

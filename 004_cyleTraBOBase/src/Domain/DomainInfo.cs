@@ -204,7 +204,7 @@ namespace cyleTra.BO.Base.Domain {
             XmlNode domainnode = mxDoc.SelectSingleNode("//Solution");
 
             // Builds a default Solution section under the domain element when none exists, saves
-            // it, and then reads from the domain element itself.
+            // it, and then reads it.
             if (domainnode == null) {
 
                 domainnode = mxDoc.SelectSingleNode("//domain");
@@ -223,12 +223,9 @@ namespace cyleTra.BO.Base.Domain {
 
                 _versionnode = _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "Version", ""));
 
-                // These two children are created under a node named Version, not Number, and both
-                // end up under Solution, so the Number and Status lookups below find nothing after
-                // this default is built.
-                _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, _versionnode, "Version", "1.0.0.0"));
+                xnmxDoc.InsertTextNode(mxDoc, _versionnode, "Number", "1.0.0.0");
 
-                _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, _versionnode, "Status", "Desenvolvimento"));
+                xnmxDoc.InsertTextNode(mxDoc, _versionnode, "Status", "Desenvolvimento");
 
                 _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "DefaultNamespace", ""));
 
@@ -240,11 +237,10 @@ namespace cyleTra.BO.Base.Domain {
 
                 mxDoc.Save(Files.GetDomainBaseDataFile());
 
+                domainnode = _titleelement;
+
             }
 
-            // When the default was just built, domainnode is still the domain element, so this
-            // loop sees Solution rather than its children and leaves the fields unchanged on that
-            // call.
             foreach (XmlNode domaintitle in domainnode.ChildNodes) {
 
                 if (domaintitle.Name == "Title")

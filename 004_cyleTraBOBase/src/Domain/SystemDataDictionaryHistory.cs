@@ -14,6 +14,9 @@ namespace cyleTra.BO.Base.Domain
     {
         private XmlDocument mxDoc;
 
+        /// <summary>Orders version numbers such as 1.0.0.10 after 1.0.0.9.</summary>
+        private static readonly IComparer VersionOrder = System.Collections.Generic.Comparer<object>.Create((a, b) => new Version((string)a).CompareTo(new Version((string)b)));
+
         public SystemDataDictionaryHistory()
         {
         }
@@ -35,7 +38,7 @@ namespace cyleTra.BO.Base.Domain
                 }
                 // Sort followed by Reverse gives descending order, so index 0 holds the highest
                 // number.
-                arlist.Sort();
+                arlist.Sort(VersionOrder);
                 arlist.Reverse();
 
                 //VersionControl Zero = 1.0.0.0
@@ -110,7 +113,7 @@ namespace cyleTra.BO.Base.Domain
                 {
                     arlist.Add(i.Attributes["number"].Value);
                 }
-                arlist.Sort();
+                arlist.Sort(VersionOrder);
                 arlist.Reverse();
 
                 //VersionControl Zero = 1.0.0.0
@@ -144,7 +147,7 @@ namespace cyleTra.BO.Base.Domain
                 {
                     arlist.Add(i.Attributes["number"].Value);
                 }
-                arlist.Sort();
+                arlist.Sort(VersionOrder);
                 arlist.Reverse();
                 return arlist;
             }
@@ -210,18 +213,18 @@ namespace cyleTra.BO.Base.Domain
         }
 
         /// <summary>
-        /// The XPath uses the Version of a newly created info object, not a caller-supplied value.
-        /// Whenever any node matches and has children, the first loop pass returns the entity
-        /// lookup from the history file.
+        /// Reads the entity from the newest version. Whenever that node has children, the first
+        /// loop pass returns the entity lookup from the history file.
         /// </summary>
         public SystemDataDictionaryInfoEntity GetEntity(string Entity)
         {
             SystemDataDictionaryInfoEntity entityInfo = new SystemDataDictionaryInfoEntity();
 
             SystemDataDictionaryEntity EntityInfo = new SystemDataDictionaryEntity();
-            SystemDataDictionaryInfoHistory HistoryInfo = new SystemDataDictionaryInfoHistory();
+            SystemDataDictionaryInfoHistory HistoryInfo = new SystemDataDictionaryInfoHistory { Version = GetActualVersion() };
             
             EntityInfo.DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile();
+            EntityInfo.FirstNode = "//Version[@number='" + HistoryInfo.Version + "']/";
 
             mxDoc = new XmlDocument();
             mxDoc.Load(Files.GetHistorySystemDataDictionaryFile());
@@ -245,9 +248,10 @@ namespace cyleTra.BO.Base.Domain
             SystemDataDictionaryInfoEntityColumns colInfo = new SystemDataDictionaryInfoEntityColumns();
 
             SystemDataDictionaryEntityColumns ColumnInfo = new SystemDataDictionaryEntityColumns();
-            SystemDataDictionaryInfoHistory HistoryInfo = new SystemDataDictionaryInfoHistory();
+            SystemDataDictionaryInfoHistory HistoryInfo = new SystemDataDictionaryInfoHistory { Version = GetActualVersion() };
 
             ColumnInfo.DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile();
+            ColumnInfo.FirstNode = "//Version[@number='" + HistoryInfo.Version + "']";
 
             mxDoc = new XmlDocument();
             mxDoc.Load(Files.GetHistorySystemDataDictionaryFile());
@@ -272,9 +276,10 @@ namespace cyleTra.BO.Base.Domain
             SystemDataDictionaryInfoReferences refInfo = new SystemDataDictionaryInfoReferences();
 
             SystemDataDictionaryReferences ReferenceInfo = new SystemDataDictionaryReferences();
-            SystemDataDictionaryInfoHistory HistoryInfo = new SystemDataDictionaryInfoHistory();
+            SystemDataDictionaryInfoHistory HistoryInfo = new SystemDataDictionaryInfoHistory { Version = GetActualVersion() };
 
             ReferenceInfo.DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile();
+            ReferenceInfo.FirstNode = "//Version[@number='" + HistoryInfo.Version + "']";
 
             mxDoc = new XmlDocument();
             mxDoc.Load(Files.GetHistorySystemDataDictionaryFile());
@@ -298,7 +303,7 @@ namespace cyleTra.BO.Base.Domain
         {
             SystemDataDictionaryEntity EntityInfo = new SystemDataDictionaryEntity();
             EntityInfo.DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile();
-            EntityInfo.FirstNode = "//Version[@number='1.0.0.1']";
+            EntityInfo.FirstNode = "//Version[@number='" + GetActualVersion() + "']";
             EntityInfo.Insert(entity);
 
             SystemDataDictionaryEntityColumns ColumnInfo = new SystemDataDictionaryEntityColumns();
@@ -307,7 +312,7 @@ namespace cyleTra.BO.Base.Domain
             ArrayList Entities = ColumnInfo.GetEntityColumnsList(entity.Name);
 
             ColumnInfo.DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile();
-            ColumnInfo.FirstNode = "//Version[@number='1.0.0.1']";
+            ColumnInfo.FirstNode = "//Version[@number='" + GetActualVersion() + "']";
 
             foreach (SystemDataDictionaryInfoEntityColumns colInfo in Entities)
             {
@@ -335,7 +340,7 @@ namespace cyleTra.BO.Base.Domain
         {
             SystemDataDictionaryReferences RefInfoBase = new SystemDataDictionaryReferences();
             RefInfoBase.DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile();
-            RefInfoBase.FirstNode = "//Version[@number='1.0.0.1']";
+            RefInfoBase.FirstNode = "//Version[@number='" + GetActualVersion() + "']";
 
             RefInfoBase.Insert(reference);
         }

@@ -232,9 +232,7 @@ namespace cyleTra.BO.Base.Domain {
             foreach( XmlNode node in nodeRoot.ChildNodes) {
 
                 foreach( XmlNode nodeAtr in node.ChildNodes) {
-                    // Compares Entity with ParentField, not ParentName, even though the method
-                    // name says "by parent".
-                    if(nodeAtr.Name == "ParentField" && nodeAtr.InnerText == Entity) {
+                    if(nodeAtr.Name == "ParentName" && nodeAtr.InnerText == Entity) {
                         info = new SystemDataDictionaryReferences().GetSystemDataDictionaryInfoReference(node.Attributes["name"].Value);
                         mArrayList.Add(info);
                     }

@@ -228,17 +228,14 @@ namespace cyleTra.BO.Base.Domain
                     {
                         if (item.Name == "DataBaseServerType")
                         {
-                            // The match uses the parameter's name but this instance's server type.
-                            // The new description and code come from this instance, while the new
-                            // server type comes from the parameter.
-                            if (item.InnerText == ((int)this._databaseservertype).ToString())
+                            if (item.InnerText == ((int)pSystemProcedure.DataBaseServerType).ToString())
                             {
                                 
                                 foreach (XmlNode itemChild in vXmlNode.ChildNodes)
                                 {
                                     if (itemChild.Name == "Description")
                                     {
-                                        itemChild.InnerText = this._description;
+                                        itemChild.InnerText = pSystemProcedure.Description;
                                     }
                                     else if (itemChild.Name == "DataBaseServerType")
                                     {
@@ -246,7 +243,7 @@ namespace cyleTra.BO.Base.Domain
                                     }
                                     else if (itemChild.Name == "Code")
                                     {
-                                        itemChild.InnerText = this._code;
+                                        itemChild.InnerText = pSystemProcedure.Code;
                                     }
                                 }
                                 // This break leaves only the scan of this entry's children. The

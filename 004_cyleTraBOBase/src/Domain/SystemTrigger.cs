@@ -235,8 +235,6 @@ namespace cyleTra.BO.Base.Domain
 		/// <returns>void</returns>
 		public void Update(SystemTrigger pTrigger)
         {
-			// Entries are matched on pTrigger's name and this instance's server type. Description
-			// and Code are taken from this instance, and the server type from pTrigger.
 			ArrayList arrRows = new ArrayList();
 			
 			mxDoc = new XmlDocument();
@@ -252,16 +250,16 @@ namespace cyleTra.BO.Base.Domain
 					{
 						if (xNodeChild.Name =="DataBaseServerType")
 						{
-							if (xNodeChild.InnerText==Convert.ToInt32(this._databaseservertype).ToString())
+							if (xNodeChild.InnerText==Convert.ToInt32(pTrigger.DataBaseServerType).ToString())
 							{
 								foreach(XmlNode xChild in xNode.ChildNodes)
 								{
 									if (xChild.Name =="Description")
-										xChild.InnerText = this._description;
+										xChild.InnerText = pTrigger.Description;
 									else if (xChild.Name =="DataBaseServerType")
 										xChild.InnerText = Convert.ToInt32(pTrigger.DataBaseServerType).ToString();
 									else if (xChild.Name =="Code")
-										xChild.InnerText = this._code;
+										xChild.InnerText = pTrigger.Code;
 								}
 								// This stops scanning the matched entry's children only. Later
 								// entries with the same name are still checked.

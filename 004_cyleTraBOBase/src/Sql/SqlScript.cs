@@ -595,7 +595,7 @@ namespace cyleTra.BO.Base.Sql
                         if (_DisableConstraints == false)
                         {
                             // Foreign Keys
-                            ArrayList aReturn = objEntityReferences.GetSystemDataDictionaryInfoReferencesByChild(entity);
+                            ArrayList aReturn = objEntityReferences.GetSystemDataDictionaryInfoReferencesByChild(objEntityInfo.Name);
                             StringBuilder txtWriteTemp = new StringBuilder();
 
                             foreach (SystemDataDictionaryInfoReferences objRefInfo in aReturn)
@@ -935,20 +935,18 @@ namespace cyleTra.BO.Base.Sql
                 objNode = _doc.SelectSingleNode("//DefaultValues");
                 if (objNode != null)
                 {
-                    // IDENTITY_INSERT is switched on only when identity values are allowed and a
-                    // CREATE TABLE in this same script wrote an IDENTITY column, so the default
-                    // rows can carry their own key values. It is written once around the whole
-                    // loop and is named with the entity argument, so it matches the rows only when
-                    // a single entity is passed.
-                    if ((_DisableAutoIncrement == true) && (_existeIdentity == true))
-                    {
-                        _w.WriteLine("SET IDENTITY_INSERT [dbo].[" + entity + "] ON");
-                    }
-
                     foreach (XmlNode Node in objNode.ChildNodes)
                     {
                         if ((Node.Attributes["name"].Value == entity) || (entity == ""))
                         {
+                            // IDENTITY_INSERT is switched on only when identity values are allowed and a
+                            // CREATE TABLE in this same script wrote an IDENTITY column, so the default
+                            // rows can carry their own key values. It is named with each row's table.
+                            if ((_DisableAutoIncrement == true) && (_existeIdentity == true))
+                            {
+                                _w.WriteLine("SET IDENTITY_INSERT [dbo].[" + Node.Attributes["name"].Value + "] ON");
+                            }
+
                             foreach (XmlNode NodeColumn in Node.ChildNodes)
                             {
                                 txtColuna = txtColuna + NodeColumn.Name + ",";
@@ -983,20 +981,19 @@ namespace cyleTra.BO.Base.Sql
                             _w.WriteLine("insert into [dbo].[" + Node.Attributes["name"].Value + "](" + txtColuna + ") values (" + txtValue + ")");
                             _w.WriteLine("GO");
 
+                            // This must mirror the ON statement above with the same condition. SQL Server
+                            // keeps IDENTITY_INSERT on for only one table per session, so leaving it on
+                            // would make the next table's ON fail.
+                            if ((_DisableAutoIncrement == true) && (_existeIdentity == true))
+                            {
+                                _w.WriteLine("SET IDENTITY_INSERT [dbo].[" + Node.Attributes["name"].Value + "] OFF");
+                            }
 
                             txtColuna = "";
                             txtValue = "";
                             Contador = 0;
                         }
 
-                    }
-
-                    // This must mirror the ON statement above with the same condition. SQL Server
-                    // keeps IDENTITY_INSERT on for only one table per session, so leaving it on
-                    // would make the next table's ON fail.
-                    if ((_DisableAutoIncrement == true) && (_existeIdentity == true))
-                    {
-                        _w.WriteLine("SET IDENTITY_INSERT [dbo].[" + entity + "] OFF");
                     }
                 }
 
