@@ -357,6 +357,7 @@ namespace cyleTra.UI.Windows.IDE
 			this.grdResult.Location = new System.Drawing.Point(3, 3);
 			this.grdResult.Name = "grdResult";
 			this.grdResult.ReadOnly = true;
+			this.grdResult.AllowUserToAddRows = false;
 			this.grdResult.Size = new System.Drawing.Size(655, 126);
 			this.grdResult.TabIndex = 0;
 			// 
@@ -906,13 +907,13 @@ namespace cyleTra.UI.Windows.IDE
 		//Comenta códigos em script, consulta ou modelo
 		public void Comentar()
 		{
-			// Templates and plain text get "//" and queries get "--", inserted at column 0 of the
-			// caret's row. ScriptSql mode inserts nothing.
+			// Templates and plain text get "//" and queries and SQL scripts get "--", inserted at
+			// column 0 of the caret's row.
 			if ((_modo == ModoEditor.Normal) | (_modo == ModoEditor.Modelo))
 			{
 				cecCodigo.Document.InsertText("//", 0, cecCodigo.Caret.Position.Y, true);
 			}
-			else if (_modo == ModoEditor.Consulta || _modo == ModoEditor.ConsultaSomenteResultados)
+			else if (_modo == ModoEditor.Consulta || _modo == ModoEditor.ConsultaSomenteResultados || _modo == ModoEditor.ScriptSql)
 			{
 				cecCodigo.Document.InsertText("--", 0, cecCodigo.Caret.Position.Y, true);
 			}

@@ -163,6 +163,7 @@ namespace cyleTra.UI.Windows.IDE
 			frmCodeEditor editor = new frmCodeEditor();
 			editor.Modo = frmCodeEditor.ModoEditor.Consulta;
 			editor.MdiParent = this;
+			editor.WindowState = FormWindowState.Maximized;
 			editor.Show();
 			return editor;
 		}
@@ -185,6 +186,7 @@ namespace cyleTra.UI.Windows.IDE
 				editor.Modo = frmCodeEditor.ModoEditor.Modelo;
 			editor.MdiParent = this;
 			editor.AbrirArquivo(NomeArquivo);
+			editor.WindowState = FormWindowState.Maximized;
 			editor.Show();
 			return editor;
 		}

@@ -141,7 +141,8 @@ namespace cyleTra.Data
 
                             //Current Relationships
                             ArrayList dictionaryRelations =
-                                new SystemDataDictionaryReferences().GetSystemDataDictionaryInfoReferencesByChild(tableSchema.Name);
+                                new SystemDataDictionaryReferences().GetSystemDataDictionaryInfoReferencesByChild(
+                                    dictionaryTable != null ? dictionaryTable.Name : tableSchema.Name);
 
                             foreach (DataRow drow in dataRelations)
                             {

@@ -142,9 +142,9 @@ namespace cyleTra.Data
             if (DecimalValue == 0)
                 return "Null";
 
-            // Assumes a culture with comma decimals and dot grouping: "1.234,5" becomes "1234.5".
-            // Under a dot-decimal culture "1234.5" would lose its point and become "12345".
-            strRetorno = DecimalValue.ToString().Replace(".", "");
+            // Written with comma decimals (pt-BR) whatever the current culture, then the comma
+            // becomes the point: "1234,5" becomes "1234.5".
+            strRetorno = DecimalValue.ToString(new System.Globalization.CultureInfo("pt-BR")).Replace(".", "");
             strRetorno = strRetorno.Replace(",", ".");
             return strRetorno;
         }
@@ -160,7 +160,7 @@ namespace cyleTra.Data
             if (FloatValue == 0)
                 return "Null";
 
-            strRetorno = FloatValue.ToString().Replace(".", "");
+            strRetorno = FloatValue.ToString(new System.Globalization.CultureInfo("pt-BR")).Replace(".", "");
             strRetorno = strRetorno.Replace(",", ".");
             return strRetorno;
         }

@@ -46,6 +46,7 @@ namespace cyleTra.Data.Tests
             switch (banco)
             {
                 case vsDataBase.PostgreSQL:
+                    Npgsql.NpgsqlConnection.ClearAllPools(); // the connection string always pools
                     Run("runuser", "-u postgres -- psql -q -v ON_ERROR_STOP=1", "SET client_min_messages = warning; DROP DATABASE IF EXISTS cyletra_t006 WITH (FORCE);"
                         + "DROP ROLE IF EXISTS cyletra_t006; CREATE ROLE cyletra_t006 LOGIN PASSWORD 'cyletra'; CREATE DATABASE cyletra_t006 OWNER cyletra_t006;");
                     break;

@@ -16,24 +16,26 @@ namespace cyleTra.Data.Tests
 
         /// <summary>
         /// A database made by 004's CREATE script matches the dictionary: no statement. Without the
-        /// table Pedido and the column Cliente.Ativo, the script creates them in the engine's form
-        /// (PostgreSQL has no update writer of its own and gets the SQL Server one).
+        /// table Pedido and the column Cliente.Ativo, the script creates them in the engine's form,
+        /// and drops a column that the dictionary lacks (PostgreSQL has no update writer of its own
+        /// and gets the SQL Server one).
         /// </summary>
         [Theory]
-        [InlineData(vsDataBase.PostgreSQL, "ALTER TABLE [dbo].[Cliente] ADD [Ativo] boolean NULL", "CREATE TABLE [dbo].[Pedido] (")]
-        [InlineData(vsDataBase.MySQL, "ALTER TABLE Cliente ADD Ativo TINYINT(1) NULL", "CREATE TABLE Pedido (")]
-        [InlineData(vsDataBase.Firebird, "ALTER TABLE Cliente ADD Ativo SMALLINT;", "CREATE GENERATOR GEN_ID_Pedido_ID;")]
-        public void UpdateScript(vsDataBase banco, string novaColuna, string novaTabela)
+        [InlineData(vsDataBase.PostgreSQL, "ALTER TABLE [dbo].[Cliente] ADD [Ativo] boolean NULL", "CREATE TABLE [dbo].[Pedido] (", "ALTER TABLE [dbo].[cliente] DROP COLUMN [extra]")]
+        [InlineData(vsDataBase.MySQL, "ALTER TABLE Cliente ADD Ativo TINYINT(1) NULL", "CREATE TABLE Pedido (", "ALTER TABLE Cliente DROP COLUMN Extra")]
+        [InlineData(vsDataBase.Firebird, "ALTER TABLE Cliente ADD Ativo SMALLINT;", "CREATE GENERATOR GEN_ID_Pedido_ID;", "ALTER TABLE CLIENTE DROP EXTRA;")]
+        public void UpdateScript(vsDataBase banco, string novaColuna, string novaTabela, string colunaDemais)
         {
             Novo(banco);
             Executa(CreateScript());
             string igual = Script(false);
             Assert.DoesNotMatch("ALTER|CREATE|DROP", igual);
 
-            Executa("DROP TABLE Pedido; ALTER TABLE Cliente DROP Ativo;");
+            Executa("DROP TABLE Pedido; ALTER TABLE Cliente DROP Ativo; ALTER TABLE Cliente ADD Extra INTEGER;");
             string falta = Script(false);
             Assert.Contains(novaColuna, falta);
             Assert.Contains(novaTabela, falta);
+            Assert.Contains(colunaDemais, falta);
             Assert.DoesNotContain("Nome", falta.Substring(0, falta.IndexOf(novaTabela)));
         }
 
@@ -42,7 +44,8 @@ namespace cyleTra.Data.Tests
         public void DefaultValuesMySql()
         {
             Novo(vsDataBase.MySQL);
-            Executa(CreateScript() + "INSERT INTO Cliente (ID, Nome) VALUES (1, 'Velho');");
+            Executa(CreateScript());
+            Executa("INSERT INTO Cliente (ID, Nome) VALUES (1, 'Velho');");
             string script = Script(true);
             Assert.Contains("UPDATE Cliente SET Nome = 'Consumidor', DataCadastro = '2026-01-01', Ativo = '' WHERE ID = 1", script);
             Assert.Contains("REPLACE INTO Pedido SET ID = '1', ClienteID = '1', Valor = '10', Observacao = ''", script);

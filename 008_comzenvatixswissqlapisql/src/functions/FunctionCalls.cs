@@ -1719,7 +1719,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
             else if (fname.Trim().ToUpper().Equals("decode".ToUpper()))
                 return new System.Text.StringBuilder("misc.decode").ToString();
             else if (fname.Trim().ToUpper().Equals("isnull".ToUpper()))
-                return new System.Text.StringBuilder("misc.isnull").ToString();
+                return new System.Text.StringBuilder("misc.nvl").ToString();
             else if (fname.Trim().ToUpper().Equals("nullif".ToUpper()))
                 return new System.Text.StringBuilder("misc.nullif").ToString();
             else if (fname.Trim().ToUpper().Equals("nvl2".ToUpper()))

@@ -1,10 +1,6 @@
 namespace com.zenvatix.swissqlapi.sql.parser {
-    using java.lang;
-    using com.zenvatix.swissqlapi.sql.parser.syntaxtree;
     using com.zenvatix.swissqlapi.sql.exception;
     using com.zenvatix.swissqlapi.sql.parser;
-    using com.codecharge.util;
-    using com.zenvatix.swissqlapi.sql.util;
 
     public partial class ALLSQL : ALLSQLConstants {
         /// <summary>

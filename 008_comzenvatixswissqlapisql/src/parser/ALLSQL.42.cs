@@ -4,32 +4,7 @@ using com.zenvatix.swissqlapi.sql.statement.insert;
 using com.zenvatix.swissqlapi.sql.statement.delete;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.statement.create;
-using com.zenvatix.swissqlapi.sql.statement.altertable;
-using com.zenvatix.swissqlapi.sql.statement.alterdatabase;
-using com.zenvatix.swissqlapi.sql.statement.truncate;
-using com.zenvatix.swissqlapi.sql.statement.droptable;
-using com.zenvatix.swissqlapi.sql.statement.dropdb;
-using com.zenvatix.swissqlapi.sql.statement.createexternaltable;
-using com.zenvatix.swissqlapi.sql.statement.createmultiset;
-using com.zenvatix.swissqlapi.sql.statement.createvolatiletable;
-using com.zenvatix.swissqlapi.sql.statement.createindex;
-using com.zenvatix.swissqlapi.sql.statement.droptrigger;
-using com.zenvatix.swissqlapi.sql.statement.dropindex;
-using com.zenvatix.swissqlapi.sql.statement.dropview;
-using com.zenvatix.swissqlapi.sql.statement.rename;
 using com.zenvatix.swissqlapi.sql.parser;
-using com.zenvatix.swissqlapi.sql.statement.chkTable;
-using com.zenvatix.swissqlapi.sql.statement.setsession;
-using com.zenvatix.swissqlapi.sql.statement.createfunction;
-using com.zenvatix.swissqlapi.sql.statement.createschema;
-using com.zenvatix.swissqlapi.sql.statement.createtrigger;
-using com.zenvatix.swissqlapi.sql.statement.createview;
-using com.zenvatix.swissqlapi.sql.statement.droprole;
-using com.zenvatix.swissqlapi.sql.statement.dropsequence;
-using com.zenvatix.swissqlapi.sql.statement.dropsynonym;
-using com.zenvatix.swissqlapi.sql.statement.grant;
-using com.zenvatix.swissqlapi.sql.statement.materialised;
-using com.zenvatix.swissqlapi.sql.statement.mysqlinstance;
 
 namespace com.zenvatix.swissqlapi.sql.parser
 {

@@ -34,17 +34,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			Reset();
 		}
 
-		public ALLSQL(Stream stream) : this(new StreamReader(stream))
-		{
-		}
-
-		public ALLSQL(ALLSQLTokenManager tm)
-		{
-			InitBlock();
-			token_source = tm;
-			Reset();
-		}
-
 		public virtual void ReInit(TextReader stream)
 		{
 			jj_input_stream.ReInit(stream, 1, 1);

@@ -21,14 +21,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			ReInit(dstream, startline, startcolumn);
 		}
 
-		public JavaCharStream(TextReader dstream) : this(dstream, 1, 1)
-		{
-		}
-
-		public JavaCharStream(Stream dstream, int startline, int startcolumn) : this(new StreamReader(dstream), startline, startcolumn)
-		{
-		}
-
 		public virtual void ReInit(TextReader dstream, int startline, int startcolumn)
 		{
 			buffer = dstream.ReadToEnd();
@@ -48,11 +40,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			}
 			bufpos = -1;
 			tokenBegin = 0;
-		}
-
-		public virtual void ReInit(TextReader dstream)
-		{
-			ReInit(dstream, 1, 1);
 		}
 
 		/// <summary>Starts a new token with the next character and returns it.</summary>

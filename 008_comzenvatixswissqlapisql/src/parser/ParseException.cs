@@ -18,10 +18,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 		}
 
-		public ParseException(string message) : base(message)
-		{
-		}
-
 		public ParseException(Token currentTokenVal, int[][] expectedTokenSequencesVal, string[] tokenImageVal)
 			: base(Describe(currentTokenVal, expectedTokenSequencesVal, tokenImageVal))
 		{

@@ -245,11 +245,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				sb.Append(" " + commentObj.ToString().Trim());
 			if (openBraces != null && fromClause != null)
 				sb.Append(" " + openBraces);
-			int count = fromItemList == null ? 0 : fromItemList.Count;
+			// The WHERE conversion that rebuilds the list for JOINs may leave null slots.
+			ArrayList items = new ArrayList();
+			if (fromItemList != null)
+				for (int i = 0; i < fromItemList.Count; i++)
+					if (fromItemList[i] != null)
+						items.Add(fromItemList[i]);
+			int count = items.Count;
 			SelectQueryStatement.beautyTabCount += 2;
 			for (int i = 0; i < count; i++)
 			{
-				object item = fromItemList[i];
+				object item = items[i];
 				bool joined = item is FromTable && ((FromTable)item).JoinClause != null;
 				if (i > 0 && !joined)
 					sb.Append(",");
@@ -265,7 +271,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					sb.Append(openXML.ToString());
 				if (item is FromClause && ((FromClause)item).fromClause == null)
 					sb.Append(((FromClause)item).openBraces + item.ToString() + ((FromClause)item).closedBraces);
-				else if (item != null)
+				else
 					sb.Append(item.ToString());
 			}
 			SelectQueryStatement.beautyTabCount -= 2;
