@@ -1,18 +1,11 @@
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.exception;
-using com.zenvatix.swissqlapi.sql.statement.query;
 using com.zenvatix.swissqlapi.sql.statement.create;
 using com.zenvatix.swissqlapi.sql.statement.alter;
-using com.zenvatix.swissqlapi.sql.statement.sample;
 using com.zenvatix.swissqlapi.sql.statement;
-using com.zenvatix.swissqlapi.sql.statement.replace;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.statement.insert;
 using com.zenvatix.swissqlapi.sql.statement.delete;
-using com.zenvatix.swissqlapi.sql.expression;
-using com.zenvatix.swissqlapi.sql.expression.function;
-using com.zenvatix.swissqlapi.sql.expression.filter;
-using com.zenvatix.swissqlapi.setup;
 
 
 namespace com.zenvatix.swissqlapi.sql.parser

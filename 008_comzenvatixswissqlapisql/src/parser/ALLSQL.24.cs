@@ -8,8 +8,6 @@ using com.zenvatix.swissqlapi.sql.statement.create;
 using com.zenvatix.swissqlapi.sql.statement.insert;
 using com.zenvatix.swissqlapi.sql.statement.alter;
 using com.zenvatix.swissqlapi.sql.functions;
-using com.zenvatix.swissqlapi.sql.util;
-using com.zenvatix.swissqlapi.sql.visitor;
 using com.zenvatix.swissqlapi.config;
 
 

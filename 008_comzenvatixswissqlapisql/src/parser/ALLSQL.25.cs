@@ -10,19 +10,9 @@ using com.zenvatix.swissqlapi.sql.statement.insert;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.exception;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using com.zenvatix.swissqlapi.sql.statement.create.function;
-using com.zenvatix.swissqlapi.sql.statement.create.procedure;
-using com.zenvatix.swissqlapi.sql.statement.create.database;
-using com.zenvatix.swissqlapi.sql.statement.create.dbspace;
-using com.zenvatix.swissqlapi.sql.statement.create.logfile;
-using com.zenvatix.swissqlapi.sql.statement.create.package;
-using com.zenvatix.swissqlapi.sql.statement.common ;
-using com.zenvatix.swissqlapi.sql.statement.create.trigger;
-using com.zenvatix.swissqlapi.sql.statement.create.view;
 using com.zenvatix.swissqlapi.sql.statement.alter;
 using com.zenvatix.swissqlapi.sql.statement.drop;
 using com.zenvatix.swissqlapi.sql.statement.misc;
-using com.zenvatix.swissqlapi.sql.statement.utility.showplan;
 
 namespace com.zenvatix.swissqlapi.sql.parser {
 public partial class ALLSQL : ALLSQLConstants {

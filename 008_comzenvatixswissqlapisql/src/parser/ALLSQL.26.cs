@@ -11,24 +11,10 @@ using com.zenvatix.swissqlapi.sql.statement.insert;
 using com.zenvatix.swissqlapi.sql.statement.misc;
 using com.zenvatix.swissqlapi.sql.statement.update;
 
-using com.zenvatix.swissqlapi.sql.statement.transaction;
-using com.zenvatix.swissqlapi.sql.statement.grant;
-using com.zenvatix.swissqlapi.sql.statement.plsql;
-using com.zenvatix.swissqlapi.sql.statement.sequence;
-using com.zenvatix.swissqlapi.sql.statement.revoke;
-using com.zenvatix.swissqlapi.sql.statement.analyze;
-using com.zenvatix.swissqlapi.sql.statement.comment;
-using com.zenvatix.swissqlapi.sql.statement.cursor;
-using com.zenvatix.swissqlapi.sql.statement.database;
 
-using com.zenvatix.swissqlapi.sql.statement.trigger;
-using com.zenvatix.swissqlapi.sql.statement.generic;
-using com.zenvatix.swissqlapi.sql.statement.merge;
-using com.zenvatix.swissqlapi.sql.statement.use;
 
 using System.Text;
 
-using com.zenvatix.swissqlapi.sql.dataTypes;
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.parser;
 

@@ -1,30 +1,16 @@
 using System;
 using System.Text;
 using System.Collections;
-using com.zenvatix.swissqlapi.sql.datatypes;
-using com.zenvatix.swissqlapi.sql.metadata;
-using com.zenvatix.swissqlapi.sql.settings;
-using com.zenvatix.swissqlapi.sql.expression;
 using com.zenvatix.swissqlapi.sql.statement;
 using com.zenvatix.swissqlapi.sql.statement.create;
 using com.zenvatix.swissqlapi.sql.statement.delete;
 using com.zenvatix.swissqlapi.sql.statement.insert;
-using com.zenvatix.swissqlapi.sql.statement.replace;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using com.zenvatix.swissqlapi.sql.statement.TCL;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.functions;
 using com.zenvatix.swissqlapi.sql.statement.alter;
-using com.zenvatix.swissqlapi.sql.statement.describe;
 using com.zenvatix.swissqlapi.sql.statement.drop;
-using com.zenvatix.swissqlapi.sql.statement.grant;
-using com.zenvatix.swissqlapi.sql.statement.truncate;
-using com.zenvatix.swissqlapi.sql.statement.revoke;
 using com.zenvatix.swissqlapi.util;
-using com.zenvatix.swissqlapi.sql.statement.getdate;
-using com.zenvatix.swissqlapi.sql.statement.rename;
-using com.zenvatix.swissqlapi.sql.statement.with;
-using com.zenvatix.swissqlapi.sql.statement.Declare;
 
 namespace com.zenvatix.swissqlapi.sql.parser {
   public partial class ALLSQL : ALLSQLConstants {

@@ -5,55 +5,20 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 	using SelectColumn = com.zenvatix.swissqlapi.sql.statement.select.SelectColumn;
 	using TableObject = com.zenvatix.swissqlapi.sql.statement.update.TableObject;
 	using SetClause = com.zenvatix.swissqlapi.sql.statement.update.SetClause;
-	using Statement = com.zenvatix.swissqlapi.sql.statement.Statement;
-	using CompoundStatement = com.zenvatix.swissqlapi.sql.statement.CompoundStatement;
 	using SelectStatement = com.zenvatix.swissqlapi.sql.statement.select.SelectStatement;
-	using UnionStatement = com.zenvatix.swissqlapi.sql.statement.select.UnionStatement;
-	using SelectStatementFor = com.zenvatix.swissqlapi.sql.statement.select.SelectStatementFor;
-	using SimpleNameSpaceExpression = com.zenvatix.swissqlapi.sql.statement.select.SimpleNameSpaceExpression;
-	using SelectWithSpaceCol = com.zenvatix.swissqlapi.sql.statement.select.SelectWithSpaceCol;
-	using WhereClause =com.zenvatix.swissqlapi.sql.statement.select.WhereClause;
-	using UpdateStatement = com.zenvatix.swissqlapi.sql.statement.update.UpdateStatement;
-	using DeleteStatement = com.zenvatix.swissqlapi.sql.statement.update.DeleteStatement;
-	using InsertStatement = com.zenvatix.swissqlapi.sql.statement.update.InsertStatement;
 	using AlterStatement   = com.zenvatix.swissqlapi.sql.statement.alter.AlterStatement;
-	using AlterAddClause   = com.zenvatix.swissqlapi.sql.statement.alter.AlterAddClause;
-	using AlterModifyClause   = com.zenvatix.swissqlapi.sql.statement.alter.AlterModifyClause;
 	using AlterTable      = com.zenvatix.swissqlapi.sql.statement.alter.AlterTable;
-    	using AlterTablePartition      = com.zenvatix.swissqlapi.sql.statement.alter.AlterTablePartition;
-	using ColumnDefinition  = com.zenvatix.swissqlapi.sql.statement.create.ColumnDefinition;
-	using ColumnConstraint  = com.zenvatix.swissqlapi.sql.statement.create.ColumnConstraint;
-	using CreateTable       = com.zenvatix.swissqlapi.sql.statement.create.CreateTable;
-	using CreateTableAs       = com.zenvatix.swissqlapi.sql.statement.create.CreateTableAs;
-	using GlobalPartitionTable = com.zenvatix.swissqlapi.sql.statement.create.GlobalPartitionTable;
-	using CreateStatement   = com.zenvatix.swissqlapi.sql.statement.create.CreateStatement;
-	using CreateRollbackSegment   = com.zenvatix.swissqlapi.sql.statement.create.CreateRollbackSegment;
-	using CommentStatement   = com.zenvatix.swissqlapi.sql.statement.CommentStatement;
-	using DDLStatement = com.zenvatix.swissqlapi.sql.statement.DDLStatement;
-	using DefaultStatement = com.zenvatix.swissqlapi.sql.statement.operations.DefaultStatement;
-	using GrantStatement = com.zenvatix.swissqlapi.sql.statement.operations.GrantStatement;
-	using RevokeStatement        = com.zenvatix.swissqlapi.sql.statement.operations.RevokeStatement;
 	using AnalyzeStatement = com.zenvatix.swissqlapi.sql.statement.misc.AnalyzeStatement;
-	using SingleParamaterEvent = com.zenvatix.swissqlapi.sql.statement.misc.SingleParamaterEvent;
-	using SingleParamaterFolder = com.zenvatix.swissqlapi.sql.statement.misc.SingleParamaterFolder;
-	using ValidateStatement = com.zenvatix.swissqlapi.sql.statement.misc.ValidateStatement;
-	using CallStatement = com.zenvatix.swissqlapi.sql.statement.misc.CallStatement;
-	using DropResource = com.zenvatix.swissqlapi.sql.statement.drop.DropResource;
 	
 	using PhysicalAttributesClause = com.zenvatix.swissqlapi.sql.statement.create.PhysicalAttributesClause;
 	using CreateIndexClause = com.zenvatix.swissqlapi.sql.statement.create.CreateIndexClause;
-	using TableConstraintLevel = com.zenvatix.swissqlapi.sql.statement.create.TableConstraintLevel;
 	
 	using Hashtable = System.Collections.Hashtable;
 
-	using IntegrityViolationException = com.zenvatix.swissqlapi.sql.exception.IntegrityViolationException;
-	using CreateTableLevelConstraints = com.zenvatix.swissqlapi.sql.statement.create.CreateTableLevelConstraints;
 	
 	using LocalOrGlobalPartitionTable = com.zenvatix.swissqlapi.sql.statement.create.LocalOrGlobalPartitionTable;
 	using IndexColumn = com.zenvatix.swissqlapi.sql.statement.create.IndexColumn;
-	using CreateTriggerStatement = com.zenvatix.swissqlapi.sql.statement.trigger.CreateTriggerStatement;
 	
-        using CreateExternalTableStatement = com.zenvatix.swissqlapi.sql.statement.create.CreateExternalTableStatement;
 	public partial class ALLSQL : ALLSQLConstants {
 	/// <summary>
 	/// Builds the text of a STORE AS clause by echoing the images of the tokens it consumes, so the

@@ -2,15 +2,11 @@ using System;
 using System.Collections;
 namespace com.zenvatix.swissqlapi.sql.parser
 {
-	using com.zenvatix.swissqlapi.sql.statement.administration;
 	using com.zenvatix.swissqlapi.sql.statement.alter;
 	using com.zenvatix.swissqlapi.sql.statement.create;
 	using com.zenvatix.swissqlapi.sql.statement.delete;
 	using com.zenvatix.swissqlapi.sql.statement.misc;
-	using com.zenvatix.swissqlapi.sql.statement.procedure;
 	using com.zenvatix.swissqlapi.sql.statement.select;
-	using com.zenvatix.swissqlapi.sql.statement.trigger;
-	using com.zenvatix.swissqlapi.sql.statement.truncate;
 	using com.zenvatix.swissqlapi.sql.statement.update;
 	
 	public partial class ALLSQL:ALLSQLConstants

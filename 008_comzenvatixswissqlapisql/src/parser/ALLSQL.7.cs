@@ -9,9 +9,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
     using com.zenvatix.swissqlapi.sql.statement.insert;
     using com.zenvatix.swissqlapi.sql.statement.select;
     using com.zenvatix.swissqlapi.sql.statement.update;
-    using com.zenvatix.swissqlapi.sql.expression;
     using com.zenvatix.swissqlapi.sql.functions;
-    using com.zenvatix.swissqlapi.sql.util;
     using com.zenvatix.swissqlapi.util;
 
     public partial class ALLSQL

@@ -1,16 +1,10 @@
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.functions;
 using com.zenvatix.swissqlapi.sql.statement;
-using com.zenvatix.swissqlapi.sql.statement.attribute;
 using com.zenvatix.swissqlapi.sql.statement.delete;
-using com.zenvatix.swissqlapi.sql.statement.grant;
 using com.zenvatix.swissqlapi.sql.statement.insert;
-using com.zenvatix.swissqlapi.sql.statement.merge;
 using com.zenvatix.swissqlapi.sql.statement.misc;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using com.zenvatix.swissqlapi.sql.statement.show;
-using com.zenvatix.swissqlapi.sql.statement.table;
-using com.zenvatix.swissqlapi.sql.statement.tcl;
 using com.zenvatix.swissqlapi.sql.statement.update;
 
 namespace com.zenvatix.swissqlapi.sql.parser

@@ -3,7 +3,6 @@ using System.Collections;
 using com.zenvatix.swissqlapi.sql.functions;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.parser;
-using com.zenvatix.swissqlapi.sql.exception.convert;
 using com.zenvatix.swissqlapi.config;
 namespace com.zenvatix.swissqlapi.sql.functions.date
 {

@@ -4,7 +4,6 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 	using System.Collections;
 	using FunctionCalls = com.zenvatix.swissqlapi.sql.functions.FunctionCalls;
 	using ConvertException = com.zenvatix.swissqlapi.sql.exception.ConvertException;
-	using ColumnName = com.zenvatix.swissqlapi.sql.statement.select.ColumnName;
 	using SelectColumn = com.zenvatix.swissqlapi.sql.statement.select.SelectColumn;
 	using SelectQueryStatement = com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement;
 	using TableColumn = com.zenvatix.swissqlapi.sql.statement.select.TableColumn;

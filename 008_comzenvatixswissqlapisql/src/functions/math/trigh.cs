@@ -1,7 +1,6 @@
 using System;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.exception;
-using com.zenvatix.swissqlapi.sql.datatype;
 using com.zenvatix.swissqlapi.sql.functions;
 using System.Collections;
 

@@ -1,13 +1,6 @@
-using com.zenvatix.swissqlapi.sql.statement.compoundstatement;
-using com.zenvatix.swissqlapi.sql.utils;
-using com.zenvatix.swissqlapi.sql.renderer;
 using System.Collections;
-using com.zenvatix.swissqlapi.sql.statement.QueryExpTree;
 using com.zenvatix.swissqlapi.sql.functions;
-using com.zenvatix.swissqlapi.sql.statement.binaryset;
-using com.zenvatix.swissqlapi.sql.statement.expression;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using com.zenvatix.swissqlapi.sql.statement.query;
 using com.zenvatix.swissqlapi.sql.exception;
 
 namespace com.zenvatix.swissqlapi.sql.functions.misc

@@ -5,7 +5,6 @@ using com.zenvatix.swissqlapi.config;
 using com.zenvatix.swissqlapi.sql.statement.create;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.sql.exception;
-using com.zenvatix.swissqlapi.common;
 using com.zenvatix.swissqlapi.sql.parser;
 
 namespace com.zenvatix.swissqlapi.sql.functions.misc

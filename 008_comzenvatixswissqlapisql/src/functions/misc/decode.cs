@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Collections;
-using com.zenvatix.swissqlapi.sql.visitor;
 using com.zenvatix.swissqlapi.sql.exception;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.parser;

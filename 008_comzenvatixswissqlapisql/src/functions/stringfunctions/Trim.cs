@@ -1,7 +1,6 @@
 using System ;
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using com.zenvatix.swissqlapi.sql.statement.query;
 
 namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using com.zenvatix.swissqlapi.sql.statement.query;
 
 namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 {

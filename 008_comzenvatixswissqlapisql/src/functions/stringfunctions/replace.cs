@@ -2,8 +2,6 @@ using System;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.parser;
-using com.zenvatix.swissqlapi.sql.statement.query;
-using com.zenvatix.swissqlapi.sql.@object;
 using com.zenvatix.swissqlapi.sql.exception;
 
 namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions

@@ -1,9 +1,7 @@
 using com.zenvatix.swissqlapi.sql.statement.select;
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.parser;
-using com.zenvatix.swissqlapi.sql.statement.query;
 using com.zenvatix.swissqlapi.sql.exception;
-using com.zenvatix.swissqlapi.sql.@object;
 
 namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.functions;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using com.zenvatix.swissqlapi.sql.datatype;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.exception;
 namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions

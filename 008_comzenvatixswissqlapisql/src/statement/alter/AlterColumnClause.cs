@@ -6,7 +6,6 @@ using com.zenvatix.swissqlapi.sql.functions;
 using com.zenvatix.swissqlapi.sql.parser;
 using com.zenvatix.swissqlapi.sql.statement.create;
 using com.zenvatix.swissqlapi.sql.statement.select;
-using SwisSQLAPI.Convertors;
 
 namespace com.zenvatix.swissqlapi.sql.statement.alter
 {

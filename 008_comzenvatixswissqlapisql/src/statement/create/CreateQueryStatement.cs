@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using com.zenvatix.swissqlapi.config;
 using com.zenvatix.swissqlapi.config.datatypes;
-using com.zenvatix.swissqlapi.config.soldavex;
 using com.zenvatix.swissqlapi.sql.exception;
 using com.zenvatix.swissqlapi.sql.functions;
 using com.zenvatix.swissqlapi.sql.statement.insert;

@@ -189,8 +189,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create{
 						ClosedBrace=null;
 					}
 				}
-				else if(str.ToUpper().Equals("SMALLDATETIME".ToUpper()))
-					DatatypeName="DATETIME";
+				else if(str.ToUpper().Equals("SMALLDATETIME".ToUpper()) || str.ToUpper().Equals("DATETIME".ToUpper()))
+					DatatypeName="TIMESTAMP";
 			}
 		}
 		

@@ -2,12 +2,10 @@ using System;
 using System.Collections;
 using System.Text;
 
-using com.zenvatix.swissqlapi.sql.exception.convert;
 using com.zenvatix.swissqlapi.sql.statement;
 using com.zenvatix.swissqlapi.sql.statement.create;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.statement.update;
-using QueryConvert = com.zenvatix.swissqlapi.sql.util.QueryConvert;
 
 namespace com.zenvatix.swissqlapi.sql.statement.insert
 {

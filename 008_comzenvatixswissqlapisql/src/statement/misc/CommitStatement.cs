@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using com.zenvatix.swissqlapi.sql.exception.convert;
 using com.zenvatix.swissqlapi.sql.parser;
 namespace com.zenvatix.swissqlapi.sql.statement.misc
 {

@@ -196,7 +196,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			set { generalComments = value; }
 		}
 
-		/// <summary>The row count of a TOP for Sybase, which prints it as SET ROWCOUNT around the select.</summary>
+		/// <summary>The row count of a TOP for Sybase, which toSybaseString sets through SET ROWCOUNT.</summary>
 		public virtual int SybaseTopRowCount
 		{
 			get { return sybaseTopRowCount; }
@@ -309,9 +309,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			return toInformixSelect().ToString();
 		}
 
+		/// <summary>A TOP becomes SET ROWCOUNT around the statement.</summary>
 		public virtual string toSybaseString()
 		{
-			return toSybaseSelect().ToString();
+			SelectQueryStatement sybaseSelect = toSybaseSelect();
+			if (sybaseSelect.SybaseTopRowCount > 0)
+				return "SET ROWCOUNT " + sybaseSelect.SybaseTopRowCount + "\n" + sybaseSelect.ToString() + "\nSET ROWCOUNT 0";
+			return sybaseSelect.ToString();
 		}
 
 		public virtual string toANSIString()
@@ -580,7 +584,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			}
 		}
 
-		/// <summary>LimitClause has no ANSI form; ANSI keeps it as it is.</summary>
+		/// <summary>
+		/// ANSI takes the standard FETCH FIRST n ROWS ONLY that the DB2 form writes; a LIMIT with
+		/// an offset, which that form would drop, stays as it is.
+		/// </summary>
 		private LimitClause convertLimit(LimitClause clause, SelectQueryStatement to_sqs, int database)
 		{
 			switch (database)
@@ -588,12 +595,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				case 1: return clause.toOracleSelect(to_sqs, this);
 				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
 				case 3: return clause.toDB2Select(to_sqs, this);
+				case 8: return clause.OffSetStart == null ? clause.toDB2Select(to_sqs, this) : clause;
 				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
 				case 5: return clause.toMySQLSelect(to_sqs, this);
 				case 6: return clause.toInformixSelect(to_sqs, this);
 				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause;
+				default: return clause.toTimesTenSelect(to_sqs, this);
 			}
 		}
 
@@ -664,11 +671,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				sb.Append(generalComments);
 				newLine(sb);
 			}
-			if (sybaseTopRowCount > 0)
-			{
-				sb.Append("SET ROWCOUNT " + sybaseTopRowCount);
-				newLine(sb);
-			}
 			if (commentObj != null && commentObj.ToString().Length > 0)
 				sb.Append(commentObj.ToString().Trim() + " ");
 			if (openBrace != null)
@@ -691,10 +693,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			}
 			if (whereExpression != null)
 			{
+				whereExpression.ObjectContext = context;
 				string where = whereExpression.ToString();
 				if (where != null && where.Trim().Length > 0)
 				{
-					whereExpression.ObjectContext = context;
 					newLine(sb);
 					sb.Append("WHERE ");
 					sb.Append(where.Trim());
@@ -780,11 +782,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				sb.Append(withString.ToUpper());
 				if (isolationLevel != null)
 					sb.Append(" " + isolationLevel.ToUpper());
-			}
-			if (sybaseTopRowCount > 0)
-			{
-				newLine(sb);
-				sb.Append("SET ROWCOUNT 0");
 			}
 			return sb.ToString();
 		}

@@ -4,10 +4,8 @@ using com.zenvatix.swissqlapi.util;
 using System.Text;
 using com.zenvatix.swissqlapi.config;
 using com.zenvatix.swissqlapi.sql.parser;
-using com.zenvatix.swissqlapi.sql.visitor;
 
 using com.zenvatix.swissqlapi.sql.exception;
-using com.zenvatix.swissqlapi.sql.parser.syntaxtree;
 using com.zenvatix.swissqlapi.util.database;
 using com.zenvatix.swissqlapi.util.misc;
 using com.zenvatix.swissqlapi.sql.functions;
@@ -17,12 +15,7 @@ using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.statement.delete;
 using com.zenvatix.swissqlapi.sql.statement.insert;
-using com.zenvatix.swissqlapi.sql.modal;
 using com.zenvatix.swissqlapi.sql.statement.misc;
-using com.zenvatix.swissqlapi.sql.statement.droptable;
-using com.zenvatix.swissqlapi.sql.statement.other;
-using com.zenvatix.swissqlapi.sql.statement.merge;
-using com.zenvatix.swissqlapi.sql.statement.prepareStatements;
 
 
 namespace com.zenvatix.swissqlapi.sql.statement.select

@@ -2,8 +2,6 @@ using System;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.util.misc;
 using com.zenvatix.swissqlapi.util;
-using com.zenvatix.swissqlapi.sql.exception.statement.select;
-using com.zenvatix.swissqlapi.sql.exception.statement.update;
 namespace com.zenvatix.swissqlapi.sql.statement.update
 {
 	/// <summary> 

@@ -1,0 +1,528 @@
+namespace com.zenvatix.swissqlapi.sql.statement.alter
+{
+	using System;
+	using System.Collections;
+	using com.zenvatix.swissqlapi.sql.statement.create;
+	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+
+	/// <summary>
+	/// The ADD part of ALTER TABLE: ADD [COLUMN] column definitions or table constraints (as
+	/// CreateColumns), ADD PRIMARY KEY / UNIQUE / INDEX (columns), or ADD PARTITION. Each toXxx
+	/// converts the columns with CreateColumn's own conversion and sets the form that database
+	/// writes.
+	/// </summary>
+	public class AddClause
+	{
+		private string with;
+		private string checkOrNoCheck;
+		private string add;
+		private string uniqueConstraintName;
+		private string uniqueOrPrimaryOrIndexOrFullText;
+		private ArrayList indexColumnVector;
+		private string column;
+		private ArrayList createColumnVector;
+		private bool commaBooleanValue;
+		private string first;
+		private string after;
+		private string before;
+		private string beforeOrAfterColumnName;
+		private string diskAttributes;
+		private string physicalCharacteristics;
+		private string openBrace;
+		private string closedBrace;
+		private PartitionListAttributes partition;
+		private string partitioning;
+		private string partitionKey;
+		private ArrayList columnArrayList;
+		private string usingString;
+		private string hashing;
+		private string overflow;
+		private string storage;
+		private string physicalStorageAttributes;
+		private bool repeatAdd = false;
+		private UserObjectContext context = null;
+
+		virtual public string With
+		{
+			get
+			{
+				return with;
+			}
+			set
+			{
+				with = value;
+			}
+		}
+		virtual public string CheckOrNoCheck
+		{
+			get
+			{
+				return checkOrNoCheck;
+			}
+			set
+			{
+				checkOrNoCheck = value;
+			}
+		}
+		virtual public string Add
+		{
+			get
+			{
+				return add;
+			}
+			set
+			{
+				add = value;
+			}
+		}
+		virtual public string UniqueConstraintName
+		{
+			get
+			{
+				return uniqueConstraintName;
+			}
+			set
+			{
+				uniqueConstraintName = value;
+			}
+		}
+		virtual public string UniqueOrPrimaryOrIndexOrFullText
+		{
+			get
+			{
+				return uniqueOrPrimaryOrIndexOrFullText;
+			}
+			set
+			{
+				uniqueOrPrimaryOrIndexOrFullText = value;
+			}
+		}
+		virtual public ArrayList IndexColumnVector
+		{
+			get
+			{
+				return indexColumnVector;
+			}
+			set
+			{
+				indexColumnVector = value;
+			}
+		}
+		virtual public string Column
+		{
+			get
+			{
+				return column;
+			}
+			set
+			{
+				column = value;
+			}
+		}
+		virtual public ArrayList CreateColumnVector
+		{
+			get
+			{
+				return createColumnVector;
+			}
+			set
+			{
+				createColumnVector = value;
+			}
+		}
+		virtual public bool CommaBooleanValue
+		{
+			get
+			{
+				return commaBooleanValue;
+			}
+			set
+			{
+				commaBooleanValue = value;
+			}
+		}
+		virtual public string First
+		{
+			get
+			{
+				return first;
+			}
+			set
+			{
+				first = value;
+			}
+		}
+		virtual public string After
+		{
+			get
+			{
+				return after;
+			}
+			set
+			{
+				after = value;
+			}
+		}
+		virtual public string Before
+		{
+			get
+			{
+				return before;
+			}
+			set
+			{
+				before = value;
+			}
+		}
+		virtual public string BeforeOrAfterColumnName
+		{
+			get
+			{
+				return beforeOrAfterColumnName;
+			}
+			set
+			{
+				beforeOrAfterColumnName = value;
+			}
+		}
+		virtual public string DiskAttributes
+		{
+			get
+			{
+				return diskAttributes;
+			}
+			set
+			{
+				diskAttributes = value;
+			}
+		}
+		virtual public string PhysicalCharacteristics
+		{
+			get
+			{
+				return physicalCharacteristics;
+			}
+			set
+			{
+				physicalCharacteristics = value;
+			}
+		}
+		virtual public string OpenBrace
+		{
+			get
+			{
+				return openBrace;
+			}
+			set
+			{
+				openBrace = value;
+			}
+		}
+		virtual public string ClosedBrace
+		{
+			get
+			{
+				return closedBrace;
+			}
+			set
+			{
+				closedBrace = value;
+			}
+		}
+		virtual public PartitionListAttributes Partition
+		{
+			get
+			{
+				return partition;
+			}
+			set
+			{
+				partition = value;
+			}
+		}
+		virtual public string Partitioning
+		{
+			get
+			{
+				return partitioning;
+			}
+			set
+			{
+				partitioning = value;
+			}
+		}
+		virtual public string PartitionKey
+		{
+			get
+			{
+				return partitionKey;
+			}
+			set
+			{
+				partitionKey = value;
+			}
+		}
+		virtual public ArrayList ColumnArrayList
+		{
+			get
+			{
+				return columnArrayList;
+			}
+			set
+			{
+				columnArrayList = value;
+			}
+		}
+		virtual public string Using
+		{
+			get
+			{
+				return usingString;
+			}
+			set
+			{
+				usingString = value;
+			}
+		}
+		virtual public string Hashing
+		{
+			get
+			{
+				return hashing;
+			}
+			set
+			{
+				hashing = value;
+			}
+		}
+		virtual public string Overflow
+		{
+			get
+			{
+				return overflow;
+			}
+			set
+			{
+				overflow = value;
+			}
+		}
+		virtual public string Storage
+		{
+			get
+			{
+				return storage;
+			}
+			set
+			{
+				storage = value;
+			}
+		}
+		virtual public string PhysicalStorageAttributes
+		{
+			get
+			{
+				return physicalStorageAttributes;
+			}
+			set
+			{
+				physicalStorageAttributes = value;
+			}
+		}
+		virtual public UserObjectContext ObjectContext
+		{
+			set
+			{
+				context = value;
+			}
+		}
+
+		public AddClause()
+		{
+		}
+
+		/// <summary>
+		/// Converts for the target code. parens: write several columns as ADD (a, b); repeat: write
+		/// ADD before each column; columnKeyword: write COLUMN before a column definition.
+		/// </summary>
+		private AddClause convert(int target, string tableName, bool parens, bool repeat, bool columnKeyword)
+		{
+			// WITH CHECK / NOCHECK belongs to SQL Server.
+			if (target != 2 && target != 7)
+			{
+				with = null;
+				checkOrNoCheck = null;
+			}
+			// FIRST / AFTER / BEFORE place a column in MySQL and Informix only.
+			if (target != 5 && target != 6)
+			{
+				first = null;
+				after = null;
+				before = null;
+				beforeOrAfterColumnName = null;
+			}
+			if (target != 1)
+			{
+				diskAttributes = null;
+				physicalCharacteristics = null;
+			}
+			indexColumnVector = DropStatement.convertNames(indexColumnVector, target);
+			if (createColumnVector == null)
+				return this;
+			bool anyColumn = false;
+			for (int i = 0; i < createColumnVector.Count; i++)
+			{
+				CreateColumn createColumn = createColumnVector[i] as CreateColumn;
+				if (createColumn == null)
+					continue;
+				createColumn.AlterStatement = true;
+				if (createColumn.ConstraintClause != null)
+					foreach (object constraint in createColumn.ConstraintClause)
+						if (constraint is ConstraintClause)
+							((ConstraintClause) constraint).TableNameFromCQS = tableName;
+				createColumn.TableNameFromCreateQueryStmt = tableName;
+				switch (target)
+				{
+					case 1: createColumn.toOracleString(); break;
+					case 2: createColumn.toMSSQLServerString(); break;
+					case 3: createColumn.toDB2String(); break;
+					case 4: createColumn.toPostgreSQLString(); break;
+					case 5: createColumn.toMySQLString(); break;
+					case 6: createColumn.toInformixString(); break;
+					case 7: createColumn.toSybaseString(); break;
+					case 8: createColumn.toANSIString(); break;
+					case 10: createColumn.toTimesTenString(); break;
+				}
+				if (createColumn.ColumnName != null)
+					anyColumn = true;
+			}
+			column = columnKeyword && anyColumn ? "COLUMN" : null;
+			bool several = createColumnVector.Count > 1;
+			openBrace = parens && several ? "(" : null;
+			closedBrace = parens && several ? ")" : null;
+			repeatAdd = repeat && several;
+			return this;
+		}
+
+		public virtual AddClause toOracle(string tableName)
+		{
+			return convert(1, tableName, true, false, false);
+		}
+
+		public virtual AddClause toMSSQLServer(string tableName)
+		{
+			return convert(2, tableName, false, false, false);
+		}
+
+		public virtual AddClause toSybase(string tableName)
+		{
+			return convert(7, tableName, false, false, false);
+		}
+
+		public virtual AddClause toDB2(string tableName)
+		{
+			return convert(3, tableName, false, true, true);
+		}
+
+		public virtual AddClause toPostgreSQL(string tableName)
+		{
+			return convert(4, tableName, false, true, true);
+		}
+
+		public virtual AddClause toMySQL(string tableName)
+		{
+			return convert(5, tableName, false, true, false);
+		}
+
+		public virtual AddClause toANSI(string tableName)
+		{
+			return convert(8, tableName, false, true, true);
+		}
+
+		public virtual AddClause toInformix(string tableName)
+		{
+			return convert(6, tableName, true, false, false);
+		}
+
+		public virtual AddClause toTimesTen(string tableName)
+		{
+			return convert(10, tableName, false, true, true);
+		}
+
+		public override string ToString()
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			if (with != null)
+				sb.Append(with.ToUpper() + " ");
+			if (checkOrNoCheck != null)
+				sb.Append(checkOrNoCheck.ToUpper() + " ");
+			string addWord = add == null ? "ADD" : add.ToUpper();
+			sb.Append(addWord);
+			if (uniqueOrPrimaryOrIndexOrFullText != null)
+			{
+				sb.Append(" " + uniqueOrPrimaryOrIndexOrFullText.ToUpper());
+				if (uniqueConstraintName != null)
+					sb.Append(" " + uniqueConstraintName);
+				if (indexColumnVector != null)
+				{
+					sb.Append(" (");
+					for (int i = 0; i < indexColumnVector.Count; i++)
+						sb.Append((i == 0 ? "" : ", ") + indexColumnVector[i]);
+					sb.Append(")");
+				}
+			}
+			if (createColumnVector != null)
+			{
+				if (openBrace != null)
+					sb.Append(" " + openBrace);
+				for (int i = 0; i < createColumnVector.Count; i++)
+				{
+					object item = createColumnVector[i];
+					if (item is CreateColumn)
+						((CreateColumn) item).ObjectContext = context;
+					bool isColumn = !(item is CreateColumn) || ((CreateColumn) item).ColumnName != null;
+					string text = item.ToString().Trim();
+					if (i > 0)
+						sb.Append(repeatAdd ? ",\n\t" + addWord : ",");
+					if (i == 0 && openBrace != null)
+						sb.Append(text);
+					else
+						sb.Append(" " + (column != null && isColumn ? column.ToUpper() + " " : "") + text);
+				}
+				if (closedBrace != null)
+					sb.Append(closedBrace);
+			}
+			if (first != null)
+				sb.Append(" " + first.ToUpper());
+			if (after != null)
+				sb.Append(" " + after.ToUpper());
+			if (before != null)
+				sb.Append(" " + before.ToUpper());
+			if (beforeOrAfterColumnName != null)
+				sb.Append(" " + beforeOrAfterColumnName);
+			if (diskAttributes != null)
+				sb.Append(" " + diskAttributes);
+			if (physicalCharacteristics != null)
+				sb.Append(" " + physicalCharacteristics.Trim());
+			if (partition != null)
+				sb.Append(" " + partition.ToString());
+			if (partitioning != null)
+				sb.Append(" " + partitioning.ToUpper() + " " + (partitionKey == null ? "" : partitionKey.ToUpper()));
+			if (columnArrayList != null)
+			{
+				sb.Append(" (");
+				for (int i = 0; i < columnArrayList.Count; i++)
+					sb.Append((i == 0 ? "" : ", ") + columnArrayList[i]);
+				sb.Append(")");
+			}
+			if (usingString != null)
+				sb.Append(" " + usingString.ToUpper() + " " + (hashing == null ? "" : hashing.ToUpper()));
+			if (overflow != null)
+				sb.Append(" " + overflow.ToUpper());
+			if (storage != null)
+				sb.Append(" " + storage.ToUpper());
+			if (physicalStorageAttributes != null)
+				sb.Append(" (" + physicalStorageAttributes + ")");
+			return sb.ToString();
+		}
+	}
+}

@@ -1,0 +1,347 @@
+namespace com.zenvatix.swissqlapi.sql.statement.create
+{
+	using System;
+	using System.Collections;
+	using com.zenvatix.swissqlapi.sql.statement.update;
+	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+
+	/// <summary>
+	/// [FOREIGN KEY (columns)] REFERENCES table [(columns)] [MATCH ...] [ON DELETE action]
+	/// [ON UPDATE action]. The to*String methods drop what the target does not support.
+	/// </summary>
+	public class ForeignConstraintClause:ConstraintType
+	{
+		private string constraintName, openBrace, closedBrace, reference, referenceOpenBrace, referenceClosedBrace;
+		private string match, onDelete, actionOnDelete, onUpdate, actionOnUpdate;
+		private ArrayList constraintColumnNames, referenceTableColumnNames;
+		private TableObject tableName;
+		private UserObjectContext context = null;
+
+		virtual public UserObjectContext ObjectContext
+		{
+			set
+			{
+				context = value;
+			}
+		}
+		/// <summary>The FOREIGN KEY keywords as written; null for a column's REFERENCES.</summary>
+		virtual public string ConstraintName
+		{
+			get
+			{
+				return constraintName;
+			}
+			set
+			{
+				constraintName = value;
+			}
+		}
+		virtual public string OpenBrace
+		{
+			get
+			{
+				return openBrace;
+			}
+			set
+			{
+				openBrace = value;
+			}
+		}
+		virtual public string ClosedBrace
+		{
+			get
+			{
+				return closedBrace;
+			}
+			set
+			{
+				closedBrace = value;
+			}
+		}
+		virtual public ArrayList ConstraintColumnNames
+		{
+			get
+			{
+				return constraintColumnNames;
+			}
+			set
+			{
+				constraintColumnNames = value;
+			}
+		}
+		/// <summary>The REFERENCES keyword as written.</summary>
+		virtual public string Reference
+		{
+			get
+			{
+				return reference;
+			}
+			set
+			{
+				reference = value;
+			}
+		}
+		virtual public TableObject TableName
+		{
+			get
+			{
+				return tableName;
+			}
+			set
+			{
+				tableName = value;
+			}
+		}
+		virtual public string ReferenceOpenBrace
+		{
+			get
+			{
+				return referenceOpenBrace;
+			}
+			set
+			{
+				referenceOpenBrace = value;
+			}
+		}
+		virtual public string ReferenceClosedBrace
+		{
+			get
+			{
+				return referenceClosedBrace;
+			}
+			set
+			{
+				referenceClosedBrace = value;
+			}
+		}
+		virtual public ArrayList ReferenceTableColumnNames
+		{
+			get
+			{
+				return referenceTableColumnNames;
+			}
+			set
+			{
+				referenceTableColumnNames = value;
+			}
+		}
+		virtual public string Match
+		{
+			get
+			{
+				return match;
+			}
+			set
+			{
+				match = value;
+			}
+		}
+		virtual public string OnDelete
+		{
+			get
+			{
+				return onDelete;
+			}
+			set
+			{
+				onDelete = value;
+			}
+		}
+		virtual public string ActionOnDelete
+		{
+			get
+			{
+				return actionOnDelete;
+			}
+			set
+			{
+				actionOnDelete = value;
+			}
+		}
+		virtual public string OnUpdate
+		{
+			get
+			{
+				return onUpdate;
+			}
+			set
+			{
+				onUpdate = value;
+			}
+		}
+		virtual public string ActionOnUpdate
+		{
+			get
+			{
+				return actionOnUpdate;
+			}
+			set
+			{
+				actionOnUpdate = value;
+			}
+		}
+
+		public ForeignConstraintClause()
+		{
+		}
+
+		private void convert(int target)
+		{
+			DropStatement.convertTableObject(tableName, target);
+			constraintColumnNames = DropStatement.convertNames(constraintColumnNames, target);
+			referenceTableColumnNames = DropStatement.convertNames(referenceTableColumnNames, target);
+		}
+
+		private static bool isAction(string action, string name)
+		{
+			return action != null && action.Trim().ToUpper().Replace("  ", " ") == name;
+		}
+
+		public virtual void toOracleString()
+		{
+			convert(1);
+			// Oracle has no MATCH and no ON UPDATE; ON DELETE takes only CASCADE and SET NULL.
+			match = null;
+			onUpdate = null;
+			actionOnUpdate = null;
+			if (!isAction(actionOnDelete, "CASCADE") && !isAction(actionOnDelete, "SET NULL"))
+			{
+				onDelete = null;
+				actionOnDelete = null;
+			}
+		}
+
+		public virtual void toMSSQLServerString()
+		{
+			convert(2);
+			match = null;
+			// RESTRICT is SQL Server's NO ACTION.
+			if (isAction(actionOnDelete, "RESTRICT"))
+				actionOnDelete = "NO ACTION";
+			if (isAction(actionOnUpdate, "RESTRICT"))
+				actionOnUpdate = "NO ACTION";
+		}
+
+		public virtual void toSybaseString()
+		{
+			convert(7);
+			// Sybase declares no referential actions.
+			match = null;
+			onDelete = null;
+			actionOnDelete = null;
+			onUpdate = null;
+			actionOnUpdate = null;
+		}
+
+		public virtual void toDB2String()
+		{
+			convert(3);
+			match = null;
+			if (isAction(actionOnUpdate, "CASCADE") || isAction(actionOnUpdate, "SET NULL") || isAction(actionOnUpdate, "SET DEFAULT"))
+			{
+				onUpdate = null;
+				actionOnUpdate = null;
+			}
+		}
+
+		public virtual void toPostgreSQLString()
+		{
+			convert(4);
+		}
+
+		public virtual void toMySQLString()
+		{
+			convert(5);
+			match = null;
+		}
+
+		public virtual void toANSIString()
+		{
+			convert(8);
+		}
+
+		public virtual void toInformixString()
+		{
+			convert(6);
+			match = null;
+			onUpdate = null;
+			actionOnUpdate = null;
+			if (!isAction(actionOnDelete, "CASCADE"))
+			{
+				onDelete = null;
+				actionOnDelete = null;
+			}
+		}
+
+		public virtual void toTimesTenString()
+		{
+			convert(10);
+			match = null;
+			onUpdate = null;
+			actionOnUpdate = null;
+			if (!isAction(actionOnDelete, "CASCADE"))
+			{
+				onDelete = null;
+				actionOnDelete = null;
+			}
+		}
+
+		public virtual ConstraintType copyObjectValues()
+		{
+			ForeignConstraintClause fc = new ForeignConstraintClause();
+			fc.ConstraintName = constraintName;
+			fc.OpenBrace = openBrace;
+			fc.ClosedBrace = closedBrace;
+			fc.ConstraintColumnNames = constraintColumnNames;
+			fc.Reference = reference;
+			fc.TableName = tableName;
+			fc.ReferenceOpenBrace = referenceOpenBrace;
+			fc.ReferenceClosedBrace = referenceClosedBrace;
+			fc.ReferenceTableColumnNames = referenceTableColumnNames;
+			fc.Match = match;
+			fc.OnDelete = onDelete;
+			fc.ActionOnDelete = actionOnDelete;
+			fc.OnUpdate = onUpdate;
+			fc.ActionOnUpdate = actionOnUpdate;
+			fc.ObjectContext = context;
+			return fc;
+		}
+
+		private string columnList(ArrayList names)
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			for (int i = 0; i < names.Count; i++)
+			{
+				string name = names[i].ToString();
+				if (context != null)
+					name = context.getEquivalent(name).ToString();
+				sb.Append(i == 0 ? name : ", " + name);
+			}
+			return sb.ToString();
+		}
+
+		public override string ToString()
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			if (constraintName != null)
+				sb.Append(constraintName.ToUpper() + " ");
+			if (constraintColumnNames != null && constraintColumnNames.Count > 0)
+				sb.Append("(" + columnList(constraintColumnNames) + ") ");
+			sb.Append(reference == null ? "REFERENCES " : reference.ToUpper() + " ");
+			if (tableName != null)
+			{
+				tableName.ObjectContext = context;
+				sb.Append(tableName.ToString().Trim());
+			}
+			if (referenceTableColumnNames != null && referenceTableColumnNames.Count > 0)
+				sb.Append(" (" + columnList(referenceTableColumnNames) + ")");
+			if (match != null)
+				sb.Append(" " + match.ToUpper());
+			if (onDelete != null && actionOnDelete != null)
+				sb.Append(" " + onDelete.ToUpper() + " " + actionOnDelete.ToUpper());
+			if (onUpdate != null && actionOnUpdate != null)
+				sb.Append(" " + onUpdate.ToUpper() + " " + actionOnUpdate.ToUpper());
+			return sb.ToString() + " ";
+		}
+	}
+}

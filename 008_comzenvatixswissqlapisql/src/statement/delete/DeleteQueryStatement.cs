@@ -1,0 +1,398 @@
+namespace com.zenvatix.swissqlapi.sql.statement.delete
+{
+	using System;
+	using System.Collections;
+	using com.zenvatix.swissqlapi.sql.statement;
+	using com.zenvatix.swissqlapi.sql.statement.select;
+	using com.zenvatix.swissqlapi.sql.statement.update;
+
+	/// <summary>
+	/// DELETE [FROM] table [FROM ...] [hint] [WHERE ... | WHERE CURRENT OF cursor] [OPTION (...)]
+	/// [RETURNING ...] [LIMIT n] [WITH isolation]. Each toXxxString hands every clause to its own
+	/// conversion for that database, drops what the database lacks, and prints.
+	/// </summary>
+	public class DeleteQueryStatement:SwisSQLStatement
+	{
+		private DeleteClause deleteClause;
+		private TableExpression tableExpression;
+		private FromClause fromClause;
+		private HintClause hintClause;
+		private WhereCurrentClause whereCurrentClause;
+		private WhereExpression whereExpression;
+		private OptionalHintClause optionalHintClause;
+		private ReturningClause returningClause;
+		private DeleteLimitClause deleteLimitClause;
+		private string withString, isolationLevel, topClause;
+		private CommentClass commentObject;
+		private UserObjectContext objectContext = null;
+
+		virtual public DeleteClause DeleteClause
+		{
+			get
+			{
+				return deleteClause;
+			}
+			set
+			{
+				deleteClause = value;
+			}
+		}
+		virtual public TableExpression TableExpression
+		{
+			get
+			{
+				return tableExpression;
+			}
+			set
+			{
+				tableExpression = value;
+			}
+		}
+		/// <summary>SQL Server's second FROM, naming the tables the condition joins.</summary>
+		virtual public FromClause FromClause
+		{
+			get
+			{
+				return fromClause;
+			}
+			set
+			{
+				fromClause = value;
+			}
+		}
+		virtual public HintClause HintClause
+		{
+			get
+			{
+				return hintClause;
+			}
+			set
+			{
+				hintClause = value;
+			}
+		}
+		virtual public WhereCurrentClause WhereCurrentClause
+		{
+			get
+			{
+				return whereCurrentClause;
+			}
+			set
+			{
+				whereCurrentClause = value;
+			}
+		}
+		/// <summary>The WHERE condition; the same as WhereExpression.</summary>
+		virtual public WhereExpression WhereClause
+		{
+			get
+			{
+				return whereExpression;
+			}
+			set
+			{
+				whereExpression = value;
+			}
+		}
+		virtual public WhereExpression WhereExpression
+		{
+			get
+			{
+				return whereExpression;
+			}
+			set
+			{
+				whereExpression = value;
+			}
+		}
+		virtual public OptionalHintClause OptionalHintClause
+		{
+			get
+			{
+				return optionalHintClause;
+			}
+			set
+			{
+				optionalHintClause = value;
+			}
+		}
+		virtual public ReturningClause ReturningClause
+		{
+			get
+			{
+				return returningClause;
+			}
+			set
+			{
+				returningClause = value;
+			}
+		}
+		virtual public DeleteLimitClause DeleteLimitClause
+		{
+			get
+			{
+				return deleteLimitClause;
+			}
+			set
+			{
+				deleteLimitClause = value;
+			}
+		}
+		virtual public string WithString
+		{
+			get
+			{
+				return withString;
+			}
+			set
+			{
+				withString = value;
+			}
+		}
+		virtual public string IsolationLevel
+		{
+			get
+			{
+				return isolationLevel;
+			}
+			set
+			{
+				isolationLevel = value;
+			}
+		}
+		virtual public CommentClass CommentClass
+		{
+			get
+			{
+				return commentObject;
+			}
+			set
+			{
+				commentObject = value;
+			}
+		}
+		virtual public UserObjectContext ObjectContext
+		{
+			get
+			{
+				return objectContext;
+			}
+			set
+			{
+				objectContext = value;
+			}
+		}
+
+		public DeleteQueryStatement()
+		{
+		}
+
+		/// <summary>
+		/// Converts every clause for the target code (1 Oracle, 2 SQL Server, 3 DB2, 4 PostgreSQL,
+		/// 5 MySQL, 6 Informix, 7 Sybase, 8 ANSI, 10 TimesTen) and returns the text.
+		/// </summary>
+		private string convert(int target)
+		{
+			commentObject = null;
+			if (target != 3)
+			{
+				withString = null;
+				isolationLevel = null;
+			}
+			if (target != 2)
+				optionalHintClause = null;
+			if (deleteClause != null)
+			{
+				switch (target)
+				{
+					case 1: deleteClause.toOracle(); break;
+					case 2: deleteClause.toSQLServer(); break;
+					case 3: deleteClause.toDB2(); break;
+					case 4: deleteClause.toPostgreSQL(); break;
+					case 5: deleteClause.toMySQL(); break;
+					case 6: deleteClause.toInformix(); break;
+					case 7: deleteClause.toSybase(); break;
+					case 8:
+						deleteClause.toANSISQL();
+						// ANSI SQL writes DELETE FROM table.
+						if (deleteClause.OptionalSpecifier == null)
+						{
+							deleteClause.OptionalSpecifier = new OptionalSpecifier();
+							deleteClause.OptionalSpecifier.From = "FROM";
+						}
+						break;
+					case 10: deleteClause.toTimesTen(); break;
+				}
+			}
+			if (hintClause != null)
+			{
+				switch (target)
+				{
+					case 1: hintClause.toOracle(); break;
+					case 2: hintClause.toSQLServer(); break;
+					case 3: hintClause.toDB2(); break;
+					case 4: hintClause.toPostgreSQL(); break;
+					case 5: hintClause.toMySQL(); break;
+					case 6: hintClause.toInformix(); break;
+					default: hintClause = null; break;
+				}
+			}
+			// LIMIT in a DELETE is MySQL's. Oracle limits the rows through ROWNUM and SQL Server
+			// through TOP; the others delete every row that matches.
+			if (target != 5 && deleteLimitClause != null)
+			{
+				if (target == 1)
+					deleteLimitClause.toOracleRowNum(this);
+				else if (target == 2)
+					topClause = "TOP (" + deleteLimitClause.Dimension + ")";
+				deleteLimitClause = null;
+			}
+			if (whereExpression != null)
+			{
+				UpdateQueryStatement.setFromStatement(whereExpression, null, this);
+				whereExpression = UpdateQueryStatement.convertWhere(whereExpression, target);
+			}
+			if (tableExpression != null)
+			{
+				if (tableExpression.TableClauseList != null)
+					foreach (object table in tableExpression.TableClauseList)
+						if (table is TableClause)
+							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(((TableClause) table).TableObject, target);
+				switch (target)
+				{
+					case 1: tableExpression.toOracle(); break;
+					case 2: tableExpression.toMSSQLServer(); break;
+					case 3: tableExpression.toDB2(); break;
+					case 4: tableExpression.toPostgreSQL(); break;
+					case 5: tableExpression.toMySQL(); break;
+					case 6: tableExpression.toInformix(); break;
+					case 7: tableExpression.toSybase(); break;
+					case 8: tableExpression.toANSISQL(); break;
+					case 10: tableExpression.toTimesTen(); break;
+				}
+				if (tableExpression.TableClauseList != null)
+					foreach (object table in tableExpression.TableClauseList)
+						if (table is TableClause)
+							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(((TableClause) table).TableObject, target);
+			}
+			if (fromClause != null)
+				fromClause = UpdateQueryStatement.convertFrom(fromClause, target);
+			if (target != 1 && target != 4)
+				returningClause = null;
+			else if (target == 4 && returningClause != null)
+				returningClause.into = null;
+			if (target == 5 && whereCurrentClause != null)
+				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("WHERE CURRENT OF is not supported by MySQL");
+			return ToString();
+		}
+
+		public virtual string toOracleString()
+		{
+			return convert(1);
+		}
+
+		public virtual string toMSSQLServerString()
+		{
+			return convert(2);
+		}
+
+		public virtual string toSybaseString()
+		{
+			return convert(7);
+		}
+
+		public virtual string toDB2String()
+		{
+			return convert(3);
+		}
+
+		public virtual string toPostgreSQLString()
+		{
+			return convert(4);
+		}
+
+		public virtual string toMySQLString()
+		{
+			return convert(5);
+		}
+
+		public virtual string toANSIString()
+		{
+			return convert(8);
+		}
+
+		public virtual string toInformixString()
+		{
+			return convert(6);
+		}
+
+		public virtual string toTimesTenString()
+		{
+			return convert(10);
+		}
+
+		public virtual string removeIndent(string formattedSqlString)
+		{
+			formattedSqlString = formattedSqlString.Replace('\n', ' ');
+			formattedSqlString = formattedSqlString.Replace('\t', ' ');
+			return formattedSqlString;
+		}
+
+		public override string ToString()
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			if (commentObject != null)
+				sb.Append(commentObject.ToString().Trim() + " ");
+			if (deleteClause != null)
+			{
+				string delete = deleteClause.ToString();
+				// TOP follows the DELETE keyword, before FROM.
+				if (topClause != null && delete.ToUpper().StartsWith("DELETE"))
+					delete = delete.Substring(0, 6) + " " + topClause + delete.Substring(6);
+				sb.Append(delete);
+			}
+			if (tableExpression != null)
+			{
+				tableExpression.ObjectContext = objectContext;
+				sb.Append(tableExpression.ToString());
+			}
+			if (fromClause != null)
+			{
+				fromClause.ObjectContext = objectContext;
+				sb.Append("\n" + fromClause.ToString().Trim());
+			}
+			if (hintClause != null && hintClause.ToString() != null)
+				sb.Append(" " + hintClause.ToString());
+			if (whereCurrentClause != null)
+				sb.Append("\n" + whereCurrentClause.ToString());
+			else if (whereExpression != null)
+			{
+				whereExpression.ObjectContext = objectContext;
+				string where = whereExpression.ToString().Trim();
+				if (where.Length > 0)
+					sb.Append("\nWHERE " + where);
+			}
+			if (optionalHintClause != null)
+				sb.Append("\n" + optionalHintClause.ToString());
+			if (returningClause != null)
+			{
+				// PostgreSQL returns the rows without INTO; Oracle keeps RETURNING ... INTO.
+				if (returningClause.into == null || returningClause.rhsVariableList == null || returningClause.rhsVariableList.Count == 0)
+				{
+					sb.Append("\nRETURNING ");
+					for (int i = 0; i < returningClause.lhsExpressionList.Count; i++)
+						sb.Append(returningClause.lhsExpressionList[i].ToString() + " ");
+				}
+				else
+					sb.Append("\n" + returningClause.ToString());
+			}
+			if (deleteLimitClause != null)
+				sb.Append("\n" + deleteLimitClause.ToString());
+			if (withString != null)
+				sb.Append(" " + withString);
+			if (isolationLevel != null)
+				sb.Append(" " + isolationLevel);
+			return sb.ToString().TrimEnd();
+		}
+	}
+}

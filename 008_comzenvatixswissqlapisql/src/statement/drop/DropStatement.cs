@@ -1,0 +1,392 @@
+namespace com.zenvatix.swissqlapi.sql.statement.drop
+{
+	using System;
+	using System.Collections;
+	using com.zenvatix.swissqlapi.sql.statement;
+	using com.zenvatix.swissqlapi.sql.statement.update;
+
+	/// <summary>
+	/// DROP [MATERIALIZED] TABLE|VIEW|INDEX|SEQUENCE|... [IF EXISTS] name [, name]...
+	/// [CASCADE|RESTRICT] [CONSTRAINTS]. A target that drops one object per statement gets one
+	/// statement per name.
+	/// </summary>
+	public class DropStatement:SwisSQLStatement
+	{
+		private string drop, materializedView, tableOrSequence, ifExists, restrictOrCascade, constraints;
+		private ArrayList tableNameVector;
+		private CommentClass commentObject;
+		private UserObjectContext objectContext = null;
+
+		virtual public string Drop
+		{
+			get
+			{
+				return drop;
+			}
+			set
+			{
+				drop = value;
+			}
+		}
+		virtual public string MaterializedView
+		{
+			get
+			{
+				return materializedView;
+			}
+			set
+			{
+				materializedView = value;
+			}
+		}
+		/// <summary>The kind of object: TABLE, VIEW, INDEX, SEQUENCE, ...</summary>
+		virtual public string TableOrSequence
+		{
+			get
+			{
+				return tableOrSequence;
+			}
+			set
+			{
+				tableOrSequence = value;
+			}
+		}
+		virtual public string IfExists
+		{
+			get
+			{
+				return ifExists;
+			}
+			set
+			{
+				ifExists = value;
+			}
+		}
+		/// <summary>The names to drop, as TableObjects.</summary>
+		virtual public ArrayList TableNameVector
+		{
+			get
+			{
+				return tableNameVector;
+			}
+			set
+			{
+				tableNameVector = value;
+			}
+		}
+		virtual public string RestrictOrCascade
+		{
+			get
+			{
+				return restrictOrCascade;
+			}
+			set
+			{
+				restrictOrCascade = value;
+			}
+		}
+		/// <summary>The CONSTRAINTS of Oracle's CASCADE CONSTRAINTS.</summary>
+		virtual public string Constraints
+		{
+			get
+			{
+				return constraints;
+			}
+			set
+			{
+				constraints = value;
+			}
+		}
+		virtual public CommentClass CommentClass
+		{
+			get
+			{
+				return commentObject;
+			}
+			set
+			{
+				commentObject = value;
+			}
+		}
+		virtual public UserObjectContext ObjectContext
+		{
+			get
+			{
+				return objectContext;
+			}
+			set
+			{
+				objectContext = value;
+			}
+		}
+
+		public DropStatement()
+		{
+		}
+
+		private bool isTable()
+		{
+			return tableOrSequence != null && tableOrSequence.Trim().ToUpper() == "TABLE";
+		}
+
+		private bool isCascade()
+		{
+			return restrictOrCascade != null && restrictOrCascade.Trim().ToUpper() == "CASCADE";
+		}
+
+		/// <summary>
+		/// Converts the names for the target and sets the options it keeps; returns the text with
+		/// one statement per name when single is true.
+		/// </summary>
+		private string convert(int target, bool keepIfExists, bool single)
+		{
+			if (!keepIfExists)
+				ifExists = null;
+			if (tableNameVector != null)
+				for (int i = 0; i < tableNameVector.Count; i++)
+					if (tableNameVector[i] is TableObject)
+						convertTableObject((TableObject) tableNameVector[i], target);
+			commentObject = null;
+			if (!single || tableNameVector == null || tableNameVector.Count < 2)
+				return ToString();
+			// One DROP for each name, each with the same options.
+			ArrayList all = tableNameVector;
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			for (int i = 0; i < all.Count; i++)
+			{
+				ArrayList one = new ArrayList();
+				one.Add(all[i]);
+				tableNameVector = one;
+				if (i > 0)
+					sb.Append(";\n");
+				sb.Append(ToString());
+			}
+			tableNameVector = all;
+			return sb.ToString();
+		}
+
+		public virtual string toOracleString()
+		{
+			// Oracle drops dependent foreign keys with CASCADE CONSTRAINTS; RESTRICT is its default.
+			if (isTable() && isCascade())
+				constraints = "CONSTRAINTS";
+			else
+			{
+				restrictOrCascade = null;
+				constraints = null;
+			}
+			return convert(1, false, true);
+		}
+
+		public virtual string toMSSQLServerString()
+		{
+			restrictOrCascade = null;
+			constraints = null;
+			materializedView = null;
+			return convert(2, true, false);
+		}
+
+		public virtual string toSybaseString()
+		{
+			restrictOrCascade = null;
+			constraints = null;
+			materializedView = null;
+			return convert(7, false, false);
+		}
+
+		public virtual string toDB2String()
+		{
+			restrictOrCascade = null;
+			constraints = null;
+			return convert(3, false, true);
+		}
+
+		public virtual string toPostgreSQLString()
+		{
+			constraints = null;
+			return convert(4, true, false);
+		}
+
+		public virtual string toMySQLString()
+		{
+			constraints = null;
+			materializedView = null;
+			return convert(5, true, false);
+		}
+
+		public virtual string toANSIString()
+		{
+			constraints = null;
+			materializedView = null;
+			return convert(8, false, true);
+		}
+
+		public virtual string toInformixString()
+		{
+			constraints = null;
+			materializedView = null;
+			return convert(6, false, true);
+		}
+
+		public virtual string toTimesTenString()
+		{
+			restrictOrCascade = null;
+			constraints = null;
+			return convert(10, false, true);
+		}
+
+		public virtual string removeIndent(string formattedSqlString)
+		{
+			formattedSqlString = formattedSqlString.Replace('\n', ' ');
+			formattedSqlString = formattedSqlString.Replace('\t', ' ');
+			return formattedSqlString;
+		}
+
+		public override string ToString()
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			if (commentObject != null)
+				sb.Append(commentObject.ToString().Trim() + " ");
+			sb.Append(drop == null ? "DROP " : drop.ToUpper() + " ");
+			if (materializedView != null)
+				sb.Append(materializedView.ToUpper() + " ");
+			if (tableOrSequence != null)
+				sb.Append(tableOrSequence.ToUpper() + " ");
+			if (ifExists != null)
+				sb.Append(ifExists.ToUpper() + " ");
+			if (tableNameVector != null)
+			{
+				for (int i = 0; i < tableNameVector.Count; i++)
+				{
+					object name = tableNameVector[i];
+					if (name is TableObject)
+						((TableObject) name).ObjectContext = objectContext;
+					sb.Append(i == 0 ? name.ToString() : ", " + name.ToString());
+				}
+			}
+			if (restrictOrCascade != null)
+				sb.Append(" " + restrictOrCascade.ToUpper());
+			if (constraints != null)
+				sb.Append(" " + constraints.ToUpper());
+			return sb.ToString();
+		}
+
+		/// <summary>
+		/// Converts a table, view, index or sequence name for the target code (1 Oracle, 2 SQL
+		/// Server, 3 DB2, 4 PostgreSQL, 5 MySQL, 6 Informix, 7 Sybase, 8 ANSI, 10 TimesTen). Targets
+		/// other than SQL Server and Sybase lose the [] quotes and the dbo owner.
+		/// </summary>
+		public static void convertTableObject(TableObject tableObject, int target)
+		{
+			if (tableObject == null)
+				return;
+			normalizeNames(tableObject, target);
+			TableClause tableClause = new TableClause();
+			tableClause.TableObject = tableObject;
+			switch (target)
+			{
+				case 1:
+					tableClause.toOracle();
+					break;
+				case 2:
+					tableClause.toMSSQLServer();
+					break;
+				case 3:
+					tableClause.toDB2();
+					break;
+				case 4:
+					tableClause.toPostgreSQL();
+					break;
+				case 5:
+					tableClause.toMySQL();
+					break;
+				case 6:
+					tableClause.toInformix();
+					break;
+				case 7:
+					tableClause.toSybase();
+					break;
+				case 8:
+					tableClause.toANSISQL();
+					break;
+				case 10:
+					tableClause.toTimesTen();
+					break;
+			}
+			keepOwnerDot(tableObject, target);
+		}
+
+		/// <summary>
+		/// The SQL Server and Sybase conversion joins a qualifier to the table with "..", which
+		/// names a database; dbo is the owner of the table in the current database, so dbo.table
+		/// keeps its single dot.
+		/// </summary>
+		public static void keepOwnerDot(TableObject tableObject, int target)
+		{
+			if (tableObject == null || (target != 2 && target != 7))
+				return;
+			string user = tableObject.User == null ? "" : tableObject.User.Trim('[', ']').ToUpper();
+			if (user == "DBO" && tableObject.DotDot == null)
+				tableObject.Dot = ".";
+		}
+
+		/// <summary>
+		/// Outside SQL Server and Sybase, drops the [] quotes and the dbo owner of a table name.
+		/// </summary>
+		public static void normalizeNames(TableObject tableObject, int target)
+		{
+			if (tableObject == null || target == 2 || target == 7)
+				return;
+			tableObject.TableName = convertName(tableObject.TableName, target);
+			tableObject.User = convertName(tableObject.User, target);
+			tableObject.Owner = convertName(tableObject.Owner, target);
+			if (tableObject.Owner != null && tableObject.Owner.ToUpper() == "DBO")
+				tableObject.Owner = null;
+			if (tableObject.User != null && tableObject.User.ToUpper() == "DBO")
+			{
+				tableObject.User = tableObject.Owner;
+				tableObject.Owner = null;
+			}
+		}
+
+		/// <summary>Converts each column name of the list; see convertName.</summary>
+		public static ArrayList convertNames(ArrayList names, int target)
+		{
+			if (names == null)
+				return null;
+			ArrayList converted = new ArrayList(names.Count);
+			for (int i = 0; i < names.Count; i++)
+				converted.Add(names[i] is string ? convertName((string) names[i], target) : names[i]);
+			return converted;
+		}
+
+		/// <summary>
+		/// Puts a name quoted with [], `` or "" into the target's quotes when it needs them (a
+		/// space in it), or else leaves it bare; SQL Server and Sybase keep their [] names.
+		/// </summary>
+		public static string convertName(string name, int target)
+		{
+			if (name == null)
+				return null;
+			string trimmed = name.Trim();
+			if (trimmed.Length < 2)
+				return name;
+			char first = trimmed[0], last = trimmed[trimmed.Length - 1];
+			if (!((first == '[' && last == ']') || (first == '`' && last == '`') || (first == '"' && last == '"')))
+				return name;
+			if ((target == 2 || target == 7) && first == '[')
+				return name;
+			// A double-quoted name may be a keyword; the targets that know "" keep it quoted.
+			if (first == '"' && target != 2 && target != 7 && target != 5)
+				return name;
+			string inner = trimmed.Substring(1, trimmed.Length - 2);
+			if (inner.IndexOf(' ') == -1 && inner.IndexOf('-') == -1)
+				return inner;
+			if (target == 2 || target == 7)
+				return "[" + inner + "]";
+			if (target == 5)
+				return "`" + inner + "`";
+			return "\"" + inner + "\"";
+		}
+	}
+}

@@ -1,0 +1,503 @@
+namespace com.zenvatix.swissqlapi.sql.statement.update
+{
+	using System;
+	using System.Collections;
+	using com.zenvatix.swissqlapi.sql.statement;
+	using com.zenvatix.swissqlapi.sql.statement.select;
+
+	/// <summary>
+	/// UPDATE [hint] table SET ... [FROM ...] [WHERE ... | WHERE CURRENT OF cursor] [OPTION (...)]
+	/// [ORDER BY ...] [RETURNING ...] [LIMIT n] [WITH isolation]. Each toXxxString hands every
+	/// clause to its own conversion for that database, drops what the database lacks, and prints.
+	/// </summary>
+	public class UpdateQueryStatement:SwisSQLStatement
+	{
+		private UpdateClause updateClause;
+		private TableExpression tableExpression;
+		private HintClause hintClause;
+		private SetClause setClause;
+		private FromClause fromClause;
+		private WhereCurrentClause whereCurrentClause;
+		private WhereExpression whereExpression;
+		private OptionalHintClause optionalHintClause;
+		private OrderByStatement orderByStatement;
+		private ReturningClause returningClause;
+		private UpdateLimitClause updateLimitClause;
+		private string withString, isolationLevel, topClause;
+		private bool returningWithoutInto = false;
+		private CommentClass commentObject;
+		private UserObjectContext objectContext = null;
+
+		virtual public UpdateClause UpdateClause
+		{
+			get
+			{
+				return updateClause;
+			}
+			set
+			{
+				updateClause = value;
+			}
+		}
+		virtual public TableExpression TableExpression
+		{
+			get
+			{
+				return tableExpression;
+			}
+			set
+			{
+				tableExpression = value;
+			}
+		}
+		virtual public HintClause HintClause
+		{
+			get
+			{
+				return hintClause;
+			}
+			set
+			{
+				hintClause = value;
+			}
+		}
+		virtual public SetClause SetClause
+		{
+			get
+			{
+				return setClause;
+			}
+			set
+			{
+				setClause = value;
+			}
+		}
+		virtual public FromClause FromClause
+		{
+			get
+			{
+				return fromClause;
+			}
+			set
+			{
+				fromClause = value;
+			}
+		}
+		virtual public WhereCurrentClause WhereCurrentClause
+		{
+			get
+			{
+				return whereCurrentClause;
+			}
+			set
+			{
+				whereCurrentClause = value;
+			}
+		}
+		/// <summary>The WHERE condition; the same as WhereExpression.</summary>
+		virtual public WhereExpression WhereClause
+		{
+			get
+			{
+				return whereExpression;
+			}
+			set
+			{
+				whereExpression = value;
+			}
+		}
+		virtual public WhereExpression WhereExpression
+		{
+			get
+			{
+				return whereExpression;
+			}
+			set
+			{
+				whereExpression = value;
+			}
+		}
+		virtual public OptionalHintClause OptionalHintClause
+		{
+			get
+			{
+				return optionalHintClause;
+			}
+			set
+			{
+				optionalHintClause = value;
+			}
+		}
+		virtual public OrderByStatement OrderByStatement
+		{
+			get
+			{
+				return orderByStatement;
+			}
+			set
+			{
+				orderByStatement = value;
+			}
+		}
+		virtual public ReturningClause ReturningClause
+		{
+			get
+			{
+				return returningClause;
+			}
+			set
+			{
+				returningClause = value;
+			}
+		}
+		virtual public UpdateLimitClause UpdateLimitClause
+		{
+			get
+			{
+				return updateLimitClause;
+			}
+			set
+			{
+				updateLimitClause = value;
+			}
+		}
+		/// <summary>The WITH of DB2's WITH isolation-level.</summary>
+		virtual public string WithString
+		{
+			get
+			{
+				return withString;
+			}
+			set
+			{
+				withString = value;
+			}
+		}
+		virtual public string IsolationLevel
+		{
+			get
+			{
+				return isolationLevel;
+			}
+			set
+			{
+				isolationLevel = value;
+			}
+		}
+		virtual public CommentClass CommentClass
+		{
+			get
+			{
+				return commentObject;
+			}
+			set
+			{
+				commentObject = value;
+			}
+		}
+		virtual public UserObjectContext ObjectContext
+		{
+			get
+			{
+				return objectContext;
+			}
+			set
+			{
+				objectContext = value;
+			}
+		}
+
+		public UpdateQueryStatement()
+		{
+		}
+
+		/// <summary>
+		/// Lets the columns of the WHERE condition look up their table through this statement.
+		/// </summary>
+		internal static void setFromStatement(WhereExpression where, UpdateQueryStatement uqs, com.zenvatix.swissqlapi.sql.statement.delete.DeleteQueryStatement dqs)
+		{
+			if (where == null || where.WhereItem == null)
+				return;
+			ArrayList items = where.WhereItem;
+			for (int i = 0; i < items.Count; i++)
+			{
+				if (items[i] is WhereExpression)
+					setFromStatement((WhereExpression) items[i], uqs, dqs);
+				else if (items[i] is WhereItem)
+				{
+					WhereColumn[] sides = { ((WhereItem) items[i]).LeftWhereExp, ((WhereItem) items[i]).RightWhereExp };
+					foreach (WhereColumn side in sides)
+					{
+						if (side == null)
+							continue;
+						if (uqs != null)
+							side.FromUQS = uqs;
+						else
+							side.FromDQS = dqs;
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Converts every clause for the target code (1 Oracle, 2 SQL Server, 3 DB2, 4 PostgreSQL,
+		/// 5 MySQL, 6 Informix, 7 Sybase, 8 ANSI, 10 TimesTen) and returns the text.
+		/// </summary>
+		private string convert(int target)
+		{
+			commentObject = null;
+			if (target != 3)
+			{
+				withString = null;
+				isolationLevel = null;
+			}
+			if (target != 2)
+				optionalHintClause = null;
+			if (updateClause != null)
+			{
+				switch (target)
+				{
+					case 1: updateClause.toOracle(); break;
+					case 2: updateClause.toSQLServer(); break;
+					case 3: updateClause.toDB2(); break;
+					case 4: updateClause.toPostgreSQL(); break;
+					case 5: updateClause.toMySQL(); break;
+					case 6: updateClause.toInformix(); break;
+					case 7: updateClause.toSybase(); break;
+					case 8: updateClause.toANSISQL(); break;
+					case 10: updateClause.toTimesTen(); break;
+				}
+			}
+			if (hintClause != null)
+			{
+				switch (target)
+				{
+					case 1: hintClause.toOracle(); break;
+					case 2: hintClause.toSQLServer(); break;
+					case 3: hintClause.toDB2(); break;
+					case 4: hintClause.toPostgreSQL(); break;
+					case 5: hintClause.toMySQL(); break;
+					case 6: hintClause.toInformix(); break;
+					default: hintClause = null; break;
+				}
+			}
+			// The SET values and the WHERE columns read the table's column types through this
+			// statement, so they are converted before the table names change.
+			if (setClause != null)
+			{
+				setClause.FromUpdateQuerySatetemnt = this;
+				switch (target)
+				{
+					case 1: setClause.toOracle(); break;
+					case 2: setClause.toMSSQLServer(); break;
+					case 3: setClause.toDB2(); break;
+					case 4: setClause.toPostgreSQL(); break;
+					case 5: setClause.toMySQL(); break;
+					case 6: setClause.toInformix(); break;
+					case 7: setClause.toSybase(); break;
+					case 8: setClause.toANSISQL(); break;
+					case 10: setClause.toTimesTen(); break;
+				}
+			}
+			// ORDER BY and LIMIT in an UPDATE are MySQL's. Oracle limits the rows through ROWNUM
+			// and SQL Server through TOP; the others update every row that matches.
+			if (target != 5)
+			{
+				orderByStatement = null;
+				if (updateLimitClause != null)
+				{
+					if (target == 1)
+						updateLimitClause.toOracleRowNum(this);
+					else if (target == 2)
+						topClause = "TOP (" + updateLimitClause.Dimension + ")";
+					updateLimitClause = null;
+				}
+			}
+			else if (orderByStatement != null)
+				orderByStatement = orderByStatement.toMySQLSelect(null, null);
+			if (whereExpression != null)
+			{
+				setFromStatement(whereExpression, this, null);
+				whereExpression = convertWhere(whereExpression, target);
+			}
+			if (tableExpression != null)
+			{
+				if (tableExpression.TableClauseList != null)
+					foreach (object table in tableExpression.TableClauseList)
+						if (table is TableClause)
+							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(((TableClause) table).TableObject, target);
+				switch (target)
+				{
+					case 1: tableExpression.toOracle(); break;
+					case 2: tableExpression.toMSSQLServer(); break;
+					case 3: tableExpression.toDB2(); break;
+					case 4: tableExpression.toPostgreSQL(); break;
+					case 5: tableExpression.toMySQL(); break;
+					case 6: tableExpression.toInformix(); break;
+					case 7: tableExpression.toSybase(); break;
+					case 8: tableExpression.toANSISQL(); break;
+					case 10: tableExpression.toTimesTen(); break;
+				}
+				if (tableExpression.TableClauseList != null)
+					foreach (object table in tableExpression.TableClauseList)
+						if (table is TableClause)
+							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(((TableClause) table).TableObject, target);
+			}
+			if (fromClause != null)
+				fromClause = convertFrom(fromClause, target);
+			// RETURNING ... INTO is Oracle's; PostgreSQL returns the rows without INTO.
+			if (target == 4 && returningClause != null)
+				returningWithoutInto = true;
+			else if (target != 1)
+				returningClause = null;
+			if (target == 5 && whereCurrentClause != null)
+				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("WHERE CURRENT OF is not supported by MySQL");
+			return ToString();
+		}
+
+		internal static WhereExpression convertWhere(WhereExpression where, int target)
+		{
+			if (where == null)
+				return null;
+			switch (target)
+			{
+				case 1: return where.toOracleSelect(null, null);
+				case 2: return where.toMSSQLServerSelect(null, null);
+				case 3: return where.toDB2Select(null, null);
+				case 4: return where.toPostgreSQLSelect(null, null);
+				case 5: return where.toMySQLSelect(null, null);
+				case 6: return where.toInformixSelect(null, null);
+				case 7: return where.toSybaseSelect(null, null);
+				case 8: return where.toANSISelect(null, null);
+				default: return where.toTimesTenSelect(null, null);
+			}
+		}
+
+		internal static FromClause convertFrom(FromClause from, int target)
+		{
+			switch (target)
+			{
+				case 1: return from.toOracleSelect(null, null);
+				case 2: return from.toMSSQLServerSelect(null, null);
+				case 3: return from.toDB2Select(null, null);
+				case 4: return from.toPostgreSQLSelect(null, null);
+				case 5: return from.toMySQLSelect(null, null);
+				case 6: return from.toInformixSelect(null, null);
+				case 7: return from.toSybaseSelect(null, null);
+				case 8: return from.toANSISelect(null, null);
+				default: return from.toTimesTenSelect(null, null);
+			}
+		}
+
+		public virtual string toOracleString()
+		{
+			return convert(1);
+		}
+
+		public virtual string toMSSQLServerString()
+		{
+			return convert(2);
+		}
+
+		public virtual string toSybaseString()
+		{
+			return convert(7);
+		}
+
+		public virtual string toDB2String()
+		{
+			return convert(3);
+		}
+
+		public virtual string toPostgreSQLString()
+		{
+			return convert(4);
+		}
+
+		public virtual string toMySQLString()
+		{
+			return convert(5);
+		}
+
+		public virtual string toANSIString()
+		{
+			return convert(8);
+		}
+
+		public virtual string toInformixString()
+		{
+			return convert(6);
+		}
+
+		public virtual string toTimesTenString()
+		{
+			return convert(10);
+		}
+
+		public virtual string removeIndent(string formattedSqlString)
+		{
+			formattedSqlString = formattedSqlString.Replace('\n', ' ');
+			formattedSqlString = formattedSqlString.Replace('\t', ' ');
+			return formattedSqlString;
+		}
+
+		public override string ToString()
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			if (commentObject != null)
+				sb.Append(commentObject.ToString().Trim() + " ");
+			if (updateClause != null)
+				sb.Append(updateClause.ToString());
+			if (topClause != null)
+				sb.Append(topClause + " ");
+			if (tableExpression != null)
+			{
+				tableExpression.ObjectContext = objectContext;
+				sb.Append(tableExpression.ToString());
+			}
+			if (hintClause != null && hintClause.ToString() != null)
+				sb.Append(hintClause.ToString() + " ");
+			if (setClause != null)
+			{
+				setClause.ObjectContext = objectContext;
+				sb.Append("\n" + setClause.ToString().TrimEnd());
+			}
+			if (fromClause != null)
+			{
+				fromClause.ObjectContext = objectContext;
+				sb.Append("\n" + fromClause.ToString().Trim());
+			}
+			if (whereCurrentClause != null)
+				sb.Append("\n" + whereCurrentClause.ToString());
+			else if (whereExpression != null)
+			{
+				whereExpression.ObjectContext = objectContext;
+				string where = whereExpression.ToString().Trim();
+				if (where.Length > 0)
+					sb.Append("\nWHERE " + where);
+			}
+			if (optionalHintClause != null)
+				sb.Append("\n" + optionalHintClause.ToString());
+			if (orderByStatement != null)
+				sb.Append("\n" + orderByStatement.ToString().Trim());
+			if (returningClause != null)
+			{
+				if (returningWithoutInto)
+				{
+					sb.Append("\nRETURNING ");
+					for (int i = 0; i < returningClause.lhsExpressionList.Count; i++)
+						sb.Append(returningClause.lhsExpressionList[i].ToString() + " ");
+				}
+				else
+					sb.Append("\n" + returningClause.ToString());
+			}
+			if (updateLimitClause != null)
+				sb.Append("\n" + updateLimitClause.ToString());
+			if (withString != null)
+				sb.Append(" " + withString);
+			if (isolationLevel != null)
+				sb.Append(" " + isolationLevel);
+			return sb.ToString().TrimEnd();
+		}
+	}
+}

@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.IO;
+using com.zenvatix.swissqlapi.sql.parser;
+using Xunit;
+
+namespace com.zenvatix.swissqlapi.Tests
+{
+    public class LexerTests
+    {
+        private static List<Token> Lex(string sql)
+        {
+            ALLSQLTokenManager lexer = new ALLSQLTokenManager(new JavaCharStream(new StringReader(sql), 1, 1));
+            List<Token> tokens = new List<Token>();
+            for (Token t = lexer.NextToken; ; t = lexer.NextToken)
+            {
+                tokens.Add(t);
+                if (t.kind == 0)
+                    return tokens;
+            }
+        }
+
+        // Each token kind the number and name automaton builds, and the literal operators.
+        [Theory]
+        [InlineData("SeLeCt", 56)]
+        [InlineData("select_x", 419)]
+        [InlineData("name#1", 419)]
+        [InlineData("&1", 419)]
+        [InlineData(":b1", 421)]
+        [InlineData(":x.y", 421)]
+        [InlineData("@v", 421)]
+        [InlineData("@@ver", 423)]
+        [InlineData(":1abc", 422)]
+        [InlineData("'it''s'", 424)]
+        [InlineData("N'nat'", 424)]
+        [InlineData("\"Q x\"", 425)]
+        [InlineData("`bq`", 426)]
+        [InlineData("[br x]", 427)]
+        [InlineData("12", 428)]
+        [InlineData("1.5E-3", 428)]
+        [InlineData(".5", 428)]
+        [InlineData("12.", 428)]
+        [InlineData("0x1F", 428)]
+        [InlineData("$1.5e3", 428)]
+        [InlineData("10MB", 429)]
+        [InlineData("::", 54)]
+        [InlineData("!~*", 455)]
+        [InlineData("/*+", 458)]
+        public void OneTokenOfEachKind(string text, int kind)
+        {
+            List<Token> tokens = Lex(text);
+            Assert.Equal(2, tokens.Count);
+            Assert.Equal(kind, tokens[0].kind);
+            Assert.Equal(text, tokens[0].image);
+        }
+
+        // Comments are no tokens but hang on the next token, newest first.
+        [Fact]
+        public void CommentsAreSpecialTokensOfTheNextToken()
+        {
+            List<Token> tokens = Lex("a -- one\n/* two */ b");
+            Assert.Equal(new[] { "a", "b", "" }, tokens.ConvertAll(t => t.image).ToArray());
+            Token b = tokens[1];
+            Assert.Equal(6, b.specialToken.kind);
+            Assert.Equal("/* two */", b.specialToken.image);
+            Assert.Equal(5, b.specialToken.specialToken.kind);
+            Assert.Equal("-- one", b.specialToken.specialToken.image);
+            Assert.Equal(2, b.beginLine);
+            Assert.Equal(11, b.beginColumn);
+        }
+
+        [Fact]
+        public void UnknownCharacterIsALexicalError()
+        {
+            Assert.Throws<TokenMgrError>(() => Lex("a \u00e9"));
+        }
+
+        [Fact]
+        public void WrongStatementNamesTheUnexpectedToken()
+        {
+            ParseException e = Assert.Throws<ParseException>(() => new ALLSQL(new StringReader("SELECT a FROM t )")).CompilationUnit());
+            Assert.Equal(435, e.currentToken.next.kind);
+            Assert.StartsWith("Encountered \")\" at line 1, column 17.", e.Message);
+        }
+    }
+}

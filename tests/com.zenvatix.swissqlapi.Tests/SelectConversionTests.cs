@@ -1,0 +1,48 @@
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace com.zenvatix.swissqlapi.Tests
+{
+    public class SelectConversionTests
+    {
+        // Compared without whitespace and case: the statements print with their own line breaks.
+        private static string Squash(string s)
+        {
+            return Regex.Replace(s, @"\s+", "").ToUpperInvariant();
+        }
+
+        private static string Convert(string sql, int target)
+        {
+            return Squash(new SwisSQLAPI(sql).convert(target));
+        }
+
+        // A SELECT comes out in each target's own forms: row limits, null functions, string
+        // concatenation, dates, joins written either way, set operators, sub-queries and names.
+        [Theory]
+        [InlineData("SELECT TOP 5 a, b AS c FROM t WHERE x = 1 ORDER BY a", 1, "SELECTA,BASCFROMTWHEREX=1ANDROWNUM<6ORDERBYA")]
+        [InlineData("SELECT TOP 5 a, b AS c FROM t WHERE x = 1 ORDER BY a", 5, "SELECTA,BASCFROMTWHEREX=1ORDERBYALIMIT5")]
+        [InlineData("SELECT a FROM t WHERE ROWNUM <= 5", 2, "SELECTTOP5AFROMT")]
+        [InlineData("SELECT a FROM t WHERE b = 1 LIMIT 5", 1, "SELECTAFROMTWHEREB=1ANDROWNUM<6")]
+        [InlineData("SELECT a FROM t LIMIT 5", 8, "SELECTAFROMTFETCHFIRST5ROWSONLY")]
+        [InlineData("SELECT NVL(a, 0) FROM t", 2, "SELECTISNULL(A,0)FROMT")]
+        [InlineData("SELECT ISNULL(a, 0) FROM t", 1, "SELECTNVL(A,0)FROMT")]
+        [InlineData("SELECT NVL(a, 0) FROM t", 4, "SELECTCOALESCE(A,0)FROMT")]
+        [InlineData("SELECT a || b FROM t", 2, "SELECTCAST(AASVARCHAR)+CAST(BASVARCHAR)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 1, 2), GETDATE() FROM t", 1, "SELECTSUBSTR(A,1,2),(SYSDATE)FROMT")]
+        [InlineData("SELECT a.x FROM t1 a, t2 b WHERE a.id = b.id (+) AND a.y = 1", 2, "SELECTA.XFROMT1ALEFTOUTERJOINT2BONA.ID=B.IDWHEREA.Y=1")]
+        [InlineData("SELECT a.x FROM t1 a LEFT OUTER JOIN t2 b ON a.id = b.id", 1, "SELECTA.XFROMT1ALEFTOUTERJOINT2BONA.ID=B.ID")]
+        [InlineData("SELECT t.a FROM t AS t", 1, "SELECTT.AFROMTT")]
+        [InlineData("SELECT [my col] FROM [my table] WITH (NOLOCK)", 4, "SELECT\"MYCOL\"FROM\"MYTABLE\"")]
+        [InlineData("SELECT a FROM t ORDER BY a DESC NULLS LAST", 2, "SELECTAFROMTORDERBYADESC")]
+        [InlineData("SELECT a FROM t MINUS SELECT b FROM u", 4, "SELECTAFROMTEXCEPTSELECTBFROMU")]
+        [InlineData("SELECT a FROM t WHERE b IN (SELECT TOP 3 c FROM u ORDER BY c)", 1, "SELECTAFROMTWHEREBIN(SELECTCFROMUWHEREROWNUM<4ORDERBYC)")]
+        [InlineData("SELECT DISTINCT a, COUNT(*) FROM t GROUP BY a HAVING COUNT(*) > 1", 5, "SELECTDISTINCTA,COUNT(*)FROMTGROUPBYAHAVINGCOUNT(*)>1")]
+        [InlineData("SELECT CASE WHEN a = 1 THEN 'x' ELSE 'y' END AS k FROM t", 2, "SELECTCASEWHENA=1THEN'X'ELSE'Y'ENDASKFROMT")]
+        [InlineData("SELECT 1", 1, "SELECT1FROMDUAL")]
+        [InlineData("SELECT SYSDATE FROM dual", 2, "SELECTGETDATE()")]
+        public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
+        {
+            Assert.Equal(expected, Convert(sql, target));
+        }
+    }
+}
