@@ -423,24 +423,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                     }
                     fcs.FunctionArguments = functionArgs;
                 }
-                // The function's ORDER BY items are moved into the enclosing query's ORDER BY.
-                // This branch then empties the function's own list and clause, so they are not
-                // printed twice. When the query has no ORDER BY, it takes the function's statement
-                // object itself.
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                        from_sqs.OrderByStatement = orderByStatement;
-                }
+                // A window function keeps its OVER clause.
+                fcs.Over = over;
+                fcs.PartitionBy = partitionBy;
+                fcs.OrderBy = orderByStatement;
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
@@ -465,20 +451,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toANSISelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                        from_sqs.OrderByStatement = orderByStatement;
-                }
+                // A window function keeps its OVER clause.
+                fc.Over = over;
+                fc.PartitionBy = partitionBy;
+                fc.OrderBy = orderByStatement;
                 // The conversion hook runs only after the name, arguments and qualifiers are set,
                 // because handlers read them.
                 fc.toANSISQL(to_sqs, from_sqs);
@@ -549,20 +525,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                        from_sqs.OrderByStatement = orderByStatement;
-                }
+                // A window function keeps its OVER clause.
+                fcs.Over = over;
+                fcs.PartitionBy = partitionBy;
+                fcs.OrderBy = orderByStatement;
                 try
                 {
                     if (fcs.FunctionName != null)
@@ -570,7 +536,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                         TableColumn functionName = fcs.FunctionName;
                         // Only unqualified, non-empty names that are not SQL Server system
                         // functions get an owner. Built-ins must stay unprefixed.
-                        if (functionName.getTableName() == null && functionName.getColumnName() != null && !functionName.getColumnName().Equals("") && !isSQLServerSystemFunction(functionName.getColumnName().ToLower()))
+                        if (over == null && functionName.getTableName() == null && functionName.getColumnName() != null && !functionName.getColumnName().Equals("") && !isSQLServerSystemFunction(functionName.getColumnName().ToLower()))
                         {
                             // The owner comes from slot 2 of SwisSQLAPI.objectsOwnerName. When
                             // that slot is null, DBO is used.
@@ -608,20 +574,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toMSSQLServerSelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                        from_sqs.OrderByStatement = orderByStatement;
-                }
+                // A window function keeps its OVER clause.
+                fc.Over = over;
+                fc.PartitionBy = partitionBy;
+                fc.OrderBy = orderByStatement;
                 fc.toMSSQLServer(to_sqs, from_sqs);
 
                 return fc;
@@ -1046,22 +1002,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                    {
-                        from_sqs.OrderByStatement = orderByStatement;
-                    }
-                }
+                // A window function keeps its OVER clause.
+                fcs.Over = over;
+                fcs.PartitionBy = partitionBy;
+                fcs.OrderBy = orderByStatement;
                 return fcs;
             }
             else
@@ -1080,22 +1024,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toPostgreSQLSelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                    {
-                        from_sqs.OrderByStatement = orderByStatement;
-                    }
-                }
+                // A window function keeps its OVER clause.
+                fc.Over = over;
+                fc.PartitionBy = partitionBy;
+                fc.OrderBy = orderByStatement;
                 fc.toPostgreSQL(to_sqs, from_sqs);
                 return fc;
             }
@@ -1147,22 +1079,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                    {
-                        from_sqs.OrderByStatement = orderByStatement;
-                    }
-                }
+                // A window function keeps its OVER clause.
+                fcs.Over = over;
+                fcs.PartitionBy = partitionBy;
+                fcs.OrderBy = orderByStatement;
                 return fcs;
             }
             else
@@ -1181,22 +1101,10 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toMySQLSelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                if (from_sqs != null)
-                {
-                    if (from_sqs.OrderByStatement != null)
-                    {
-                        if (orderByStatement != null)
-                        {
-                            from_sqs.OrderByStatement.addOrderItems(orderByStatement.getOrderItemList());
-                            orderByStatement.setOrderItemList(null);
-                            orderByStatement.setOrderClause(null);
-                        }
-                    }
-                    else
-                    {
-                        from_sqs.OrderByStatement = orderByStatement;
-                    }
-                }
+                // A window function keeps its OVER clause.
+                fc.Over = over;
+                fc.PartitionBy = partitionBy;
+                fc.OrderBy = orderByStatement;
                 fc.toMySQL(to_sqs, from_sqs);
                 return fc;
             }

@@ -924,8 +924,7 @@ public IndexColumn IndexColumn()
             switch (index)
             {
                // In the 289 form, TableSpaceOrDefault holds the keyword image plus a trailing
-               // space. TableSpaceName is set only when the following token is 425. When it is
-               // 419, that image is consumed but not stored.
+               // space, and TableSpaceName the name that follows (token 419 or 425).
                case 289:
                   jj_consume_token(289);
                   temp = getToken(0).image + " "; 
@@ -934,6 +933,7 @@ public IndexColumn IndexColumn()
                   {
                      case 419:
                         jj_consume_token(419);
+                        physicalAttributesClause.TableSpaceName =   getToken(0).image; 
                         break;
                      case 425:
                         jj_consume_token(425);

@@ -33,8 +33,8 @@ namespace com.zenvatix.swissqlapi.sql.statement
 			}
 		}
 		/// <summary>
-		/// The column patterns. They are printed only when there is one for every column, since
-		/// otherwise it is unknown which column each belongs to.
+		/// One entry per column. A pattern is a quoted string; for a column without one the
+		/// parser records the last token read instead, which is not printed.
 		/// </summary>
 		virtual public ArrayList ColumnPatterns
 		{
@@ -56,7 +56,6 @@ namespace com.zenvatix.swissqlapi.sql.statement
 		{
 			System.Text.StringBuilder sb = new System.Text.StringBuilder("(");
 			int count = columnNames == null ? 0 : columnNames.Count;
-			bool patterns = columnPatterns != null && columnPatterns.Count == count;
 			for (int i = 0; i < count; i++)
 			{
 				if (i > 0)
@@ -64,7 +63,7 @@ namespace com.zenvatix.swissqlapi.sql.statement
 				sb.Append(columnNames[i]);
 				if (columnTypes != null && i < columnTypes.Count && columnTypes[i] != null)
 					sb.Append(" " + columnTypes[i]);
-				if (patterns)
+				if (columnPatterns != null && i < columnPatterns.Count && columnPatterns[i] != null && columnPatterns[i].ToString().StartsWith("'"))
 					sb.Append(" " + columnPatterns[i]);
 			}
 			return sb.Append(")").ToString();

@@ -132,8 +132,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 		}
 		public override void toPostgreSQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			functionName.setColumnName("AVG");
+			functionName.setColumnName("DATE_PART");
 			ArrayList toArgumentValuesList = new ArrayList(10);
+			toArgumentValuesList.Add("'day'");
 			for (int counter=0;counter < functionArguments.Count; counter++)
 			{
 				if (functionArguments[counter] is SelectColumn)

@@ -124,8 +124,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 		}
 		public override void toPostgreSQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			functionName.setColumnName("AVG");
+			functionName.setColumnName("DATE_PART");
 			ArrayList toArgumentValuesList = new ArrayList(10);
+			toArgumentValuesList.Add("'month'");
 			for (int counter=0;counter < functionArguments.Count; counter++)
 			{
 				if (functionArguments[counter] is SelectColumn)

@@ -193,6 +193,16 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		/// </summary>
 		private string convert(int target)
 		{
+			string text = convertActions(target);
+			// A column conversion may need statements of its own first, such as Oracle's CREATE
+			// SEQUENCE for an identity column; they are printed once, before the ALTER.
+			string before = com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement.singleQueryConvertedToMultipleQueryList;
+			com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement.singleQueryConvertedToMultipleQueryList = null;
+			return before == null ? text : before + text;
+		}
+
+		private string convertActions(int target)
+		{
 			commentObject = null;
 			// IGNORE is MySQL's.
 			if (target != 5)

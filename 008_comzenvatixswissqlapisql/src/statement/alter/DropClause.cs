@@ -25,6 +25,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		private bool openBracesForConstraint;
 		private PartitionListAttributes partition;
 		private string partitioningKey;
+		private bool repeatDrop = false;
 		private UserObjectContext context = null;
 
 		virtual public string Drop
@@ -217,7 +218,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			return this;
 		}
 
-		private bool repeatDrop = false;
 
 		public virtual DropClause toOracle()
 		{

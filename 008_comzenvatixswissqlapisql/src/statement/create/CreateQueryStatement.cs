@@ -899,6 +899,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 					tObj.Owner = owner;
 					tObj.User = user;
 					tObj.TableName = tName;
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tObj, 8);
 				tObj.toANSISQL();
 			}
 			
@@ -1650,6 +1651,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				tableObj.User = user;
 				tableObj.TableName = tName;
 				tableObj.toMSSQLServer();
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(tableObj, 2);
 			}
 			createObject.Force = null;
 			createObject.Temp = null;
@@ -2163,6 +2165,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				tObj.Owner = owner;
 				tObj.User = user;
 				tObj.TableName = tName;
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tObj, 5);
 				tObj.toMySQL();
 			}
 			
@@ -3071,6 +3074,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				tableObj.Owner = owner;
 				tableObj.User = user;
 				tableObj.TableName = tName;
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tableObj, 4);
 				tableObj.toPostgreSQL();
 			}
 			//for removing the Index column at the bottom of the create column clause in Oracle

@@ -224,19 +224,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 					case 10: deleteClause.toTimesTen(); break;
 				}
 			}
-			if (hintClause != null)
-			{
-				switch (target)
-				{
-					case 1: hintClause.toOracle(); break;
-					case 2: hintClause.toSQLServer(); break;
-					case 3: hintClause.toDB2(); break;
-					case 4: hintClause.toPostgreSQL(); break;
-					case 5: hintClause.toMySQL(); break;
-					case 6: hintClause.toInformix(); break;
-					default: hintClause = null; break;
-				}
-			}
+			hintClause = UpdateQueryStatement.convertHint(hintClause, target);
 			// LIMIT in a DELETE is MySQL's. Oracle limits the rows through ROWNUM and SQL Server
 			// through TOP; the others delete every row that matches.
 			if (target != 5 && deleteLimitClause != null)
@@ -252,29 +240,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 				UpdateQueryStatement.setFromStatement(whereExpression, null, this);
 				whereExpression = UpdateQueryStatement.convertWhere(whereExpression, target);
 			}
-			if (tableExpression != null)
-			{
-				if (tableExpression.TableClauseList != null)
-					foreach (object table in tableExpression.TableClauseList)
-						if (table is TableClause)
-							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(((TableClause) table).TableObject, target);
-				switch (target)
-				{
-					case 1: tableExpression.toOracle(); break;
-					case 2: tableExpression.toMSSQLServer(); break;
-					case 3: tableExpression.toDB2(); break;
-					case 4: tableExpression.toPostgreSQL(); break;
-					case 5: tableExpression.toMySQL(); break;
-					case 6: tableExpression.toInformix(); break;
-					case 7: tableExpression.toSybase(); break;
-					case 8: tableExpression.toANSISQL(); break;
-					case 10: tableExpression.toTimesTen(); break;
-				}
-				if (tableExpression.TableClauseList != null)
-					foreach (object table in tableExpression.TableClauseList)
-						if (table is TableClause)
-							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(((TableClause) table).TableObject, target);
-			}
+			UpdateQueryStatement.convertTables(tableExpression, target);
 			if (fromClause != null)
 				fromClause = UpdateQueryStatement.convertFrom(fromClause, target);
 			if (target != 1 && target != 4)

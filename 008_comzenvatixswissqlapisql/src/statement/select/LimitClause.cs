@@ -168,8 +168,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (this.offsetStart != null)
 				{
 					tempLimitClause.setLimitClause(this.limitClause);
-					tempLimitClause.LimitValue = this.offsetStart;
-					tempLimitClause.OffSetStart = this.limitValue;
+					tempLimitClause.LimitValue = this.limitValue;
+					tempLimitClause.OffSetClause = "OFFSET";
+					tempLimitClause.OffSetStart = this.offsetStart;
 				}
 				else
 				{

@@ -1188,11 +1188,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				else if (columnExpression[i] is System.String)
 				{
 					expVal = (System.String) columnExpression[i];
-					// A quoted literal has its single quotes swapped for double quotes. A string
-					// starting with a single quote is therefore emitted as a quoted identifier.
-					// This check runs before the operator checks.
+					// A quoted literal stays as it is. This check runs before the operator checks.
 					if (expVal[0] == '\'')
-						selectNewVector.Add(expVal.Replace('\'', '"'));
+						selectNewVector.Add(expVal);
 					else if (expVal.ToUpper().Equals("**".ToUpper()))
 					{
 						createPowerFunction(selectNewVector, columnExpression, i, true);
@@ -3562,13 +3560,43 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					selectNewVector.Add(columnExpression[i]);
 				}
 			}
-			sc.ColumnExpression = selectNewVector;
+			sc.ColumnExpression = concatForMySQL(selectNewVector);
 			sc.setCloseBrace(CloseBrace);
 			sc.IsAS = isAS;
 			sc.EndsWith = endsWith;
 			if (sc != null && sc.AliasName == null)
 				sc.AliasName = aliasName;
 			return sc;
+		}
+
+		/// <summary>MySQL reads || as OR, so a || b || c becomes CONCAT(a, b, c).</summary>
+		internal static ArrayList concatForMySQL(ArrayList expression)
+		{
+			ArrayList args = new ArrayList(10);
+			SelectColumn arg = new SelectColumn();
+			arg.ColumnExpression = new ArrayList(10);
+			for (int i = 0; i < expression.Count; i++)
+			{
+				if ("||".Equals(expression[i]))
+				{
+					args.Add(arg);
+					arg = new SelectColumn();
+					arg.ColumnExpression = new ArrayList(10);
+				}
+				else
+					arg.ColumnExpression.Add(expression[i]);
+			}
+			if (args.Count == 0)
+				return expression;
+			args.Add(arg);
+			FunctionCalls concat = new FunctionCalls();
+			TableColumn name = new TableColumn();
+			name.setColumnName("CONCAT");
+			concat.FunctionName = name;
+			concat.FunctionArguments = args;
+			ArrayList result = new ArrayList(1);
+			result.Add(concat);
+			return result;
 		}
 		
 		/// <summary>Method to convert to string</summary>

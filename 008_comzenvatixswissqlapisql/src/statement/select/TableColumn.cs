@@ -503,12 +503,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			table_column.registerOverrideToString(override_to_string);
 			table_column.setOwnerName(OwnerName);
 			table_column.setTableName(TableName);
-			// A name starting with a single quote has every single quote replaced by a double
-			// quote, so 'abc' becomes "abc". The name must not be empty, as its first character is
-			// read.
+			// A name starting with a single quote is a literal and stays. The name must not be
+			// empty, as its first character is read.
 			if (ColumnName[0] == '\'')
 			{
-				table_column.setColumnName(ColumnName.Replace('\'', '"'));
+				table_column.setColumnName(ColumnName);
 			}
 			else if (ColumnName.ToUpper().Equals("DATE".ToUpper()) || ColumnName.ToUpper().Equals("SYSDATE".ToUpper()) || ColumnName.ToUpper().Equals("CURRENT DATE".ToUpper()))
 				table_column.setColumnName("CURRENT_DATE");
@@ -1082,7 +1081,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					table_column.EndPosition = null;
 				}
 				else
-					table_column.setColumnName(ColumnName.Replace('"', ' ').Trim());
+					table_column.setColumnName(ColumnName.Replace('"', '`'));
 			else
 				if (ColumnName.ToUpper().Equals("DATE".ToUpper()))
 					table_column.setColumnName("CURRENT_DATE");
@@ -1155,9 +1154,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 			// Replaces the table prefix with its alias from the FROM clause. When several items
 			// match, the last alias wins, but an item that matches with no alias stops the search
-			// and keeps the plain table name. This needs a non-null TableName whenever the FROM
-			// clause lists a table.
-			if (from_sqs != null)
+			// and keeps the plain table name. An unqualified column has nothing to replace.
+			if (from_sqs != null && TableName != null)
 			{
 
 				FromClause fromClause = from_sqs.FromClause;

@@ -478,11 +478,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					else if (columnExpression[i] is System.String)
 					{
 						resolveString = (System.String) columnExpression[i];
-                        // The reverse of the other targets: single-quoted tokens become
-                        // double-quoted. Only "**" becomes POWER here; "^" passes through.
+                        // Single-quoted literals stay. Only "**" becomes POWER here; "^" passes through.
                         if (resolveString[0] == '\'')
                         {
-                            tempArrayList.Add(resolveString.Replace('\'', '"'));
+                            tempArrayList.Add(resolveString);
                         }
 						else if (resolveString.ToUpper().Equals("**".ToUpper()))
 						{
@@ -1811,7 +1810,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						tempArrayList.Add(columnExpression[i]);
 					}
 				}
-				wc.ColumnExpression = tempArrayList;
+				wc.ColumnExpression = SelectColumn.concatForMySQL(tempArrayList);
 			}
 			wc.setCloseBrace(CloseBrace);
 			return wc;

@@ -24,7 +24,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 		private ReturningClause returningClause;
 		private UpdateLimitClause updateLimitClause;
 		private string withString, isolationLevel, topClause;
-		private bool returningWithoutInto = false;
 		private CommentClass commentObject;
 		private UserObjectContext objectContext = null;
 
@@ -268,19 +267,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 					case 10: updateClause.toTimesTen(); break;
 				}
 			}
-			if (hintClause != null)
-			{
-				switch (target)
-				{
-					case 1: hintClause.toOracle(); break;
-					case 2: hintClause.toSQLServer(); break;
-					case 3: hintClause.toDB2(); break;
-					case 4: hintClause.toPostgreSQL(); break;
-					case 5: hintClause.toMySQL(); break;
-					case 6: hintClause.toInformix(); break;
-					default: hintClause = null; break;
-				}
-			}
+			hintClause = convertHint(hintClause, target);
 			// The SET values and the WHERE columns read the table's column types through this
 			// statement, so they are converted before the table names change.
 			if (setClause != null)
@@ -320,39 +307,65 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				setFromStatement(whereExpression, this, null);
 				whereExpression = convertWhere(whereExpression, target);
 			}
-			if (tableExpression != null)
-			{
-				if (tableExpression.TableClauseList != null)
-					foreach (object table in tableExpression.TableClauseList)
-						if (table is TableClause)
-							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(((TableClause) table).TableObject, target);
-				switch (target)
-				{
-					case 1: tableExpression.toOracle(); break;
-					case 2: tableExpression.toMSSQLServer(); break;
-					case 3: tableExpression.toDB2(); break;
-					case 4: tableExpression.toPostgreSQL(); break;
-					case 5: tableExpression.toMySQL(); break;
-					case 6: tableExpression.toInformix(); break;
-					case 7: tableExpression.toSybase(); break;
-					case 8: tableExpression.toANSISQL(); break;
-					case 10: tableExpression.toTimesTen(); break;
-				}
-				if (tableExpression.TableClauseList != null)
-					foreach (object table in tableExpression.TableClauseList)
-						if (table is TableClause)
-							com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(((TableClause) table).TableObject, target);
-			}
+			convertTables(tableExpression, target);
 			if (fromClause != null)
 				fromClause = convertFrom(fromClause, target);
 			// RETURNING ... INTO is Oracle's; PostgreSQL returns the rows without INTO.
-			if (target == 4 && returningClause != null)
-				returningWithoutInto = true;
-			else if (target != 1)
+			if (target != 1 && target != 4)
 				returningClause = null;
+			else if (target == 4 && returningClause != null)
+				returningClause.into = null;
 			if (target == 5 && whereCurrentClause != null)
 				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("WHERE CURRENT OF is not supported by MySQL");
 			return ToString();
+		}
+
+		/// <summary>Converts the hint for the target; the targets without hints drop it.</summary>
+		internal static HintClause convertHint(HintClause hint, int target)
+		{
+			if (hint == null)
+				return null;
+			switch (target)
+			{
+				case 1: hint.toOracle(); break;
+				case 2: hint.toSQLServer(); break;
+				case 3: hint.toDB2(); break;
+				case 4: hint.toPostgreSQL(); break;
+				case 5: hint.toMySQL(); break;
+				case 6: hint.toInformix(); break;
+				default: return null;
+			}
+			return hint;
+		}
+
+		/// <summary>
+		/// Converts the table names for the target: [] quotes and the dbo owner go outside SQL
+		/// Server and Sybase.
+		/// </summary>
+		internal static void convertTables(TableExpression tableExpression, int target)
+		{
+			if (tableExpression == null)
+				return;
+			if (tableExpression.TableClauseList != null)
+				foreach (object table in tableExpression.TableClauseList)
+					if (table is TableClause)
+						com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(((TableClause) table).TableObject, target);
+			switch (target)
+			{
+				case 1: tableExpression.toOracle(); break;
+				case 2: tableExpression.toMSSQLServer(); break;
+				case 3: tableExpression.toDB2(); break;
+				case 4: tableExpression.toPostgreSQL(); break;
+				case 5: tableExpression.toMySQL(); break;
+				case 6: tableExpression.toInformix(); break;
+				case 7: tableExpression.toSybase(); break;
+				case 8: tableExpression.toANSISQL(); break;
+				case 10: tableExpression.toTimesTen(); break;
+			}
+			if (tableExpression.TableClauseList != null)
+				foreach (object table in tableExpression.TableClauseList)
+					if (table is TableClause)
+						com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(((TableClause) table).TableObject, target);
 		}
 
 		internal static WhereExpression convertWhere(WhereExpression where, int target)
@@ -482,7 +495,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				sb.Append("\n" + orderByStatement.ToString().Trim());
 			if (returningClause != null)
 			{
-				if (returningWithoutInto)
+				if (returningClause.into == null || returningClause.rhsVariableList == null || returningClause.rhsVariableList.Count == 0)
 				{
 					sb.Append("\nRETURNING ");
 					for (int i = 0; i < returningClause.lhsExpressionList.Count; i++)
