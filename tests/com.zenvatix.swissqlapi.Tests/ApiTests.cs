@@ -1,0 +1,24 @@
+using com.zenvatix.swissqlapi.sql.parser;
+using Xunit;
+
+namespace com.zenvatix.swissqlapi.Tests
+{
+    public class ApiTests
+    {
+        // An empty or comment-only piece (what SqlParser sends after a trailing ';') gives "";
+        // a wrong statement lets the parser's ParseException out.
+        [Theory]
+        [InlineData("")]
+        [InlineData("  -- only a comment")]
+        public void EmptyTextConvertsToNothing(string sql)
+        {
+            Assert.Equal("", new SwisSQLAPI(sql).convert(2));
+        }
+
+        [Fact]
+        public void WrongStatementThrowsParseException()
+        {
+            Assert.Throws<ParseException>(() => new SwisSQLAPI("SELECT FROM WHERE").convert(1));
+        }
+    }
+}
