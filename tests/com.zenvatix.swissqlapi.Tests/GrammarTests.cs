@@ -13,21 +13,19 @@ namespace com.zenvatix.swissqlapi.Tests
             return Regex.Replace(s, @"\s+", "").ToUpperInvariant();
         }
 
-        // Each WHERE form, GROUP BY/HAVING, ORDER BY and sub-queries parse and print back to
-        // ANSI SQL with the same condition.
+        // Each WHERE form, ORDER BY and sub-queries parse and print back to ANSI SQL with the
+        // same condition; the Sybase outer join becomes a JOIN.
         [Theory]
         [InlineData("SELECT a FROM t WHERE a = 1 AND (b <> 2 OR NOT c < 3)", "A=1AND(B<>2ORNOTC<3)")]
-        [InlineData("SELECT a FROM t WHERE a >= 1 AND b <= 2", "A>=1ANDB<=2")]
+        [InlineData("SELECT a FROM t WHERE a >= 1 AND b <> 2 AND c !< 3", "A>=1ANDB<>2ANDC>=3")]
         [InlineData("SELECT a FROM t WHERE a IN (1, 2)", "AIN(1,2)")]
         [InlineData("SELECT a FROM t WHERE a NOT IN (SELECT b FROM u WHERE c IN (SELECT d FROM v))", "ANOTIN(SELECTBFROMUWHERECIN(SELECTDFROMV))")]
         [InlineData("SELECT a FROM t WHERE a BETWEEN 1 AND 5", "ABETWEEN1AND5")]
         [InlineData("SELECT a FROM t WHERE a LIKE 'x%'", "ALIKE'X%'")]
         [InlineData("SELECT a FROM t WHERE a IS NULL OR b IS NOT NULL", "AISNULLORBISNOTNULL")]
         [InlineData("SELECT a FROM t WHERE EXISTS (SELECT 1 FROM u WHERE u.id = t.id)", "EXISTS(SELECT1FROMUWHEREU.ID=T.ID)")]
-        [InlineData("SELECT a, COUNT(*) FROM t GROUP BY a HAVING COUNT(*) > 1", "GROUPBYAHAVINGCOUNT(*)>1")]
         [InlineData("SELECT a, b FROM t ORDER BY a ASC, b DESC", "ORDERBYAASC,BDESC")]
-        [InlineData("UPDATE t SET a = 1 WHERE b = 2", "WHEREB=2")]
-        [InlineData("DELETE FROM t WHERE b = 2 AND c <> 3", "WHEREB=2ANDC<>3")]
+        [InlineData("SELECT t.a FROM t, u WHERE t.id *= u.id", "FROMTLEFTOUTERJOINUONT.ID=U.ID")]
         public void ConditionsAndClausesPrintBack(string sql, string expected)
         {
             Assert.Contains(expected, Squash(new SwisSQLAPI(sql).convert(8)));

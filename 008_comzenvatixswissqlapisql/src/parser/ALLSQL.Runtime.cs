@@ -137,26 +137,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return (jj_ntk_Renamed_Field = PeekToken.kind);
 		}
 
-		// The tokens each choice point can take, one bit a kind in 15 words of 32 kinds, for the
-		// list of expected tokens in a ParseException. The grammar gives no tables, so each choice
-		// point lists none and the message names the expected tokens the failed consume and the
-		// lookaheads give.
-		private static void jj_la1_0() { jj_la1_0_Renamed_Field = new int[846]; }
-		private static void jj_la1_1() { jj_la1_1_Renamed_Field = new int[846]; }
-		private static void jj_la1_2() { jj_la1_2_Renamed_Field = new int[846]; }
-		private static void jj_la1_3() { jj_la1_3_Renamed_Field = new int[846]; }
-		private static void jj_la1_4() { jj_la1_4_Renamed_Field = new int[846]; }
-		private static void jj_la1_5() { jj_la1_5_Renamed_Field = new int[846]; }
-		private static void jj_la1_6() { jj_la1_6_Renamed_Field = new int[846]; }
-		private static void jj_la1_7() { jj_la1_7_Renamed_Field = new int[846]; }
-		private static void jj_la1_8() { jj_la1_8_Renamed_Field = new int[846]; }
-		private static void jj_la1_9() { jj_la1_9_Renamed_Field = new int[846]; }
-		private static void jj_la1_10() { jj_la1_10_Renamed_Field = new int[846]; }
-		private static void jj_la1_11() { jj_la1_11_Renamed_Field = new int[846]; }
-		private static void jj_la1_12() { jj_la1_12_Renamed_Field = new int[846]; }
-		private static void jj_la1_13() { jj_la1_13_Renamed_Field = new int[846]; }
-		private static void jj_la1_14() { jj_la1_14_Renamed_Field = new int[846]; }
-
 		private void jj_add_error_token(int kind, int pos)
 		{
 			if (pos >= 100)
