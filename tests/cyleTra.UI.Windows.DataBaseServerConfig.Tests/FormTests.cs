@@ -83,12 +83,17 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig.Tests
             NaTela( f =>
             {
                 Campo<ComboBox>( f, "cmbTipoServidor" ).SelectedIndex = 5;
-                ComDialogos( () => Campo<Button>( f, "cmdLocalizarBD" ).PerformClick(), d =>
+                string[] caixas = ComDialogos( () => Campo<Button>( f, "cmdLocalizarBD" ).PerformClick(), d =>
                 {
-                    // The file dialog: type the path into its file name box and press Open.
-                    d.Controls.OfType<ComboBox>().Single( c => c.GetType() == typeof( ComboBox ) && !c.Text.Contains( "*.sdf" ) ).Text = sdf;
-                    d.Controls.OfType<Button>().Single( b => b.Text == "Open" ).PerformClick();
+                    // Mono's file dialog: go to the file's folder, type its name and press Open.
+                    Control pasta = d.Controls.Cast<Control>().Single( c => c.GetType().Name == "MWFFileView" );
+                    pasta.GetType().GetMethod( "ChangeDirectory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof( object ), typeof( string ) }, null )
+                        .Invoke( pasta, new object[] { null, Path.GetDirectoryName( sdf ) } );
+                    d.Controls.OfType<ComboBox>().Single( c => c.GetType() == typeof( ComboBox ) && !c.Text.Contains( "*.sdf" ) ).Text = Path.GetFileName( sdf );
+                    Button abrir = d.Controls.OfType<Button>().Single( b => b.Text == "Open" );
+                    d.BeginInvoke( new Action( abrir.PerformClick ) );
                 } );
+                Assert.Empty( caixas );
                 Assert.Equal( sdf, Campo<TextBox>( f, "txtNomeServidor" ).Text );
             } );
         }
@@ -238,12 +243,13 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig.Tests
         }
 
         /// <summary>
-        /// Runs the action; each modal dialog it opens is handed to responde (by default: noted as
-        /// "caption: text" when a message box, and closed). Returns the notes.
+        /// Runs the action; a message box it opens is noted as "caption: text" and closed, another
+        /// dialog is handed once to responde, else closed. Returns the notes.
         /// </summary>
         private static string[] ComDialogos( Action acao, Action<Form> responde = null )
         {
             List<string> caixas = new List<string>();
+            List<Form> respondidos = new List<Form>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += ( s, e ) =>
             {
@@ -252,8 +258,11 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig.Tests
                     FieldInfo texto = d.GetType().GetField( "msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance );
                     if ( texto != null )
                         caixas.Add( d.Text + ": " + texto.GetValue( d ) );
-                    if ( responde != null )
+                    if ( texto == null && responde != null && !respondidos.Contains( d ) )
+                    {
+                        respondidos.Add( d );
                         responde( d );
+                    }
                     else
                         d.Close();
                 }
