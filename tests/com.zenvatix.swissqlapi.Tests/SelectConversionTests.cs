@@ -40,9 +40,31 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT CASE WHEN a = 1 THEN 'x' ELSE 'y' END AS k FROM t", 2, "SELECTCASEWHENA=1THEN'X'ELSE'Y'ENDASKFROMT")]
         [InlineData("SELECT 1", 1, "SELECT1FROMDUAL")]
         [InlineData("SELECT SYSDATE FROM dual", 2, "SELECTGETDATE()")]
+        // Mended faults: each output is valid SQL of its target.
+        [InlineData("SELECT 'x' AS k FROM t", 8, "SELECT'X'AS\"K\"FROMT")]
+        [InlineData("SELECT a FROM t LIMIT 10 OFFSET 20", 4, "SELECTAFROMTLIMIT10OFFSET20")]
+        [InlineData("SELECT TOP 5 a FROM t ORDER BY a", 8, "SELECTAFROMTORDERBYAFETCHFIRST5ROWSONLY")]
+        [InlineData("SELECT a || b AS n FROM t WHERE a || 'x' = b", 5, "SELECTCONCAT(A,B)ASNFROMTWHERECONCAT(A,'X')=B")]
+        [InlineData("SELECT ROW_NUMBER() OVER (PARTITION BY g ORDER BY a) FROM t", 2, "SELECTROW_NUMBER()OVER(PARTITIONBYGORDERBYA)FROMT")]
+        [InlineData("SELECT COUNT(*) OVER () FROM t", 1, "SELECTCOUNT(*)OVER()FROMT")]
+        [InlineData("SELECT a FROM t", 10, "SELECTAFROMT")]
+        [InlineData("SELECT [my tab].[my col] FROM t", 5, "SELECT`MYTAB`.`MYCOL`FROMT")]
+        [InlineData("SELECT MONTH(d) FROM t", 4, "SELECTDATE_PART('MONTH',D)FROMT")]
+        [InlineData("SELECT IFNULL(a, 0) FROM t", 2, "SELECTCOALESCE(A,0)FROMT")]
+        [InlineData("SELECT CURRENT_DATE FROM t", 2, "SELECTGETDATE()FROMT")]
+        [InlineData("SELECT a, (SELECT MAX(b) FROM u) AS m FROM t", 5, "SELECTA,(SELECTMAX(B)FROMU)ASMFROMT")]
+        [InlineData("SELECT TRUNC(n, 1) FROM t", 4, "SELECTTRUNC(CAST(NASNUMERIC),1)FROMT")]
+        [InlineData("SELECT e.a FROM t e LEFT JOIN u m ON e.id = m.id WHERE m.id IS NULL", 2, "SELECTE.AFROMTELEFTJOINUMONE.ID=M.IDWHEREM.IDISNULL")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // The cast that POWER gets keeps its blank before AS, which Squash would hide.
+        [Fact]
+        public void PowerCastKeepsItsBlank()
+        {
+            Assert.Contains("CAST(a AS FLOAT)", new SwisSQLAPI("SELECT POWER(a, 2) FROM t").convert(2));
         }
     }
 }

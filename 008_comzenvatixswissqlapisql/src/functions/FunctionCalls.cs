@@ -535,7 +535,8 @@ namespace com.zenvatix.swissqlapi.sql.functions
                     {
                         TableColumn functionName = fcs.FunctionName;
                         // Only unqualified, non-empty names that are not SQL Server system
-                        // functions get an owner. Built-ins must stay unprefixed.
+                        // functions get an owner. Built-ins, and window functions (OVER), must
+                        // stay unprefixed.
                         if (over == null && functionName.getTableName() == null && functionName.getColumnName() != null && !functionName.getColumnName().Equals("") && !isSQLServerSystemFunction(functionName.getColumnName().ToLower()))
                         {
                             // The owner comes from slot 2 of SwisSQLAPI.objectsOwnerName. When
@@ -1423,7 +1424,8 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 if (over != null)
                     value.Append(" " + over);
                 // The window part is written in parentheses after OVER. PARTITION BY comes before
-                // ORDER BY when both exist. A partition alone is prefixed with a space.
+                // ORDER BY when both exist. A partition alone, or an empty window, is prefixed
+                // with a space.
                 if (orderByStatement != null)
                     if (partitionBy != null)
                         value.Append("(" + partitionBy + " " + orderByStatement.ToString() + ")");
@@ -1431,6 +1433,8 @@ namespace com.zenvatix.swissqlapi.sql.functions
                         value.Append("(" + orderByStatement.ToString() + ")");
                 else if (partitionBy != null)
                     value.Append(" (" + partitionBy + ")");
+                else if (over != null)
+                    value.Append(" ()");
                 if (divisionBy31 != null)
                     value.Append(" " + divisionBy31);
             }

@@ -58,7 +58,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			tc.setColumnName("CAST");
 			// The cast text is built by string concatenation, so it relies on the argument's
 			// ToString giving the SQL text of the converted base.
-			castArg.Add(functionArguments[0] + "AS FLOAT");
+			castArg.Add(functionArguments[0] + " AS FLOAT");
 			fcCast.FunctionArguments=castArg;
 			fcCast.FunctionName=tc;
 			// The base is swapped for the CAST call only after conversion, so the cast wraps
@@ -124,7 +124,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			tc.setOwnerName(functionName.getOwnerName());
 			tc.setTableName(functionName.getTableName());
 			tc.setColumnName("CAST");
-			castArg.Add(functionArguments[0] + "AS FLOAT");
+			castArg.Add(functionArguments[0] + " AS FLOAT");
 			fcCast.FunctionArguments=castArg;
 			fcCast.FunctionName=tc;
 			functionArguments[0] = fcCast;

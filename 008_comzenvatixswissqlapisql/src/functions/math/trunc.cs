@@ -865,10 +865,10 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			t1.setColumnName("CAST");	
 			
 			FunctionCalls f = new FunctionCalls();
-			// The first argument is cast to FLOAT before TRUNC is applied, giving TRUNC(CAST(x AS
-			// FLOAT), ...). The CAST keeps the owner and table qualifiers of the original function
-			// name.
-			String castExpression = new StringBuilder(funArgumentOne + " AS FLOAT").ToString();   
+			// The first argument is cast to NUMERIC before TRUNC is applied, giving TRUNC(CAST(x AS
+			// NUMERIC), ...), the form that also takes a digit count. The CAST keeps the owner and
+			// table qualifiers of the original function name.
+			String castExpression = new StringBuilder(funArgumentOne + " AS NUMERIC").ToString();   
 			ArrayList castFunArgs = new ArrayList(10);
 			castFunArgs.Add(castExpression);
 			

@@ -327,8 +327,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					{
 						var column = so.getColumnName();
 						// Column names are bracket-quoted by the keyword list, except in SELECT
-						// ... FROM DUAL and for the USER pseudo-column.
-						if ((column.Trim().Length > 0) && !FROM_DUAL && !(column.Trim().ToUpper().Equals("USER".ToUpper())))
+						// ... FROM DUAL and for the pseudo-columns that toMSSQLServerSelect maps.
+						if ((column.Trim().Length > 0) && !FROM_DUAL && System.Array.IndexOf(new string[] { "USER", "CURRENT_DATE", "CURRENT_USER", "SYSTEM_USER" }, column.Trim().ToUpper()) == -1)
 						{
 							column = CustomizeUtil.objectNamesToBracedIdentifier(column, keywords, null);
 						}
@@ -3506,8 +3506,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				}
 				else if (columnExpression[i] is SelectQueryStatement)
 				{
-					// MySQL output rejects scalar subqueries in the select list.
-					throw new ConvertException("Conversion failure.. Subquery can't be supported in column expression");
+					selectNewVector.Add(((SelectQueryStatement) columnExpression[i]).toMySQLSelect());
 				}
 				else if (columnExpression[i] is System.String)
 				{

@@ -1050,7 +1050,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				{
 					TableName = TableName.Substring(1, (TableName.Length - 1) - (1));
 					if (TableName.IndexOf(' ') != - 1)
-						TableName = "\"" + TableName + "\"";
+						TableName = "`" + TableName + "`";
 				}
 			if (ColumnName != null)
 				if (ColumnName.StartsWith("[") && ColumnName.EndsWith("]"))
@@ -1064,7 +1064,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				{
 					OwnerName = OwnerName.Substring(1, (OwnerName.Length - 1) - (1));
 					if (OwnerName.IndexOf(' ') != - 1)
-						OwnerName = "\"" + OwnerName + "\"";
+						OwnerName = "`" + OwnerName + "`";
 				}
 			table_column.setOwnerName(OwnerName);
 			table_column.setTableName(TableName);

@@ -799,6 +799,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				newWhereExpression.Operator = newOperators;
 			}
 			ArrayList newWhereItems = new ArrayList(10);
+			bool outerJoinItems = false;
             for (int i = 0; i < whereItems.Count; i++)
             {
                 if (whereItems[i] == null)
@@ -920,6 +921,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                     //the columns having outer join syntax are added as well
                     else if (!SwisSQLAPI.MSSQLSERVER_THETA)
                     {
+                        outerJoinItems = true;
                         newWhereItems.Add(null);
                         if (i != 0)
                         {
@@ -963,8 +965,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             {
                 setNewFromClauseWithANSIJoin(to_sqs, from_sqs, DB_MSSQL, newWhereExpression);
                 // Items left in WHERE that have only a left side are pulled into the join
-                // condition built here.
-                addWhereExpToANSIJOIN(to_sqs, newWhereExpression);
+                // condition built here from outer-join items; joins written as such keep them.
+                if (outerJoinItems)
+                    addWhereExpToANSIJOIN(to_sqs, newWhereExpression);
             }
             return newWhereExpression;
 		}
