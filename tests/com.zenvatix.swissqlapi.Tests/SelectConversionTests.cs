@@ -55,6 +55,10 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT a, (SELECT MAX(b) FROM u) AS m FROM t", 5, "SELECTA,(SELECTMAX(B)FROMU)ASMFROMT")]
         [InlineData("SELECT TRUNC(n, 1) FROM t", 4, "SELECTTRUNC(CAST(NASNUMERIC),1)FROMT")]
         [InlineData("SELECT e.a FROM t e LEFT JOIN u m ON e.id = m.id WHERE m.id IS NULL", 2, "SELECTE.AFROMTELEFTJOINUMONE.ID=M.IDWHEREM.IDISNULL")]
+        [InlineData("SELECT a FROM t LIMIT 10, 5", 8, "SELECTAFROMTOFFSET10ROWSFETCHFIRST5ROWSONLY")]
+        [InlineData("SELECT TOP 3 a FROM t UNION SELECT TOP 5 b FROM u ORDER BY a", 4, "(SELECTAFROMTLIMIT3)UNION(SELECTBFROMULIMIT5)ORDERBYA")]
+        [InlineData("SELECT TOP 3 a FROM t UNION SELECT TOP 5 b FROM u", 8, "(SELECTAFROMTFETCHFIRST3ROWSONLY)UNION(SELECTBFROMUFETCHFIRST5ROWSONLY)")]
+        [InlineData("SELECT YEAR(d) FROM t", 2, "SELECTYEAR(D)FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

@@ -46,6 +46,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		private string withString;
 		private string openBrace;
 		private string closeBrace;
+		private bool inSetOperation;
+		private bool branchRowLimit;
 		private string generalComments;
 		private int sybaseTopRowCount;
 		private int sqlDialect;
@@ -455,6 +457,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				to_sqs.withString = withString;
 				to_sqs.isolationLevel = isolationLevel;
 			}
+			// A TOP or ROWNUM in a branch of a set operation limits that branch alone, so the row
+			// limit it gives prints inside the branch's brackets.
+			to_sqs.branchRowLimit = (setOperatorClause != null || inSetOperation) && limitClause == null && fetchClause == null
+				&& (to_sqs.fetchClause != null || (to_sqs.limitClause != null && to_sqs.limitClause.ToString().Trim().Length > 0));
 			return to_sqs;
 		}
 
@@ -554,6 +560,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		private SetOperatorClause convertSetOperator(SetOperatorClause clause, SelectQueryStatement to_sqs, int database)
 		{
+			if (clause.SelectQueryStatement != null)
+				clause.SelectQueryStatement.inSetOperation = true;
 			switch (database)
 			{
 				case 1: return clause.toOracleSelect(to_sqs, this);
@@ -585,8 +593,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		}
 
 		/// <summary>
-		/// ANSI takes the standard FETCH FIRST n ROWS ONLY that the DB2 form writes; a LIMIT with
-		/// an offset, which that form would drop, stays as it is.
+		/// ANSI takes the standard FETCH FIRST n ROWS ONLY that the DB2 form writes, after an
+		/// OFFSET n ROWS when the LIMIT has an offset.
 		/// </summary>
 		private LimitClause convertLimit(LimitClause clause, SelectQueryStatement to_sqs, int database)
 		{
@@ -595,7 +603,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				case 1: return clause.toOracleSelect(to_sqs, this);
 				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
 				case 3: return clause.toDB2Select(to_sqs, this);
-				case 8: return clause.OffSetStart == null ? clause.toDB2Select(to_sqs, this) : clause;
+				case 8:
+					LimitClause offset = clause.toDB2Select(to_sqs, this);
+					if (clause.OffSetStart != null)
+						offset = new LimitClause { OffSetClause = "OFFSET", OffSetStart = clause.OffSetStart + " ROWS" };
+					return offset;
 				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
 				case 5: return clause.toMySQLSelect(to_sqs, this);
 				case 6: return clause.toInformixSelect(to_sqs, this);
@@ -652,6 +664,20 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			}
 		}
 
+		private void appendRowLimit(StringBuilder sb)
+		{
+			if (limitClause != null && limitClause.ToString().Trim().Length > 0)
+			{
+				newLine(sb);
+				sb.Append(limitClause.ToString().Trim());
+			}
+			if (fetchClause != null)
+			{
+				newLine(sb);
+				sb.Append(fetchClause.ToString());
+			}
+		}
+
 		private static void newLine(StringBuilder sb)
 		{
 			sb.Append("\n");
@@ -661,7 +687,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		/// <summary>
 		/// Prints the clauses in SQL order, each on a new line at the current indentation. The
-		/// closing bracket of a bracketed select comes before its set operator.
+		/// closing bracket of a bracketed select comes before its set operator, and a branch's own
+		/// row limit before that bracket.
 		/// </summary>
 		public override string ToString()
 		{
@@ -673,8 +700,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			}
 			if (commentObj != null && commentObj.ToString().Length > 0)
 				sb.Append(commentObj.ToString().Trim() + " ");
-			if (openBrace != null)
-				sb.Append(openBrace);
+			if (openBrace != null || branchRowLimit)
+				sb.Append(openBrace ?? "(");
 			if (selectStatement != null)
 			{
 				selectStatement.ObjectContext = context;
@@ -719,8 +746,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				newLine(sb);
 				sb.Append(havingStatement.ToString().TrimEnd());
 			}
-			if (closeBrace != null)
-				sb.Append(closeBrace);
+			if (branchRowLimit)
+				appendRowLimit(sb);
+			if (closeBrace != null || branchRowLimit)
+				sb.Append(closeBrace ?? ")");
 			if (setOperatorClause != null)
 			{
 				setOperatorClause.ObjectContext = context;
@@ -736,16 +765,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					sb.Append(orderBy.Trim());
 				}
 			}
-			if (limitClause != null && limitClause.ToString().Trim().Length > 0)
-			{
-				newLine(sb);
-				sb.Append(limitClause.ToString().Trim());
-			}
-			if (fetchClause != null)
-			{
-				newLine(sb);
-				sb.Append(fetchClause.ToString());
-			}
+			if (!branchRowLimit)
+				appendRowLimit(sb);
 			if (forUpdateStatement != null)
 			{
 				newLine(sb);
