@@ -1085,9 +1085,9 @@ namespace cyleTra.UI.Windows.IDE
 				}
 
 				TemplateExecute E = new TemplateExecute((frmMain)MdiParent);
-				// The greedy match strips everything up to the last backslash, e.g. "C:\t\a.ndt"
-				// gives "a.ndt".
-				string arq = System.Text.RegularExpressions.Regex.Replace(cecCodigo.FileName, @"^.*\\", "");
+				// The greedy match strips everything up to the last backslash or slash, e.g.
+				// "C:\t\a.ndt" or "/t/a.ndt" gives "a.ndt".
+				string arq = System.Text.RegularExpressions.Regex.Replace(cecCodigo.FileName, @"^.*[\\/]", "");
 				string path = System.IO.Path.Combine(Application.StartupPath, arq);
 
 				// Copies into the startup folder, overwriting any earlier copy. ExecuteTemplate

@@ -163,7 +163,6 @@ namespace Fireball.Windows.Forms
 			}
 			Saved = false;
 			OnTextChanged(EventArgs.Empty);
-			OnCaretChange();
 		}
 
 		protected virtual void OnCaretChange()
@@ -198,11 +197,11 @@ namespace Fireball.Windows.Forms
 			Save();
 		}
 
-		public void Undo() { _document.Undo(); }
-		public void Redo() { _document.Redo(); }
-		public void Cut() { Box.Cut(); }
+		public void Undo() { _document.Undo(); OnCaretChange(); }
+		public void Redo() { _document.Redo(); OnCaretChange(); }
+		public void Cut() { Box.Cut(); OnCaretChange(); }
 		public void Copy() { Box.Copy(); }
-		public void Paste() { Box.Paste(); }
+		public void Paste() { Box.Paste(); OnCaretChange(); }
 		public void SelectAll() { Box.SelectAll(); OnCaretChange(); }
 
 		/// <summary>Deletes the selection, or the character after the caret when nothing is selected.</summary>
@@ -211,6 +210,7 @@ namespace Fireball.Windows.Forms
 			if (Box.ReadOnly) return;
 			if (Box.SelectionLength == 0 && Box.SelectionStart < Box.Text.Length) Box.SelectionLength = 1;
 			Box.SelectedText = "";
+			OnCaretChange();
 		}
 
 		/// <summary>Puts the caret at the start of the given line (1-based, as servers number them).</summary>
@@ -304,7 +304,7 @@ namespace Fireball.Windows.Forms
 			lblSubstituir.AutoSize = true;
 			txtLocalizar.SetBounds(100, 8, 170, 20);
 			txtSubstituir.SetBounds(100, 36, 170, 20);
-			cmdProxima.Text = "Localizar &próxima";
+			cmdProxima.Text = "&Próxima";
 			cmdProxima.SetBounds(276, 6, 100, 24);
 			cmdSubstituir.Text = "&Substituir";
 			cmdSubstituir.SetBounds(276, 34, 100, 24);

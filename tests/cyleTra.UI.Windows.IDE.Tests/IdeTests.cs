@@ -1,0 +1,271 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using cyleTra.BO.Base.Domain;
+using cyleTra.Data;
+using Fireball.Windows.Forms;
+using Xunit;
+using static cyleTra.BO.Base.Constants;
+
+namespace cyleTra.UI.Windows.IDE.Tests
+{
+    /// <summary>The IDE's jobs, each from its main window under Xvfb.</summary>
+    public class IdeTests : Apoio
+    {
+        private static CodeEditorControl Editor(frmCodeEditor e)
+        {
+            return Campo<CodeEditorControl>(e, "cecCodigo");
+        }
+
+        /// <summary>A click on a toolbar button, as the mouse gives it (Mono's PerformClick skips ItemClicked).</summary>
+        private static void Clica(ToolStrip barra, string botao)
+        {
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(barra, new object[] { new ToolStripItemClickedEventArgs(barra.Items[botao]) });
+        }
+
+        private static void Executa(frmMain main, ToolStripMenuItem comando)
+        {
+            main.LimpaSaida();
+            string caixas = string.Join("\n", ComDialogos(() => comando.PerformClick()));
+            Assert.True(caixas == "", caixas);
+            Espera(() => main.m_outputWindow.Text.Contains("Fim da execução"));
+        }
+
+        [Theory]
+        [InlineData(vsDataBase.PostgreSQL)]
+        [InlineData(vsDataBase.MySQL)]
+        [InlineData(vsDataBase.Firebird)]
+        public void A_query_runs_on_the_configured_database_and_shows_rows_and_count(vsDataBase banco)
+        {
+            Banco(banco);
+            new Query().ExecuteCommandNoQuery("CREATE TABLE cliente (id INTEGER, nome VARCHAR(20))");
+            foreach (string nome in new[] { "Ana", "Bia", "Caio" })
+                new Query().ExecuteCommandNoQuery("INSERT INTO cliente (id, nome) VALUES (" + (nome.Length + nome[0]) + ", '" + nome + "')");
+
+            NaTela(main =>
+            {
+                main.ConectarBD();
+                frmCodeEditor e = main.NovaConsulta();
+                e.TextoEditor = "SELECT nome FROM cliente ORDER BY nome";
+                Executa(main, main.mnuExecutarConsulta);
+
+                DataGridView grade = Campo<DataGridView>(e, "grdResult");
+                Assert.Equal("Ana Bia Caio", string.Join(" ", grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)));
+                Assert.Equal("3 linha(s)", Campo<StatusStrip>(e, "stbQuery").Items["sslRowsAfected"].Text);
+            });
+        }
+
+        [Fact]
+        public void Each_dialect_button_shows_the_translation_read_only_and_standard_sql_restores_the_text()
+        {
+            const string sql = "SELECT nome FROM cliente WHERE id = 1";
+            NaTela(main =>
+            {
+                frmCodeEditor e = main.NovaConsulta();
+                e.TextoEditor = sql;
+                ToolStrip barra = Campo<ToolStrip>(e, "tlbCode");
+                foreach (var d in new[] { ("tsbSqlServer", Providers.SqlServer), ("tsbOracle", Providers.Oracle), ("tsbMySql", Providers.MySql), ("tsbPostgreSql", Providers.PostgreSql), ("tsbAnsi", Providers.Ansi) })
+                {
+                    Clica(barra, d.Item1);
+                    Assert.Equal(SqlParser.Convert(d.Item2, sql), e.TextoEditor);
+                    Assert.True(Editor(e).ReadOnly);
+                }
+                Clica(barra, "tsbSqlPadrao");
+                Assert.Equal(sql, e.TextoEditor);
+                Assert.False(Editor(e).ReadOnly);
+            });
+        }
+
+        [Fact]
+        public void A_sql_file_opens_as_a_script_and_is_edited_commented_saved_and_saved_as()
+        {
+            string a = Path.Combine(Dir, "a.sql"), b = Path.Combine(Dir, "b.sql");
+            File.WriteAllText(a, "SELECT 1");
+            NaTela(main =>
+            {
+                frmCodeEditor e = main.AbrirArquivo(a);
+                Assert.Equal(frmCodeEditor.ModoEditor.ScriptSql, e.Modo);
+                Assert.Equal("SELECT 1", e.TextoEditor);
+
+                e.TextoEditor = "SELECT 2";
+                main.mnuComentarCodigo.PerformClick();
+                main.mnuSalvar.PerformClick();
+                Assert.Equal("--SELECT 2", File.ReadAllText(a));
+
+                ComDialogos(() => main.mnuSalvarComo.PerformClick(), d =>
+                {
+                    Todos(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = b;
+                    ((Button)d.AcceptButton).PerformClick();
+                });
+                Assert.Equal(b, e.NomeArquivo);
+                Assert.Equal("--SELECT 2", File.ReadAllText(b));
+            });
+        }
+
+        [Fact]
+        public void A_sql_script_file_runs_each_of_its_commands()
+        {
+            Banco(vsDataBase.PostgreSQL);
+            string arquivo = Path.Combine(Dir, "script.sql");
+            File.WriteAllText(arquivo, "CREATE TABLE t (id INTEGER);\nINSERT INTO t VALUES (1);\nGO\nINSERT INTO t VALUES (2);\n");
+            NaTela(main =>
+            {
+                main.ConectarBD();
+                main.AbrirArquivo(arquivo);
+                Executa(main, main.mnuExecutarCodigo);
+            });
+            Assert.Equal(2L, new Query().ExecuteCommandDataSet("SELECT COUNT(*) FROM t", false).Tables[0].Rows[0][0]);
+        }
+
+        [Fact]
+        public void The_script_is_split_on_go_lines_semicolons_outside_quotes_and_firebird_set_term()
+        {
+            string arquivo = Path.Combine(Dir, "s.sql");
+            File.WriteAllText(arquivo, "INSERT INTO t VALUES ('a;b');\n-- só comentário\nGO\nSET TERM ^ ;\nCREATE TRIGGER x FOR t BEFORE INSERT AS BEGIN NEW.id = 1; END^\nSET TERM ; ^\nDROP TABLE t;");
+            Assert.Equal(new[] { "INSERT INTO t VALUES ('a;b')", "CREATE TRIGGER x FOR t BEFORE INSERT AS BEGIN NEW.id = 1; END", "DROP TABLE t" },
+                new ScriptSql { NomeArquivo = arquivo }.ProcessaArquivo());
+        }
+
+        [Fact]
+        public void A_template_opens_in_template_mode_and_writes_one_file_per_entity()
+        {
+            string modelo = Path.Combine(Dir, "classe.ndt");
+            File.WriteAllText(modelo, "<Modelo arquivo=\"Gerado/{Classe}.txt\">{Autor}: {NamespaceClasseBasica}.{Classe}<Colunas> {Coluna}:{Tipo}</Colunas></Modelo>");
+            File.WriteAllText(Path.ChangeExtension(modelo, ".ndti"), "<Parametros><add key=\"Autor\" value=\"Teste\" /></Parametros>");
+            NaTela(main =>
+            {
+                frmCodeEditor e = main.AbrirArquivo(modelo);
+                Assert.Equal(frmCodeEditor.ModoEditor.Modelo, e.Modo);
+                Executa(main, main.mnuExecutarCodigo);
+                Assert.Contains("2 arquivo(s) gerado(s).", main.m_outputWindow.Text);
+            });
+            // The editor copies the template beside the program, where the files are generated.
+            string gerado = File.ReadAllText(Path.Combine(Application.StartupPath, "Gerado", "Cliente.txt"));
+            Directory.Delete(Path.Combine(Application.StartupPath, "Gerado"), true);
+            File.Delete(Path.Combine(Application.StartupPath, "classe.ndt"));
+            File.Delete(Path.Combine(Application.StartupPath, "classe.ndti"));
+            Assert.StartsWith("Teste: Exemplo.BO.Cliente ID:Int32 Nome:String", gerado);
+        }
+
+        [Fact]
+        public void Options_load_and_save_the_namespaces_and_keep_the_solution_title_and_version()
+        {
+            NaTela(main =>
+            {
+                using (frmOptions f = new frmOptions())
+                {
+                    f.Show();
+                    Assert.Equal("Exemplo.BO", Campo<TextBox>(f, "txtNamespaceClasseBasica").Text);
+                    Campo<TextBox>(f, "txtNamespaceClasseBasica").Text = "Outro.BO";
+                    Campo<TextBox>(f, "txtPrefixoRemoverEntidade").Text = "Tb";
+                    Campo<Button>(f, "cmdOK").PerformClick();
+                }
+                using (frmOptions f = new frmOptions())
+                {
+                    f.Show();
+                    Assert.Equal("Tb", Campo<TextBox>(f, "txtPrefixoRemoverEntidade").Text);
+                    Campo<TextBox>(f, "txtPrefixoRemoverEntidade").Text = "";
+                    Campo<Button>(f, "cmdOK").PerformClick();
+                }
+            });
+            DomainInfo info = new DomainInfo().GetDomainInfo();
+            Assert.Equal("Outro.BO Exemplo 1.0.0.0", info.SolutionClasseBasica + " " + info.SolutionTitle + " " + info.Version);
+        }
+
+        [Fact]
+        public void The_database_server_dialog_loads_and_saves_the_settings()
+        {
+            NaTela(main =>
+            {
+                using (frmDataBaseServerConfig f = new frmDataBaseServerConfig())
+                {
+                    f.Show();
+                    Assert.Equal("127.0.0.1", Campo<TextBox>(f, "txtNomeServidor").Text);
+                    Campo<TextBox>(f, "txtNomeBD").Text = "outro";
+                    Campo<Button>(f, "cmdOK").PerformClick();
+                }
+            });
+            Assert.Equal("outro", DataBaseConfig.GetDataBaseName());
+        }
+
+        [Fact]
+        public void Choosing_a_domain_folder_needs_its_domain_file()
+        {
+            string outra = Directory.CreateDirectory(Path.Combine(Dir, "outra")).FullName + Path.DirectorySeparatorChar;
+            Assert.False(General.DefineDominio(outra));
+            foreach (string f in Directory.GetFiles(Dir))
+                File.Copy(f, outra + Path.GetFileName(f));
+            Assert.True(General.DefineDominio(outra));
+            Assert.StartsWith(outra, Files.GetDataBaseConfigFile());
+        }
+
+        [Fact]
+        public void A_default_data_row_is_added_and_edited_and_saved_in_the_domain_file()
+        {
+            NaTela(main =>
+            {
+                Form f = main.DadosPadroes();
+                Controle<ComboBox>(f, "cmbEntidade").SelectedItem = "Cliente";
+                ComDialogos(() => Controle<Button>(f, "cmdNovo").PerformClick(), d =>
+                {
+                    Controle<TextBox>(d, "txtID").Text = "2";
+                    Controle<TextBox>(d, "txtNome").Text = "Maria";
+                    Controle<Button>(d, "btnSalvarFechar").PerformClick();
+                });
+                DataGridView grade = Controle<DataGridView>(f, "grdDados");
+                Assert.Equal(2, grade.RowCount);
+                grade.CurrentCell = grade.Rows[1].Cells[0];
+                ComDialogos(() => Controle<Button>(f, "cmdAlterar").PerformClick(), d =>
+                {
+                    Assert.Equal("Maria", Controle<TextBox>(d, "txtNome").Text);
+                    Controle<TextBox>(d, "txtNome").Text = "Maria Silva";
+                    Controle<Button>(d, "btnSalvarFechar").PerformClick();
+                });
+            });
+            string dados = File.ReadAllText(Files.GetSystemDefaultDataFile());
+            Assert.Contains("<Nome>Maria Silva</Nome>", dados);
+            Assert.Contains("<Nome>Consumidor</Nome>", dados);
+        }
+
+        [Fact]
+        public void The_edit_commands_change_the_editor_text()
+        {
+            NaTela(main =>
+            {
+                frmCodeEditor e = main.NovaConsulta();
+                CodeEditorControl c = Editor(e);
+                e.TextoEditor = "abc def abc";
+
+                main.mnuLocalizar.PerformClick();
+                FindReplaceForm busca = Application.OpenForms.OfType<FindReplaceForm>().Single();
+                busca.txtLocalizar.Text = "def";
+                busca.cmdProxima.PerformClick();
+                Assert.Equal("def", c.Selection.Text);
+
+                main.mnuSubstituir.PerformClick();
+                busca.txtLocalizar.Text = "abc";
+                busca.txtSubstituir.Text = "xyz";
+                busca.cmdSubstituirTudo.PerformClick();
+                Assert.Equal("xyz def xyz", c.Document.Text);
+
+                main.mnuDesfazer.PerformClick();
+                Assert.Equal("xyz def abc", c.Document.Text);
+                main.mnuRepetir.PerformClick();
+                Assert.Equal("xyz def xyz", c.Document.Text);
+
+                main.mnuSelecionarTudo.PerformClick();
+                main.mnuRecortar.PerformClick();
+                Assert.Equal("", c.Document.Text);
+                main.mnuColar.PerformClick();
+                main.mnuColar.PerformClick();
+                Assert.Equal("xyz def xyzxyz def xyz", c.Document.Text);
+                main.mnuSelecionarTudo.PerformClick();
+                main.mnuCopiar.PerformClick();
+                main.mnuExcluir.PerformClick();
+                Assert.Equal("", c.Document.Text);
+            });
+        }
+    }
+}
