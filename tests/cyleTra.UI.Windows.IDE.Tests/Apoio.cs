@@ -81,6 +81,8 @@ namespace cyleTra.UI.Windows.IDE.Tests
         /// <summary>Runs the job with the IDE's main window open, on a UI thread of its own.</summary>
         protected static void NaTela(Action<frmMain> job)
         {
+            // Mono's file dialogs fall back to the desktop folder, and report it when it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Exception erro = null;
             Thread t = new Thread(() =>
             {
