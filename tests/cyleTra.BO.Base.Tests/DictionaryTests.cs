@@ -4,12 +4,13 @@ using System.Data;
 using System.Linq;
 using cyleTra.BO.Base.Domain;
 using cyleTra.BO.Info;
+using cyleTra.Tests;
 using Xunit;
 using static cyleTra.BO.Base.Constants;
 
 namespace cyleTra.BO.Base.Tests
 {
-    public class DictionaryTests : TestDomain
+    public class DictionaryTests : Banco
     {
         [Fact]
         public void Entities()

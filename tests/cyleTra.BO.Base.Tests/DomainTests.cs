@@ -4,12 +4,13 @@ using System.IO;
 using System.Linq;
 using cyleTra.BO.Base.Config;
 using cyleTra.BO.Base.Domain;
+using cyleTra.Tests;
 using Xunit;
 using static cyleTra.BO.Base.Constants;
 
 namespace cyleTra.BO.Base.Tests
 {
-    public class DomainTests : TestDomain
+    public class DomainTests : Banco
     {
         [Fact]
         public void SettingsFileIsReadAndWritten()

@@ -1,14 +1,14 @@
 using System;
 using System.Data;
-using System.IO;
 using cyleTra.BO.Base.Domain;
 using cyleTra.BO.Base.Sql;
+using cyleTra.Tests;
 using Xunit;
 using static cyleTra.BO.Base.Constants;
 
 namespace cyleTra.BO.Base.Tests
 {
-    public class SqlTests : TestDomain
+    public class SqlTests : Banco
     {
         [Fact]
         public void SqlTypePerEngine()
@@ -52,35 +52,27 @@ namespace cyleTra.BO.Base.Tests
         [Fact]
         public void CreateScriptPostgreSql()
         {
-            Db.Run("runuser", "-u postgres -- psql -q -v ON_ERROR_STOP=1", "DROP DATABASE IF EXISTS cyletra_t004; DROP ROLE IF EXISTS cyletra_t004;"
-                + "CREATE ROLE cyletra_t004 LOGIN PASSWORD 'cyletra'; CREATE DATABASE cyletra_t004 OWNER cyletra_t004;");
-            Db.Run("psql", "-q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U cyletra_t004 -d cyletra_t004", CreateScript(vsDataBase.PostgreSQL), "PGPASSWORD=cyletra");
-            string saida = Db.Run("psql", "-At -h 127.0.0.1 -U cyletra_t004 -d cyletra_t004",
-                Verifica + "SELECT TotalPedidos(1);", "PGPASSWORD=cyletra");
+            Novo(vsDataBase.PostgreSQL, "cyletra_t004");
+            Executa(CreateScript(vsDataBase.PostgreSQL));
+            string saida = Executa(Verifica + "SELECT TotalPedidos(1);");
             Assert.Equal("Consumidor\n0\n10\n", saida.Replace("INSERT 0 1\n", ""));
         }
 
         [Fact]
         public void CreateScriptMySql()
         {
-            Db.Run("mysql", "-u root", "DROP DATABASE IF EXISTS cyletra_t004; CREATE DATABASE cyletra_t004;"
-                + "CREATE OR REPLACE USER 'cyletra_t004'@'%' IDENTIFIED BY 'cyletra'; GRANT ALL ON cyletra_t004.* TO 'cyletra_t004'@'%';");
-            Db.Run("mysql", "-h 127.0.0.1 -u cyletra_t004 -pcyletra cyletra_t004", CreateScript(vsDataBase.MySQL));
-            string saida = Db.Run("mysql", "-N -h 127.0.0.1 -u cyletra_t004 -pcyletra cyletra_t004",
-                Verifica + "CALL TotalPedidos(1);");
+            Novo(vsDataBase.MySQL, "cyletra_t004");
+            Executa(CreateScript(vsDataBase.MySQL));
+            string saida = Executa(Verifica + "CALL TotalPedidos(1);");
             Assert.Equal("Consumidor\n0\n10\n", saida);
         }
 
         [Fact]
         public void CreateScriptFirebird()
         {
-            string senha = Db.FirebirdPassword();
-            string banco = Path.Combine(Path.GetTempPath(), "cyletra_t004.fdb");
-            File.Delete(banco);
-            Db.Run("isql-fb", "-bail -q", "CREATE DATABASE '127.0.0.1:" + banco + "' USER 'SYSDBA' PASSWORD '" + senha + "';");
-            string login = "-bail -q -user SYSDBA -password " + senha + " 127.0.0.1:" + banco;
-            Db.Run("isql-fb", login, CreateScript(vsDataBase.Firebird));
-            string saida = Db.Run("isql-fb", login, "SET LIST ON; " + Verifica + "SELECT total FROM TotalPedidos(1);");
+            Novo(vsDataBase.Firebird, "cyletra_t004");
+            Executa(CreateScript(vsDataBase.Firebird));
+            string saida = Executa("SET LIST ON; " + Verifica + "SELECT total FROM TotalPedidos(1);");
             Assert.Matches(@"NOME\s+Consumidor\s+VALOR\s+0\s+TOTAL\s+10.00\s*$", saida);
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -9,8 +8,9 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using cyleTra.BO.Base.Domain;
-using FirebirdSql.Data.FirebirdClient;
+using cyleTra.Tests;
 using Xunit;
+using static cyleTra.BO.Base.Constants;
 
 namespace cyleTra.UI.Windows.DataBaseServerConfig.Tests
 {
@@ -18,25 +18,15 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig.Tests
     /// The program's jobs, each through its form under Xvfb, on a fresh copy of the domain folder
     /// shipped beside the program (chosen with Files.SetDomainDataDir, as the IDE does).
     /// </summary>
-    public class FormTests : IDisposable
+    public class FormTests : Banco
     {
-        private readonly string pasta = Path.Combine( Path.GetTempPath(), "cyletra-t007-" + Guid.NewGuid().ToString( "N" ) );
         private readonly string arquivo;
         private readonly string original;
 
         public FormTests()
         {
-            Directory.CreateDirectory( pasta );
-            foreach ( string f in Directory.GetFiles( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "DomainData" ) ) )
-                File.Copy( f, Path.Combine( pasta, Path.GetFileName( f ) ) );
-            Files.SetDomainDataDir( pasta );
             arquivo = Files.GetDataBaseConfigFile();
             original = File.ReadAllText( arquivo );
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete( pasta, true );
         }
 
         [Fact]
@@ -142,23 +132,18 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig.Tests
             string senha = "cyletra";
             if ( servidor == "PostgreSQL" )
             {
-                Roda( "runuser", "-u postgres -- psql -q -v ON_ERROR_STOP=1", "DROP DATABASE IF EXISTS cyletra_t007; DROP ROLE IF EXISTS cyletra_t007; "
-                    + "CREATE ROLE cyletra_t007 LOGIN PASSWORD 'cyletra'; CREATE DATABASE cyletra_t007 OWNER cyletra_t007;" );
+                Novo( vsDataBase.PostgreSQL, "cyletra_t007" );
                 Grava( "3", "127.0.0.1", "cyletra_t007", "cyletra_t007", senha, "UTF8", "", "False", "0" );
             }
             else if ( servidor == "MySQL" )
             {
-                Roda( "mysql", "", "CREATE DATABASE IF NOT EXISTS cyletra_t007; CREATE OR REPLACE USER 'cyletra_t007'@'%' IDENTIFIED BY 'cyletra'; "
-                    + "GRANT ALL ON cyletra_t007.* TO 'cyletra_t007'@'%';" );
+                Novo( vsDataBase.MySQL, "cyletra_t007" );
                 Grava( "4", "127.0.0.1", "cyletra_t007", "cyletra_t007", senha, "", "utf8", "False", "0" );
             }
             else if ( servidor == "Firebird" )
             {
-                // The SYSDBA password that the Debian package wrote at install.
-                senha = File.ReadAllLines( "/etc/firebird/3.0/SYSDBA.password" ).First( l => l.StartsWith( "ISC_PASSWORD=" ) ).Substring( 13 ).Trim( '"' );
-                string banco = "/var/lib/firebird/3.0/data/cyletra_t007.fdb";
-                FbConnection.CreateDatabase( "Server=127.0.0.1;Database=" + banco + ";User=SYSDBA;Password=" + senha, overwrite: true );
-                Grava( "7", "127.0.0.1", banco, "SYSDBA", senha, "", "", "False", "0" );
+                Novo( vsDataBase.Firebird, "cyletra_t007" );
+                Grava( "7", "127.0.0.1", DataBaseConfig.GetDataBaseName(), "SYSDBA", DataBaseConfig.GetPassword(), "", "", "False", "0" );
             }
             else
                 Grava( "1", "127.0.0.1", "master", "sa", senha, "", "", "False", "0" );
@@ -277,20 +262,6 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig.Tests
                 timer.Dispose();
             }
             return caixas.ToArray();
-        }
-
-        /// <summary>Runs a database client as the machine's administrator, with the SQL on its input.</summary>
-        private static void Roda( string programa, string argumentos, string sql )
-        {
-            ProcessStartInfo info = new ProcessStartInfo( programa, argumentos ) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true };
-            using ( Process p = Process.Start( info ) )
-            {
-                p.StandardInput.Write( sql );
-                p.StandardInput.Close();
-                string erro = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                Assert.True( p.ExitCode == 0, programa + ": " + erro );
-            }
         }
     }
 }

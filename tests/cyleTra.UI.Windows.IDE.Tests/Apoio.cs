@@ -1,81 +1,33 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using cyleTra.BO.Base.Domain;
 using Xunit;
 using static cyleTra.BO.Base.Constants;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace cyleTra.UI.Windows.IDE.Tests
 {
     /// <summary>
-    /// Each test works on a fresh copy of the domain folder shipped beside the program (chosen with
-    /// General.DefineDominio, as the IDE's menu does) and runs its screens on an STA thread of its own.
+    /// The shared helpers, with the domain copy chosen again with General.DefineDominio, as the IDE's menu
+    /// does; each test runs its screens on an STA thread of its own.
     /// </summary>
-    public abstract class Apoio : IDisposable
+    public abstract class Apoio : cyleTra.Tests.Banco
     {
-        protected readonly string Dir = Path.Combine(Path.GetTempPath(), "cyletra-t003-" + Guid.NewGuid().ToString("N"));
-        private static readonly string Fdb = Path.Combine(Path.GetTempPath(), "cyletra_t003.fdb");
-
         protected Apoio()
         {
-            Directory.CreateDirectory(Dir);
-            foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DomainData")))
-                File.Copy(f, Path.Combine(Dir, Path.GetFileName(f)));
             Assert.True(General.DefineDominio(Dir + Path.DirectorySeparatorChar));
         }
 
-        public void Dispose()
-        {
-            Directory.Delete(Dir, true);
-        }
-
-        /// <summary>An empty database cyletra_t003 on 127.0.0.1, made with the engine's own client; the domain's settings point at it.</summary>
+        /// <summary>An empty database cyletra_t003 on 127.0.0.1; the domain's settings point at it.</summary>
         protected static void Banco(vsDataBase banco)
         {
-            DataBaseConfig.SetServerType(banco);
-            DataBaseConfig.SetHost("127.0.0.1");
-            DataBaseConfig.SetDataBaseName("cyletra_t003");
-            DataBaseConfig.SetLogin("cyletra_t003");
-            DataBaseConfig.SetPassword("cyletra");
             // The database is dropped and made again: the pooled connections to the old one go.
             Npgsql.NpgsqlConnection.ClearAllPools();
-            if (banco == vsDataBase.PostgreSQL)
-                Roda("runuser", "-u postgres -- psql -q -v ON_ERROR_STOP=1", "SET client_min_messages = warning; DROP DATABASE IF EXISTS cyletra_t003 WITH (FORCE);"
-                    + "DROP ROLE IF EXISTS cyletra_t003; CREATE ROLE cyletra_t003 LOGIN PASSWORD 'cyletra'; CREATE DATABASE cyletra_t003 OWNER cyletra_t003;");
-            else if (banco == vsDataBase.MySQL)
-                Roda("mysql", "-u root", "DROP DATABASE IF EXISTS cyletra_t003; CREATE DATABASE cyletra_t003;"
-                    + "CREATE OR REPLACE USER 'cyletra_t003'@'%' IDENTIFIED BY 'cyletra'; GRANT ALL ON cyletra_t003.* TO 'cyletra_t003'@'%';");
-            else
-            {
-                string senha = Regex.Match(File.ReadAllText("/etc/firebird/3.0/SYSDBA.password"), "ISC_PASSWORD=\"?([^\"\\n]*)").Groups[1].Value;
-                DataBaseConfig.SetDataBaseName(Fdb);
-                DataBaseConfig.SetLogin("SYSDBA");
-                DataBaseConfig.SetPassword(senha);
-                File.Delete(Fdb);
-                Roda("isql-fb", "-q", "CREATE DATABASE '127.0.0.1:" + Fdb + "' USER 'SYSDBA' PASSWORD '" + senha + "';");
-            }
-        }
-
-        private static void Roda(string programa, string argumentos, string entrada)
-        {
-            ProcessStartInfo psi = new ProcessStartInfo(programa, argumentos) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(entrada);
-                p.StandardInput.Close();
-                string erro = p.StandardError.ReadToEnd();
-                p.WaitForExit();
-                Assert.True(p.ExitCode == 0 && erro == "", programa + ": " + erro);
-            }
+            Novo(banco, "cyletra_t003");
         }
 
         /// <summary>Runs the job with the IDE's main window open, on a UI thread of its own.</summary>
