@@ -7,7 +7,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 
 	/// <summary>
 	/// The ADD part of ALTER TABLE: ADD [COLUMN] column definitions or table constraints (as
-	/// CreateColumns), ADD PRIMARY KEY / UNIQUE / INDEX (columns), or ADD PARTITION. Each toXxx
+	/// CreateColumns), ADD PRIMARY KEY / UNIQUE / INDEX (columns), or ADD PARTITION. convert
 	/// converts the columns with CreateColumn's own conversion and sets the form that database
 	/// writes.
 	/// </summary>
@@ -341,11 +341,16 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		}
 
 		/// <summary>
-		/// Converts for the target code. parens: write several columns as ADD (a, b); repeat: write
-		/// ADD before each column; columnKeyword: write COLUMN before a column definition.
+		/// Converts for the target code (1 Oracle, 2 SQL Server, 3 DB2, 4 PostgreSQL, 5 MySQL,
+		/// 6 Informix, 7 Sybase, 8 ANSI, 10 TimesTen). Oracle and Informix write several columns as
+		/// ADD (a, b); DB2, PostgreSQL, MySQL, ANSI and TimesTen write ADD before each column, and all
+		/// of them but MySQL write COLUMN before a column definition.
 		/// </summary>
-		private AddClause convert(int target, string tableName, bool parens, bool repeat, bool columnKeyword)
+		internal virtual AddClause convert(int target, string tableName)
 		{
+			bool parens = target == 1 || target == 6;
+			bool repeat = !parens && target != 2 && target != 7;
+			bool columnKeyword = repeat && target != 5;
 			// WITH CHECK / NOCHECK belongs to SQL Server.
 			if (target != 2 && target != 7)
 			{
@@ -380,18 +385,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 						if (constraint is ConstraintClause)
 							((ConstraintClause) constraint).TableNameFromCQS = tableName;
 				createColumn.TableNameFromCreateQueryStmt = tableName;
-				switch (target)
-				{
-					case 1: createColumn.toOracleString(); break;
-					case 2: createColumn.toMSSQLServerString(); break;
-					case 3: createColumn.toDB2String(); break;
-					case 4: createColumn.toPostgreSQLString(); break;
-					case 5: createColumn.toMySQLString(); break;
-					case 6: createColumn.toInformixString(); break;
-					case 7: createColumn.toSybaseString(); break;
-					case 8: createColumn.toANSIString(); break;
-					case 10: createColumn.toTimesTenString(); break;
-				}
+				convertColumn(createColumn, target);
 				if (createColumn.ColumnName != null)
 					anyColumn = true;
 			}
@@ -403,49 +397,21 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			return this;
 		}
 
-		public virtual AddClause toOracle(string tableName)
+		/// <summary>Converts a column definition with its own conversion for the target code.</summary>
+		internal static void convertColumn(CreateColumn createColumn, int target)
 		{
-			return convert(1, tableName, true, false, false);
-		}
-
-		public virtual AddClause toMSSQLServer(string tableName)
-		{
-			return convert(2, tableName, false, false, false);
-		}
-
-		public virtual AddClause toSybase(string tableName)
-		{
-			return convert(7, tableName, false, false, false);
-		}
-
-		public virtual AddClause toDB2(string tableName)
-		{
-			return convert(3, tableName, false, true, true);
-		}
-
-		public virtual AddClause toPostgreSQL(string tableName)
-		{
-			return convert(4, tableName, false, true, true);
-		}
-
-		public virtual AddClause toMySQL(string tableName)
-		{
-			return convert(5, tableName, false, true, false);
-		}
-
-		public virtual AddClause toANSI(string tableName)
-		{
-			return convert(8, tableName, false, true, true);
-		}
-
-		public virtual AddClause toInformix(string tableName)
-		{
-			return convert(6, tableName, true, false, false);
-		}
-
-		public virtual AddClause toTimesTen(string tableName)
-		{
-			return convert(10, tableName, false, true, true);
+			switch (target)
+			{
+				case 1: createColumn.toOracleString(); break;
+				case 2: createColumn.toMSSQLServerString(); break;
+				case 3: createColumn.toDB2String(); break;
+				case 4: createColumn.toPostgreSQLString(); break;
+				case 5: createColumn.toMySQLString(); break;
+				case 6: createColumn.toInformixString(); break;
+				case 7: createColumn.toSybaseString(); break;
+				case 8: createColumn.toANSIString(); break;
+				case 10: createColumn.toTimesTenString(); break;
+			}
 		}
 
 		public override string ToString()

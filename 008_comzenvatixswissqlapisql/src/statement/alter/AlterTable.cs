@@ -540,35 +540,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		internal virtual AlterTable convert(int target, string table)
 		{
 			if (addClause != null)
-			{
-				switch (target)
-				{
-					case 1: addClause = addClause.toOracle(table); break;
-					case 2: addClause = addClause.toMSSQLServer(table); break;
-					case 3: addClause = addClause.toDB2(table); break;
-					case 4: addClause = addClause.toPostgreSQL(table); break;
-					case 5: addClause = addClause.toMySQL(table); break;
-					case 6: addClause = addClause.toInformix(table); break;
-					case 7: addClause = addClause.toSybase(table); break;
-					case 8: addClause = addClause.toANSI(table); break;
-					case 10: addClause = addClause.toTimesTen(table); break;
-				}
-			}
+				addClause = addClause.convert(target, table);
 			if (dropClause != null)
-			{
-				switch (target)
-				{
-					case 1: dropClause = dropClause.toOracle(); break;
-					case 2: dropClause = dropClause.toMSSQLServer(); break;
-					case 3: dropClause = dropClause.toDB2(); break;
-					case 4: dropClause = dropClause.toPostgreSQL(); break;
-					case 5: dropClause = dropClause.toMySQL(); break;
-					case 6: dropClause = dropClause.toInformix(); break;
-					case 7: dropClause = dropClause.toSybase(); break;
-					case 8: dropClause = dropClause.toANSI(); break;
-					case 10: dropClause = dropClause.toTimesTen(); break;
-				}
-			}
+				dropClause = dropClause.convert(target);
 			if (modifyClause != null)
 			{
 				switch (target)
@@ -612,20 +586,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 					toTableName = "TO";
 			}
 			if (createColumn != null)
-			{
-				switch (target)
-				{
-					case 1: createColumn.toOracleString(); break;
-					case 2: createColumn.toMSSQLServerString(); break;
-					case 3: createColumn.toDB2String(); break;
-					case 4: createColumn.toPostgreSQLString(); break;
-					case 5: createColumn.toMySQLString(); break;
-					case 6: createColumn.toInformixString(); break;
-					case 7: createColumn.toSybaseString(); break;
-					case 8: createColumn.toANSIString(); break;
-					case 10: createColumn.toTimesTenString(); break;
-				}
-			}
+				AddClause.convertColumn(createColumn, target);
 			return this;
 		}
 

@@ -7,8 +7,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 
 	/// <summary>
 	/// The DROP part of ALTER TABLE: DROP [COLUMN] names [CASCADE|RESTRICT], DROP CONSTRAINT name,
-	/// DROP PRIMARY KEY / UNIQUE (...) / CHECK ..., or DROP PARTITION. The toXxx methods convert it
-	/// in place and return it.
+	/// DROP PRIMARY KEY / UNIQUE (...) / CHECK ..., or DROP PARTITION. convert converts it in place
+	/// and returns it.
 	/// </summary>
 	public class DropClause
 	{
@@ -189,21 +189,27 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		}
 
 		/// <summary>
-		/// Converts the names; oneDrop: all columns in one DROP; columnKeyword: write COLUMN;
-		/// cascade: keep CASCADE/RESTRICT.
+		/// Converts for the target code (1 Oracle, 2 SQL Server, 3 DB2, 4 PostgreSQL, 5 MySQL,
+		/// 6 Informix, 7 Sybase, 8 ANSI, 10 TimesTen). Oracle, SQL Server, Sybase, Informix and
+		/// TimesTen drop all columns in one DROP, the others write DROP before each; Sybase,
+		/// Informix and TimesTen write no COLUMN; DB2, PostgreSQL and ANSI keep CASCADE/RESTRICT.
 		/// </summary>
-		private DropClause convert(int target, bool oneDrop, bool columnKeyword, bool cascade)
+		internal virtual DropClause convert(int target)
 		{
+			bool oneDrop = target == 1 || target == 2 || target == 7 || target == 6 || target == 10;
+			bool columnKeyword = target != 7 && target != 6 && target != 10;
 			columnNamesVector = DropStatement.convertNames(columnNamesVector, target);
 			columnOrConstraintOrTriggerNameVector = DropStatement.convertNames(columnOrConstraintOrTriggerNameVector, target);
-			if (!cascade)
+			if (target != 3 && target != 4 && target != 8)
 				restrictOrCascade = null;
+			if (target == 6)
+				openBracesForConstraint = false;
 			if (isColumnDrop())
 			{
 				column = columnKeyword ? "COLUMN" : null;
-				if (oneDrop && columnNamesVector.Count > 1 && target == 1)
+				if (oneDrop && columnNamesVector.Count > 1 && (target == 1 || target == 6))
 				{
-					// Oracle drops several columns as DROP (a, b).
+					// Oracle and Informix drop several columns as DROP (a, b).
 					column = null;
 					openBraces = "(";
 					closedBraces = ")";
@@ -218,70 +224,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			return this;
 		}
 
-
 		public virtual DropClause toOracle()
 		{
-			return convert(1, true, true, false);
-		}
-
-		public virtual DropClause toMSSQLServer()
-		{
-			return convert(2, true, true, false);
-		}
-
-		public virtual DropClause toSybase()
-		{
-			return convert(7, true, false, false);
-		}
-
-		public virtual DropClause toDB2()
-		{
-			return convert(3, false, true, true);
-		}
-
-		public virtual DropClause toPostgreSQL()
-		{
-			return convert(4, false, true, true);
-		}
-
-		public virtual DropClause toMySQL()
-		{
-			return convert(5, false, true, false);
-		}
-
-		public virtual DropClause toANSI()
-		{
-			return convert(8, false, true, true);
-		}
-
-		public virtual DropClause toInformix()
-		{
-			openBracesForConstraint = false;
-			convert(6, true, false, false);
-			if (isColumnDrop() && columnNamesVector.Count > 1)
-			{
-				openBraces = "(";
-				closedBraces = ")";
-			}
-			return this;
-		}
-
-		public virtual DropClause toTimesTen()
-		{
-			return convert(10, true, false, false);
-		}
-
-		private string names(ArrayList list)
-		{
-			System.Text.StringBuilder sb = new System.Text.StringBuilder();
-			for (int i = 0; i < list.Count; i++)
-			{
-				string name = list[i].ToString();
-				if (context != null)
-					name = context.getEquivalent(name).ToString();
-				sb.Append(i == 0 ? name : ", " + name);
-			}
-			return sb.ToString();
+			return convert(1);
 		}
 
 		public override string ToString()
@@ -308,7 +253,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 					sb.Append(column.ToUpper() + " ");
 				if (openBraces != null)
 					sb.Append(openBraces);
-				sb.Append(names(columnNamesVector));
+				sb.Append(DropStatement.joinNames(columnNamesVector, context));
 				if (closedBraces != null)
 					sb.Append(closedBraces);
 				return sb.ToString() + cascade;
@@ -323,9 +268,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			if (columnOrConstraintOrTriggerNameVector != null)
 			{
 				if (openBracesForConstraint)
-					sb.Append(" (" + names(columnOrConstraintOrTriggerNameVector) + ")");
+					sb.Append(" (" + DropStatement.joinNames(columnOrConstraintOrTriggerNameVector, context) + ")");
 				else
-					sb.Append(" " + names(columnOrConstraintOrTriggerNameVector));
+					sb.Append(" " + DropStatement.joinNames(columnOrConstraintOrTriggerNameVector, context));
 			}
 			if (partition != null)
 				sb.Append(" " + partition.ToString());

@@ -2,10 +2,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 {
 	using System;
 	using com.zenvatix.swissqlapi.sql.statement.select;
+	using com.zenvatix.swissqlapi.sql.statement.update;
 
 	/// <summary>
 	/// CHECK (condition). The condition is a WhereExpression and is converted by its own
-	/// toXxxSelect methods.
+	/// toXxxSelect methods (through UpdateQueryStatement.convertWhere).
 	/// </summary>
 	public class CheckConstraintClause:ConstraintType
 	{
@@ -72,56 +73,47 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toOracleString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toOracleSelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 1);
 		}
 
 		public virtual void toMSSQLServerString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toMSSQLServerSelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 2);
 		}
 
 		public virtual void toSybaseString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toSybaseSelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 7);
 		}
 
 		public virtual void toDB2String()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toDB2Select(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 3);
 		}
 
 		public virtual void toPostgreSQLString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toPostgreSQLSelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 4);
 		}
 
 		public virtual void toMySQLString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toMySQLSelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 5);
 		}
 
 		public virtual void toANSIString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toANSISelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 8);
 		}
 
 		public virtual void toInformixString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toInformixSelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 6);
 		}
 
 		public virtual void toTimesTenString()
 		{
-			if (whereExpression != null)
-				whereExpression = whereExpression.toTimesTenSelect(null, null);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 10);
 		}
 
 		public virtual ConstraintType copyObjectValues()

@@ -109,95 +109,88 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			return defaultValue != null && defaultValue.Trim().Length > 0;
 		}
 
-		/// <summary>Replaces a current-date or current-user keyword by the target's own.</summary>
-		private void mapValue(string date, string timestamp, string user)
+		/// <summary>
+		/// Converts for the target code (1 Oracle, 2 SQL Server, 3 DB2, 4 PostgreSQL, 5 MySQL,
+		/// 6 Informix, 7 Sybase, 8 ANSI, 10 TimesTen): a current-date, current-timestamp or
+		/// current-user keyword becomes the target's own, a function its conversion; FOR column
+		/// belongs only to SQL Server and Sybase.
+		/// </summary>
+		private void convert(int target, string date, string timestamp, string user)
 		{
-			if (!hasValue())
+			if (target != 2 && target != 7)
+			{
+				forClause = null;
+				columnName = null;
+			}
+			if (hasValue())
+			{
+				string v = defaultValue.Trim().ToUpper();
+				if (v == "SYSDATE" || v == "CURRENT DATE" || v == "CURRENT_DATE" || v == "CURRENT" || v == "TODAY")
+					defaultValue = date;
+				else if (v == "CURRENT_TIMESTAMP" || v == "CURRENT TIMESTAMP" || v == "SYSTIMESTAMP" || v == "NOW")
+					defaultValue = timestamp;
+				else if (v == "USER" || v == "CURRENT_USER" || v == "SYSTEM_USER" || v == "SESSION_USER")
+					defaultValue = user;
+			}
+			if (hasValue() || defaultFunction == null)
 				return;
-			string v = defaultValue.Trim().ToUpper();
-			if (v == "SYSDATE" || v == "CURRENT DATE" || v == "CURRENT_DATE" || v == "CURRENT" || v == "TODAY")
-				defaultValue = date;
-			else if (v == "CURRENT_TIMESTAMP" || v == "CURRENT TIMESTAMP" || v == "SYSTIMESTAMP" || v == "NOW")
-				defaultValue = timestamp;
-			else if (v == "USER" || v == "CURRENT_USER" || v == "SYSTEM_USER" || v == "SESSION_USER")
-				defaultValue = user;
-		}
-
-		/// <summary>FOR column belongs only to SQL Server and Sybase.</summary>
-		private void dropForClause()
-		{
-			forClause = null;
-			columnName = null;
+			switch (target)
+			{
+				case 1: defaultFunction = defaultFunction.toOracleSelect(null, null); break;
+				case 2: defaultFunction = defaultFunction.toMSSQLServerSelect(null, null); break;
+				case 3: defaultFunction = defaultFunction.toDB2Select(null, null); break;
+				case 4: defaultFunction = defaultFunction.toPostgreSQLSelect(null, null); break;
+				case 5: defaultFunction = defaultFunction.toMySQLSelect(null, null); break;
+				case 6: defaultFunction = defaultFunction.toInformixSelect(null, null); break;
+				case 7: defaultFunction = defaultFunction.toSybaseSelect(null, null); break;
+				case 8: defaultFunction = defaultFunction.toANSISelect(null, null); break;
+				case 10: defaultFunction = defaultFunction.toTimesTenSelect(null, null); break;
+			}
 		}
 
 		public virtual void toOracleString()
 		{
-			dropForClause();
-			mapValue("SYSDATE", "SYSTIMESTAMP", "USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toOracleSelect(null, null);
+			convert(1, "SYSDATE", "SYSTIMESTAMP", "USER");
 		}
 
 		public virtual void toMSSQLServerString()
 		{
-			mapValue("GETDATE()", "CURRENT_TIMESTAMP", "SYSTEM_USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toMSSQLServerSelect(null, null);
+			convert(2, "GETDATE()", "CURRENT_TIMESTAMP", "SYSTEM_USER");
 		}
 
 		public virtual void toSybaseString()
 		{
-			mapValue("GETDATE()", "GETDATE()", "SUSER_NAME()");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toSybaseSelect(null, null);
+			convert(7, "GETDATE()", "GETDATE()", "SUSER_NAME()");
 		}
 
 		public virtual void toDB2String()
 		{
-			dropForClause();
-			mapValue("CURRENT DATE", "CURRENT TIMESTAMP", "USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toDB2Select(null, null);
+			convert(3, "CURRENT DATE", "CURRENT TIMESTAMP", "USER");
 		}
 
 		public virtual void toPostgreSQLString()
 		{
-			dropForClause();
-			mapValue("CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toPostgreSQLSelect(null, null);
+			convert(4, "CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
 		}
 
 		public virtual void toMySQLString()
 		{
-			dropForClause();
-			mapValue("CURRENT_TIMESTAMP", "CURRENT_TIMESTAMP", "CURRENT_USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toMySQLSelect(null, null);
+			convert(5, "CURRENT_TIMESTAMP", "CURRENT_TIMESTAMP", "CURRENT_USER");
 		}
 
 		public virtual void toANSIString()
 		{
-			dropForClause();
-			mapValue("CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toANSISelect(null, null);
+			convert(8, "CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
 		}
 
 		public virtual void toInformixString()
 		{
-			dropForClause();
-			mapValue("TODAY", "CURRENT", "USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toInformixSelect(null, null);
+			convert(6, "TODAY", "CURRENT", "USER");
 		}
 
 		public virtual void toTimesTenString()
 		{
-			dropForClause();
-			mapValue("SYSDATE", "SYSDATE", "USER");
-			if (!hasValue() && defaultFunction != null)
-				defaultFunction = defaultFunction.toTimesTenSelect(null, null);
+			convert(10, "SYSDATE", "SYSDATE", "USER");
 		}
 
 		public virtual ConstraintType copyObjectValues()

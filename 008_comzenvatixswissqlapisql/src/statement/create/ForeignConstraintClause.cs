@@ -197,18 +197,24 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			return action != null && action.Trim().ToUpper().Replace("  ", " ") == name;
 		}
 
+		/// <summary>Drops MATCH and ON UPDATE, and ON DELETE unless its action is one of kept.</summary>
+		private void keepOnDelete(params string[] kept)
+		{
+			match = null;
+			onUpdate = null;
+			actionOnUpdate = null;
+			foreach (string action in kept)
+				if (isAction(actionOnDelete, action))
+					return;
+			onDelete = null;
+			actionOnDelete = null;
+		}
+
 		public virtual void toOracleString()
 		{
 			convert(1);
 			// Oracle has no MATCH and no ON UPDATE; ON DELETE takes only CASCADE and SET NULL.
-			match = null;
-			onUpdate = null;
-			actionOnUpdate = null;
-			if (!isAction(actionOnDelete, "CASCADE") && !isAction(actionOnDelete, "SET NULL"))
-			{
-				onDelete = null;
-				actionOnDelete = null;
-			}
+			keepOnDelete("CASCADE", "SET NULL");
 		}
 
 		public virtual void toMSSQLServerString()
@@ -226,11 +232,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 		{
 			convert(7);
 			// Sybase declares no referential actions.
-			match = null;
-			onDelete = null;
-			actionOnDelete = null;
-			onUpdate = null;
-			actionOnUpdate = null;
+			keepOnDelete();
 		}
 
 		public virtual void toDB2String()
@@ -263,27 +265,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 		public virtual void toInformixString()
 		{
 			convert(6);
-			match = null;
-			onUpdate = null;
-			actionOnUpdate = null;
-			if (!isAction(actionOnDelete, "CASCADE"))
-			{
-				onDelete = null;
-				actionOnDelete = null;
-			}
+			keepOnDelete("CASCADE");
 		}
 
 		public virtual void toTimesTenString()
 		{
 			convert(10);
-			match = null;
-			onUpdate = null;
-			actionOnUpdate = null;
-			if (!isAction(actionOnDelete, "CASCADE"))
-			{
-				onDelete = null;
-				actionOnDelete = null;
-			}
+			keepOnDelete("CASCADE");
 		}
 
 		public virtual ConstraintType copyObjectValues()
@@ -307,26 +295,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			return fc;
 		}
 
-		private string columnList(ArrayList names)
-		{
-			System.Text.StringBuilder sb = new System.Text.StringBuilder();
-			for (int i = 0; i < names.Count; i++)
-			{
-				string name = names[i].ToString();
-				if (context != null)
-					name = context.getEquivalent(name).ToString();
-				sb.Append(i == 0 ? name : ", " + name);
-			}
-			return sb.ToString();
-		}
-
 		public override string ToString()
 		{
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			if (constraintName != null)
 				sb.Append(constraintName.ToUpper() + " ");
 			if (constraintColumnNames != null && constraintColumnNames.Count > 0)
-				sb.Append("(" + columnList(constraintColumnNames) + ") ");
+				sb.Append("(" + DropStatement.joinNames(constraintColumnNames, context) + ") ");
 			sb.Append(reference == null ? "REFERENCES " : reference.ToUpper() + " ");
 			if (tableName != null)
 			{
@@ -334,7 +309,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				sb.Append(tableName.ToString().Trim());
 			}
 			if (referenceTableColumnNames != null && referenceTableColumnNames.Count > 0)
-				sb.Append(" (" + columnList(referenceTableColumnNames) + ")");
+				sb.Append(" (" + DropStatement.joinNames(referenceTableColumnNames, context) + ")");
 			if (match != null)
 				sb.Append(" " + match.ToUpper());
 			if (onDelete != null && actionOnDelete != null)

@@ -85,7 +85,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 		public virtual void toOracleString()
 		{
 			string name = baseName();
-			if (name == null)
+			if (name == null || setMoney(name, "NUMBER"))
 				return;
 			if (isInteger(name))
 			{
@@ -100,10 +100,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				setType("NUMBER", precision == "*" ? "38" : precision, scale);
 			else if (name == "NUMERIC" || name == "DECIMAL" || name == "NUM" || name == "FIXED")
 				setType("NUMBER", precision, scale);
-			else if (name == "MONEY")
-				setType("NUMBER", "19", "4");
-			else if (name == "SMALLMONEY")
-				setType("NUMBER", "10", "4");
 			else if (name == "FLOAT8" || name.StartsWith("DOUBLE"))
 				setType("FLOAT", "126", null);
 			else if (name == "FLOAT4" || name == "REAL")
@@ -145,16 +141,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				setType("NUMERIC", limit(precision, 38), scale);
 			else if (name == "NUMERIC" || name == "DECIMAL")
 				setType(name, limit(precision, 38), scale);
-			else if (name == "FLOAT4")
-				setType("REAL", null, null);
-			else if (name == "FLOAT8" || name.StartsWith("DOUBLE"))
-				setType("FLOAT", null, null);
+			else
+				setFloat(name, "FLOAT");
 		}
 
 		public virtual void toDB2String()
 		{
 			string name = baseName();
-			if (name == null)
+			if (name == null || setMoney(name, "DECIMAL"))
 				return;
 			if (name == "TINYINT" || name == "INT2")
 				setType("SMALLINT", null, null);
@@ -164,24 +158,16 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				setType(name == "INT" || name == "SMALLINT" || name == "BIGINT" ? name : "INTEGER", null, null);
 			else if (name == "NUMBER" && (precision == null || precision == "*"))
 				setType("DOUBLE", null, null);
-			else if (name == "NUMBER" || name == "NUM" || name == "FIXED" || name == "NUMERIC")
+			else if (name == "NUMBER" || name == "NUM" || name == "FIXED" || name == "NUMERIC" || name == "DECIMAL")
 				setType("DECIMAL", limit(precision, 31), scale);
-			else if (name == "DECIMAL")
-				setType("DECIMAL", limit(precision, 31), scale);
-			else if (name == "MONEY")
-				setType("DECIMAL", "19", "4");
-			else if (name == "SMALLMONEY")
-				setType("DECIMAL", "10", "4");
-			else if (name == "FLOAT4")
-				setType("REAL", null, null);
-			else if (name == "FLOAT8" || name.StartsWith("DOUBLE"))
-				setType("DOUBLE", null, null);
+			else
+				setFloat(name, "DOUBLE");
 		}
 
 		public virtual void toPostgreSQLString()
 		{
 			string name = baseName();
-			if (name == null)
+			if (name == null || setMoney(name, "NUMERIC"))
 				return;
 			if (name == "TINYINT" || name == "INT2")
 				setType("SMALLINT", null, null);
@@ -191,20 +177,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				setType(name == "SMALLINT" || name == "BIGINT" ? name : "INTEGER", null, null);
 			else if (name == "NUMBER" || name == "NUM" || name == "FIXED")
 				setType("NUMERIC", precision == "*" ? null : limit(precision, 1000), scale);
-			else if (name == "MONEY")
-				setType("NUMERIC", "19", "4");
-			else if (name == "SMALLMONEY")
-				setType("NUMERIC", "10", "4");
-			else if (name == "FLOAT4")
-				setType("REAL", null, null);
-			else if (name == "FLOAT8" || name.StartsWith("DOUBLE"))
-				setType("DOUBLE PRECISION", null, null);
+			else
+				setFloat(name, "DOUBLE PRECISION");
 		}
 
 		public virtual void toMySQLString()
 		{
 			string name = baseName();
-			if (name == null)
+			if (name == null || setMoney(name, "DECIMAL"))
 				return;
 			if (name == "INT2")
 				setType("SMALLINT", null, null);
@@ -216,10 +196,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				setType("DOUBLE", null, null);
 			else if (name == "NUMBER" || name == "NUM")
 				setType("DECIMAL", limit(precision, 65), scale);
-			else if (name == "MONEY")
-				setType("DECIMAL", "19", "4");
-			else if (name == "SMALLMONEY")
-				setType("DECIMAL", "10", "4");
 			else if (name == "FLOAT4")
 				setType("FLOAT", null, null);
 			else if (name == "FLOAT8" || name == "DOUBLE PRECISION")
@@ -229,7 +205,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 		public virtual void toANSIString()
 		{
 			string name = baseName();
-			if (name == null)
+			if (name == null || setMoney(name, "NUMERIC"))
 				return;
 			if (name == "TINYINT" || name == "INT2")
 				setType("SMALLINT", null, null);
@@ -241,14 +217,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				setType("DOUBLE PRECISION", null, null);
 			else if (name == "NUMBER" || name == "NUM" || name == "FIXED")
 				setType("NUMERIC", precision, scale);
-			else if (name == "MONEY")
-				setType("NUMERIC", "19", "4");
-			else if (name == "SMALLMONEY")
-				setType("NUMERIC", "10", "4");
-			else if (name == "FLOAT4")
-				setType("REAL", null, null);
-			else if (name == "FLOAT8" || name.StartsWith("DOUBLE"))
-				setType("DOUBLE PRECISION", null, null);
+			else
+				setFloat(name, "DOUBLE PRECISION");
 		}
 
 		public virtual void toInformixString()
@@ -275,7 +245,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 		public virtual void toTimesTenString()
 		{
 			string name = baseName();
-			if (name == null)
+			if (name == null || setMoney(name, "NUMBER"))
 				return;
 			if (name == "INT2")
 				setType("SMALLINT", null, null);
@@ -285,14 +255,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				setType(name == "MEDIUMINT" || name == "INT4" ? "INTEGER" : name, null, null);
 			else if (name == "NUM" || name == "FIXED")
 				setType("NUMERIC", precision, scale);
-			else if (name == "MONEY")
-				setType("NUMBER", "19", "4");
-			else if (name == "SMALLMONEY")
-				setType("NUMBER", "10", "4");
-			else if (name == "FLOAT4")
-				setType("REAL", null, null);
-			else if (name == "FLOAT8" || name.StartsWith("DOUBLE"))
-				setType("DOUBLE", null, null);
+			else
+				setFloat(name, "DOUBLE");
 		}
 
 		/// <summary>The type name in upper case with single spaces, or null when there is none.</summary>
@@ -342,6 +306,27 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 					return max.ToString();
 			}
 			return value;
+		}
+
+		/// <summary>MONEY and SMALLMONEY as the target's fixed-point type; false for other names.</summary>
+		private bool setMoney(string name, string type)
+		{
+			if (name == "MONEY")
+				setType(type, "19", "4");
+			else if (name == "SMALLMONEY")
+				setType(type, "10", "4");
+			else
+				return false;
+			return true;
+		}
+
+		/// <summary>FLOAT4 as REAL, FLOAT8 and DOUBLE [PRECISION] as the target's double type.</summary>
+		private void setFloat(string name, string doubleType)
+		{
+			if (name == "FLOAT4")
+				setType("REAL", null, null);
+			else if (name == "FLOAT8" || name.StartsWith("DOUBLE"))
+				setType(doubleType, null, null);
 		}
 
 		private void setType(string name, string newPrecision, string newScale)

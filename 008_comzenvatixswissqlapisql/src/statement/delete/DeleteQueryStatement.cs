@@ -240,15 +240,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 				UpdateQueryStatement.setFromStatement(whereExpression, null, this);
 				whereExpression = UpdateQueryStatement.convertWhere(whereExpression, target);
 			}
-			UpdateQueryStatement.convertTables(tableExpression, target);
-			if (fromClause != null)
-				fromClause = UpdateQueryStatement.convertFrom(fromClause, target);
-			if (target != 1 && target != 4)
-				returningClause = null;
-			else if (target == 4 && returningClause != null)
-				returningClause.into = null;
-			if (target == 5 && whereCurrentClause != null)
-				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("WHERE CURRENT OF is not supported by MySQL");
+			UpdateQueryStatement.convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
 			return ToString();
 		}
 
@@ -329,36 +321,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			}
 			if (hintClause != null && hintClause.ToString() != null)
 				sb.Append(" " + hintClause.ToString());
-			if (whereCurrentClause != null)
-				sb.Append("\n" + whereCurrentClause.ToString());
-			else if (whereExpression != null)
-			{
-				whereExpression.ObjectContext = objectContext;
-				string where = whereExpression.ToString().Trim();
-				if (where.Length > 0)
-					sb.Append("\nWHERE " + where);
-			}
+			UpdateQueryStatement.appendWhere(sb, whereCurrentClause, whereExpression, objectContext);
 			if (optionalHintClause != null)
 				sb.Append("\n" + optionalHintClause.ToString());
-			if (returningClause != null)
-			{
-				// PostgreSQL returns the rows without INTO; Oracle keeps RETURNING ... INTO.
-				if (returningClause.into == null || returningClause.rhsVariableList == null || returningClause.rhsVariableList.Count == 0)
-				{
-					sb.Append("\nRETURNING ");
-					for (int i = 0; i < returningClause.lhsExpressionList.Count; i++)
-						sb.Append(returningClause.lhsExpressionList[i].ToString() + " ");
-				}
-				else
-					sb.Append("\n" + returningClause.ToString());
-			}
-			if (deleteLimitClause != null)
-				sb.Append("\n" + deleteLimitClause.ToString());
-			if (withString != null)
-				sb.Append(" " + withString);
-			if (isolationLevel != null)
-				sb.Append(" " + isolationLevel);
-			return sb.ToString().TrimEnd();
+			return UpdateQueryStatement.appendEnd(sb, returningClause, deleteLimitClause, withString, isolationLevel);
 		}
 	}
 }

@@ -360,6 +360,20 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			return converted;
 		}
 
+		/// <summary>The names joined with ", ", each as the user's object context maps it.</summary>
+		public static string joinNames(ArrayList names, UserObjectContext context)
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			for (int i = 0; i < names.Count; i++)
+			{
+				string name = names[i].ToString();
+				if (context != null)
+					name = context.getEquivalent(name).ToString();
+				sb.Append(i == 0 ? name : ", " + name);
+			}
+			return sb.ToString();
+		}
+
 		/// <summary>
 		/// Puts a name quoted with [], `` or "" into the target's quotes when it needs them (a
 		/// space in it), or else leaves it bare; SQL Server and Sybase keep their [] names.

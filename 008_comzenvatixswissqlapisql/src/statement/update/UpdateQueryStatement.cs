@@ -4,6 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 	using System.Collections;
 	using com.zenvatix.swissqlapi.sql.statement;
 	using com.zenvatix.swissqlapi.sql.statement.select;
+	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
 
 	/// <summary>
 	/// UPDATE [hint] table SET ... [FROM ...] [WHERE ... | WHERE CURRENT OF cursor] [OPTION (...)]
@@ -307,17 +308,26 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				setFromStatement(whereExpression, this, null);
 				whereExpression = convertWhere(whereExpression, target);
 			}
-			convertTables(tableExpression, target);
-			if (fromClause != null)
-				fromClause = convertFrom(fromClause, target);
+			convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
+			return ToString();
+		}
+
+		/// <summary>
+		/// Converts what UPDATE and DELETE share after the WHERE condition: the table names, the
+		/// FROM tables and RETURNING. MySQL has no WHERE CURRENT OF.
+		/// </summary>
+		internal static void convertEnd(int target, TableExpression tables, ref FromClause from, ref ReturningClause returning, WhereCurrentClause whereCurrent)
+		{
+			convertTables(tables, target);
+			if (from != null)
+				from = convertFrom(from, target);
 			// RETURNING ... INTO is Oracle's; PostgreSQL returns the rows without INTO.
 			if (target != 1 && target != 4)
-				returningClause = null;
-			else if (target == 4 && returningClause != null)
-				returningClause.into = null;
-			if (target == 5 && whereCurrentClause != null)
+				returning = null;
+			else if (target == 4 && returning != null)
+				returning.into = null;
+			if (target == 5 && whereCurrent != null)
 				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("WHERE CURRENT OF is not supported by MySQL");
-			return ToString();
 		}
 
 		/// <summary>Converts the hint for the target; the targets without hints drop it.</summary>
@@ -349,7 +359,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			if (tableExpression.TableClauseList != null)
 				foreach (object table in tableExpression.TableClauseList)
 					if (table is TableClause)
-						com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(((TableClause) table).TableObject, target);
+						DropStatement.normalizeNames(((TableClause) table).TableObject, target);
 			switch (target)
 			{
 				case 1: tableExpression.toOracle(); break;
@@ -365,7 +375,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			if (tableExpression.TableClauseList != null)
 				foreach (object table in tableExpression.TableClauseList)
 					if (table is TableClause)
-						com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(((TableClause) table).TableObject, target);
+						DropStatement.keepOwnerDot(((TableClause) table).TableObject, target);
 		}
 
 		internal static WhereExpression convertWhere(WhereExpression where, int target)
@@ -480,36 +490,52 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				fromClause.ObjectContext = objectContext;
 				sb.Append("\n" + fromClause.ToString().Trim());
 			}
-			if (whereCurrentClause != null)
-				sb.Append("\n" + whereCurrentClause.ToString());
-			else if (whereExpression != null)
-			{
-				whereExpression.ObjectContext = objectContext;
-				string where = whereExpression.ToString().Trim();
-				if (where.Length > 0)
-					sb.Append("\nWHERE " + where);
-			}
+			appendWhere(sb, whereCurrentClause, whereExpression, objectContext);
 			if (optionalHintClause != null)
 				sb.Append("\n" + optionalHintClause.ToString());
 			if (orderByStatement != null)
 				sb.Append("\n" + orderByStatement.ToString().Trim());
-			if (returningClause != null)
+			return appendEnd(sb, returningClause, updateLimitClause, withString, isolationLevel);
+		}
+
+		/// <summary>Prints WHERE CURRENT OF cursor, or else the WHERE condition.</summary>
+		internal static void appendWhere(System.Text.StringBuilder sb, WhereCurrentClause whereCurrent, WhereExpression where, UserObjectContext context)
+		{
+			if (whereCurrent != null)
+				sb.Append("\n" + whereCurrent.ToString());
+			else if (where != null)
 			{
-				if (returningClause.into == null || returningClause.rhsVariableList == null || returningClause.rhsVariableList.Count == 0)
+				where.ObjectContext = context;
+				string text = where.ToString().Trim();
+				if (text.Length > 0)
+					sb.Append("\nWHERE " + text);
+			}
+		}
+
+		/// <summary>
+		/// Prints the end UPDATE and DELETE share: RETURNING, the LIMIT and DB2's WITH isolation
+		/// level; returns the whole text.
+		/// </summary>
+		internal static string appendEnd(System.Text.StringBuilder sb, ReturningClause returning, object limit, string with, string isolation)
+		{
+			if (returning != null)
+			{
+				// PostgreSQL returns the rows without INTO; Oracle keeps RETURNING ... INTO.
+				if (returning.into == null || returning.rhsVariableList == null || returning.rhsVariableList.Count == 0)
 				{
 					sb.Append("\nRETURNING ");
-					for (int i = 0; i < returningClause.lhsExpressionList.Count; i++)
-						sb.Append(returningClause.lhsExpressionList[i].ToString() + " ");
+					for (int i = 0; i < returning.lhsExpressionList.Count; i++)
+						sb.Append(returning.lhsExpressionList[i].ToString() + " ");
 				}
 				else
-					sb.Append("\n" + returningClause.ToString());
+					sb.Append("\n" + returning.ToString());
 			}
-			if (updateLimitClause != null)
-				sb.Append("\n" + updateLimitClause.ToString());
-			if (withString != null)
-				sb.Append(" " + withString);
-			if (isolationLevel != null)
-				sb.Append(" " + isolationLevel);
+			if (limit != null)
+				sb.Append("\n" + limit.ToString());
+			if (with != null)
+				sb.Append(" " + with);
+			if (isolation != null)
+				sb.Append(" " + isolation);
 			return sb.ToString().TrimEnd();
 		}
 	}
