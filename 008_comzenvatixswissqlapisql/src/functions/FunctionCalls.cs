@@ -57,6 +57,14 @@ namespace com.zenvatix.swissqlapi.sql.functions
 
         }
 
+        /// <summary>A window function keeps its OVER clause in the converted copy.</summary>
+        private void keepWindow(FunctionCalls converted)
+        {
+            converted.Over = over;
+            converted.PartitionBy = partitionBy;
+            converted.OrderBy = orderByStatement;
+        }
+
         public virtual string PartitionBy
         {
             set
@@ -423,10 +431,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                     }
                     fcs.FunctionArguments = functionArgs;
                 }
-                // A window function keeps its OVER clause.
-                fcs.Over = over;
-                fcs.PartitionBy = partitionBy;
-                fcs.OrderBy = orderByStatement;
+                keepWindow(fcs);
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
@@ -451,10 +456,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toANSISelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                // A window function keeps its OVER clause.
-                fc.Over = over;
-                fc.PartitionBy = partitionBy;
-                fc.OrderBy = orderByStatement;
+                keepWindow(fc);
                 // The conversion hook runs only after the name, arguments and qualifiers are set,
                 // because handlers read them.
                 fc.toANSISQL(to_sqs, from_sqs);
@@ -525,10 +527,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
-                // A window function keeps its OVER clause.
-                fcs.Over = over;
-                fcs.PartitionBy = partitionBy;
-                fcs.OrderBy = orderByStatement;
+                keepWindow(fcs);
                 try
                 {
                     if (fcs.FunctionName != null)
@@ -575,10 +574,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toMSSQLServerSelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                // A window function keeps its OVER clause.
-                fc.Over = over;
-                fc.PartitionBy = partitionBy;
-                fc.OrderBy = orderByStatement;
+                keepWindow(fc);
                 fc.toMSSQLServer(to_sqs, from_sqs);
 
                 return fc;
@@ -1003,10 +999,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
-                // A window function keeps its OVER clause.
-                fcs.Over = over;
-                fcs.PartitionBy = partitionBy;
-                fcs.OrderBy = orderByStatement;
+                keepWindow(fcs);
                 return fcs;
             }
             else
@@ -1025,10 +1018,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toPostgreSQLSelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                // A window function keeps its OVER clause.
-                fc.Over = over;
-                fc.PartitionBy = partitionBy;
-                fc.OrderBy = orderByStatement;
+                keepWindow(fc);
                 fc.toPostgreSQL(to_sqs, from_sqs);
                 return fc;
             }
@@ -1080,10 +1070,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fcs.FunctionName = functionName;
                 fcs.ForLength = forStringInFunction;
                 fcs.LengthString = lengthString;
-                // A window function keeps its OVER clause.
-                fcs.Over = over;
-                fcs.PartitionBy = partitionBy;
-                fcs.OrderBy = orderByStatement;
+                keepWindow(fcs);
                 return fcs;
             }
             else
@@ -1102,10 +1089,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.FunctionName = functionName.toMySQLSelect(to_sqs, from_sqs);
                 fc.ForLength = forStringInFunction;
                 fc.LengthString = lengthString;
-                // A window function keeps its OVER clause.
-                fc.Over = over;
-                fc.PartitionBy = partitionBy;
-                fc.OrderBy = orderByStatement;
+                keepWindow(fc);
                 fc.toMySQL(to_sqs, from_sqs);
                 return fc;
             }

@@ -13,7 +13,6 @@ namespace com.zenvatix.swissqlapi.sql.statement
 	public class CommentClass
 	{
 		private ArrayList specialToken;
-		private int sqlDialect;
 
 		public CommentClass()
 		{
@@ -26,10 +25,9 @@ namespace com.zenvatix.swissqlapi.sql.statement
 			set { specialToken = value; }
 		}
 
-		/// <summary>Records the target dialect code the comments are printed for.</summary>
+		/// <summary>Comments print the same for every target, so the target code is not kept.</summary>
 		public virtual void setSQLDialect(int dialect)
 		{
-			sqlDialect = dialect;
 		}
 
 		public override string ToString()

@@ -260,11 +260,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (i > 0 && !joined)
 					sb.Append(",");
 				if (count > 1 && fromClause != null)
-				{
-					sb.Append("\n");
-					for (int j = 0; j < SelectQueryStatement.beautyTabCount; j++)
-						sb.Append("\t");
-				}
+					SelectQueryStatement.newLine(sb);
 				if (i > 0 || fromClause != null)
 					sb.Append(" ");
 				if (item is FromTable && ((FromTable)item).TableName == null && openXML != null)

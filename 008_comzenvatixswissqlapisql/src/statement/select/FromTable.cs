@@ -158,89 +158,26 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			set { commentObj = value; }
 		}
 
-		/// <summary>Converts to the target given by its code (SwisSQLAPI.convert's codes).</summary>
-		public virtual FromTable convert(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1:
-					return toOracleSelect(to_sqs, from_sqs);
-				case 2:
-					return toMSSQLServerSelect(to_sqs, from_sqs);
-				case 3:
-					return toDB2Select(to_sqs, from_sqs);
-				case 4:
-					return toPostgreSQLSelect(to_sqs, from_sqs);
-				case 5:
-					return toMySQLSelect(to_sqs, from_sqs);
-				case 6:
-					return toInformixSelect(to_sqs, from_sqs);
-				case 7:
-					return toSybaseSelect(to_sqs, from_sqs);
-				case 10:
-					return toTimesTenSelect(to_sqs, from_sqs);
-				default:
-					return toANSISelect(to_sqs, from_sqs);
-			}
-		}
-
 		public virtual FromTable toOracleSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 1);
-		}
-
-		public virtual FromTable toMSSQLServerSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 2);
-		}
-
-		public virtual FromTable toDB2Select(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 3);
-		}
-
-		public virtual FromTable toPostgreSQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 4);
-		}
-
-		public virtual FromTable toMySQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 5);
-		}
-
-		public virtual FromTable toInformixSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 6);
-		}
-
-		public virtual FromTable toSybaseSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 7);
+			return convert(to_sqs, from_sqs, 1);
 		}
 
 		public virtual FromTable toANSISelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 8);
-		}
-
-		public virtual FromTable toTimesTenSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 10);
+			return convert(to_sqs, from_sqs, 8);
 		}
 
 		/// <summary>
-		/// Converts each part for the target: the source object, the alias (Oracle takes no AS
-		/// before a table alias), the join condition and USING columns, and the table hints, which
-		/// only SQL Server and Sybase keep.
+		/// Converts each part for the target given by its code (SwisSQLAPI.convert's codes): the
+		/// source object, the alias (Oracle takes no AS before a table alias), the join condition
+		/// and USING columns, and the table hints, which only SQL Server and Sybase keep.
 		/// </summary>
-		private FromTable convertTo(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
+		public virtual FromTable convert(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
 		{
 			bool sqlServerLike = database == 2 || database == 7;
 			FromTable ft = new FromTable();
 			ft.commentObj = commentObj;
-			if (commentObj != null)
-				commentObj.setSQLDialect(database);
 			ft.tableName = convertSource(tableName, to_sqs, from_sqs, database);
 			ft.aliasName = aliasName == null ? null : convertIdentifier(aliasName, database);
 			ft.isAS = isAS && database != 1 && database != 10;
@@ -266,7 +203,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				{
 					object item = joinExpression[i];
 					if (item is WhereExpression)
-						newJoinExpression.Add(convertCondition((WhereExpression)item, to_sqs, from_sqs, database));
+						newJoinExpression.Add(SelectQueryStatement.convert((WhereExpression)item, to_sqs, from_sqs, database));
 					else
 						newJoinExpression.Add(item);
 				}
@@ -278,7 +215,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				for (int i = 0; i < usingList.Count; i++)
 				{
 					if (usingList[i] is TableColumn)
-						newUsingList.Add(convertColumn((TableColumn)usingList[i], to_sqs, from_sqs, database));
+						newUsingList.Add(SelectQueryStatement.convert((TableColumn)usingList[i], to_sqs, from_sqs, database));
 					else
 						newUsingList.Add(usingList[i]);
 				}
@@ -292,53 +229,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			if (source is string)
 				return convertTableName((string)source, database);
 			if (source is SelectQueryStatement)
-			{
-				SelectQueryStatement sqs = (SelectQueryStatement)source;
-				switch (database)
-				{
-					case 1: return sqs.toOracleSelect();
-					case 2: return sqs.toMSSQLServerSelect();
-					case 3: return sqs.toDB2Select();
-					case 4: return sqs.toPostgreSQLSelect();
-					case 5: return sqs.toMySQLSelect();
-					case 6: return sqs.toInformixSelect();
-					case 7: return sqs.toSybaseSelect();
-					case 10: return sqs.toTimesTenSelect();
-					default: return sqs.toANSISelect();
-				}
-			}
+				return ((SelectQueryStatement)source).convertTo(database);
 			if (source is FromClause)
-			{
-				FromClause fc = (FromClause)source;
-				switch (database)
-				{
-					case 1: return fc.toOracleSelect(to_sqs, from_sqs);
-					case 2: return fc.toMSSQLServerSelect(to_sqs, from_sqs);
-					case 3: return fc.toDB2Select(to_sqs, from_sqs);
-					case 4: return fc.toPostgreSQLSelect(to_sqs, from_sqs);
-					case 5: return fc.toMySQLSelect(to_sqs, from_sqs);
-					case 6: return fc.toInformixSelect(to_sqs, from_sqs);
-					case 7: return fc.toSybaseSelect(to_sqs, from_sqs);
-					case 10: return fc.toTimesTenSelect(to_sqs, from_sqs);
-					default: return fc.toANSISelect(to_sqs, from_sqs);
-				}
-			}
+				return SelectQueryStatement.convert((FromClause)source, to_sqs, from_sqs, database);
 			if (source is FunctionCalls)
-			{
-				FunctionCalls function = (FunctionCalls)source;
-				switch (database)
-				{
-					case 1: return function.toOracleSelect(to_sqs, from_sqs);
-					case 2: return function.toMSSQLServerSelect(to_sqs, from_sqs);
-					case 3: return function.toDB2Select(to_sqs, from_sqs);
-					case 4: return function.toPostgreSQLSelect(to_sqs, from_sqs);
-					case 5: return function.toMySQLSelect(to_sqs, from_sqs);
-					case 6: return function.toInformixSelect(to_sqs, from_sqs);
-					case 7: return function.toSybaseSelect(to_sqs, from_sqs);
-					case 10: return function.toTimesTenSelect(to_sqs, from_sqs);
-					default: return function.toANSISelect(to_sqs, from_sqs);
-				}
-			}
+				return SelectQueryStatement.convert((FunctionCalls)source, to_sqs, from_sqs, database);
 			if (source is TableObject)
 			{
 				TableObject table = (TableObject)source;
@@ -356,38 +251,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				}
 			}
 			return source;
-		}
-
-		private static WhereExpression convertCondition(WhereExpression condition, SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return condition.toOracleSelect(to_sqs, from_sqs);
-				case 2: return condition.toMSSQLServerSelect(to_sqs, from_sqs);
-				case 3: return condition.toDB2Select(to_sqs, from_sqs);
-				case 4: return condition.toPostgreSQLSelect(to_sqs, from_sqs);
-				case 5: return condition.toMySQLSelect(to_sqs, from_sqs);
-				case 6: return condition.toInformixSelect(to_sqs, from_sqs);
-				case 7: return condition.toSybaseSelect(to_sqs, from_sqs);
-				case 10: return condition.toTimesTenSelect(to_sqs, from_sqs);
-				default: return condition.toANSISelect(to_sqs, from_sqs);
-			}
-		}
-
-		private static TableColumn convertColumn(TableColumn column, SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return column.toOracleSelect(to_sqs, from_sqs);
-				case 2: return column.toMSSQLServerSelect(to_sqs, from_sqs);
-				case 3: return column.toDB2Select(to_sqs, from_sqs);
-				case 4: return column.toPostgreSQLSelect(to_sqs, from_sqs);
-				case 5: return column.toMySQLSelect(to_sqs, from_sqs);
-				case 6: return column.toInformixSelect(to_sqs, from_sqs);
-				case 7: return column.toSybaseSelect(to_sqs, from_sqs);
-				case 10: return column.toTimesTenSelect(to_sqs, from_sqs);
-				default: return column.toANSISelect(to_sqs, from_sqs);
-			}
 		}
 
 		/// <summary>

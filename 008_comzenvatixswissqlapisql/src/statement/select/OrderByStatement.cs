@@ -26,11 +26,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			this.orderClause = orderClause;
 		}
 
-		public virtual string getOrderClause()
-		{
-			return orderClause;
-		}
-
 		public virtual void setOrderItemList(ArrayList orderItemList)
 		{
 			this.orderItemList = orderItemList;
@@ -65,56 +60,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			return text.Equals("ASC") || text.Equals("DESC") || text.StartsWith("NULLS");
 		}
 
-		public virtual OrderByStatement toOracleSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 1);
-		}
-
-		public virtual OrderByStatement toMSSQLServerSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 2);
-		}
-
-		public virtual OrderByStatement toDB2Select(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 3);
-		}
-
-		public virtual OrderByStatement toPostgreSQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 4);
-		}
-
 		public virtual OrderByStatement toMySQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 5);
-		}
-
-		public virtual OrderByStatement toInformixSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 6);
-		}
-
-		public virtual OrderByStatement toSybaseSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 7);
-		}
-
-		public virtual OrderByStatement toANSISelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 8);
-		}
-
-		public virtual OrderByStatement toTimesTenSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
-		{
-			return convertTo(to_sqs, from_sqs, 10);
+			return convert(to_sqs, from_sqs, 5);
 		}
 
 		/// <summary>
-		/// Converts each item for the target. SQL Server, Sybase, MySQL and Informix have no
-		/// NULLS FIRST/LAST, so the modifier is dropped there; SIBLINGS is Oracle's alone.
+		/// Converts each item for the target code (SwisSQLAPI.convert's codes). SQL Server,
+		/// Sybase, MySQL and Informix have no NULLS FIRST/LAST, so the modifier is dropped there;
+		/// SIBLINGS is Oracle's alone.
 		/// </summary>
-		private OrderByStatement convertTo(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
+		internal OrderByStatement convert(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
 		{
 			OrderByStatement obs = new OrderByStatement();
 			obs.commentObj = commentObj;
@@ -132,18 +88,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				{
 					SelectColumn sc = (SelectColumn)item;
 					sc.IsOrderItem = true;
-					switch (database)
-					{
-						case 1: items.Add(sc.toOracleSelect(to_sqs, from_sqs)); break;
-						case 2: items.Add(sc.toMSSQLServerSelect(to_sqs, from_sqs)); break;
-						case 3: items.Add(sc.toDB2Select(to_sqs, from_sqs)); break;
-						case 4: items.Add(sc.toPostgreSQLSelect(to_sqs, from_sqs)); break;
-						case 5: items.Add(sc.toMySQLSelect(to_sqs, from_sqs)); break;
-						case 6: items.Add(sc.toInformixSelect(to_sqs, from_sqs)); break;
-						case 7: items.Add(sc.toSybaseSelect(to_sqs, from_sqs)); break;
-						case 10: items.Add(sc.toTimesTenSelect(to_sqs, from_sqs)); break;
-						default: items.Add(sc.toANSISelect(to_sqs, from_sqs)); break;
-					}
+					items.Add(SelectQueryStatement.convert(sc, to_sqs, from_sqs, database));
 				}
 				else if (isModifier(item) && noNullsOrder && ((string)item).Trim().ToUpper().StartsWith("NULLS"))
 					continue;

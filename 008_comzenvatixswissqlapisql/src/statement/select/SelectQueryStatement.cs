@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text;
 using com.zenvatix.swissqlapi.config.datatypes;
 using com.zenvatix.swissqlapi.sql.statement;
@@ -349,7 +351,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		/// from SYSIBM.SYSDUMMY1. SQL Server-only parts (FOR XML, OPTION, AT ISOLATION) stay only
 		/// where the target takes them.
 		/// </summary>
-		private SelectQueryStatement convertTo(int database)
+		internal SelectQueryStatement convertTo(int database)
 		{
 			SelectQueryStatement to_sqs = new SelectQueryStatement();
 			to_sqs.sqlDialect = database;
@@ -359,8 +361,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			to_sqs.openBrace = openBrace;
 			to_sqs.closeBrace = closeBrace;
 			to_sqs.generalComments = generalComments;
-			if (commentObj != null)
-				commentObj.setSQLDialect(database);
 			bool sqlServerLike = database == 2 || database == 7;
 
 			if (selectStatement != null)
@@ -368,12 +368,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				selectStatement.ObjectContext = context;
 				if (insertValList != null)
 					selectStatement.InsertValList = insertValList;
-				to_sqs.selectStatement = convertSelect(selectStatement, to_sqs, database);
+				to_sqs.selectStatement = convert(selectStatement, to_sqs, this, database);
 			}
 			if (fromClause != null)
 			{
 				fromClause.ObjectContext = context;
-				to_sqs.fromClause = convertFrom(fromClause, to_sqs, database);
+				to_sqs.fromClause = convert(fromClause, to_sqs, this, database);
 			}
 			if (to_sqs.fromClause == null && (database == 1 || database == 10 || database == 3) && selectStatement != null)
 			{
@@ -390,51 +390,54 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				whereExpression.ObjectContext = context;
 				checkWhere = whereExpression.CheckWhere;
 				if (to_sqs.whereExpression == null)
-					to_sqs.whereExpression = convertWhere(whereExpression, to_sqs, database);
+					to_sqs.whereExpression = convert(whereExpression, to_sqs, this, database);
 				if (to_sqs.whereExpression != null)
 					whereExpression.CheckWhere = true;
 			}
 			try
 			{
 				if (hierarchicalQueryClause != null)
-					to_sqs.hierarchicalQueryClause = convertHierarchical(hierarchicalQueryClause, to_sqs, database);
+					to_sqs.hierarchicalQueryClause = convert(hierarchicalQueryClause, to_sqs, this, database);
 				if (groupByStatement != null && to_sqs.groupByStatement == null)
 				{
 					groupByStatement.ObjectContext = context;
-					to_sqs.groupByStatement = convertGroupBy(groupByStatement, to_sqs, database);
+					to_sqs.groupByStatement = convert(groupByStatement, to_sqs, this, database);
 				}
 				if (havingStatement != null && to_sqs.havingStatement == null)
 				{
 					havingStatement.ObjectContext = context;
-					to_sqs.havingStatement = convertHaving(havingStatement, to_sqs, database);
+					to_sqs.havingStatement = convert(havingStatement, to_sqs, this, database);
 				}
 				if (setOperatorClause != null && to_sqs.setOperatorClause == null)
 				{
 					setOperatorClause.ObjectContext = context;
-					to_sqs.setOperatorClause = convertSetOperator(setOperatorClause, to_sqs, database);
+					if (setOperatorClause.SelectQueryStatement != null)
+						setOperatorClause.SelectQueryStatement.inSetOperation = true;
+					to_sqs.setOperatorClause = convert(setOperatorClause, to_sqs, this, database);
 				}
 				if (orderByStatement != null)
-					to_sqs.orderByStatement = convertOrderBy(orderByStatement, to_sqs, database);
+					to_sqs.orderByStatement = orderByStatement.convert(to_sqs, this, database);
 				if (limitClause != null)
 				{
-					LimitClause lc = convertLimit(limitClause, to_sqs, database);
+					// ANSI takes the standard FETCH FIRST n ROWS ONLY that the DB2 form writes, after
+					// an OFFSET n ROWS when the LIMIT has an offset.
+					LimitClause lc = convert(limitClause, to_sqs, this, database == 8 ? 3 : database);
+					if (database == 8 && limitClause.OffSetStart != null)
+						lc = new LimitClause { OffSetClause = "OFFSET", OffSetStart = limitClause.OffSetStart + " ROWS" };
 					if (lc != null && lc.ToString().Trim().Length > 0)
 						to_sqs.limitClause = lc;
 				}
 				if (fetchClause != null)
-					to_sqs.fetchClause = convertFetch(fetchClause, to_sqs, database);
+					to_sqs.fetchClause = convert(fetchClause, to_sqs, this, database);
 				if (forUpdateStatement != null)
-					to_sqs.forUpdateStatement = convertForUpdate(forUpdateStatement, to_sqs, database);
+					to_sqs.forUpdateStatement = convert(forUpdateStatement, to_sqs, this, database);
 				if (intoStatement != null)
-					to_sqs.intoStatement = convertInto(intoStatement, to_sqs, database);
+					to_sqs.intoStatement = convert(intoStatement, to_sqs, this, database);
 				if (computeByStatements != null && sqlServerLike)
 				{
 					ArrayList computes = new ArrayList();
-					for (int i = 0; i < computeByStatements.Count; i++)
-					{
-						ComputeByStatement cbs = (ComputeByStatement)computeByStatements[i];
-						computes.Add(database == 2 ? cbs.toMSSQLServerSelect(to_sqs, this) : cbs.toSybaseSelect(to_sqs, this));
-					}
+					foreach (ComputeByStatement compute in computeByStatements)
+						computes.Add(convert(compute, to_sqs, this, database));
 					to_sqs.computeByStatements = computes;
 				}
 			}
@@ -464,203 +467,29 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			return to_sqs;
 		}
 
-		private SelectStatement convertSelect(SelectStatement clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
-			}
-		}
-
-		private FromClause convertFrom(FromClause clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
-			}
-		}
-
-		private WhereExpression convertWhere(WhereExpression clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
-			}
-		}
-
-		/// <summary>CONNECT BY exists in Oracle, Informix, SQL Server-bound and TimesTen forms only; others keep it.</summary>
-		private HierarchicalQueryClause convertHierarchical(HierarchicalQueryClause clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause;
-			}
-		}
-
-		private GroupByStatement convertGroupBy(GroupByStatement clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
-			}
-		}
-
-		private HavingStatement convertHaving(HavingStatement clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
-			}
-		}
-
-		private SetOperatorClause convertSetOperator(SetOperatorClause clause, SelectQueryStatement to_sqs, int database)
-		{
-			if (clause.SelectQueryStatement != null)
-				clause.SelectQueryStatement.inSetOperation = true;
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
-			}
-		}
-
-		private OrderByStatement convertOrderBy(OrderByStatement clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
-			}
-		}
+		/// <summary>Each target code's clause conversion, toXxxSelect(to_sqs, from_sqs); 0 and 9 read as ANSI.</summary>
+		private static readonly string[] clauseConversions = { "toANSISelect", "toOracleSelect", "toMSSQLServerSelect", "toDB2Select",
+			"toPostgreSQLSelect", "toMySQLSelect", "toInformixSelect", "toSybaseSelect", "toANSISelect", "toANSISelect", "toTimesTenSelect" };
 
 		/// <summary>
-		/// ANSI takes the standard FETCH FIRST n ROWS ONLY that the DB2 form writes, after an
-		/// OFFSET n ROWS when the LIMIT has an offset.
+		/// Calls the clause's toXxxSelect(to_sqs, from_sqs) for the target code, as declared on T.
+		/// A clause that has no form for the target (CONNECT BY outside Oracle, Informix, SQL
+		/// Server, Sybase and TimesTen; FOR UPDATE for PostgreSQL, MySQL and ANSI; FETCH FIRST for
+		/// ANSI) stays as it is. An exception of the conversion is thrown on as it is.
 		/// </summary>
-		private LimitClause convertLimit(LimitClause clause, SelectQueryStatement to_sqs, int database)
+		internal static T convert<T>(T clause, SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
 		{
-			switch (database)
+			MethodInfo method = typeof(T).GetMethod(clauseConversions[database], new Type[] { typeof(SelectQueryStatement), typeof(SelectQueryStatement) });
+			if (method == null)
+				return clause;
+			try
 			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 8:
-					LimitClause offset = clause.toDB2Select(to_sqs, this);
-					if (clause.OffSetStart != null)
-						offset = new LimitClause { OffSetClause = "OFFSET", OffSetStart = clause.OffSetStart + " ROWS" };
-					return offset;
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				default: return clause.toTimesTenSelect(to_sqs, this);
+				return (T)method.Invoke(clause, new object[] { to_sqs, from_sqs });
 			}
-		}
-
-		/// <summary>FetchClause has no ANSI form; ANSI keeps FETCH FIRST as it is.</summary>
-		private FetchClause convertFetch(FetchClause clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
+			catch (TargetInvocationException e)
 			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause;
-			}
-		}
-
-		/// <summary>FOR UPDATE stays as written for PostgreSQL, MySQL and ANSI.</summary>
-		private ForUpdateStatement convertForUpdate(ForUpdateStatement clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause;
-			}
-		}
-
-		private IntoStatement convertInto(IntoStatement clause, SelectQueryStatement to_sqs, int database)
-		{
-			switch (database)
-			{
-				case 1: return clause.toOracleSelect(to_sqs, this);
-				case 2: return clause.toMSSQLServerSelect(to_sqs, this);
-				case 3: return clause.toDB2Select(to_sqs, this);
-				case 4: return clause.toPostgreSQLSelect(to_sqs, this);
-				case 5: return clause.toMySQLSelect(to_sqs, this);
-				case 6: return clause.toInformixSelect(to_sqs, this);
-				case 7: return clause.toSybaseSelect(to_sqs, this);
-				case 10: return clause.toTimesTenSelect(to_sqs, this);
-				default: return clause.toANSISelect(to_sqs, this);
+				ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+				throw;
 			}
 		}
 
@@ -671,18 +500,24 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				newLine(sb);
 				sb.Append(limitClause.ToString().Trim());
 			}
-			if (fetchClause != null)
-			{
-				newLine(sb);
-				sb.Append(fetchClause.ToString());
-			}
+			appendLine(sb, fetchClause);
 		}
 
-		private static void newLine(StringBuilder sb)
+		internal static void newLine(StringBuilder sb)
 		{
 			sb.Append("\n");
 			for (int i = 0; i < beautyTabCount; i++)
 				sb.Append("\t");
+		}
+
+		/// <summary>Prints the clause, if any, on a new line.</summary>
+		private static void appendLine(StringBuilder sb, object clause)
+		{
+			if (clause != null)
+			{
+				newLine(sb);
+				sb.Append(clause.ToString());
+			}
 		}
 
 		/// <summary>
@@ -707,11 +542,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				selectStatement.ObjectContext = context;
 				sb.Append(selectStatement.ToString());
 			}
-			if (intoStatement != null)
-			{
-				newLine(sb);
-				sb.Append(intoStatement.ToString());
-			}
+			appendLine(sb, intoStatement);
 			if (fromClause != null)
 			{
 				fromClause.ObjectContext = context;
@@ -729,11 +560,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					sb.Append(where.Trim());
 				}
 			}
-			if (hierarchicalQueryClause != null)
-			{
-				newLine(sb);
-				sb.Append(hierarchicalQueryClause.ToString());
-			}
+			appendLine(sb, hierarchicalQueryClause);
 			if (groupByStatement != null)
 			{
 				groupByStatement.ObjectContext = context;
@@ -767,29 +594,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			}
 			if (!branchRowLimit)
 				appendRowLimit(sb);
-			if (forUpdateStatement != null)
-			{
-				newLine(sb);
-				sb.Append(forUpdateStatement.ToString());
-			}
+			appendLine(sb, forUpdateStatement);
 			if (computeByStatements != null)
-			{
-				for (int i = 0; i < computeByStatements.Count; i++)
-				{
-					newLine(sb);
-					sb.Append(computeByStatements[i].ToString());
-				}
-			}
-			if (xmlStatements != null)
-			{
-				newLine(sb);
-				sb.Append(xmlStatements.ToString());
-			}
-			if (optionalHintClause != null)
-			{
-				newLine(sb);
-				sb.Append(optionalHintClause.ToString());
-			}
+				foreach (object compute in computeByStatements)
+					appendLine(sb, compute);
+			appendLine(sb, xmlStatements);
+			appendLine(sb, optionalHintClause);
 			if (atIsolation != null)
 			{
 				newLine(sb);
