@@ -1,6 +1,9 @@
 using com.zenvatix.swissqlapi.sql.parser;
 using Xunit;
 
+// Mono has crashed when several test threads load the translator's classes at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace com.zenvatix.swissqlapi.Tests
 {
     public class ApiTests

@@ -894,9 +894,8 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool LookaheadMatches181(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								// jj_3_181 sits between scans with descriptive names. Its slot is
-								// 180, in line with the method-minus-one rule.
-								try  { return !jj_3_181(); }
+								// Its slot is 180, in line with the method-minus-one rule.
+								try  { return !ScanOptionalToken449Then451(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(180, xla); }}
 

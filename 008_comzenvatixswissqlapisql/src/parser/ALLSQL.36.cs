@@ -1041,7 +1041,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !jj_3_260();
+      return !ScanKeyword20();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1055,7 +1055,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !jj_3_261();
+      return !ScanCommaRule316();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1086,7 +1086,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !jj_3_263();
+      return !LookaheadChoice592();
     }
     catch(LookaheadSuccess) {
       return true;

@@ -350,14 +350,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool CheckLookahead357(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_357(); }
+            try { return !ScanKeyword19(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(356, xla); }
 	    }
 
         private bool CheckLookahead358(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_358(); }
+            try { return !ScanDiskAttribute(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(357, xla); }
 	    }
@@ -442,29 +442,29 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Token 76 is required. After it, jj_3R_750 is tried first and jj_3R_751 second; the
+        /// Token 76 is required. After it, ScanKeyword146 is tried first and ScanKeyword17 second; the
         /// cursor is reset between them so the second starts at the same token as the first.
         /// </summary>
         private bool ScanOptionalQualifier2() {
             if (jj_scan_token(76)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_750()) {
+            if (ScanKeyword146()) {
             jj_scanpos = xsp;
-            if (jj_3R_751()) return true;
+            if (ScanKeyword17()) return true;
             }
             return false;
         }
 
         /// <summary>
-        /// A primary expression followed by an optional jj_3R_583 tail. If the tail fails, the
+        /// A primary expression followed by an optional ScanKeyword13Or24 tail. If the tail fails, the
         /// cursor goes back to the end of the expression and the scan still succeeds.
         /// </summary>
         private bool ScanExpressionWithOptionalTail() {
             if (ScanPrimaryExpression()) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_583()) jj_scanpos = xsp;
+            if (ScanKeyword13Or24()) jj_scanpos = xsp;
             return false;
         }
 
@@ -545,15 +545,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (MatchLiteral440()) {
             jj_scanpos = xsp;
-            if (jj_3R_200()) {
+            if (LookaheadToken218()) {
             jj_scanpos = xsp;
-            if (jj_3R_201()) {
+            if (LookaheadToken219()) {
             jj_scanpos = xsp;
-            if (jj_3R_202()) {
+            if (ScanStarOperand()) {
             jj_scanpos = xsp;
             if (jj_3R_203()) {
             jj_scanpos = xsp;
-            if (jj_3R_204()) return true;
+            if (ScanUnaryOperator()) return true;
             }
             }
             }

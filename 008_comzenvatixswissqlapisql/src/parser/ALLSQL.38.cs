@@ -290,7 +290,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3R_297() {
-            if (jj_3R_538()) return true;
+            if (ScanOperandBlock()) return true;
             return false;
         }
 
@@ -503,7 +503,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// Token 434, then either an expression sequence or the jj_3R_538 form, then token 435.
+        /// Token 434, then either an expression sequence or the ScanOperandBlock form, then token 435.
         /// </summary>
         private bool jj_3_176() {
             if (jj_scan_token(434)) return true;
@@ -654,11 +654,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// Token 434, a jj_3R_538 body, then token 435.
+        /// Token 434, a ScanOperandBlock body, then token 435.
         /// </summary>
-        private bool jj_3R_721() {
+        private bool jj_3R_213() {
             if (jj_scan_token(434)) return true;
-            if (jj_3R_538()) return true;
+            if (ScanOperandBlock()) return true;
             if (jj_scan_token(435)) return true;
             return false;
         }
@@ -1380,7 +1380,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 if (jj_3R_713()) {
                     jj_scanpos = xsp;
                     // jj_3R_714 starts with an expression tail, so it is tried before the
-                    // parenthesized forms jj_3_172 and jj_3R_721. A leading 434 is therefore first
+                    // parenthesized forms jj_3_172 and jj_3R_213. A leading 434 is therefore first
                     // tested against the expression tail.
                     if (jj_3R_714()) {
                         jj_scanpos = xsp;
@@ -1400,10 +1400,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                                     jj_scanpos = xsp;
                                                     if (ScanToken423()) {
                                                         jj_scanpos = xsp;
-                                                        // The parenthesized jj_3R_538 form comes after the
+                                                        // The parenthesized ScanOperandBlock form comes after the
                                                         // single-token forms. Only ScanValueExpression2 is
                                                         // left as a fallback.
-                                                        if (jj_3R_721()) {
+                                                        if (jj_3R_213()) {
                                                             jj_scanpos = xsp;
                                                             if (jj_3R_722()) return true;
                                                         }

@@ -178,7 +178,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanColumnReference()
         {
-            if (ScanNameReference()) return true;
+            if (jj_3R_213()) return true;
             return false;
         }
 
@@ -271,7 +271,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanPlainOperand()
         {
-            if (ScanNameReference()) return true;
+            if (jj_3R_213()) return true;
             return false;
         }
 
@@ -319,7 +319,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanOperandTerm()
         {
-            if (ScanNameReference()) return true;
+            if (jj_3R_213()) return true;
             return false;
         }
 
@@ -585,7 +585,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanIdentifierChain()
         {
-            if (ScanNameReference()) return true;
+            if (jj_3R_213()) return true;
             return false;
         }
 
@@ -738,7 +738,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanIdentifierOnly2()
         {
-            if (ScanNameReference()) return true;
+            if (jj_3R_213()) return true;
             return false;
         }
 
@@ -1847,7 +1847,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                         if (ScanSortSpecification())
                         {
                             jj_scanpos = xsp;
-                            if (ScanStatementOption()) return true;
+                            if (jj_3R_443()) return true;
                         }
                     }
                 }

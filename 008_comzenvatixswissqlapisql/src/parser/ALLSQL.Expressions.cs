@@ -1,9 +1,3 @@
-using System;
-using System.Collections;
-using System.Text;
-using com.zenvatix.swissqlapi.sql.functions;
-using com.zenvatix.swissqlapi.sql.statement.select;
-
 namespace com.zenvatix.swissqlapi.sql.parser
 {
 	
@@ -22,31 +16,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			SQLLogicalOperand(where_exp);
 			while (true)
 			{
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 10:  case 50:  break;
-					
-					default:
-						choiceGenerations[242] = jj_gen;
-						return where_exp;
-					
-				}
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 10:  {
-						jj_consume_token(10);
-						break;
-						}
-					
-					case 50:  {
-						jj_consume_token(50);
-						break;
-						}
-					
-					default:
-						choiceGenerations[243] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-					
-				}
+				if (!jj_consume_optional(242, 10, 50))
+					return where_exp;
 				where_exp.addOperator(getToken(0).image);
 				SQLLogicalOperand(where_exp);
 			}
@@ -65,19 +36,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 			if (LookaheadMatches145(2147483647))
 			{
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 47:  {
-						jj_consume_token(47);
-						not_string = getToken(0).image;
-						break;
-						}
-					
-					default:
-						choiceGenerations[244] = jj_gen;
-						break;
-					
-				}
+				if (jj_consume_optional(244, 47))
+					not_string = getToken(0).image;
 				jj_consume_token(434);
 				sub_exp = SQLExpression();
 				jj_consume_token(435);
@@ -122,33 +82,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				where_item.RownumClause = rownum_clause;
 				return where_item;
 			}
-			switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
+			if (jj_consume_optional(245, 47))
+				not_string = getToken(0).image;
+			if (jj_consume_optional(246, 27))
 			{
-				case 47:  {
-					jj_consume_token(47);
-					not_string = getToken(0).image;
-					break;
-					}
-				
-				default:
-					choiceGenerations[245] = jj_gen;
-					break;
-				
-			}
-			switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-			{
-				case 27:  {
-					jj_consume_token(27);
-					where_item.Operator1 = (not_string != null)?not_string + " " + getToken(0).image:getToken(0).image;
-					select_statement = SubQuery();
-					where_item.RightWhereSubQuery = select_statement;
-					return where_item;
-					}
-				
-				default:
-					choiceGenerations[246] = jj_gen;
-					break;
-				
+				where_item.Operator1 = (not_string != null)?not_string + " " + getToken(0).image:getToken(0).image;
+				select_statement = SubQuery();
+				where_item.RightWhereSubQuery = select_statement;
+				return where_item;
 			}
 			if (not_string != null)
 				where_item.BeginOperator = not_string;
@@ -162,15 +103,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			}
 			else
 			{
-				System.String prior_string = null;
-				if (LookaheadMatches152(2))
-				{
-					jj_consume_token(165);
-					prior_string = getToken(0).image;
-				}
-				WhereSimpleExpression(left_col, where_item);
-				if (prior_string != null)
-					left_col.ColumnExpression.Insert(0, prior_string);
+				WherePriorExpression(LookaheadMatches152(2), left_col, where_item);
 			}
 			where_item.LeftWhereExp = left_col;
 			SQLConditionRest(where_item);
@@ -193,19 +126,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			{
 				case 439:  case 445:  case 446:  case 449:  case 450:  case 451:  case 452:  case 453:  {
 					// "a *= b" is the left outer join of the Sybase dialect; "a =* b" the right one.
-					switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-					{
-						case 439:  {
-							jj_consume_token(439);
-							where_item.setLeftJoin("*");
-							break;
-							}
-						
-						default:
-							choiceGenerations[248] = jj_gen;
-							break;
-						
-					}
+					if (jj_consume_optional(248, 439))
+						where_item.setLeftJoin("*");
 					s = Relop();
 					where_item.Operator = s;
 					if (LookaheadMatches161(2))
@@ -215,39 +137,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					}
 					if (LookaheadMatches162(2))
 					{
-						switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-						{
-							case 7:  case 242:  case 259:  {
-								switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-								{
-									case 259:  {
-										jj_consume_token(259);
-										break;
-										}
-									
-									case 7:  {
-										jj_consume_token(7);
-										break;
-										}
-									
-									case 242:  {
-										jj_consume_token(242);
-										break;
-										}
-									
-									default:
-										choiceGenerations[249] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-									
-								}
-								where_item.Operator2 = getToken(0).image;
-								break;
-								}
-							
-							default:
-								choiceGenerations[250] = jj_gen;
-								break;
-							
-						}
+						if (jj_consume_optional(250, 7, 242, 259))
+							where_item.Operator2 = getToken(0).image;
 						// After ANY, ALL or SOME either a query or a value list follows.
 						if (LookaheadMatches159(2147483647))
 						{
@@ -274,15 +165,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					}
 					else
 					{
-						System.String prior_string = null;
-						if (LookaheadMatches160(2))
-						{
-							jj_consume_token(165);
-							prior_string = getToken(0).image;
-						}
-						WhereSimpleExpression(right_col, where_item);
-						if (prior_string != null)
-							right_col.ColumnExpression.Insert(0, prior_string);
+						WherePriorExpression(LookaheadMatches160(2), right_col, where_item);
 						where_item.RightWhereExp = right_col;
 					}
 					break;
@@ -308,19 +191,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					}
 				
 				case 14:  case 37:  case 41:  case 42:  case 43:  case 44:  case 45:  case 47:  {
-					switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-					{
-						case 47:  {
-							jj_consume_token(47);
-							not_string = getToken(0).image;
-							break;
-							}
-						
-						default:
-							choiceGenerations[252] = jj_gen;
-							break;
-						
-					}
+					if (jj_consume_optional(252, 47))
+						not_string = getToken(0).image;
 					switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
 					{
 						case 37:  {
@@ -361,33 +233,20 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							right_list = new System.Collections.ArrayList();
 							// The bounds may stand in brackets; the brackets are kept as strings,
 							// which the BETWEEN conversions drop.
-							if (LookaheadMatches177(2147483647))
+							bool braced = !LookaheadMatches177(2147483647);
+							if (braced)
 							{
-								WhereExpressionListItem(right_list, where_item);
-								jj_consume_token(10);
-								right_list.Add(getToken(0).image);
-								WhereExpressionListItem(right_list, where_item);
+								jj_consume_one_of(253, 434);
+								right_list.Add("(");
 							}
-							else
+							WhereExpressionListItem(right_list, where_item);
+							jj_consume_token(10);
+							right_list.Add(getToken(0).image);
+							WhereExpressionListItem(right_list, where_item);
+							if (braced)
 							{
-								switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-								{
-									case 434:  {
-										jj_consume_token(434);
-										right_list.Add("(");
-										WhereExpressionListItem(right_list, where_item);
-										jj_consume_token(10);
-										right_list.Add(getToken(0).image);
-										WhereExpressionListItem(right_list, where_item);
-										jj_consume_token(435);
-										right_list.Add(")");
-										break;
-										}
-									
-									default:
-										choiceGenerations[253] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-									
-								}
+								jj_consume_token(435);
+								right_list.Add(")");
 							}
 							right_col.ColumnExpression = right_list;
 							where_item.RightWhereExp = right_col;
@@ -395,37 +254,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							}
 						
 						case 41:  case 42:  case 43:  case 44:  case 45:  {
-							switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-							{
-								case 41:  {
-									jj_consume_token(41);
-									break;
-									}
-								
-								case 45:  {
-									jj_consume_token(45);
-									break;
-									}
-								
-								case 42:  {
-									jj_consume_token(42);
-									break;
-									}
-								
-								case 43:  {
-									jj_consume_token(43);
-									break;
-									}
-								
-								case 44:  {
-									jj_consume_token(44);
-									break;
-									}
-								
-								default:
-									choiceGenerations[254] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-								
-							}
+							jj_consume_one_of(254, 41, 45, 42, 43, 44);
 							where_item.Operator = (not_string != null)?not_string + " " + getToken(0).image:getToken(0).image;
 							// ESCAPE is read by WhereSimpleExpression as part of the pattern.
 							WhereSimpleExpression(right_col, where_item);
@@ -444,6 +273,23 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					choiceGenerations[256] = jj_gen; jj_consume_token(- 1); throw new ParseException();
 				
 			}
+		}
+		
+		/// <summary>
+		/// [PRIOR] operand: the PRIOR of a CONNECT BY condition, when its lookahead matched, is kept
+		/// as the first string of the operand.
+		/// </summary>
+		public void  WherePriorExpression(bool prior, com.zenvatix.swissqlapi.sql.statement.select.WhereColumn where_col, com.zenvatix.swissqlapi.sql.statement.select.WhereItem where_item)
+		{
+			System.String prior_string = null;
+			if (prior)
+			{
+				jj_consume_token(165);
+				prior_string = getToken(0).image;
+			}
+			WhereSimpleExpression(where_col, where_item);
+			if (prior_string != null)
+				where_col.ColumnExpression.Insert(0, prior_string);
 		}
 		
 		/// <summary>
@@ -466,12 +312,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			WhereExpressionListItem(list, where_item);
 			while (true)
 			{
-				if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 19)
-				{
-					choiceGenerations[257] = jj_gen;
+				if (!jj_consume_optional(257, 19))
 					break;
-				}
-				jj_consume_token(19);
 				list.Add(",");
 				WhereExpressionListItem(list, where_item);
 			}
@@ -510,63 +352,19 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						return;
 					
 				}
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
+				// The operators are single characters, so their images are the operators as written.
+				if (jj_consume_optional(259, 53, 438))
+					col_exp.Add(getToken(0).image);
+				else if (LookaheadMatches164(2))
 				{
-					case 53:  {
-						jj_consume_token(53);
-						col_exp.Add("+");
-						break;
-						}
-					
-					case 438:  {
-						jj_consume_token(438);
-						col_exp.Add("-");
-						break;
-						}
-					
-					default:
-						choiceGenerations[259] = jj_gen;
-						if (LookaheadMatches164(2))
-						{
-							jj_consume_token(440);
-							jj_consume_token(440);
-							col_exp.Add("||");
-						}
-						else
-						{
-							switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-							{
-								case 440:  {
-									jj_consume_token(440);
-									col_exp.Add("|");
-									break;
-									}
-								
-								case 418:  {
-									jj_consume_token(418);
-									col_exp.Add("&");
-									break;
-									}
-								
-								case 441:  {
-									jj_consume_token(441);
-									col_exp.Add("%");
-									break;
-									}
-								
-								case 54:  {
-									jj_consume_token(54);
-									col_exp.Add(getToken(0).image);
-									break;
-									}
-								
-								default:
-									choiceGenerations[260] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-								
-							}
-						}
-						break;
-					
+					jj_consume_token(440);
+					jj_consume_token(440);
+					col_exp.Add("||");
+				}
+				else
+				{
+					jj_consume_one_of(260, 440, 418, 441, 54);
+					col_exp.Add(getToken(0).image);
 				}
 				WhereMultiplicativeExpression(col_exp, where_item);
 			}
@@ -590,24 +388,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						choiceGenerations[261] = jj_gen; return;
 					
 				}
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 439:  {
-						jj_consume_token(439);
-						col_exp.Add("*");
-						break;
-						}
-					
-					case 442:  {
-						jj_consume_token(442);
-						col_exp.Add("/");
-						break;
-						}
-					
-					default:
-						choiceGenerations[262] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-					
-				}
+				jj_consume_one_of(262, 439, 442);
+				col_exp.Add(getToken(0).image);
 				WhereExpotentExpression(col_exp, where_item);
 			}
 		}
@@ -621,35 +403,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			WherePrimaryExpression(col_exp, where_item);
 			while (true)
 			{
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 28:  case 443:  case 444:  break;
-					
-					default:
-						choiceGenerations[263] = jj_gen; return;
-					
-				}
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 443:  {
-						jj_consume_token(443);
-						break;
-						}
-					
-					case 444:  {
-						jj_consume_token(444);
-						break;
-						}
-					
-					case 28:  {
-						jj_consume_token(28);
-						break;
-						}
-					
-					default:
-						choiceGenerations[264] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-					
-				}
+				if (!jj_consume_optional(263, 28, 443, 444))
+					return;
 				col_exp.Add(getToken(0).image);
 				WherePrimaryExpression(col_exp, where_item);
 			}
@@ -679,116 +434,28 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			if (LookaheadMatches179(2))
 			{
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 449:  case 450:  case 451:  {
-						switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-						{
-							case 449:  {
-								jj_consume_token(449);
-								break;
-								}
-							
-							case 450:  {
-								jj_consume_token(450);
-								break;
-								}
-							
-							case 451:  {
-								jj_consume_token(451);
-								break;
-								}
-							
-							default:
-								choiceGenerations[265] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-							
-						}
-						sb.Append(getToken(0).image);
-						break;
-						}
-					
-					default:
-						choiceGenerations[266] = jj_gen;
-						break;
-					
-				}
+				if (jj_consume_optional(266, 449, 450, 451))
+					sb.Append(getToken(0).image);
 				jj_consume_token(445);
 				sb.Append(getToken(0).image);
 			}
 			else if (LookaheadMatches180(2))
 			{
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 449:  case 451:  {
-						switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-						{
-							case 449:  {
-								jj_consume_token(449);
-								break;
-								}
-							
-							case 451:  {
-								jj_consume_token(451);
-								break;
-								}
-							
-							default:
-								choiceGenerations[267] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-							
-						}
-						sb.Append(getToken(0).image);
-						break;
-						}
-					
-					default:
-						choiceGenerations[268] = jj_gen;
-						break;
-					
-				}
+				if (jj_consume_optional(268, 449, 451))
+					sb.Append(getToken(0).image);
 				jj_consume_token(450);
 				sb.Append(getToken(0).image);
 			}
 			else if (LookaheadMatches181(2))
 			{
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 449:  {
-						jj_consume_token(449);
-						sb.Append(getToken(0).image);
-						break;
-						}
-					
-					default:
-						choiceGenerations[269] = jj_gen;
-						break;
-					
-				}
+				if (jj_consume_optional(269, 449))
+					sb.Append(getToken(0).image);
 				jj_consume_token(451);
 				sb.Append(getToken(0).image);
 			}
 			else
 			{
-				switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-				{
-					case 452:  {
-						jj_consume_token(452);
-						break;
-						}
-					
-					case 446:  {
-						jj_consume_token(446);
-						break;
-						}
-					
-					case 453:  {
-						jj_consume_token(453);
-						break;
-						}
-					
-					default:
-						choiceGenerations[270] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-					
-				}
+				jj_consume_one_of(270, 452, 446, 453);
 				sb.Append(getToken(0).image);
 			}
 			return sb.ToString();
@@ -845,31 +512,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			jj_consume_token(51);
 			CommentClass = order_by;
 			sb.Append(getToken(0).image);
-			switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-			{
-				case 52:  {
-					jj_consume_token(52);
-					sb.Append(" " + getToken(0).image);
-					break;
-					}
-				
-				default:
-					choiceGenerations[272] = jj_gen;
-					break;
-				
-			}
+			if (jj_consume_optional(272, 52))
+				sb.Append(" " + getToken(0).image);
 			jj_consume_token(35);
 			sb.Append(" " + getToken(0).image);
 			order_by.setOrderClause(sb.ToString());
 			OrderItem(order_items);
 			while (true)
 			{
-				if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 19)
-				{
-					choiceGenerations[273] = jj_gen;
+				if (!jj_consume_optional(273, 19))
 					break;
-				}
-				jj_consume_token(19);
 				OrderItem(order_items);
 			}
 			order_by.setOrderItemList(order_items);
@@ -882,63 +534,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			SQLSimpleExpression(sel_column);
 			sel_column.IsOrderItem = true;
 			order_items.Add(sel_column);
-			switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
+			if (jj_consume_optional(275, 13, 24))
+				order_items.Add(getToken(0).image);
+			if (jj_consume_optional(277, 173))
 			{
-				case 13:  case 24:  {
-					switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-					{
-						case 13:  {
-							jj_consume_token(13);
-							break;
-							}
-						
-						case 24:  {
-							jj_consume_token(24);
-							break;
-							}
-						
-						default:
-							choiceGenerations[274] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-						
-					}
-					order_items.Add(getToken(0).image);
-					break;
-					}
-				
-				default:
-					choiceGenerations[275] = jj_gen;
-					break;
-				
-			}
-			switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-			{
-				case 173:  {
-					jj_consume_token(173);
-					System.String nulls_string = getToken(0).image;
-					switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-					{
-						case 233:  {
-							jj_consume_token(233);
-							break;
-							}
-						
-						case 174:  {
-							jj_consume_token(174);
-							break;
-							}
-						
-						default:
-							choiceGenerations[276] = jj_gen; jj_consume_token(- 1); throw new ParseException();
-						
-					}
-					order_items.Add(nulls_string + " " + getToken(0).image);
-					break;
-					}
-				
-				default:
-					choiceGenerations[277] = jj_gen;
-					break;
-				
+				System.String nulls_string = getToken(0).image;
+				jj_consume_one_of(276, 233, 174);
+				order_items.Add(nulls_string + " " + getToken(0).image);
 			}
 		}
 		
@@ -950,26 +552,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			com.zenvatix.swissqlapi.sql.statement.select.GroupByStatement group_by = new com.zenvatix.swissqlapi.sql.statement.select.GroupByStatement();
 			System.Collections.ArrayList group_items = new System.Collections.ArrayList();
-			com.zenvatix.swissqlapi.sql.statement.select.SelectColumn sel_column;
 
 			jj_consume_token(34);
 			CommentClass = group_by;
 			System.String group_string = getToken(0).image;
 			jj_consume_token(35);
 			group_by.setGroupClause(group_string + " " + getToken(0).image);
-			switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
-			{
-				case 7:  {
-					jj_consume_token(7);
-					group_by.setALLOption(true);
-					break;
-					}
-				
-				default:
-					choiceGenerations[278] = jj_gen;
-					break;
-				
-			}
+			if (jj_consume_optional(278, 7))
+				group_by.setALLOption(true);
 			if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) == 221)
 			{
 				jj_consume_token(221);
@@ -983,44 +573,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				{
 					System.Collections.ArrayList set_items = new System.Collections.ArrayList();
 					jj_consume_token(434);
-					while (true)
-					{
-						sel_column = new com.zenvatix.swissqlapi.sql.statement.select.SelectColumn();
-						SQLSimpleExpression(sel_column);
-						set_items.Add(sel_column);
-						if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 19)
-						{
-							choiceGenerations[279] = jj_gen;
-							break;
-						}
-						jj_consume_token(19);
-					}
+					GroupItemList(set_items, 279);
 					jj_consume_token(435);
 					group_items.Add(set_items);
-					if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 19)
-					{
-						choiceGenerations[280] = jj_gen;
+					if (!jj_consume_optional(280, 19))
 						break;
-					}
-					jj_consume_token(19);
 				}
 				jj_consume_token(435);
 			}
 			else
-			{
-				while (true)
-				{
-					sel_column = new com.zenvatix.swissqlapi.sql.statement.select.SelectColumn();
-					SQLSimpleExpression(sel_column);
-					group_items.Add(sel_column);
-					if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 19)
-					{
-						choiceGenerations[281] = jj_gen;
-						break;
-					}
-					jj_consume_token(19);
-				}
-			}
+				GroupItemList(group_items, 281);
 			group_by.setGroupByItemList(group_items);
 			// WITH CUBE and WITH ROLLUP; any other WITH is left for the statement's own WITH
 			// clause.
@@ -1031,6 +593,20 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				group_by.setWithOption(getToken(0).image);
 			}
 			return group_by;
+		}
+		
+		/// <summary>
+		/// "item, item, ..." of GROUP BY, each a SelectColumn; choice is the choice point of its ",".
+		/// </summary>
+		public void  GroupItemList(System.Collections.ArrayList items, int choice)
+		{
+			do
+			{
+				com.zenvatix.swissqlapi.sql.statement.select.SelectColumn sel_column = new com.zenvatix.swissqlapi.sql.statement.select.SelectColumn();
+				SQLSimpleExpression(sel_column);
+				items.Add(sel_column);
+			}
+			while (jj_consume_optional(choice, 19));
 		}
 		
 		/// <summary>
@@ -1065,38 +641,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			while (true)
 			{
 				function_list.Add(FunctionCall());
-				if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 19)
-				{
-					choiceGenerations[282] = jj_gen;
+				if (!jj_consume_optional(282, 19))
 					break;
-				}
-				jj_consume_token(19);
 			}
 			compute_by.FunctionNameVector = function_list;
-			switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
+			if (jj_consume_optional(284, 35))
 			{
-				case 35:  {
-					jj_consume_token(35);
-					compute_by.By = getToken(0).image;
-					column_list = new System.Collections.ArrayList();
-					while (true)
-					{
-						column_list.Add(TableColumn());
-						if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 19)
-						{
-							choiceGenerations[283] = jj_gen;
-							break;
-						}
-						jj_consume_token(19);
-					}
-					compute_by.TableNameVector = column_list;
-					break;
-					}
-				
-				default:
-					choiceGenerations[284] = jj_gen;
-					break;
-				
+				compute_by.By = getToken(0).image;
+				column_list = new System.Collections.ArrayList();
+				while (true)
+				{
+					column_list.Add(TableColumn());
+					if (!jj_consume_optional(283, 19))
+						break;
+				}
+				compute_by.TableNameVector = column_list;
 			}
 			return compute_by;
 		}
@@ -1107,13 +666,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		public System.String AllPossibleKeyWords()
 		{
-			int kind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
-			if (System.Array.IndexOf(scanKeywordChoiceKinds, kind) >= 0)
-			{
-				jj_consume_token(kind);
-				return getToken(0).image;
-			}
-			choiceGenerations[285] = jj_gen; jj_consume_token(- 1); throw new ParseException();
+			jj_consume_one_of(285, scanKeywordChoiceKinds);
+			return getToken(0).image;
 		}
 		
 		// Scan routines of the productions above: true on mismatch, as jj_scan_token.
@@ -1176,34 +730,5 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 		
-		/// <summary>Scan of Relop.</summary>
-		private bool jj_3R_204()
-		{
-			if (ScanUnaryOperator()) return true;
-			return false;
-		}
-		
-		/// <summary>Scan of SubQuery.</summary>
-		private bool jj_3R_213()
-		{
-			if (jj_scan_token(434)) return true;
-			if (ScanOperandBlock()) return true;
-			if (jj_scan_token(435)) return true;
-			return false;
-		}
-		
-		/// <summary>The query inside the brackets after IN.</summary>
-		private bool jj_3R_538()
-		{
-			if (ScanOperandBlock()) return true;
-			return false;
-		}
-		
-		/// <summary>Relop: ["!"] "&lt;".</summary>
-		private bool jj_3_181()
-		{
-			if (ScanOptionalToken449Then451()) return true;
-			return false;
-		}
 	}
 }

@@ -471,7 +471,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_67(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_67(); }
+            try { return !ScanOptionalSpecifier(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(66, xla); }
         }
@@ -485,7 +485,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_69(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_69(); }
+            try { return !jj_3_68(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(68, xla); }
         }
@@ -499,21 +499,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_71(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_71(); }
+            try { return !LookaheadExpressionTail210(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(70, xla); }
         }
 
         private bool jj_2_72(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_72(); }
+            try { return !LookaheadExpressionTail210(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(71, xla); }
         }
 
         private bool jj_2_73(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_73(); }
+            try { return !ScanOperatorSequence(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(72, xla); }
         }

@@ -1,6 +1,5 @@
 namespace com.zenvatix.swissqlapi.sql.parser
 {
-	using System.Collections;
 	using System.IO;
 
 	/// <summary>
@@ -78,6 +77,35 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			token = oldToken;
 			jj_kind = kind;
 			throw generateParseException();
+		}
+
+		/// <summary>
+		/// A choice point of single tokens: consumes the next token when it is of one of the kinds,
+		/// else records the choice point and fails as jj_consume_token does.
+		/// </summary>
+		private void jj_consume_one_of(int choice, params int[] kinds)
+		{
+			if (!jj_consume_optional(choice, kinds))
+			{
+				jj_consume_token(-1);
+				throw new ParseException();
+			}
+		}
+
+		/// <summary>
+		/// An optional choice of single tokens: consumes the next token when it is of one of the
+		/// kinds, else records the choice point and returns false.
+		/// </summary>
+		private bool jj_consume_optional(int choice, params int[] kinds)
+		{
+			int kind = (jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field;
+			if (System.Array.IndexOf(kinds, kind) < 0)
+			{
+				choiceGenerations[choice] = jj_gen;
+				return false;
+			}
+			jj_consume_token(kind);
+			return true;
 		}
 
 		/// <summary>

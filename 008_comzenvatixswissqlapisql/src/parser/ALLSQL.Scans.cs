@@ -18,20 +18,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        // After CURRENT: TIME, DATE or TIMESTAMP.
-        private bool jj_3_67() {
-            Token xsp;
-            xsp = jj_scanpos;
-            if (jj_scan_token(217)) {
-            jj_scanpos = xsp;
-            if (jj_scan_token(219)) {
-            jj_scanpos = xsp;
-            if (jj_scan_token(220)) return true;
-            }
-            }
-            return false;
-        }
-
         // DAY or DAYS after a bracketed expression.
         private bool jj_3_68() {
             Token xsp;
@@ -40,12 +26,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (jj_scan_token(101)) return true;
             }
-            return false;
-        }
-
-        // DAY or DAYS after a number.
-        private bool jj_3_69() {
-            if (jj_3_68()) return true;
             return false;
         }
 
@@ -60,53 +40,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        // Both function-call alternatives of SQLPrimaryExpression look ahead through the whole
-        // FunctionCall.
-        private bool jj_3_71() {
-            if (LookaheadExpressionTail210()) return true;
-            return false;
-        }
-
-        private bool jj_3_72() {
-            if (LookaheadExpressionTail210()) return true;
-            return false;
-        }
-
-        // TableColumn
-        private bool jj_3_73() {
-            if (ScanOperatorSequence()) return true;
-            return false;
-        }
-
-        // AddClause, COLUMN before the column.
-        private bool jj_3_260() {
-            if (jj_scan_token(20)) return true;
-            return false;
-        }
-
-        // AddClause, "," CreateColumn
-        private bool jj_3_261() {
-            if (jj_scan_token(19)) return true;
-            if (ScanSequence316()) return true;
-            return false;
-        }
-
-        // AddClause, the disk, storage or physical attributes after the columns.
-        private bool jj_3_263() {
-            if (LookaheadChoice592()) return true;
-            return false;
-        }
-
         // AddClause, [COLUMN] CreateColumn ("," CreateColumn)*. Its lookaheads read two tokens,
         // which end within the first column.
         private bool jj_3_267() {
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3_260()) jj_scanpos = xsp;
+            if (ScanKeyword20()) jj_scanpos = xsp;
             if (ScanSequence316()) return true;
             while (true) {
                 xsp = jj_scanpos;
-                if (jj_3_261()) { jj_scanpos = xsp; break; }
+                if (ScanCommaRule316()) { jj_scanpos = xsp; break; }
             }
             return false;
         }
@@ -142,34 +85,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        // PhysicalAttributesClause, the "," between disk attributes.
-        private bool jj_3_357() {
-            if (jj_scan_token(19)) return true;
-            return false;
-        }
-
-        // PhysicalAttributesClause, one more disk attribute.
-        private bool jj_3_358() {
-            if (ScanDiskAttribute()) return true;
-            return false;
-        }
-
-        // SQLSimpleExpression's operators &, %, ::, CONCAT
-        private bool jj_3R_200() {
-            if (jj_scan_token(418)) return true;
-            return false;
-        }
-
-        private bool jj_3R_201() {
-            if (jj_scan_token(441)) return true;
-            return false;
-        }
-
-        private bool jj_3R_202() {
-            if (jj_scan_token(54)) return true;
-            return false;
-        }
-
+        // SQLSimpleExpression's CONCAT operator.
         private bool jj_3R_203() {
             if (jj_scan_token(99)) return true;
             return false;
@@ -242,17 +158,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (ScanNotNullLiteral()) {
             jj_scanpos = xsp;
-            if (ScanCurrentDateTime()) {
+            if (ScanOptionalSuffix()) {
             jj_scanpos = xsp;
             if (jj_3_70()) {
             jj_scanpos = xsp;
             if (jj_3R_213()) {
             jj_scanpos = xsp;
-            if (jj_3_71()) {
+            if (LookaheadExpressionTail210()) {
             jj_scanpos = xsp;
-            if (jj_3_72()) {
-            jj_scanpos = xsp;
-            if (jj_3_73()) {
+            if (ScanOperatorSequence()) {
             jj_scanpos = xsp;
             if (ScanNumberWithDays()) {
             jj_scanpos = xsp;
@@ -277,7 +191,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             }
             }
             }
-            }
             return false;
         }
 
@@ -290,21 +203,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        // CURRENT [TIME | DATE | TIMESTAMP]
-        private bool ScanCurrentDateTime() {
-            if (jj_scan_token(216)) return true;
-            Token xsp;
-            xsp = jj_scanpos;
-            if (jj_3_67()) jj_scanpos = xsp;
-            return false;
-        }
-
         // number [DAY | DAYS]
         private bool ScanNumberWithDays() {
             if (jj_scan_token(428)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3_69()) jj_scanpos = xsp;
+            if (jj_3_68()) jj_scanpos = xsp;
             return false;
         }
 
@@ -474,7 +378,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             Token xsp;
             while (true) {
                 xsp = jj_scanpos;
-                if (jj_3_358()) { jj_scanpos = xsp; break; }
+                if (ScanDiskAttribute()) { jj_scanpos = xsp; break; }
             }
             return false;
         }
@@ -508,18 +412,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (jj_scan_token(445) || jj_scan_token(428)) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (jj_3_357()) jj_scanpos = xsp;
-            return false;
-        }
-
-        // IndexColumn's ASC | DESC after the column.
-        private bool jj_3R_583() {
-            Token xsp;
-            xsp = jj_scanpos;
-            if (jj_scan_token(13)) {
-            jj_scanpos = xsp;
-            if (jj_scan_token(24)) return true;
-            }
+            if (ScanKeyword19()) jj_scanpos = xsp;
             return false;
         }
 
@@ -548,17 +441,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        // AddClause's WITH NOCHECK | WITH CHECK.
-        private bool jj_3R_750() {
-            if (jj_scan_token(146)) return true;
-            return false;
-        }
-
-        private bool jj_3R_751() {
-            if (jj_scan_token(17)) return true;
-            return false;
-        }
-
         // OnCommitOrDelete: ON (COMMIT | DEFAULT) (DELETE | PRESERVE) ROWS
         private bool ScanCallExpression() {
             if (jj_scan_token(49)) return true;
@@ -577,16 +459,5 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        // The SubQuery alternative of the value lists.
-        private bool ScanNameReference() {
-            if (jj_3R_213()) return true;
-            return false;
-        }
-
-        // CreateStatement's CREATE SEQUENCE; its lookahead reads two tokens.
-        private bool ScanStatementOption() {
-            if (jj_scan_token(343)) return true;
-            return false;
-        }
     }
 }

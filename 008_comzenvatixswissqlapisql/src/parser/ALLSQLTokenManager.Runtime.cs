@@ -1,7 +1,5 @@
 namespace com.zenvatix.swissqlapi.sql.parser
 {
-	using System;
-
 	public partial class ALLSQLTokenManager : ALLSQLConstants
 	{
 		// The lexer has the one lexical state DEFAULT.
@@ -50,11 +48,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// end of input has the empty image.
 			jjstrLiteralImages = new string[460];
 			jjstrLiteralImages[0] = "";
-			lexStateNames = new string[] { "DEFAULT" };
 			// Kinds 1-4 (blanks) are skipped, 5 and 6 (comments) are special tokens, the rest are
 			// tokens.
 			jjtoToken = new long[] { -127L, -1L, -1L, -1L, -1L, -1L, -1L, 0xfffL };
-			jjtoSkip = new long[] { 30L, 0L, 0L, 0L, 0L, 0L, 0L, 0L };
 			jjtoSpecial = new long[] { 96L, 0L, 0L, 0L, 0L, 0L, 0L, 0L };
 		}
 

@@ -11,8 +11,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 	{
 		/// <summary>The last token read correctly; its next is the one that did not fit.</summary>
 		public Token currentToken;
-		public int[][] expectedTokenSequences;
-		public string[] tokenImage;
 
 		public ParseException()
 		{
@@ -22,8 +20,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			: base(Describe(currentTokenVal, expectedTokenSequencesVal, tokenImageVal))
 		{
 			currentToken = currentTokenVal;
-			expectedTokenSequences = expectedTokenSequencesVal;
-			tokenImage = tokenImageVal;
 		}
 
 		private static string Describe(Token currentToken, int[][] expected, string[] tokenImage)

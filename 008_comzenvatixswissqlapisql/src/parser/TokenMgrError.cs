@@ -11,15 +11,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// <summary>No token kind matched the input.</summary>
 		internal const int LEXICAL_ERROR = 0;
 
-		internal int errorCode;
-
-		public TokenMgrError(string message, int reason) : base(message)
-		{
-			errorCode = reason;
-		}
-
 		public TokenMgrError(bool EOFSeen, int lexState, int errorLine, int errorColumn, string errorAfter, char curChar, int reason)
-			: this(LexicalError(EOFSeen, lexState, errorLine, errorColumn, errorAfter, curChar), reason)
+			: base(LexicalError(EOFSeen, lexState, errorLine, errorColumn, errorAfter, curChar))
 		{
 		}
 
