@@ -59,6 +59,9 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT TOP 3 a FROM t UNION SELECT TOP 5 b FROM u ORDER BY a", 4, "(SELECTAFROMTLIMIT3)UNION(SELECTBFROMULIMIT5)ORDERBYA")]
         [InlineData("SELECT TOP 3 a FROM t UNION SELECT TOP 5 b FROM u", 8, "(SELECTAFROMTFETCHFIRST3ROWSONLY)UNION(SELECTBFROMUFETCHFIRST5ROWSONLY)")]
         [InlineData("SELECT YEAR(d) FROM t", 2, "SELECTYEAR(D)FROMT")]
+        [InlineData("SELECT CONCAT_WS('-', a, b) FROM t", 1, "SELECT(A||'-'||B)FROMT")]
+        [InlineData("SELECT CONCAT_WS('-', a, b) FROM t", 4, "SELECT(A||'-'||B)FROMT")]
+        [InlineData("SELECT CONCAT_WS('-', a, b) FROM t", 8, "SELECTCONCAT(A,'-',B)FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

@@ -16,6 +16,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 		*/
 		public override void toOracle(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
+			this.FunctionArguments = separated(functionArguments);
 			// Two arguments stay as Oracle CONCAT; more arguments switch to the || operator below.
 			functionName.setColumnName("CONCAT");
 			System.Collections.ArrayList arglist = new System.Collections.ArrayList(10);
@@ -171,6 +172,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 		*/
 		public override void toSybase(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
+			this.FunctionArguments = separated(functionArguments);
 			functionName.setColumnName("");
 			System.Collections.ArrayList arglist = new System.Collections.ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
@@ -215,6 +217,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 		*/
 		public override void toDB2(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
+			this.FunctionArguments = separated(functionArguments);
 			functionName.setColumnName("CONCAT");
 			System.Collections.ArrayList arglist = new System.Collections.ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
@@ -250,6 +253,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 		*/
 		public override void toPostgreSQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
+			this.FunctionArguments = separated(functionArguments);
 			functionName.setColumnName("");
 			System.Collections.ArrayList arglist = new System.Collections.ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
@@ -305,6 +309,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 		*/
 		public override void toANSISQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
+			this.FunctionArguments = separated(functionArguments);
 			functionName.setColumnName("CONCAT");
 			System.Collections.ArrayList arglist = new System.Collections.ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
@@ -323,6 +328,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 		*/
 		public override void toInformix(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
+			this.FunctionArguments = separated(functionArguments);
 			functionName.setColumnName("CONCAT");
 			System.Collections.ArrayList arglist = new System.Collections.ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
@@ -349,6 +355,22 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				}
 				SupportClass.SetSize(functionArguments, 1);
 			}
+		}
+		
+		// CONCAT_WS(sep, a, b, c) is joined as the values a, sep, b, sep, c, so the separator
+		// stands between the values and not before them.
+		private System.Collections.ArrayList separated(System.Collections.ArrayList args)
+		{
+			if (!functionName.getColumnName().ToUpper().Equals("concat_ws".ToUpper()))
+				return args;
+			System.Collections.ArrayList joined = new System.Collections.ArrayList(10);
+			for (int i = 1; i < args.Count; i++)
+			{
+				if (i > 1)
+					joined.Add(args[0]);
+				joined.Add(args[i]);
+			}
+			return joined;
 		}
 	}
 }
