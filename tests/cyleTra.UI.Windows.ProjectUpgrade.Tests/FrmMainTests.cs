@@ -152,7 +152,8 @@ namespace cyleTra.UI.Windows.ProjectUpgrade.Tests
         public void SobreShowsTheAboutBox()
         {
             Raise("sobreToolStripMenuItem_Click");
-            Assert.Contains(shown, s => s.StartsWith("frmSobre:") && s.Contains("Copyright © 2005-2009, cyleTra Group."));
+            string versao = "| Versão " + typeof(frmMain).Assembly.GetName().Version.ToString(3) + " |";
+            Assert.Contains(shown, s => s.StartsWith("frmSobre:") && s.Contains(versao) && s.Contains("Copyright © 2005-2009, cyleTra Group."));
         }
 
         [Fact]
