@@ -56,6 +56,15 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal(expected, Convert(sql, target));
         }
 
+        // A view or a table made from a SELECT keeps its AS.
+        [Theory]
+        [InlineData("CREATE VIEW v AS SELECT emp_name FROM emp", 4, "CREATEVIEWVASSELECTEMP_NAMEFROMEMP")]
+        [InlineData("CREATE TABLE t2 AS SELECT a FROM t", 5, "CREATETABLE`T2`ASSELECTAFROMT")]
+        public void ViewAndTableFromSelectKeepAs(string sql, int target, string expected)
+        {
+            Assert.Equal(expected, Convert(sql, target));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

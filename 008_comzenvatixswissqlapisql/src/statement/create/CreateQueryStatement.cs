@@ -169,7 +169,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			
 			set
 			{
-				this.as_Renamed = as_Renamed;
+				this.as_Renamed = value;
 				
 			}
 			
@@ -4124,7 +4124,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			
 			set
 			{
-				this.lock_Renamed = lock_Renamed;
+				this.lock_Renamed = value;
 			}
 			
 		}
