@@ -65,6 +65,17 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal(expected, Convert(sql, target));
         }
 
+        // The rows of a multi-row INSERT stay apart; DB2 and TimesTen match each row's values
+        // to the column list.
+        [Theory]
+        [InlineData(4)]
+        [InlineData(3)]
+        [InlineData(10)]
+        public void MultiRowInsertKeepsTheCommaBetweenRows(int target)
+        {
+            Assert.Equal("INSERTINTOT(A,B)VALUES(6,'FA'),(7,'GI')", Convert("INSERT INTO t (a, b) VALUES (6, 'Fa'), (7, 'Gi')", target));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

@@ -1086,18 +1086,16 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             break;
         }
         // Each further group is a parenthesised row, so "VALUES (1, 2), (3, 4)" appends "(", e1,
-        // ",", e2, ")", "(", e3, ",", e4, ")" to the same flat list with no separator between
-        // rows.
+        // ",", e2, ")", ",", "(", e3, ",", e4, ")" to the same flat list.
         while (true) {
             if (jj_2_34(2)) {
             } else {
                 break;
             }
-            // A comma between row groups is consumed but never added to the list; rows are told
-            // apart only by their "(" and ")" markers.
             switch ((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) {
             case 19:
                 jj_consume_token(19);
+                valuesList.Add( ",");
                 break;
             default:
                 choiceGenerations[74] = jj_gen;

@@ -710,19 +710,23 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
             }
 
             if (valuesList != null) {
-                //Variable to hold the current column position
-                int pos = 0;
+                //Variable to hold the current column position and where the current row starts
+                int pos = 0, row = 0;
                 for (int i = 0; i < valuesList.Count; i++) {
                     //Thows an exception if the "DEFAULT" value exists in the Insert...Select statement
                     if (valuesList[i].ToString().Trim().ToLower().Equals("default"))
                         throw new ConvertException("\n DEFAULT values are not supported in TimesTen 5.1.21\n");
                     string str = valuesList[i].ToString().Trim();
+                    if (str.Equals("(")) {
+                        row = i;
+                        pos = 0;
+                    }
                     if (!str.Equals(",") && !str.Equals("(") && !str.Equals(")"))
                         pos++;
                     if (str.StartsWith("'")) {
-                        // Indexing columnList by i assumes it has at least as many tokens as
-                        // valuesList. A shorter list throws an index exception.
-                        if (datePositionsList.Contains(pos) || (columnList != null && dateColList.Contains(columnList[i].ToString().Trim().ToLower()))) {
+                        // Indexing columnList from the row's "(" assumes it has at least as many
+                        // tokens as the row. A shorter list throws an index exception.
+                        if (datePositionsList.Contains(pos) || (columnList != null && dateColList.Contains(columnList[i - row].ToString().Trim().ToLower()))) {
                             object selCol = valuesList[i];
                             if (selCol is SelectColumn) {
                                 string dateFormat = SwisSQLUtils.getDateFormat(str, 10);
@@ -733,7 +737,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                     if (dateFormat.Equals("YYYY-MM-DD") || dateFormat.Equals("HH24:MI:SS")) {
                                         //If Date value is given, then it is converted to the DATETIME format with '00:00:00' as Time
                                         //If Time value is given, DATETIME is selected as 1900-01-01
-                                        if (dateTimePositionsList.Contains(pos) || (columnList != null && dateTimeColList.Contains(columnList[i].ToString().Trim().ToLower()))) {
+                                        if (dateTimePositionsList.Contains(pos) || (columnList != null && dateTimeColList.Contains(columnList[i - row].ToString().Trim().ToLower()))) {
                                             // For example, '2004-05-06' becomes '2004-05-06
                                             // 00:00:00', and '10:20:30' becomes '1900-01-01
                                             // 10:20:30'.
@@ -784,7 +788,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                         //If the input value did not contain '00:00:00' Time format then adding ' 00:00:00' 
                                         //to date value if alias name or column name is in the DATETIME Datatype
                                         if (date.Equals("")) {
-                                            if (dateTimePositionsList.Contains(pos) || (columnList != null && dateTimeColList.Contains(columnList[i].ToString().Trim().ToLower()))) {
+                                            if (dateTimePositionsList.Contains(pos) || (columnList != null && dateTimeColList.Contains(columnList[i - row].ToString().Trim().ToLower()))) {
                                                 str += " 00:00:00";
                                             }
                                         } else
@@ -810,7 +814,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                             }
                         }
                         //Appending 'N' in from of the value of an Alias name or column name in NCHAR, NVARCHAR, UNICHAR, UNIVARCHAR Datatype
-                        else if (nPositionsList.Contains(pos) || (columnList != null && nColList.Contains(columnList[i].ToString().Trim().ToLower()))) {
+                        else if (nPositionsList.Contains(pos) || (columnList != null && nColList.Contains(columnList[i - row].ToString().Trim().ToLower()))) {
                             object selCol = valuesList[i];
                             if (selCol is SelectColumn) {
                                 ArrayList selColExp = ((SelectColumn)selCol).ColumnExpression;

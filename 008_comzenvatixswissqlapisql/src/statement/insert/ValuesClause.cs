@@ -361,8 +361,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 				{
 					SelectColumn selCol = (SelectColumn) tempList[i];
 					// insertValList is expected to line up with the value columns one-to-one, and
-					// its index only moves forward on values. If it has fewer entries than there
-					// are values, the cast or the index throws.
+					// its index moves forward on values and starts again at each row's "(". If it
+					// has fewer entries than a row has values, the cast or the index throws.
 					if ((insertValList != null) && (insertValList.Count > 0))
 					{
 						selCol.CorrespondingTableColumn = (TableColumn) insertValList[valuesListIndex];
@@ -425,6 +425,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 					if (tempList[i] is System.String)
 					{
 						string tempStr = (string) tempList[i];
+						if (tempStr.Equals("("))
+							valuesListIndex = 0;
 						// Plain NULL tokens still use up a column slot, so the index is moved
 						// forward to keep the later values on their own columns.
 						if ((tempStr.ToUpper().Equals("NULL".ToUpper())) || (tempStr.Trim().IndexOf("CAST( NULL AS") != - 1))
