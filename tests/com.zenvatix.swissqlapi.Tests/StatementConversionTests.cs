@@ -76,6 +76,13 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("INSERTINTOT(A,B)VALUES(6,'FA'),(7,'GI')", Convert("INSERT INTO t (a, b) VALUES (6, 'Fa'), (7, 'Gi')", target));
         }
 
+        // The SELECT of an INSERT ... SELECT is converted for MySQL as well.
+        [Fact]
+        public void InsertSelectConvertsItsSelectForMySql()
+        {
+            Assert.Equal("INSERTINTO`T2`SELECTCONCAT(A,B)FROMT", Convert("INSERT INTO t2 SELECT a || b FROM t", 5));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

@@ -587,6 +587,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 			// A sub query is not converted for MySQL; the conversion fails with ConvertException.
 			if (subQuery != null)
 				throw new SwisSQLException();
+			if (selectQueryStatement != null)
+				selectQueryStatement = selectQueryStatement.toMySQLSelect();
 			return ToString();
 		}
 		
