@@ -83,6 +83,13 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("INSERTINTO`T2`SELECTCONCAT(A,B)FROMT", Convert("INSERT INTO t2 SELECT a || b FROM t", 5));
         }
 
+        // A PostgreSQL INSERT loses the [] quotes and the dbo owner, as UPDATE does.
+        [Fact]
+        public void PostgreSqlInsertNormalizesNames()
+        {
+            Assert.Equal("INSERTINTOT(A)VALUES(1)", Convert("INSERT INTO [dbo].[t] ([a]) VALUES (1)", 4));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

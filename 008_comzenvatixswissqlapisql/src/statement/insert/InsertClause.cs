@@ -5,6 +5,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
     using TableExpression = com.zenvatix.swissqlapi.sql.statement.update.TableExpression;
     using TableClause = com.zenvatix.swissqlapi.sql.statement.update.TableClause;
     using TableObject = com.zenvatix.swissqlapi.sql.statement.update.TableObject;
+    using UpdateQueryStatement = com.zenvatix.swissqlapi.sql.statement.update.UpdateQueryStatement;
+    using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
     using FunctionCalls = com.zenvatix.swissqlapi.sql.functions.FunctionCalls;
     using ConvertException = com.zenvatix.swissqlapi.sql.exception.ConvertException;
     using SelectColumn = com.zenvatix.swissqlapi.sql.statement.select.SelectColumn;
@@ -557,7 +559,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
             commentObj = null;
             optionalSpecifier = new OptionalSpecifier();
             optionalSpecifier.Into = "INTO";
-            tblExp.toPostgreSQL();
+            // The table and column names lose their [] quotes and the dbo owner, as in UPDATE.
+            UpdateQueryStatement.convertTables(tblExp, 4);
+            columnList = DropStatement.convertNames(columnList, 4);
         }
 
         /// <param name="q">
