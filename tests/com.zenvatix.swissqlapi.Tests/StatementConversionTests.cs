@@ -90,6 +90,17 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("INSERTINTOT(A)VALUES(1)", Convert("INSERT INTO [dbo].[t] ([a]) VALUES (1)", 4));
         }
 
+        // A column's new type takes ALTER COLUMN ... TYPE in PostgreSQL and ANSI (NOT NULL apart)
+        // and MODIFY in MySQL.
+        [Theory]
+        [InlineData("ALTER TABLE t MODIFY phone VARCHAR(60)", 4, "ALTERTABLETALTERCOLUMNPHONETYPEVARCHAR(60)")]
+        [InlineData("ALTER TABLE t ALTER COLUMN phone VARCHAR(60) NOT NULL", 8, "ALTERTABLETALTERCOLUMNPHONETYPEVARCHAR(60),ALTERCOLUMNPHONESETNOTNULL")]
+        [InlineData("ALTER TABLE t ALTER COLUMN phone VARCHAR(60)", 5, "ALTERTABLE`T`MODIFY`PHONE`VARCHAR(60)")]
+        public void ColumnTypeChangeTakesTheTargetsForm(string sql, int target, string expected)
+        {
+            Assert.Equal(expected, Convert(sql, target));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

@@ -328,6 +328,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		private System.String nullOrNotNull;
 		private System.String addOrDropRowguidcol;
 		private System.String rowguidcol;
+		/// <summary>
+		/// Set by toPostgreSQL and toANSI for a new column type: ALTER COLUMN name TYPE type.
+		/// </summary>
+		private bool typeChange = false;
 		
 		public AlterColumnClause()
 		{
@@ -620,6 +624,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 				CreateColumn createClm = newAlt.CreateColumn;
 				// call the column clause's toANSIString method
 				createClm.toANSIString();
+				newAlt.typeChange = createClm.Datatype != null;
 			}
 			newAlt.DiskAttributes = null;
 			newAlt.PhysicalCharacteristics = null;
@@ -675,6 +680,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 				CreateColumn createClm = newAlt.CreateColumn;
 				// call the column clause's toMySQLString method
 				createClm.toMySQLString();
+				// MySQL's ALTER COLUMN only sets or drops the default; a new type takes MODIFY.
+				if (createClm.Datatype != null)
+				{
+					newAlt.Alter = "MODIFY";
+					newAlt.Column = null;
+				}
 			}
 			newAlt.DiskAttributes = null;
 			newAlt.PhysicalCharacteristics = null;
@@ -708,6 +719,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 				CreateColumn createClm = newAlt.CreateColumn;
 				// call the column clause's toPostgreSQLString method
 				createClm.toPostgreSQLString();
+				newAlt.typeChange = createClm.Datatype != null;
 			}
 			newAlt.DiskAttributes = null;
 			newAlt.PhysicalCharacteristics = null;
@@ -813,16 +825,16 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		public override System.String ToString()
 		{
          System.Text.StringBuilder retVal = new System.Text.StringBuilder();
-			if (alter != null)
+			if (alter != null && !typeChange)
 				retVal.Append(this.alter.ToUpper());
-			if (column != null)
+			if (column != null && !typeChange)
 				retVal.Append(" " + column.ToUpper());
 			if (createColumn != null)
 			{
 				// The context is pushed into the child objects just before printing, so they can
 				// resolve user object names.
 				createColumn.ObjectContext = context;
-				retVal.Append("\n\t" + createColumn.ToString());
+				retVal.Append(typeChange ? ModifyClause.toTypeChange(createColumn, context) : "\n\t" + createColumn.ToString());
 			}
 			if (diskAttributes != null)
 				retVal.Append(" " + diskAttributes.ToUpper());

@@ -321,6 +321,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
         /// sets it.
         /// </summary>
         private bool isSQLServerAlterSet = false;
+		/// <summary>
+		/// Set by toPostgreSQL and toANSI: each column prints as ALTER COLUMN name TYPE type.
+		/// </summary>
+		private bool typeChange = false;
 		private com.zenvatix.swissqlapi.sql.statement.create.PartitionListAttributes partitionListAttributes;
 		private System.String loggingOrNoLogging;
 		private System.String monitoringOrNoMonitoring;
@@ -737,6 +741,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			ModifyClause result = copyObjectValues();
 			if (result.Modify != null)
 				result.Modify = "ALTER";
+			result.typeChange = result.CreateColumnVector != null;
             if (result.CreateColumnVector != null)
             {
                 System.Collections.ArrayList createColumnVector = result.CreateColumnVector;
@@ -842,6 +847,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			ModifyClause result = copyObjectValues();
 			if (result.Modify != null)
 				result.Modify = "ALTER";
+			result.typeChange = result.CreateColumnVector != null;
             if (result.CreateColumnVector != null)
             {
                 System.Collections.ArrayList createColumnVector = result.CreateColumnVector;
@@ -898,6 +904,31 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 
 		
 		/// <summary>
+		/// PostgreSQL and ANSI change a column with ALTER COLUMN name TYPE type; a NOT NULL or NULL
+		/// at the end becomes its own ALTER COLUMN name SET NOT NULL or DROP NOT NULL.
+		/// </summary>
+		internal static System.String toTypeChange(com.zenvatix.swissqlapi.sql.statement.create.CreateColumn createcolumn, UserObjectContext context)
+		{
+			createcolumn.ObjectContext = context;
+			System.String name = createcolumn.ColumnName;
+			if (context != null)
+				name = context.getEquivalent(name).ToString();
+			// The column prints its name and a blank first.
+			System.String type = createcolumn.ToString().Substring(name.Length + 1).Trim();
+			System.String nullity = null;
+			if ((" " + type).ToUpper().EndsWith(" NOT NULL"))
+				nullity = "SET NOT NULL";
+			else if ((" " + type).ToUpper().EndsWith(" NULL"))
+				nullity = "DROP NOT NULL";
+			if (nullity != null)
+				type = type.Substring(0, type.Length - (nullity == "SET NOT NULL" ? 8 : 4)).Trim();
+			System.String text = type.Length == 0 ? "" : "ALTER COLUMN " + name + " TYPE " + type;
+			if (nullity != null)
+				text += (text.Length == 0 ? "" : ",\n") + "ALTER COLUMN " + name + " " + nullity;
+			return text;
+		}
+
+		/// <summary>
 		/// A shallow copy: the column list, the clause objects and the partition object are shared
 		/// with this instance, not cloned. The braces, notNullStr and the multiple-query flag are
 		/// not copied.
@@ -935,7 +966,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		{
 			System.Text.StringBuilder retValue = new System.Text.StringBuilder();
 			
-			if (modify != null)
+			if (modify != null && !typeChange)
 				retValue.Append(modify.ToUpper());
 			
 			if (constraint != null)
@@ -950,7 +981,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 				{
 					com.zenvatix.swissqlapi.sql.statement.create.CreateColumn createcolumn = (com.zenvatix.swissqlapi.sql.statement.create.CreateColumn) createColumnVector[index];
 					createcolumn.ObjectContext = context;
-					if (index == 0)
+					if (typeChange)
+						retValue.Append((index == 0 ? "" : ",\n") + toTypeChange(createcolumn, context));
+					else if (index == 0)
 						retValue.Append((new StringBuilder("\n\t")).Append(createcolumn.ToString()).ToString());
                     else
                         if (isSQLServerAlterSet == true)
