@@ -101,6 +101,16 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal(expected, Convert(sql, target));
         }
 
+        // Where the target drops the alias of the updated or deleted table, the columns it
+        // qualified take the table's name and the SET columns none.
+        [Theory]
+        [InlineData("UPDATE emp e SET e.salary = e.salary + 1 WHERE e.id = 1", 4, "UPDATEEMPSETSALARY=EMP.SALARY+1WHEREEMP.ID=1")]
+        [InlineData("DELETE FROM emp e WHERE e.id = 1", 8, "DELETEFROMEMPWHEREEMP.ID=1")]
+        public void DroppedAliasLeavesNoQualifierBehind(string sql, int target, string expected)
+        {
+            Assert.Equal(expected, Convert(sql, target));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

@@ -240,7 +240,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 				UpdateQueryStatement.setFromStatement(whereExpression, null, this);
 				whereExpression = UpdateQueryStatement.convertWhere(whereExpression, target);
 			}
+			string alias = UpdateQueryStatement.aliasOf(tableExpression);
 			UpdateQueryStatement.convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
+			UpdateQueryStatement.dropAlias(this, alias, tableExpression, null);
 			return ToString();
 		}
 

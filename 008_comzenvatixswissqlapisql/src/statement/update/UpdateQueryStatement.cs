@@ -2,6 +2,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 {
 	using System;
 	using System.Collections;
+	using System.Reflection;
 	using com.zenvatix.swissqlapi.sql.statement;
 	using com.zenvatix.swissqlapi.sql.statement.select;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
@@ -308,8 +309,57 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				setFromStatement(whereExpression, this, null);
 				whereExpression = convertWhere(whereExpression, target);
 			}
+			string alias = aliasOf(tableExpression);
 			convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
+			dropAlias(this, alias, tableExpression, setClause);
 			return ToString();
+		}
+
+		/// <summary>The alias of the updated or deleted table, or null.</summary>
+		internal static string aliasOf(TableExpression tables)
+		{
+			if (tables == null || tables.TableClauseList == null || tables.TableClauseList.Count == 0 || !(tables.TableClauseList[0] is TableClause))
+				return null;
+			string alias = ((TableClause) tables.TableClauseList[0]).Alias;
+			return alias == null || alias.Trim().Length == 0 ? null : alias.Trim();
+		}
+
+		/// <summary>
+		/// Most targets drop the alias of the updated or deleted table (see TableExpression); the
+		/// columns it qualified then take the table's name, and the SET columns no qualifier.
+		/// </summary>
+		internal static void dropAlias(SwisSQLStatement statement, string alias, TableExpression tables, SetClause set)
+		{
+			if (alias == null || aliasOf(tables) != null)
+				return;
+			if (set != null && set.Expression != null)
+				foreach (object item in set.Expression)
+					if (item is TableColumn && alias.Equals(((TableColumn) item).getTableName(), StringComparison.OrdinalIgnoreCase))
+						((TableColumn) item).setTableName(null);
+			requalify(statement, alias, ((TableClause) tables.TableClauseList[0]).TableObject.TableName, new System.Runtime.Serialization.ObjectIDGenerator());
+		}
+
+		/// <summary>Gives table for the alias qualifier of every column reached from node.</summary>
+		private static void requalify(object node, string alias, string table, System.Runtime.Serialization.ObjectIDGenerator seen)
+		{
+			bool first;
+			if (node == null || node is string || node.GetType().IsValueType)
+				return;
+			seen.GetId(node, out first);
+			if (!first)
+				return;
+			if (node is TableColumn)
+			{
+				if (alias.Equals(((TableColumn) node).getTableName(), StringComparison.OrdinalIgnoreCase))
+					((TableColumn) node).setTableName(table);
+			}
+			else if (node is IList)
+				foreach (object item in (IList) node)
+					requalify(item, alias, table, seen);
+			else if (node.GetType().Namespace != null && node.GetType().Namespace.StartsWith("com.zenvatix.swissqlapi"))
+				for (Type type = node.GetType(); type != typeof(object); type = type.BaseType)
+					foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+						requalify(field.GetValue(node), alias, table, seen);
 		}
 
 		/// <summary>
