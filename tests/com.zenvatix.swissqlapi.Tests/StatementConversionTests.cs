@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using com.zenvatix.swissqlapi.sql.exception;
 using Xunit;
 
 namespace com.zenvatix.swissqlapi.Tests
@@ -109,6 +110,23 @@ namespace com.zenvatix.swissqlapi.Tests
         public void DroppedAliasLeavesNoQualifierBehind(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // SQL Server's UPDATE/DELETE ... FROM joins take PostgreSQL's FROM/USING and MySQL's
+        // multi-table forms; a target without such a form throws ConvertException (null here).
+        [Theory]
+        [InlineData("UPDATE t SET a = u.b FROM t JOIN u ON t.id = u.id WHERE u.c = 1", 4, "UPDATETSETA=U.BFROMUWHERET.ID=U.IDAND(U.C=1)")]
+        [InlineData("UPDATE t SET a = u.b FROM t JOIN u ON t.id = u.id", 5, "UPDATETJOINUONT.ID=U.IDSETA=U.B")]
+        [InlineData("DELETE t FROM t JOIN u ON t.id = u.id", 4, "DELETEFROMTUSINGUWHERET.ID=U.ID")]
+        [InlineData("DELETE t FROM t JOIN u ON t.id = u.id", 5, "DELETE`T`FROMTJOINUONT.ID=U.ID")]
+        [InlineData("UPDATE t SET a = u.b FROM t JOIN u ON t.id = u.id", 8, null)]
+        [InlineData("UPDATE t SET a = u.b FROM t LEFT JOIN u ON t.id = u.id", 4, null)]
+        public void JoinedUpdateAndDeleteTakeTheTargetsForm(string sql, int target, string expected)
+        {
+            if (expected == null)
+                Assert.Throws<ConvertException>(() => Convert(sql, target));
+            else
+                Assert.Equal(expected, Convert(sql, target));
         }
 
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target

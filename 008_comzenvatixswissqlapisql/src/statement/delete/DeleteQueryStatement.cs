@@ -201,6 +201,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			}
 			if (target != 2)
 				optionalHintClause = null;
+			whereExpression = UpdateQueryStatement.convertJoin(target, tableExpression, ref fromClause, whereExpression);
 			if (deleteClause != null)
 			{
 				switch (target)
@@ -243,6 +244,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			string alias = UpdateQueryStatement.aliasOf(tableExpression);
 			UpdateQueryStatement.convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
 			UpdateQueryStatement.dropAlias(this, alias, tableExpression, null);
+			// PostgreSQL names the joined tables in USING; MySQL writes DELETE t FROM t JOIN u.
+			if (target == 4 && fromClause != null)
+				fromClause.setFromClause("USING");
+			if (target == 5 && fromClause != null)
+				deleteClause.OptionalSpecifier.From = null;
 			return ToString();
 		}
 

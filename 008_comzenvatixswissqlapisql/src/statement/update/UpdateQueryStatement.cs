@@ -254,6 +254,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			}
 			if (target != 2)
 				optionalHintClause = null;
+			whereExpression = convertJoin(target, tableExpression, ref fromClause, whereExpression);
 			if (updateClause != null)
 			{
 				switch (target)
@@ -312,7 +313,92 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			string alias = aliasOf(tableExpression);
 			convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
 			dropAlias(this, alias, tableExpression, setClause);
+			// MySQL joins the tables in place of the updated one: UPDATE t JOIN u ON ... SET.
+			if (target == 5 && fromClause != null)
+			{
+				fromClause.setFromClause(null);
+				tableExpression.TableClauseList = new ArrayList();
+				tableExpression.TableClauseList.Add(fromClause.ToString().Trim());
+				fromClause = null;
+			}
 			return ToString();
+		}
+
+		/// <summary>
+		/// SQL Server's UPDATE ... FROM and DELETE ... FROM join more tables. PostgreSQL takes them
+		/// without the target table, whose inner-join condition joins the WHERE; MySQL takes them
+		/// with the target. The other targets have no such form. Returns the WHERE.
+		/// </summary>
+		internal static WhereExpression convertJoin(int target, TableExpression tables, ref FromClause from, WhereExpression where)
+		{
+			if (from == null || target == 2 || target == 7)
+				return where;
+			if ((target != 4 && target != 5) || aliasOf(tables) != null)
+				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with FROM can't be converted");
+			TableClause table = (TableClause) tables.TableClauseList[0];
+			ArrayList items = from.FromItemList;
+			int k = 0;
+			for (; k < items.Count; k++)
+			{
+				FromTable item = items[k] as FromTable;
+				if (item != null && bareName(item.AliasName != null ? item.AliasName : item.TableName) == bareName(table.TableObject.TableName))
+					break;
+			}
+			if (target == 5)
+			{
+				if (k == items.Count)
+				{
+					FromTable first = new FromTable();
+					first.TableName = table.TableObject.TableName;
+					items.Insert(0, first);
+				}
+				return where;
+			}
+			if (k == items.Count)
+				return where;
+			FromTable named = (FromTable) items[k];
+			// The join that ties the target to the other tables becomes a WHERE condition.
+			FromTable joined = k > 0 ? named : items.Count > 1 ? items[1] as FromTable : null;
+			if (joined != null && joined.JoinClause != null)
+			{
+				string join = joined.JoinClause.Trim().ToUpper();
+				if ((join != "JOIN" && join != "INNER JOIN" && join != "CROSS JOIN") || (joined.OnOrUsingJoin != null && joined.OnOrUsingJoin.Trim().ToUpper() != "ON"))
+					throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with FROM can't be converted");
+				if (joined.JoinExpression != null)
+					foreach (object condition in joined.JoinExpression)
+					{
+						WhereExpression both = new WhereExpression();
+						both.addWhereExpression((WhereExpression) condition);
+						if (where != null && where.WhereItems.Count > 0)
+						{
+							where.addOpenBrace("(");
+							where.addCloseBrace(")");
+							both.addOperator("AND");
+							both.addWhereExpression(where);
+						}
+						where = both;
+					}
+				joined.JoinClause = null;
+				joined.JoinExpression = null;
+				joined.OnOrUsingJoin = null;
+			}
+			// UPDATE e ... FROM emp e: the target takes the table's name and alias.
+			if (named.AliasName != null)
+			{
+				table.TableObject.TableName = named.TableName.ToString();
+				table.Alias = named.AliasName;
+			}
+			items.RemoveAt(k);
+			if (items.Count == 0)
+				from = null;
+			return where;
+		}
+
+		/// <summary>A table name without owner and quotes, upper-cased.</summary>
+		private static string bareName(object name)
+		{
+			string text = name == null ? "" : name.ToString();
+			return text.Substring(text.LastIndexOf('.') + 1).Trim('[', ']', '"', '`').ToUpper();
 		}
 
 		/// <summary>The alias of the updated or deleted table, or null.</summary>
