@@ -129,6 +129,16 @@ namespace com.zenvatix.swissqlapi.Tests
                 Assert.Equal(expected, Convert(sql, target));
         }
 
+        // A row limit that DB2, PostgreSQL and ANSI can't write throws rather than changing every
+        // matching row.
+        [Theory]
+        [InlineData("UPDATE t SET a = 1 WHERE b = 2 LIMIT 10", 4)]
+        [InlineData("DELETE FROM t WHERE b = 2 LIMIT 10", 8)]
+        public void UpdateAndDeleteLimitThrowWhereTheTargetHasNone(string sql, int target)
+        {
+            Assert.Throws<ConvertException>(() => Convert(sql, target));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

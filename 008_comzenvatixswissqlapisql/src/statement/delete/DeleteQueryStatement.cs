@@ -227,13 +227,16 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			}
 			hintClause = UpdateQueryStatement.convertHint(hintClause, target);
 			// LIMIT in a DELETE is MySQL's. Oracle limits the rows through ROWNUM and SQL Server
-			// through TOP; the others delete every row that matches.
+			// through TOP; DB2, PostgreSQL and ANSI have no such limit, and Informix, Sybase and
+			// TimesTen delete every row that matches.
 			if (target != 5 && deleteLimitClause != null)
 			{
 				if (target == 1)
 					deleteLimitClause.toOracleRowNum(this);
 				else if (target == 2)
 					topClause = "TOP (" + deleteLimitClause.Dimension + ")";
+				else if (target == 3 || target == 4 || target == 8)
+					throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with LIMIT can't be converted");
 				deleteLimitClause = null;
 			}
 			if (whereExpression != null)

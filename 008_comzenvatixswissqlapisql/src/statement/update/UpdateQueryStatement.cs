@@ -290,7 +290,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				}
 			}
 			// ORDER BY and LIMIT in an UPDATE are MySQL's. Oracle limits the rows through ROWNUM
-			// and SQL Server through TOP; the others update every row that matches.
+			// and SQL Server through TOP; DB2, PostgreSQL and ANSI have no such limit, and
+			// Informix, Sybase and TimesTen update every row that matches.
 			if (target != 5)
 			{
 				orderByStatement = null;
@@ -300,6 +301,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 						updateLimitClause.toOracleRowNum(this);
 					else if (target == 2)
 						topClause = "TOP (" + updateLimitClause.Dimension + ")";
+					else if (target == 3 || target == 4 || target == 8)
+						throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with LIMIT can't be converted");
 					updateLimitClause = null;
 				}
 			}
