@@ -139,6 +139,17 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Throws<ConvertException>(() => Convert(sql, target));
         }
 
+        // DROP INDEX table.index keeps the table in SQL Server's form, moves it after ON in
+        // MySQL's and leaves it out elsewhere.
+        [Theory]
+        [InlineData(2, "DROPINDEXT.IX")]
+        [InlineData(5, "DROPINDEX`IX`ONT")]
+        [InlineData(4, "DROPINDEXIX")]
+        public void DropIndexNamesTheIndex(int target, string expected)
+        {
+            Assert.Equal(expected, Convert("DROP INDEX t.ix", target));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

@@ -129,6 +129,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			return tableOrSequence != null && tableOrSequence.Trim().ToUpper() == "TABLE";
 		}
 
+		private bool isIndex()
+		{
+			return tableOrSequence != null && tableOrSequence.Trim().ToUpper() == "INDEX";
+		}
+
 		private bool isCascade()
 		{
 			return restrictOrCascade != null && restrictOrCascade.Trim().ToUpper() == "CASCADE";
@@ -145,7 +150,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			if (tableNameVector != null)
 				for (int i = 0; i < tableNameVector.Count; i++)
 					if (tableNameVector[i] is TableObject)
+					{
 						convertTableObject((TableObject) tableNameVector[i], target);
+						if (isIndex())
+							convertIndexName((TableObject) tableNameVector[i], target);
+					}
 			commentObject = null;
 			if (!single || tableNameVector == null || tableNameVector.Count < 2)
 				return ToString();
@@ -211,7 +220,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 		{
 			constraints = null;
 			materializedView = null;
-			return convert(5, true, false);
+			// MySQL drops one index per statement.
+			return convert(5, true, isIndex());
 		}
 
 		public virtual string toANSIString()
@@ -314,6 +324,27 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 					break;
 			}
 			keepOwnerDot(tableObject, target);
+		}
+
+		/// <summary>
+		/// DROP INDEX table.index: SQL Server and Sybase keep the table before a single dot, MySQL
+		/// writes DROP INDEX index ON table, and the others name the index alone.
+		/// </summary>
+		private static void convertIndexName(TableObject index, int target)
+		{
+			string table = index.Owner != null ? index.Owner : index.User;
+			if (table == null)
+				return;
+			if (target == 2 || target == 7)
+			{
+				if (index.Owner == null)
+					index.Dot = ".";
+				return;
+			}
+			index.User = null;
+			index.Owner = null;
+			if (target == 5)
+				index.TableName = index.TableName + " ON " + table;
 		}
 
 		/// <summary>
