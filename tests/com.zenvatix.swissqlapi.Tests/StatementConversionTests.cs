@@ -150,6 +150,16 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal(expected, Convert("DROP INDEX t.ix", target));
         }
 
+        // SQL Server's ADD CONSTRAINT ... DEFAULT value FOR column sets that column's default.
+        [Theory]
+        [InlineData(4, "ALTERTABLETALTERCOLUMNASETDEFAULT0")]
+        [InlineData(5, "ALTERTABLE`T`ALTERASETDEFAULT0")]
+        [InlineData(1, "ALTERTABLETMODIFYADEFAULT0")]
+        public void DefaultForColumnSetsTheColumnsDefault(int target, string expected)
+        {
+            Assert.Equal(expected, Convert("ALTER TABLE t ADD CONSTRAINT df DEFAULT 0 FOR a", target));
+        }
+
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target
         // the IDE offers: the dbo owner stays only in SQL Server, the identity column takes the
         // target's form.

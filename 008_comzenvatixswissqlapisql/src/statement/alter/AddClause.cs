@@ -389,12 +389,37 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 				if (createColumn.ColumnName != null)
 					anyColumn = true;
 			}
+			if (createColumnVector.Count == 1 && setDefault(createColumnVector[0] as CreateColumn, target))
+				anyColumn = true;
 			column = columnKeyword && anyColumn ? "COLUMN" : null;
 			bool several = createColumnVector.Count > 1;
 			openBrace = parens && several ? "(" : null;
 			closedBrace = parens && several ? ")" : null;
 			repeatAdd = repeat && several;
 			return this;
+		}
+
+		/// <summary>
+		/// SQL Server's ADD [CONSTRAINT name] DEFAULT value FOR column: DB2, PostgreSQL, MySQL and
+		/// ANSI write ALTER [COLUMN] column SET DEFAULT value, Oracle MODIFY column DEFAULT value.
+		/// </summary>
+		private bool setDefault(CreateColumn createColumn, int target)
+		{
+			if (createColumn == null || createColumn.ColumnName != null || createColumn.ConstraintClause == null || (target != 1 && target != 3 && target != 4 && target != 5 && target != 8))
+				return false;
+			foreach (object item in createColumn.ConstraintClause)
+			{
+				ConstraintClause constraint = item as ConstraintClause;
+				DefaultConstraintClause value = constraint == null ? null : constraint.ConstraintType as DefaultConstraintClause;
+				if (value == null || value.ColumnName == null)
+					continue;
+				createColumn.ColumnName = DropStatement.convertName(value.ColumnName, target);
+				constraint.Constraint = null;
+				value.ConstraintName = target == 1 ? "DEFAULT" : "SET DEFAULT";
+				add = target == 1 ? "MODIFY" : "ALTER";
+				return true;
+			}
+			return false;
 		}
 
 		/// <summary>Converts a column definition with its own conversion for the target code.</summary>

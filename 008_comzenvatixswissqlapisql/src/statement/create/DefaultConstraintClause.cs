@@ -113,15 +113,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 		/// Converts for the target code (1 Oracle, 2 SQL Server, 3 DB2, 4 PostgreSQL, 5 MySQL,
 		/// 6 Informix, 7 Sybase, 8 ANSI, 10 TimesTen): a current-date, current-timestamp or
 		/// current-user keyword becomes the target's own, a function its conversion; FOR column
-		/// belongs only to SQL Server and Sybase.
+		/// belongs only to SQL Server and Sybase, the others keep the column for ALTER TABLE's
+		/// own form (AddClause).
 		/// </summary>
 		private void convert(int target, string date, string timestamp, string user)
 		{
 			if (target != 2 && target != 7)
-			{
 				forClause = null;
-				columnName = null;
-			}
 			if (hasValue())
 			{
 				string v = defaultValue.Trim().ToUpper();
