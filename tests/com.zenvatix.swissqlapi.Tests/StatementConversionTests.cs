@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using com.zenvatix.swissqlapi.sql.exception;
 using Xunit;
 
 namespace com.zenvatix.swissqlapi.Tests
@@ -54,6 +55,109 @@ namespace com.zenvatix.swissqlapi.Tests
         public void StatementConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // A view or a table made from a SELECT keeps its AS.
+        [Theory]
+        [InlineData("CREATE VIEW v AS SELECT emp_name FROM emp", 4, "CREATEVIEWVASSELECTEMP_NAMEFROMEMP")]
+        [InlineData("CREATE TABLE t2 AS SELECT a FROM t", 5, "CREATETABLE`T2`ASSELECTAFROMT")]
+        public void ViewAndTableFromSelectKeepAs(string sql, int target, string expected)
+        {
+            Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // The rows of a multi-row INSERT stay apart; DB2 and TimesTen match each row's values
+        // to the column list.
+        [Theory]
+        [InlineData(4)]
+        [InlineData(3)]
+        [InlineData(10)]
+        public void MultiRowInsertKeepsTheCommaBetweenRows(int target)
+        {
+            Assert.Equal("INSERTINTOT(A,B)VALUES(6,'FA'),(7,'GI')", Convert("INSERT INTO t (a, b) VALUES (6, 'Fa'), (7, 'Gi')", target));
+        }
+
+        // The SELECT of an INSERT ... SELECT is converted for MySQL as well.
+        [Fact]
+        public void InsertSelectConvertsItsSelectForMySql()
+        {
+            Assert.Equal("INSERTINTO`T2`SELECTCONCAT(A,B)FROMT", Convert("INSERT INTO t2 SELECT a || b FROM t", 5));
+        }
+
+        // A PostgreSQL INSERT loses the [] quotes and the dbo owner, as UPDATE does.
+        [Fact]
+        public void PostgreSqlInsertNormalizesNames()
+        {
+            Assert.Equal("INSERTINTOT(A)VALUES(1)", Convert("INSERT INTO [dbo].[t] ([a]) VALUES (1)", 4));
+        }
+
+        // A column's new type takes ALTER COLUMN ... TYPE in PostgreSQL and ANSI (NOT NULL apart)
+        // and MODIFY in MySQL.
+        [Theory]
+        [InlineData("ALTER TABLE t MODIFY phone VARCHAR(60)", 4, "ALTERTABLETALTERCOLUMNPHONETYPEVARCHAR(60)")]
+        [InlineData("ALTER TABLE t ALTER COLUMN phone VARCHAR(60) NOT NULL", 8, "ALTERTABLETALTERCOLUMNPHONETYPEVARCHAR(60),ALTERCOLUMNPHONESETNOTNULL")]
+        [InlineData("ALTER TABLE t ALTER COLUMN phone VARCHAR(60)", 5, "ALTERTABLE`T`MODIFY`PHONE`VARCHAR(60)")]
+        public void ColumnTypeChangeTakesTheTargetsForm(string sql, int target, string expected)
+        {
+            Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // Where the target drops the alias of the updated or deleted table, the columns it
+        // qualified take the table's name and the SET columns none.
+        [Theory]
+        [InlineData("UPDATE emp e SET e.salary = e.salary + 1 WHERE e.id = 1", 4, "UPDATEEMPSETSALARY=EMP.SALARY+1WHEREEMP.ID=1")]
+        [InlineData("DELETE FROM emp e WHERE e.id = 1", 8, "DELETEFROMEMPWHEREEMP.ID=1")]
+        public void DroppedAliasLeavesNoQualifierBehind(string sql, int target, string expected)
+        {
+            Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // SQL Server's UPDATE/DELETE ... FROM joins take PostgreSQL's FROM/USING and MySQL's
+        // multi-table forms; a target without such a form throws ConvertException (null here).
+        [Theory]
+        [InlineData("UPDATE t SET a = u.b FROM t JOIN u ON t.id = u.id WHERE u.c = 1", 4, "UPDATETSETA=U.BFROMUWHERET.ID=U.IDAND(U.C=1)")]
+        [InlineData("UPDATE t SET a = u.b FROM t JOIN u ON t.id = u.id", 5, "UPDATETJOINUONT.ID=U.IDSETA=U.B")]
+        [InlineData("DELETE t FROM t JOIN u ON t.id = u.id", 4, "DELETEFROMTUSINGUWHERET.ID=U.ID")]
+        [InlineData("DELETE t FROM t JOIN u ON t.id = u.id", 5, "DELETE`T`FROMTJOINUONT.ID=U.ID")]
+        [InlineData("UPDATE t SET a = u.b FROM t JOIN u ON t.id = u.id", 8, null)]
+        [InlineData("UPDATE t SET a = u.b FROM t LEFT JOIN u ON t.id = u.id", 4, null)]
+        public void JoinedUpdateAndDeleteTakeTheTargetsForm(string sql, int target, string expected)
+        {
+            if (expected == null)
+                Assert.Throws<ConvertException>(() => Convert(sql, target));
+            else
+                Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // A row limit that DB2, PostgreSQL and ANSI can't write throws rather than changing every
+        // matching row.
+        [Theory]
+        [InlineData("UPDATE t SET a = 1 WHERE b = 2 LIMIT 10", 4)]
+        [InlineData("DELETE FROM t WHERE b = 2 LIMIT 10", 8)]
+        public void UpdateAndDeleteLimitThrowWhereTheTargetHasNone(string sql, int target)
+        {
+            Assert.Throws<ConvertException>(() => Convert(sql, target));
+        }
+
+        // DROP INDEX table.index keeps the table in SQL Server's form, moves it after ON in
+        // MySQL's and leaves it out elsewhere.
+        [Theory]
+        [InlineData(2, "DROPINDEXT.IX")]
+        [InlineData(5, "DROPINDEX`IX`ONT")]
+        [InlineData(4, "DROPINDEXIX")]
+        public void DropIndexNamesTheIndex(int target, string expected)
+        {
+            Assert.Equal(expected, Convert("DROP INDEX t.ix", target));
+        }
+
+        // SQL Server's ADD CONSTRAINT ... DEFAULT value FOR column sets that column's default.
+        [Theory]
+        [InlineData(4, "ALTERTABLETALTERCOLUMNASETDEFAULT0")]
+        [InlineData(5, "ALTERTABLE`T`ALTERASETDEFAULT0")]
+        [InlineData(1, "ALTERTABLETMODIFYADEFAULT0")]
+        public void DefaultForColumnSetsTheColumnsDefault(int target, string expected)
+        {
+            Assert.Equal(expected, Convert("ALTER TABLE t ADD CONSTRAINT df DEFAULT 0 FOR a", target));
         }
 
         // The CREATE TABLE that 004's SqlScript writes for SQL Server translates to every target

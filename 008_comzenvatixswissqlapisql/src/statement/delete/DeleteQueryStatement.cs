@@ -201,6 +201,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			}
 			if (target != 2)
 				optionalHintClause = null;
+			whereExpression = UpdateQueryStatement.convertJoin(target, tableExpression, ref fromClause, whereExpression);
 			if (deleteClause != null)
 			{
 				switch (target)
@@ -226,13 +227,16 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			}
 			hintClause = UpdateQueryStatement.convertHint(hintClause, target);
 			// LIMIT in a DELETE is MySQL's. Oracle limits the rows through ROWNUM and SQL Server
-			// through TOP; the others delete every row that matches.
+			// through TOP; DB2, PostgreSQL and ANSI have no such limit, and Informix, Sybase and
+			// TimesTen delete every row that matches.
 			if (target != 5 && deleteLimitClause != null)
 			{
 				if (target == 1)
 					deleteLimitClause.toOracleRowNum(this);
 				else if (target == 2)
 					topClause = "TOP (" + deleteLimitClause.Dimension + ")";
+				else if (target == 3 || target == 4 || target == 8)
+					throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with LIMIT can't be converted");
 				deleteLimitClause = null;
 			}
 			if (whereExpression != null)
@@ -240,7 +244,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 				UpdateQueryStatement.setFromStatement(whereExpression, null, this);
 				whereExpression = UpdateQueryStatement.convertWhere(whereExpression, target);
 			}
+			string alias = UpdateQueryStatement.aliasOf(tableExpression);
 			UpdateQueryStatement.convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
+			UpdateQueryStatement.dropAlias(this, alias, tableExpression, null);
+			// PostgreSQL names the joined tables in USING; MySQL writes DELETE t FROM t JOIN u.
+			if (target == 4 && fromClause != null)
+				fromClause.setFromClause("USING");
+			if (target == 5 && fromClause != null)
+				deleteClause.OptionalSpecifier.From = null;
 			return ToString();
 		}
 
