@@ -47,7 +47,8 @@ namespace cyleTra.BO.Base.Tests
             DataBaseConfig.SetServerType(vsDataBase.PostgreSQL);
             Assert.StartsWith("Server=127.0.0.1;Database=exemplo;User Id=exemplo;Password=exemplo;Encoding=UTF8;", DataBaseConfig.GetConnectionString());
             DataBaseConfig.SetServerType(vsDataBase.MySQL);
-            Assert.StartsWith("Server=127.0.0.1;Database=exemplo;User ID=exemplo;", DataBaseConfig.GetConnectionString());
+            DataBaseConfig.SetMySQLCharSet("latin1");
+            Assert.StartsWith("Server=127.0.0.1;Database=exemplo;User ID=exemplo;Password=exemplo;CharSet=latin1;", DataBaseConfig.GetConnectionString());
             DataBaseConfig.SetServerType(vsDataBase.Firebird);
             Assert.Contains("User=exemplo;Password=exemplo;ServerType=0;", DataBaseConfig.GetConnectionString());
             DataBaseConfig.SetServerType(vsDataBase.Nothing);

@@ -178,6 +178,7 @@ namespace cyleTra.BO.Base.Domain
                     ConnectionString.AppendFormat("Database={0};", GetDataBaseName());
                     ConnectionString.AppendFormat("User ID={0};", GetLogin());
                     ConnectionString.AppendFormat("Password={0};", GetPassword());
+                    ConnectionString.AppendFormat("CharSet={0};", GetMySQLCharSet());
                     ConnectionString.AppendFormat("Pooling={0};", GetPooling());
                     ConnectionString.AppendFormat("min pool size={0};", 0);
                     ConnectionString.AppendFormat("max pool size={0};", 100);
