@@ -46,8 +46,9 @@ namespace cyleTra.BO.Base.Tests
             return System.Text.Encoding.UTF8.GetString(script.GetStream().ToArray());
         }
 
-        /// <summary>The default rows are there, the sample trigger fills Valor, and the sample procedure sums it.</summary>
-        private const string Verifica = "INSERT INTO Pedido (ID, ClienteID) VALUES (2, 1); SELECT Nome FROM Cliente; SELECT Valor FROM Pedido WHERE ID = 2; ";
+        /// <summary>The default rows are there, the sample trigger fills Valor, Valor keeps the cents, and the sample procedure sums it.</summary>
+        private const string Verifica = "INSERT INTO Pedido (ID, ClienteID) VALUES (2, 1); INSERT INTO Pedido (ID, ClienteID, Valor) VALUES (3, 1, 12.34); "
+            + "SELECT Nome FROM Cliente; SELECT Valor FROM Pedido WHERE ID = 2; ";
 
         [Fact]
         public void CreateScriptPostgreSql()
@@ -55,7 +56,7 @@ namespace cyleTra.BO.Base.Tests
             Novo(vsDataBase.PostgreSQL, "cyletra_t004");
             Executa(CreateScript(vsDataBase.PostgreSQL));
             string saida = Executa(Verifica + "SELECT TotalPedidos(1);");
-            Assert.Equal("Consumidor\n0\n10\n", saida.Replace("INSERT 0 1\n", ""));
+            Assert.Equal("Consumidor\n0\n22.34\n", saida.Replace("INSERT 0 1\n", ""));
         }
 
         [Fact]
@@ -64,7 +65,7 @@ namespace cyleTra.BO.Base.Tests
             Novo(vsDataBase.MySQL, "cyletra_t004");
             Executa(CreateScript(vsDataBase.MySQL));
             string saida = Executa(Verifica + "CALL TotalPedidos(1);");
-            Assert.Equal("Consumidor\n0\n10\n", saida);
+            Assert.Equal("Consumidor\n0.0000\n22.3400\n", saida);
         }
 
         [Fact]
@@ -73,7 +74,7 @@ namespace cyleTra.BO.Base.Tests
             Novo(vsDataBase.Firebird, "cyletra_t004");
             Executa(CreateScript(vsDataBase.Firebird));
             string saida = Executa("SET LIST ON; " + Verifica + "SELECT total FROM TotalPedidos(1);");
-            Assert.Matches(@"NOME\s+Consumidor\s+VALOR\s+0\s+TOTAL\s+10.00\s*$", saida);
+            Assert.Matches(@"NOME\s+Consumidor\s+VALOR\s+0.0000\s+TOTAL\s+22.34\s*$", saida);
         }
 
         [Fact]

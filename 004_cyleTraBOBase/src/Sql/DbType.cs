@@ -94,13 +94,12 @@ namespace cyleTra.BO.Base.Sql {
                         break;
                     case "Char" : sSQlType = "CHAR(" + Size + ")";
                         break;
-                    // MySQL stores Bit as TINYINT(1). Money becomes DECIMAL with no precision
-                    // given, so the engine's default precision applies.
+                    // MySQL stores Bit as TINYINT(1). Money keeps four decimals, as SQL Server's MONEY.
                     case "Bit" : sSQlType = "TINYINT(1)";
                         break;
                     case "SmallInt" : sSQlType = "SMALLINT";
                         break;
-                    case "Money" : sSQlType = "DECIMAL";
+                    case "Money" : sSQlType = "DECIMAL(18,4)";
                         break;
                     case "Date" : sSQlType = "DATETIME";
                         break;
@@ -131,7 +130,7 @@ namespace cyleTra.BO.Base.Sql {
                         break;
                     case "SmallInt" : sSQlType = "SMALLINT";
                         break;
-                    case "Money" : sSQlType = "DECIMAL";
+                    case "Money" : sSQlType = "DECIMAL(18,4)";
                         break;
                     case "Date" : sSQlType = "DATE";
                         break;
@@ -194,7 +193,7 @@ namespace cyleTra.BO.Base.Sql {
                         break;
                     case "SmallInt" : sSQlType = "smallint";
                         break;
-                    case "Money" : sSQlType = "decimal";
+                    case "Money" : sSQlType = "decimal(18,4)";
                         break;
                     case "Date" : sSQlType = "date";
                         break;
