@@ -68,7 +68,7 @@ namespace cyleTra.Data {
                             if (fieldName == "*")
                                 friendlyNames.GetFieldsInfoFromTable(tableName);
                             else {
-                                friendlyNames.GetFieldInfo(tableName, fieldName);
+                                friendlyNames.GetFieldInfo(new List<string> { tableName }, fieldName);
                                 // This only flags a miss while the collection is still empty, so a
                                 // qualified column not found after an earlier match goes
                                 // unnoticed.
@@ -247,9 +247,7 @@ namespace cyleTra.Data {
                 SystemDataDictionaryEntityColumns SDDEntityColumns = new SystemDataDictionaryEntityColumns();
                 System.Collections.ArrayList entityColumns = SDDEntityColumns.GetEntityColumnsList(table);
                 foreach (SystemDataDictionaryInfoEntityColumns entityColumn in entityColumns) {
-                    // Note that when ShowAllColumns is false every column is kept, and when true
-                    // only those marked ShowLists are.
-                    if (entityColumn.ShowLists || !showAllColumns)
+                    if (entityColumn.ShowLists || showAllColumns)
                         AddFieldInfo(new ColumnInfo(colIndex,
                                                     entityColumn.Name,
                                                     entityColumn.FriendlyName,
@@ -263,7 +261,7 @@ namespace cyleTra.Data {
                 System.Collections.ArrayList entityColumns = SDDEntityColumns.GetEntityColumnsList(table);
                 foreach (SystemDataDictionaryInfoEntityColumns entityColumn in entityColumns) {
                     if (entityColumn.Name.Equals(field, StringComparison.OrdinalIgnoreCase)) {
-                        if (entityColumn.ShowLists || !showAllColumns)
+                        if (entityColumn.ShowLists || showAllColumns)
                             AddFieldInfo(new ColumnInfo(colIndex,
                                                         entityColumn.Name,
                                                         entityColumn.FriendlyName,
@@ -277,12 +275,13 @@ namespace cyleTra.Data {
 
             /// <summary>
             /// Unqualified fields take the first table, in FROM order, that defines a column of
-            /// that name.
+            /// that name; a field no table defines still takes its position.
             /// </summary>
             public void GetFieldInfo(List<string> tables, string field) {
                 foreach (string table in tables)
                     if (GetFieldInfo(table, field))
-                        break;
+                        return;
+                colIndex++;
             }
 
             public void AddFieldInfo(ColumnInfo info) {
