@@ -95,7 +95,7 @@ namespace cyleTra.Data
             }
             else
             {
-                return DoubleValue.ToString();
+                return DoubleValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 

@@ -1,12 +1,29 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using Xunit;
 
 namespace cyleTra.Data.Tests
 {
     public class SqlConvertTests
     {
+        /// <summary>Under a comma-decimal culture (pt-BR) too, the literals keep the point.</summary>
         [Fact]
         public void LiteralsForBothBranches()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                Literais();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        private static void Literais()
         {
             SqlConvert sql = new SqlConvert(Providers.MySql);
             Assert.Equal(new[] { "Null", "Null", "Null", "Null", "0", "Null" },
