@@ -1192,7 +1192,7 @@ namespace cyleTra.UI.Windows.IDE
 				AsyncCallback cb = new AsyncCallback(RunAsyncCallback);
 				// RunAsyncCall runs on a thread pool thread and RunAsyncCallback also runs there.
 				// Results reach the UI only when ExecutionTimer sees the call completed.
-				_asyncResult = dlgt.BeginInvoke(sql, cb, null);
+				_asyncResult = dlgt.BeginInvoke(sql, cb, start);
 				ExecutionTimer.Enabled = true;
 
 			}
@@ -1253,7 +1253,7 @@ namespace cyleTra.UI.Windows.IDE
 
 			Thread currentThread = Thread.CurrentThread;
 
-			DateTime start = System.DateTime.Now;
+			DateTime start = (DateTime)ar.AsyncState;
 
 			// EndInvoke must be called on the same delegate that began the call. The remoting
 			// AsyncResult is what gives it back.
@@ -1429,15 +1429,15 @@ namespace cyleTra.UI.Windows.IDE
 				{	
 					if (ds.Tables.Count > 0) 
 					{
-						// Shows hours, seconds and milliseconds, e.g. 1 min 5.25 s appears as
-						// "0:5:250".
-						resultados = "Número de linhas: " + ds.Tables[0].Rows.Count + "\t\nTempo de execução: " + executionTime.Hours + ":" + executionTime.Seconds + ":" + executionTime.Milliseconds + "\n\n";
+						// Shows hours, minutes, seconds and milliseconds, e.g. 1 min 5.25 s appears as
+						// "0:1:5:250".
+						resultados = "Número de linhas: " + ds.Tables[0].Rows.Count + "\t\nTempo de execução: " + executionTime.Hours + ":" + executionTime.Minutes + ":" + executionTime.Seconds + ":" + executionTime.Milliseconds + "\n\n";
 						msgConsulta += resultados;
 					}
 
 					if (resultados == "" && ds.Tables.Count > 0)
 					{
-						resultados = "Número de linhas: " + ds.Tables[0].Rows.Count + "\t\nTempo de execução: " + executionTime.Hours + ":" + executionTime.Seconds + ":" + executionTime.Milliseconds;
+						resultados = "Número de linhas: " + ds.Tables[0].Rows.Count + "\t\nTempo de execução: " + executionTime.Hours + ":" + executionTime.Minutes + ":" + executionTime.Seconds + ":" + executionTime.Milliseconds;
 					}
 					EscreveMsg(resultados);
 					DefineStatusQrySucesso();

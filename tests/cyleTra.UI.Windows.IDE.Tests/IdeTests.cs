@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -54,6 +55,21 @@ namespace cyleTra.UI.Windows.IDE.Tests
                 DataGridView grade = Campo<DataGridView>(e, "grdResult");
                 Assert.Equal("Ana Bia Caio", string.Join(" ", grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)));
                 Assert.Equal("3 linha(s)", Campo<StatusStrip>(e, "stbQuery").Items["sslRowsAfected"].Text);
+            });
+        }
+
+        [Fact]
+        public void The_execution_time_counts_from_the_start_of_the_run_and_shows_the_minutes()
+        {
+            Banco(vsDataBase.PostgreSQL);
+            NaTela(main =>
+            {
+                main.ConectarBD();
+                frmCodeEditor e = main.NovaConsulta();
+                e.TextoEditor = "SELECT 1 FROM pg_sleep(1.2)";
+                Executa(main, main.mnuExecutarConsulta);
+                Assert.InRange(TimeSpan.Parse(Campo<StatusStrip>(e, "stbQuery").Items["sslExecutionTime"].Text).TotalSeconds, 1.2, 10);
+                Assert.Contains("Tempo de execução: 0:0:1:", Campo<RichTextBox>(e, "txtMessages").Text);
             });
         }
 
