@@ -1048,10 +1048,10 @@ namespace cyleTra.UI.Windows.IDE
 			//Efeito: atualiza as informações de linha e coluna na barra de status
 			AtualizaStatusLinhas();
 
-			if (_modo == ModoEditor.Consulta || _modo == ModoEditor.ConsultaSomenteResultados)
+			if ((_modo == ModoEditor.Consulta || _modo == ModoEditor.ConsultaSomenteResultados) && !cecCodigo.ReadOnly)
 			{
 				// Snapshot of the query as the user edits it. The dialect buttons convert from
-				// this copy, not from whatever is displayed.
+				// this copy, not from the read-only translation displayed.
 				_sql = cecCodigo.Document.Text;
 			}
 		}

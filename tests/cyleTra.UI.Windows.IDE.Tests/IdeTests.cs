@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using cyleTra.BO.Base.Domain;
-using cyleTra.Data;
 using Fireball.Windows.Forms;
 using Xunit;
 using static cyleTra.BO.Base.Constants;
@@ -76,17 +75,19 @@ namespace cyleTra.UI.Windows.IDE.Tests
         [Fact]
         public void Each_dialect_button_shows_the_translation_read_only_and_standard_sql_restores_the_text()
         {
-            const string sql = "SELECT nome FROM cliente WHERE id = 1";
+            const string sql = "SELECT TOP 3 nome FROM cliente ORDER BY nome";
             NaTela(main =>
             {
                 frmCodeEditor e = main.NovaConsulta();
                 e.TextoEditor = sql;
                 ToolStrip barra = Campo<ToolStrip>(e, "tlbCode");
-                foreach (var d in new[] { ("tsbSqlServer", Providers.SqlServer), ("tsbOracle", Providers.Oracle), ("tsbMySql", Providers.MySql), ("tsbPostgreSql", Providers.PostgreSql), ("tsbAnsi", Providers.Ansi) })
+                foreach (var d in new[] { ("tsbSqlServer", "SELECT TOP 3 nome"), ("tsbOracle", "ROWNUM"), ("tsbMySql", "LIMIT 3"), ("tsbPostgreSql", "LIMIT 3"), ("tsbAnsi", "FETCH FIRST 3 ROWS ONLY") })
                 {
                     Clica(barra, d.Item1);
-                    Assert.Equal(SqlParser.Convert(d.Item2, sql), e.TextoEditor);
+                    Assert.Contains(d.Item2, e.TextoEditor);
                     Assert.True(Editor(e).ReadOnly);
+                    // Moving the caret in the translation keeps the source.
+                    Editor(e).GotoLine(2);
                 }
                 Clica(barra, "tsbSqlPadrao");
                 Assert.Equal(sql, e.TextoEditor);
