@@ -7,7 +7,7 @@ namespace cyleTra.UI.Windows.IDE
 {
     /// <summary>
     /// Lê um arquivo de script SQL e o separa em comandos, como os scripts gerados são escritos:
-    /// uma linha "GO" fecha um lote (SQL Server), ';' fecha um comando fora de aspas, e
+    /// uma linha "GO" fecha um lote (SQL Server), ';' fecha um comando fora de aspas e de $$ (PostgreSQL), e
     /// "SET TERM x ;" (Firebird) troca o terminador até o próximo SET TERM.
     /// </summary>
     public class ScriptSql
@@ -25,6 +25,7 @@ namespace cyleTra.UI.Windows.IDE
             List<string> comandos = new List<string>();
             StringBuilder atual = new StringBuilder();
             string terminador = ";";
+            bool dolar = false;
 
             foreach (string linha in File.ReadAllLines(_nomeArquivo))
             {
@@ -47,9 +48,11 @@ namespace cyleTra.UI.Windows.IDE
                 bool aspas = false;
                 for (int i = 0; i < linha.Length; i++)
                 {
-                    if (linha[i] == '\'')
+                    if (!aspas && string.CompareOrdinal(linha, i, "$$", 0, 2) == 0)
+                        dolar = !dolar;
+                    if (linha[i] == '\'' && !dolar)
                         aspas = !aspas;
-                    if (!aspas && string.CompareOrdinal(linha, i, terminador, 0, terminador.Length) == 0)
+                    if (!aspas && !dolar && string.CompareOrdinal(linha, i, terminador, 0, terminador.Length) == 0)
                     {
                         Adiciona(comandos, atual);
                         i += terminador.Length - 1;

@@ -126,14 +126,15 @@ namespace cyleTra.UI.Windows.IDE.Tests
         {
             Banco(vsDataBase.PostgreSQL);
             string arquivo = Path.Combine(Dir, "script.sql");
-            File.WriteAllText(arquivo, "CREATE TABLE t (id INTEGER);\nINSERT INTO t VALUES (1);\nGO\nINSERT INTO t VALUES (2);\n");
+            File.WriteAllText(arquivo, "CREATE TABLE t (id INTEGER);\nCREATE FUNCTION dez() RETURNS trigger AS $$\nBEGIN NEW.id := NEW.id * 10; RETURN NEW; END;\n$$ LANGUAGE plpgsql;\n"
+                + "CREATE TRIGGER t_dez BEFORE INSERT ON t FOR EACH ROW EXECUTE PROCEDURE dez();\nINSERT INTO t VALUES (1);\nGO\nINSERT INTO t VALUES (2);\n");
             NaTela(main =>
             {
                 main.ConectarBD();
                 main.AbrirArquivo(arquivo);
                 Executa(main, main.mnuExecutarCodigo);
             });
-            Assert.Equal(2L, new Query().ExecuteCommandDataSet("SELECT COUNT(*) FROM t", false).Tables[0].Rows[0][0]);
+            Assert.Equal(30L, new Query().ExecuteCommandDataSet("SELECT SUM(id) FROM t", false).Tables[0].Rows[0][0]);
         }
 
         [Fact]
