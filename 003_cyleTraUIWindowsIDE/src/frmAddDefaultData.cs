@@ -151,8 +151,12 @@ namespace cyleTra.UI.Windows.IDE
                     {
                         // Each input is named "txt" plus its column name, so dropping the first
                         // three characters gives the column to read. Labels get no name and are
-                        // skipped. DBNull turns into an empty string here.
-                        oControle.Text = oDataRow[oControle.Name.Substring(3)].ToString();
+                        // skipped. DBNull turns into an empty string here. A date is parsed (as
+                        // "2026-01-01" or as the form writes it): Mono's picker reads only its own format.
+                        if (oControle is DateTimePicker)
+                            ((DateTimePicker)oControle).Value = DateTime.Parse(oDataRow[oControle.Name.Substring(3)].ToString());
+                        else
+                            oControle.Text = oDataRow[oControle.Name.Substring(3)].ToString();
                     }
                 }
             }

@@ -241,10 +241,18 @@ namespace cyleTra.UI.Windows.IDE.Tests
                     Controle<TextBox>(d, "txtNome").Text = "Maria Silva";
                     Controle<Button>(d, "btnSalvarFechar").PerformClick();
                 });
+                // The shipped row, with its date.
+                grade.CurrentCell = grade.Rows[0].Cells[0];
+                ComDialogos(() => Controle<Button>(f, "cmdAlterar").PerformClick(), d =>
+                {
+                    Assert.Equal(new DateTime(2026, 1, 1), Controle<DateTimePicker>(d, "txtDataCadastro").Value.Date);
+                    Controle<TextBox>(d, "txtNome").Text = "Consumidor final";
+                    Controle<Button>(d, "btnSalvarFechar").PerformClick();
+                });
             });
             string dados = File.ReadAllText(Files.GetSystemDefaultDataFile());
             Assert.Contains("<Nome>Maria Silva</Nome>", dados);
-            Assert.Contains("<Nome>Consumidor</Nome>", dados);
+            Assert.Contains("<Nome>Consumidor final</Nome>", dados);
         }
 
         [Fact]
