@@ -206,6 +206,8 @@ namespace cyleTra.UI.Windows.IDE
         private void btnSalvarNovo_Click(object sender, EventArgs e)
         {
             Salvar();
+            // A próxima gravação inclui uma linha nova.
+            _selectedIndex = -1;
             Tela.LimpaCampos(tblLayout.Controls);
         }
 

@@ -256,6 +256,29 @@ namespace cyleTra.UI.Windows.IDE.Tests
         }
 
         [Fact]
+        public void Salvar_e_novo_after_editing_a_row_adds_the_next_one()
+        {
+            NaTela(main =>
+            {
+                Form f = main.DadosPadroes();
+                Controle<ComboBox>(f, "cmbEntidade").SelectedItem = "Pedido";
+                ComDialogos(() => Controle<Button>(f, "cmdAlterar").PerformClick(), d =>
+                {
+                    Controle<TextBox>(d, "txtValor").Text = "11";
+                    Controle<Button>(d, "btnSalvarNovo").PerformClick();
+                    Controle<TextBox>(d, "txtID").Text = "2";
+                    Controle<TextBox>(d, "txtClienteID").Text = "1";
+                    Controle<TextBox>(d, "txtValor").Text = "22";
+                    Controle<Button>(d, "btnSalvarFechar").PerformClick();
+                });
+                Assert.Equal(2, Controle<DataGridView>(f, "grdDados").RowCount);
+            });
+            string dados = File.ReadAllText(Files.GetSystemDefaultDataFile());
+            Assert.Contains("<Valor>11</Valor>", dados);
+            Assert.Contains("<Valor>22</Valor>", dados);
+        }
+
+        [Fact]
         public void The_edit_commands_change_the_editor_text()
         {
             NaTela(main =>
