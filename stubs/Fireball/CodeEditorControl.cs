@@ -157,9 +157,16 @@ namespace Fireball.Windows.Forms
 		{
 			if (Box.Text != _document.Text)
 			{
+				// The caret and selection stay on their text: positions from the first changed character on move with it.
+				string antes = Box.Text, novo = _document.Text;
+				int p = 0, ini = Box.SelectionStart, fim = ini + Box.SelectionLength;
+				while (p < antes.Length && p < novo.Length && antes[p] == novo[p]) p++;
 				_syncing = true;
-				Box.Text = _document.Text;
+				Box.Text = novo;
 				_syncing = false;
+				ini = Math.Max(0, Math.Min(novo.Length, ini >= p ? ini + novo.Length - antes.Length : ini));
+				fim = Math.Max(ini, Math.Min(novo.Length, fim >= p ? fim + novo.Length - antes.Length : fim));
+				Box.Select(ini, fim - ini);
 			}
 			Saved = false;
 			OnTextChanged(EventArgs.Empty);
@@ -189,6 +196,8 @@ namespace Fireball.Windows.Forms
 			File.WriteAllText(_fileName, _document.Text);
 			_document.Modified = false;
 			Saved = true;
+			// The title drops its "*" with the file name.
+			FileNameChanged?.Invoke(this, EventArgs.Empty);
 		}
 
 		public void Save(string fileName)

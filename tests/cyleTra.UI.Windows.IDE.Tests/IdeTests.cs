@@ -106,10 +106,13 @@ namespace cyleTra.UI.Windows.IDE.Tests
                 Assert.Equal(frmCodeEditor.ModoEditor.ScriptSql, e.Modo);
                 Assert.Equal("SELECT 1", e.TextoEditor);
 
-                e.TextoEditor = "SELECT 2";
+                e.TextoEditor = "SELECT 2\nSELECT 3";
+                Editor(e).GotoLine(2);
+                main.mnuComentarCodigo.PerformClick();
                 main.mnuComentarCodigo.PerformClick();
                 main.mnuSalvar.PerformClick();
-                Assert.Equal("--SELECT 2", File.ReadAllText(a));
+                Assert.Equal("SELECT 2\n----SELECT 3", File.ReadAllText(a));
+                Assert.Equal(a, e.Text);
 
                 ComDialogos(() => main.mnuSalvarComo.PerformClick(), d =>
                 {
@@ -117,7 +120,7 @@ namespace cyleTra.UI.Windows.IDE.Tests
                     ((Button)d.AcceptButton).PerformClick();
                 });
                 Assert.Equal(b, e.NomeArquivo);
-                Assert.Equal("--SELECT 2", File.ReadAllText(b));
+                Assert.Equal("SELECT 2\n----SELECT 3", File.ReadAllText(b));
             });
         }
 
