@@ -1,10 +1,10 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using cyleTra.BO.Base.Domain;
-using cyleTra.Data;
 using Fireball.Windows.Forms;
 using Xunit;
 using static cyleTra.BO.Base.Constants;
@@ -58,19 +58,36 @@ namespace cyleTra.UI.Windows.IDE.Tests
         }
 
         [Fact]
+        public void The_execution_time_counts_from_the_start_of_the_run_and_shows_the_minutes()
+        {
+            Banco(vsDataBase.PostgreSQL);
+            NaTela(main =>
+            {
+                main.ConectarBD();
+                frmCodeEditor e = main.NovaConsulta();
+                e.TextoEditor = "SELECT 1 FROM pg_sleep(1.2)";
+                Executa(main, main.mnuExecutarConsulta);
+                Assert.InRange(TimeSpan.Parse(Campo<StatusStrip>(e, "stbQuery").Items["sslExecutionTime"].Text).TotalSeconds, 1.2, 10);
+                Assert.Contains("Tempo de execução: 0:0:1:", Campo<RichTextBox>(e, "txtMessages").Text);
+            });
+        }
+
+        [Fact]
         public void Each_dialect_button_shows_the_translation_read_only_and_standard_sql_restores_the_text()
         {
-            const string sql = "SELECT nome FROM cliente WHERE id = 1";
+            const string sql = "SELECT TOP 3 nome FROM cliente ORDER BY nome";
             NaTela(main =>
             {
                 frmCodeEditor e = main.NovaConsulta();
                 e.TextoEditor = sql;
                 ToolStrip barra = Campo<ToolStrip>(e, "tlbCode");
-                foreach (var d in new[] { ("tsbSqlServer", Providers.SqlServer), ("tsbOracle", Providers.Oracle), ("tsbMySql", Providers.MySql), ("tsbPostgreSql", Providers.PostgreSql), ("tsbAnsi", Providers.Ansi) })
+                foreach (var d in new[] { ("tsbSqlServer", "SELECT TOP 3 nome"), ("tsbOracle", "ROWNUM"), ("tsbMySql", "LIMIT 3"), ("tsbPostgreSql", "LIMIT 3"), ("tsbAnsi", "FETCH FIRST 3 ROWS ONLY") })
                 {
                     Clica(barra, d.Item1);
-                    Assert.Equal(SqlParser.Convert(d.Item2, sql), e.TextoEditor);
+                    Assert.Contains(d.Item2, e.TextoEditor);
                     Assert.True(Editor(e).ReadOnly);
+                    // Moving the caret in the translation keeps the source.
+                    Editor(e).GotoLine(2);
                 }
                 Clica(barra, "tsbSqlPadrao");
                 Assert.Equal(sql, e.TextoEditor);
@@ -89,10 +106,13 @@ namespace cyleTra.UI.Windows.IDE.Tests
                 Assert.Equal(frmCodeEditor.ModoEditor.ScriptSql, e.Modo);
                 Assert.Equal("SELECT 1", e.TextoEditor);
 
-                e.TextoEditor = "SELECT 2";
+                e.TextoEditor = "SELECT 2\nSELECT 3";
+                Editor(e).GotoLine(2);
+                main.mnuComentarCodigo.PerformClick();
                 main.mnuComentarCodigo.PerformClick();
                 main.mnuSalvar.PerformClick();
-                Assert.Equal("--SELECT 2", File.ReadAllText(a));
+                Assert.Equal("SELECT 2\n----SELECT 3", File.ReadAllText(a));
+                Assert.Equal(a, e.Text);
 
                 ComDialogos(() => main.mnuSalvarComo.PerformClick(), d =>
                 {
@@ -100,7 +120,7 @@ namespace cyleTra.UI.Windows.IDE.Tests
                     ((Button)d.AcceptButton).PerformClick();
                 });
                 Assert.Equal(b, e.NomeArquivo);
-                Assert.Equal("--SELECT 2", File.ReadAllText(b));
+                Assert.Equal("SELECT 2\n----SELECT 3", File.ReadAllText(b));
             });
         }
 
@@ -109,14 +129,15 @@ namespace cyleTra.UI.Windows.IDE.Tests
         {
             Banco(vsDataBase.PostgreSQL);
             string arquivo = Path.Combine(Dir, "script.sql");
-            File.WriteAllText(arquivo, "CREATE TABLE t (id INTEGER);\nINSERT INTO t VALUES (1);\nGO\nINSERT INTO t VALUES (2);\n");
+            File.WriteAllText(arquivo, "CREATE TABLE t (id INTEGER);\nCREATE FUNCTION dez() RETURNS trigger AS $$\nBEGIN NEW.id := NEW.id * 10; RETURN NEW; END;\n$$ LANGUAGE plpgsql;\n"
+                + "CREATE TRIGGER t_dez BEFORE INSERT ON t FOR EACH ROW EXECUTE PROCEDURE dez();\nINSERT INTO t VALUES (1);\nGO\nINSERT INTO t VALUES (2);\n");
             NaTela(main =>
             {
                 main.ConectarBD();
                 main.AbrirArquivo(arquivo);
                 Executa(main, main.mnuExecutarCodigo);
             });
-            Assert.Equal(2L, new Query().ExecuteCommandDataSet("SELECT COUNT(*) FROM t", false).Tables[0].Rows[0][0]);
+            Assert.Equal(30L, new Query().ExecuteCommandDataSet("SELECT SUM(id) FROM t", false).Tables[0].Rows[0][0]);
         }
 
         [Fact]
@@ -223,10 +244,41 @@ namespace cyleTra.UI.Windows.IDE.Tests
                     Controle<TextBox>(d, "txtNome").Text = "Maria Silva";
                     Controle<Button>(d, "btnSalvarFechar").PerformClick();
                 });
+                // The shipped row, with its date.
+                grade.CurrentCell = grade.Rows[0].Cells[0];
+                ComDialogos(() => Controle<Button>(f, "cmdAlterar").PerformClick(), d =>
+                {
+                    Assert.Equal(new DateTime(2026, 1, 1), Controle<DateTimePicker>(d, "txtDataCadastro").Value.Date);
+                    Controle<TextBox>(d, "txtNome").Text = "Consumidor final";
+                    Controle<Button>(d, "btnSalvarFechar").PerformClick();
+                });
             });
             string dados = File.ReadAllText(Files.GetSystemDefaultDataFile());
             Assert.Contains("<Nome>Maria Silva</Nome>", dados);
-            Assert.Contains("<Nome>Consumidor</Nome>", dados);
+            Assert.Contains("<Nome>Consumidor final</Nome>", dados);
+        }
+
+        [Fact]
+        public void Salvar_e_novo_after_editing_a_row_adds_the_next_one()
+        {
+            NaTela(main =>
+            {
+                Form f = main.DadosPadroes();
+                Controle<ComboBox>(f, "cmbEntidade").SelectedItem = "Pedido";
+                ComDialogos(() => Controle<Button>(f, "cmdAlterar").PerformClick(), d =>
+                {
+                    Controle<TextBox>(d, "txtValor").Text = "11";
+                    Controle<Button>(d, "btnSalvarNovo").PerformClick();
+                    Controle<TextBox>(d, "txtID").Text = "2";
+                    Controle<TextBox>(d, "txtClienteID").Text = "1";
+                    Controle<TextBox>(d, "txtValor").Text = "22";
+                    Controle<Button>(d, "btnSalvarFechar").PerformClick();
+                });
+                Assert.Equal(2, Controle<DataGridView>(f, "grdDados").RowCount);
+            });
+            string dados = File.ReadAllText(Files.GetSystemDefaultDataFile());
+            Assert.Contains("<Valor>11</Valor>", dados);
+            Assert.Contains("<Valor>22</Valor>", dados);
         }
 
         [Fact]
