@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using com.zenvatix.swissqlapi.sql.exception;
 using Xunit;
 
 namespace com.zenvatix.swissqlapi.Tests
@@ -72,6 +73,14 @@ namespace com.zenvatix.swissqlapi.Tests
         public void PowerCastKeepsItsBlank()
         {
             Assert.Contains("CAST(a AS FLOAT)", new SwisSQLAPI("SELECT POWER(a, 2) FROM t").convert(2));
+        }
+
+        // Good input ends in converted text or the code's own ConvertException: TimesTen folds
+        // only a SUBSTRING of a literal with three arguments, and refuses the FROM/FOR form.
+        [Fact]
+        public void TimesTenRefusesSubstringFromFor()
+        {
+            Assert.Throws<ConvertException>(() => new SwisSQLAPI("SELECT SUBSTRING(emp_name FROM 1 FOR 2) FROM emp").convert(10));
         }
     }
 }

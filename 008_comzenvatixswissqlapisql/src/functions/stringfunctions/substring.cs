@@ -729,9 +729,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				{
 					SelectColumn scol = (SelectColumn) functionArguments[i];
 					ArrayList scolExp = scol.ColumnExpression;
-					// This reads arguments 1 and 2 directly, so the folding path expects all three
-					// arguments to be present.
-					if (scolExp.Count == 1 && scolExp[0] is String && i == 0 && ((SelectColumn) functionArguments[1]).ColumnExpression[0] is String && ((SelectColumn) functionArguments[2]).ColumnExpression[0] is String)
+					// The folding path reads arguments 1 and 2 directly, so it is taken only when
+					// all three are present.
+					if (scolExp.Count == 1 && scolExp[0] is String && i == 0 && functionArguments.Count == 3 && ((SelectColumn) functionArguments[1]).ColumnExpression[0] is String && ((SelectColumn) functionArguments[2]).ColumnExpression[0] is String)
 					{
 						// The empty name and the dropped braces make the call print as just the
 						// folded literal.
