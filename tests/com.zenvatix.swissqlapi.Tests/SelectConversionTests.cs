@@ -75,6 +75,18 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Contains("CAST(a AS FLOAT)", new SwisSQLAPI("SELECT POWER(a, 2) FROM t").convert(2));
         }
 
+        // The words each function writes keep their blanks, and the casts name a type (blank
+        // runs count as one).
+        [Theory]
+        [InlineData("SELECT SUBSTRING(emp_name FROM 1 FOR 2) FROM emp", 4, "SUBSTRING(emp_name FROM 1 FOR 2)")]
+        [InlineData("SELECT MOD(emp_id, 4) FROM emp", 4, "MOD(CAST(emp_id AS NUMERIC), 4)")]
+        [InlineData("SELECT CEIL(rate) FROM emp", 6, "(CAST(rate AS INT) + 1)")]
+        [InlineData("SELECT emp_name || '-' || dept_id FROM emp", 6, "CAST(emp_name AS LVARCHAR) || '-' || (dept_id :: LVARCHAR)")]
+        public void FunctionsKeepTheirBlanks(string sql, int target, string expected)
+        {
+            Assert.Contains(expected, Regex.Replace(new SwisSQLAPI(sql).convert(target), @"\s+", " "));
+        }
+
         // Good input ends in converted text or the code's own ConvertException: TimesTen folds
         // only a SUBSTRING of a literal with three arguments, and refuses the FROM/FOR form.
         [Fact]

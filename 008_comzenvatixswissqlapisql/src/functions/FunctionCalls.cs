@@ -1353,7 +1353,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                         else
                             value.Append("" + functionArguments[i].ToString() + "");
                     }
-                    value.Append(forStringInFunction + " ");
+                    value.Append((forStringInFunction.Equals(",") ? "" : " ") + forStringInFunction + " ");
 
                     value.Append(lengthString);
                 }

@@ -167,9 +167,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			fnName.setColumnName("CAST");
 
 			FunctionCalls fnCalls = new FunctionCalls();
-			// No space is inserted before AS, so the text depends on how the argument renders
-			// through ToString.
-			String testFN = new StringBuilder(pfarg+"AS INT").ToString();
+			String testFN = new StringBuilder(pfarg+" AS INT").ToString();
 			ArrayList fnArgs = new ArrayList(10);
 			ArrayList exp = new ArrayList(10);
 			fnArgs.Add(testFN);

@@ -208,9 +208,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			newFunctionName.setColumnName("CAST"); 
 
 			FunctionCalls newFunctionCall = new FunctionCalls();
-			// The text is built by joining the argument's string form directly with "AS FLOAT".
-			// The first operand then becomes CAST(first AS FLOAT).
-			string exp = new StringBuilder(fArg1 + "AS FLOAT").ToString();
+			// The first operand becomes CAST(first AS NUMERIC): PostgreSQL has MOD for numeric
+			// operands but none for double precision.
+			string exp = new StringBuilder(fArg1 + " AS NUMERIC").ToString();
 			ArrayList expVal= new ArrayList(10);
 			expVal.Add(exp);
 

@@ -1929,7 +1929,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		{
 			// Wraps the operands on both sides of a concatenation operator so that they are
 			// character typed. Database code 3 gives RTRIM(CHAR(x)). Code 2 gives CAST(x AS
-			// VARCHAR). Other codes give CAST(x AS).
+			// VARCHAR), code 6 CAST(x AS LVARCHAR) (an Informix VARCHAR needs a size).
 			var sc = new SelectColumn();
 			var sc_rep = new SelectColumn();
 			var columnExpr = new ArrayList(10);
@@ -1969,8 +1969,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sc.ColumnExpression = columnExpr;
 						funArgVect.Add(sc);
 						
-						if (database == 2)
-							funArgVect.Add("VARCHAR");
+						if (database == 2 || database == 6)
+							funArgVect.Add(database == 2 ? "VARCHAR" : "LVARCHAR");
 						
 						fc.FunctionArguments = funArgVect;
 						fc.FunctionName = funcName;
@@ -2004,8 +2004,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					sc_rep.ColumnExpression = columnExpr_rep;
 					funArgVect1.Add(sc_rep);
 					
-					if (database == 2)
-						funArgVect1.Add("VARCHAR");
+					if (database == 2 || database == 6)
+						funArgVect1.Add(database == 2 ? "VARCHAR" : "LVARCHAR");
 					
 					fc1.FunctionArguments = funArgVect1;
 					fc1.FunctionName = funcName1;
