@@ -87,6 +87,17 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Contains(expected, Regex.Replace(new SwisSQLAPI(sql).convert(target), @"\s+", " "));
         }
 
+        // A simple CASE never matches NULL, so a DECODE with a NULL search value becomes a
+        // searched CASE with IS NULL, as the SQL Server conversion writes it.
+        [Theory]
+        [InlineData(4)]
+        [InlineData(5)]
+        [InlineData(7)]
+        public void DecodeOfNullTestsIsNull(int target)
+        {
+            Assert.Equal("SELECTCASEWHENDEPT_IDISNULLTHEN'NONE'ELSE'SOME'ENDFROMEMP", Convert("SELECT DECODE(dept_id, NULL, 'none', 'some') FROM emp", target));
+        }
+
         // Good input ends in converted text or the code's own ConvertException: TimesTen folds
         // only a SUBSTRING of a literal with three arguments, and refuses the FROM/FOR form.
         [Fact]

@@ -183,9 +183,10 @@ public class decode : FunctionCalls
 
 		CASETemp.Append("CASE ");
 		
-		// With caseWithEqualForDecode set, each WHEN is written as "x = v" (searched form) instead
-		// of putting x once after CASE.
-		if(!SwisSQLOptions.caseWithEqualForDecode)
+		// With caseWithEqualForDecode set, or a NULL search value, each WHEN is written as "x = v"
+		// or "x IS NULL" (searched form) instead of putting x once after CASE.
+		bool searched = SwisSQLOptions.caseWithEqualForDecode || hasNullSearch();
+		if(!searched)
 		{
 			// When a context is present, each argument gets it before conversion, and the
 			// converted text is passed through getEquivalent.
@@ -208,15 +209,15 @@ public class decode : FunctionCalls
 					CASETemp.Append("\t");
 				CASETemp.Append("WHEN ");
 
-				if(SwisSQLOptions.caseWithEqualForDecode)
+				if(searched)
 				{
 					if (context != null)
 					{
 						((SelectColumn)functionArguments[0]).ObjectContext=context;
-						CASETemp.Append(context.getEquivalent(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString())+ " = ");
+						CASETemp.Append(context.getEquivalent(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString())+ (isNullSearch(i) ? " IS " : " = "));
 					}
 					else
-						CASETemp.Append(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString()+ " = ");
+						CASETemp.Append(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString()+ (isNullSearch(i) ? " IS " : " = "));
 				}
 				
 				
@@ -250,15 +251,15 @@ public class decode : FunctionCalls
 					CASETemp.Append("\t");
 				CASETemp.Append("WHEN ");
 
-				if(SwisSQLOptions.caseWithEqualForDecode)
+				if(searched)
 				{	
 					if (context != null)
 					{
 						((SelectColumn)functionArguments[0]).ObjectContext=context;
-						CASETemp.Append(context.getEquivalent(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString())+ " = ");
+						CASETemp.Append(context.getEquivalent(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString())+ (isNullSearch(i) ? " IS " : " = "));
 					}
 					else
-						CASETemp.Append(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString()+ " = ");
+						CASETemp.Append(((SelectColumn)functionArguments[0]).toSybaseSelect(to_sqs,from_sqs).ToString()+ (isNullSearch(i) ? " IS " : " = "));
 				}
 
 				
@@ -463,15 +464,20 @@ public class decode : FunctionCalls
 	public override void toPostgreSQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 	{
 		StringBuilder CASETemp = new StringBuilder();
-		// PostgreSQL and MySQL always use the simple form with no indentation, so NULL search
-		// values are not turned into IS tests here.
+		// PostgreSQL and MySQL use the simple form with no indentation; a NULL search value
+		// takes the searched form, with "x IS NULL" for it and "x = v" for the others.
+		String expr = ((SelectColumn)functionArguments[0]).toPostgreSQLSelect(to_sqs,from_sqs).ToString();
+		bool searched = hasNullSearch();
 		CASETemp.Append("CASE ");
-		CASETemp.Append(((SelectColumn)functionArguments[0]).toPostgreSQLSelect(to_sqs,from_sqs).ToString()+ " ");
+		if (!searched)
+			CASETemp.Append(expr + " ");
 		if((functionArguments.Count & 0x1) != 0)
 		{
 			for (int i=1; i < functionArguments.Count; i++)
 			{	
 				CASETemp.Append("WHEN ");
+				if (searched)
+					CASETemp.Append(expr + (isNullSearch(i) ? " IS " : " = "));
 				CASETemp.Append(((SelectColumn)functionArguments[i]).toPostgreSQLSelect(to_sqs,from_sqs).ToString()+ " ");
 				CASETemp.Append("THEN ");	
 				CASETemp.Append(((SelectColumn)functionArguments[++i]).toPostgreSQLSelect(to_sqs,from_sqs).ToString()+ " ");
@@ -483,6 +489,8 @@ public class decode : FunctionCalls
 			for (; i < functionArguments.Count-1; i++)
 			{
 				CASETemp.Append("WHEN ");
+				if (searched)
+					CASETemp.Append(expr + (isNullSearch(i) ? " IS " : " = "));
 
 				CASETemp.Append(((SelectColumn)functionArguments[i]).toPostgreSQLSelect(to_sqs,from_sqs).ToString()+ " ");
 				CASETemp.Append("THEN ");
@@ -504,15 +512,20 @@ public class decode : FunctionCalls
 	{
 		StringBuilder CASETemp = new StringBuilder();
 
+		String expr = ((SelectColumn)functionArguments[0]).toMySQLSelect(to_sqs,from_sqs).ToString();
+		bool searched = hasNullSearch();
 		CASETemp.Append("CASE ");
 		
-		CASETemp.Append(((SelectColumn)functionArguments[0]).toMySQLSelect(to_sqs,from_sqs).ToString()+ " ");
+		if (!searched)
+			CASETemp.Append(expr + " ");
 
 		if((functionArguments.Count & 0x1) != 0)
 		{
 			for (int i=1; i < functionArguments.Count; i++)
 			{	
 				CASETemp.Append("WHEN ");
+				if (searched)
+					CASETemp.Append(expr + (isNullSearch(i) ? " IS " : " = "));
 				CASETemp.Append(((SelectColumn)functionArguments[i]).toMySQLSelect(to_sqs,from_sqs).ToString()+ " ");
 				CASETemp.Append("THEN ");	
 				CASETemp.Append(((SelectColumn)functionArguments[++i]).toMySQLSelect(to_sqs,from_sqs).ToString()+ " ");
@@ -524,6 +537,8 @@ public class decode : FunctionCalls
 			for (; i < functionArguments.Count-1; i++)
 			{
 				CASETemp.Append("WHEN ");
+				if (searched)
+					CASETemp.Append(expr + (isNullSearch(i) ? " IS " : " = "));
 				CASETemp.Append(((SelectColumn)functionArguments[i]).toMySQLSelect(to_sqs,from_sqs).ToString()+ " ");
 				CASETemp.Append("THEN ");
 				CASETemp.Append(((SelectColumn)functionArguments[++i]).toMySQLSelect(to_sqs,from_sqs).ToString()+ " ");
@@ -544,6 +559,25 @@ public class decode : FunctionCalls
 	{
 		// DECODE always raises a conversion error for this target, and no CASE text is produced.
 		throw new ConvertException("\nDECODE() function is not supported in TimesTen 5.1.21\n");
+	}
+
+	/// <summary>
+	/// True when the search value at i is the NULL literal. A simple CASE compares with "=",
+	/// which never matches NULL, so such a search value needs "x IS NULL".
+	/// </summary>
+	private bool isNullSearch(int i)
+	{
+		ArrayList columnExpression = ((SelectColumn)functionArguments[i]).ColumnExpression;
+		return columnExpression != null && columnExpression.Count == 1 && columnExpression[0] is String
+			&& ((String)columnExpression[0]).Trim().ToUpper().Equals("NULL".ToUpper());
+	}
+
+	private bool hasNullSearch()
+	{
+		for (int i = 1; i < functionArguments.Count - 1; i += 2)
+			if (isNullSearch(i))
+				return true;
+		return false;
 	}
 
 	public override string ToString()
