@@ -98,6 +98,14 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("SELECTCASEWHENDEPT_IDISNULLTHEN'NONE'ELSE'SOME'ENDFROMEMP", Convert("SELECT DECODE(dept_id, NULL, 'none', 'some') FROM emp", target));
         }
 
+        // A ROWNUM condition becomes the target's row limit and leaves no operator behind.
+        [Theory]
+        [InlineData(10, "SELECTFIRST2*FROMEMPWHEREDEPT_ID=10")]
+        public void RownumBecomesTheRowLimit(int target, string expected)
+        {
+            Assert.Equal(expected, Convert("SELECT * FROM emp WHERE ROWNUM <= 2 AND dept_id = 10", target));
+        }
+
         // Good input ends in converted text or the code's own ConvertException: TimesTen folds
         // only a SUBSTRING of a literal with three arguments, and refuses the FROM/FOR form.
         [Fact]

@@ -1499,7 +1499,23 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (whereItems[i] == null)
 					newWhereItems.Add(null);
 				else if (whereItems[i] is WhereItem)
+				{
 					newWhereItems.Add(((WhereItem) whereItems[i]).toTimesTenSelect(to_sqs, from_sqs));
+					// The rownum item became FIRST: its operator goes too, as in the other targets.
+					if (((WhereItem) whereItems[i]).RownumClause != null)
+					{
+						if (i != 0)
+						{
+							string tmpStr = (string) newWhereExpression.Operator[i - 1];
+							if (!tmpStr.Equals("&AND"))
+								newWhereExpression.Operator[i - 1] = "&AND";
+							else if (newWhereExpression.Operator.Count > i)
+								newWhereExpression.Operator[i] = "&AND";
+						}
+						else if (newWhereExpression.Operator.Count > i)
+							newWhereExpression.Operator[i] = "&AND";
+					}
+				}
 				else if (whereItems[i] is WhereExpression)
 					newWhereItems.Add(((WhereExpression) whereItems[i]).toTimesTenSelect(to_sqs, from_sqs));
 				SelectQueryStatement.singleQueryConvertedToMultipleQueryList = tmpStrCheck;
