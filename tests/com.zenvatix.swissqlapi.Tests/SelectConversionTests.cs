@@ -101,6 +101,7 @@ namespace com.zenvatix.swissqlapi.Tests
         // A ROWNUM condition becomes the target's row limit and leaves no operator behind.
         [Theory]
         [InlineData(10, "SELECTFIRST2*FROMEMPWHEREDEPT_ID=10")]
+        [InlineData(7, "SETROWCOUNT2SELECT*FROMEMPWHEREDEPT_ID=10SETROWCOUNT0")]
         public void RownumBecomesTheRowLimit(int target, string expected)
         {
             Assert.Equal(expected, Convert("SELECT * FROM emp WHERE ROWNUM <= 2 AND dept_id = 10", target));

@@ -982,7 +982,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             if (rownumClause != null && to_sqs != null)
             {
                 string rownumValue = "0";
-                if (to_sqs.SelectStatement.SelectRowSpecifier != null)
+                // A TOP, which Sybase holds as SybaseTopRowCount, and a ROWNUM don't go together.
+                if (to_sqs.SelectStatement.SelectRowSpecifier != null || to_sqs.SybaseTopRowCount > 0)
                     throw new ConvertedException();
                 if (rownumClause.RownumValue is SelectQueryStatement)
                     throw new ConvertedException("Conversion failure.. Subquery can't be converted");
@@ -1004,10 +1005,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                     }
                 }
 
+                // The limit becomes SET ROWCOUNT around the statement, as a TOP does.
                 if (rownumClause.Operator.Equals("<=") || rownumClause.Operator.Equals("="))
-                    to_sqs.SelectStatement.SelectRowCount = System.Int32.Parse(rownumValue);
+                    to_sqs.SybaseTopRowCount = System.Int32.Parse(rownumValue);
                 else
-                    to_sqs.SelectStatement.SelectRowCount = System.Int32.Parse(rownumValue) - 1;
+                    to_sqs.SybaseTopRowCount = System.Int32.Parse(rownumValue) - 1;
             }
 
             WhereExpression newWhereExpression = new WhereExpression();
