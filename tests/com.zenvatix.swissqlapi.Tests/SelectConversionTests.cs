@@ -107,6 +107,14 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal(expected, Convert("SELECT * FROM emp WHERE ROWNUM <= 2 AND dept_id = 10", target));
         }
 
+        // PostgreSQL (like SQL Server, MySQL and Sybase) refuses a sub-query in FROM without an
+        // alias, so it gets one.
+        [Fact]
+        public void DerivedTableGetsAnAlias()
+        {
+            Assert.Equal("SELECT*FROM(SELECTEMP_NAMEFROMEMP)SUBQUERY1", Convert("SELECT * FROM (SELECT emp_name FROM emp)", 4));
+        }
+
         // Good input ends in converted text or the code's own ConvertException: TimesTen folds
         // only a SUBSTRING of a literal with three arguments, and refuses the FROM/FOR form.
         [Fact]

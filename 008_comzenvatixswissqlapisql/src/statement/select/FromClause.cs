@@ -204,7 +204,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					if (noDual && isDual(item))
 						continue;
 					if (item is FromTable)
-						items.Add(((FromTable)item).convert(to_sqs, from_sqs, database));
+					{
+						FromTable ft = ((FromTable)item).convert(to_sqs, from_sqs, database);
+						// SQL Server, PostgreSQL, MySQL and Sybase refuse a sub-query in FROM
+						// without an alias: it gets one named after its place.
+						if (ft.AliasName == null && ft.TableName is SelectQueryStatement && (database == 2 || database == 4 || database == 5 || database == 7))
+							ft.AliasName = "SUBQUERY" + (i + 1);
+						items.Add(ft);
+					}
 					else if (item is FromClause)
 						items.Add(((FromClause)item).convertTo(to_sqs, from_sqs, database));
 					else if (item is string)
