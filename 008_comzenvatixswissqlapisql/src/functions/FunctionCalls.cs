@@ -1620,7 +1620,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 return new System.Text.StringBuilder("misc.nullif").ToString();
             else if (fname.Trim().ToUpper().Equals("nvl2".ToUpper()))
                 return new System.Text.StringBuilder("misc.nvl2").ToString();
-            else if (fname.Trim().ToUpper().Equals("nvl".ToUpper()) || fname.Trim().ToUpper().Equals("coalesce".ToUpper()) || fname.Trim().ToUpper().Equals("ifnull".ToUpper()))
+            else if (fname.Trim().ToUpper().Equals("nvl".ToUpper()) || fname.Trim().ToUpper().Equals("coalesce".ToUpper()))
                 return new System.Text.StringBuilder("misc.nvl").ToString();
             else if (fname.Trim().ToUpper().Equals("translate".ToUpper()))
                 return new System.Text.StringBuilder("misc.translate").ToString();

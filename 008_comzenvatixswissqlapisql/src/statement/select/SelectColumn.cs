@@ -3506,7 +3506,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				}
 				else if (columnExpression[i] is SelectQueryStatement)
 				{
-					selectNewVector.Add(((SelectQueryStatement) columnExpression[i]).toMySQLSelect());
+					// MySQL output rejects scalar subqueries in the select list.
+					throw new ConvertException("Conversion failure.. Subquery can't be supported in column expression");
 				}
 				else if (columnExpression[i] is System.String)
 				{

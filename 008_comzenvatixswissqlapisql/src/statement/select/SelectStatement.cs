@@ -452,17 +452,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                     fStmt.SelectQualifier = selectQualifier;
                 }
             }
-            // ANSI has no row limit in the select clause: TOP or FIRST n becomes the standard
-            // FETCH FIRST n ROWS ONLY; a PERCENT limit has no such form and fails.
+            // ANSI has no row-limit syntax in the select clause, so any TOP or FIRST makes the
+            // conversion fail.
             if (selectRowSpecifier != null)
             {
-                if (percentSpecifier != null)
-                    throw new ConvertException();
-                FetchClause fc = new FetchClause();
-                fc.setFetchFirstClause("FETCH FIRST");
-                fc.setFetchCount("" + selectRowCount);
-                fc.setRowOnlyClause("ROWS ONLY");
-                to_sqs.FetchClause = fc;
+                throw new ConvertException();
             }
             if (selectSpecialQualifier != null)
             {

@@ -83,7 +83,7 @@ namespace com.zenvatix.swissqlapi.util
 													"case",
 													"user_name",
 													"upper",
-													"year", "sqrt", "square", "sign", "sin", "tan", "pi", "iif", "choose", "format", "eomonth", "sysdatetime", "string_agg", "try_cast", "try_convert", "count_big", "scope_identity", "error_message",
+													"year",
 												    "unicode"};
 
         /// <summary>
