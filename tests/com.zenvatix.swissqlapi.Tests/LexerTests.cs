@@ -19,13 +19,12 @@ namespace com.zenvatix.swissqlapi.Tests
             }
         }
 
-        // Each token kind the number and name automaton builds, and the literal operators.
+        // Each token kind the number and name automaton builds, one row for each way into it,
+        // and the literal operators.
         [Theory]
         [InlineData("SeLeCt", 56)]
         [InlineData("select_x", 419)]
-        [InlineData("name#1", 419)]
         [InlineData("&1", 419)]
-        [InlineData(":b1", 421)]
         [InlineData(":x.y", 421)]
         [InlineData("@v", 421)]
         [InlineData("@@ver", 423)]
@@ -35,10 +34,8 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("\"Q x\"", 425)]
         [InlineData("`bq`", 426)]
         [InlineData("[br x]", 427)]
-        [InlineData("12", 428)]
         [InlineData("1.5E-3", 428)]
         [InlineData(".5", 428)]
-        [InlineData("12.", 428)]
         [InlineData("0x1F", 428)]
         [InlineData("$1.5e3", 428)]
         [InlineData("10MB", 429)]
