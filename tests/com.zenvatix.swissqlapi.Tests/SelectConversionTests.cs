@@ -77,6 +77,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT SUBSTRING(emp_name FROM 1 FOR 2) FROM emp", 4, "SUBSTRING(emp_name FROM 1 FOR 2)")]
         [InlineData("SELECT MOD(emp_id, 4) FROM emp", 4, "MOD(CAST(emp_id AS NUMERIC), 4)")]
         [InlineData("SELECT CEIL(rate) FROM emp", 6, "(CAST(rate AS INT) + 1)")]
+        [InlineData("SELECT EXP(rate) FROM emp", 4, "EXP(CAST(rate AS FLOAT))")]
         [InlineData("SELECT emp_name || '-' || dept_id FROM emp", 6, "CAST(emp_name AS LVARCHAR) || '-' || (dept_id :: LVARCHAR)")]
         public void FunctionsKeepTheirBlanks(string sql, int target, string expected)
         {

@@ -107,8 +107,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			fnName.setTableName(functionName.getTableName());
 			fnName.setColumnName("CAST");
 			FunctionCalls fnCalls = new FunctionCalls();
-			// No space is inserted before AS, so the text depends on how the argument renders.
-			StringBuilder FName = new StringBuilder(pfarg+"AS FLOAT");
+			StringBuilder FName = new StringBuilder(pfarg+" AS FLOAT");
 			ArrayList fnArgs = new ArrayList(10);
 			fnArgs.Add(FName.ToString());
 			fnCalls.FunctionName = fnName;
