@@ -81,7 +81,7 @@ namespace cyleTra.UI.Windows.IDE.Tests
                 frmCodeEditor e = main.NovaConsulta();
                 e.TextoEditor = sql;
                 ToolStrip barra = Campo<ToolStrip>(e, "tlbCode");
-                foreach (var d in new[] { ("tsbSqlServer", "SELECT TOP 3 nome"), ("tsbOracle", "ROWNUM"), ("tsbMySql", "LIMIT 3"), ("tsbPostgreSql", "LIMIT 3"), ("tsbAnsi", "FETCH FIRST 3 ROWS ONLY") })
+                foreach (var d in new[] { ("tsbSqlServer", "SELECT TOP 3 nome"), ("tsbOracle", "ROWNUM"), ("tsbMySql", "LIMIT 3"), ("tsbPostgreSql", "LIMIT 3") })
                 {
                     Clica(barra, d.Item1);
                     Assert.Contains(d.Item2, e.TextoEditor);
@@ -89,6 +89,10 @@ namespace cyleTra.UI.Windows.IDE.Tests
                     // Moving the caret in the translation keeps the source.
                     Editor(e).GotoLine(2);
                 }
+                // ANSI has no TOP: the translator refuses it and the error goes to the messages.
+                Clica(barra, "tsbAnsi");
+                Assert.Contains("LIMIT 3", e.TextoEditor);
+                Assert.Equal(System.Drawing.Color.Red, Campo<RichTextBox>(e, "txtMessages").ForeColor);
                 Clica(barra, "tsbSqlPadrao");
                 Assert.Equal(sql, e.TextoEditor);
                 Assert.False(Editor(e).ReadOnly);
