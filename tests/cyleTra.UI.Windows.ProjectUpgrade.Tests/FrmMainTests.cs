@@ -72,9 +72,9 @@ namespace cyleTra.UI.Windows.ProjectUpgrade.Tests
         }
 
         const string Csproj = "<Project xmlns=\"http://schemas.microsoft.com/developer/msbuild/2003\"><PropertyGroup><AssemblyName>Loja.Negocio</AssemblyName></PropertyGroup>"
-            + "<ItemGroup><Reference Include=\"cyleTra.BO.Base, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\" /><Reference Include=\"System.Xml, Version=2.0.0.0, Culture=neutral\" /></ItemGroup></Project>";
+            + "<ItemGroup><Reference Include=\"cyleTra.BO.Base, Version=0.9.0.0, Culture=neutral, PublicKeyToken=null\" /><Reference Include=\"System.Xml, Version=2.0.0.0, Culture=neutral\" /></ItemGroup></Project>";
         const string WebConfig = "<configuration><system.web><compilation><assemblies><clear/>"
-            + "<add assembly=\"cyleTra.Data, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\" /><add assembly=\"System.Web, Version=2.0.0.0, Culture=neutral\" /></assemblies></compilation></system.web></configuration>";
+            + "<add assembly=\"cyleTra.Data, Version=0.9.0.0, Culture=neutral, PublicKeyToken=null\" /><add assembly=\"System.Web, Version=2.0.0.0, Culture=neutral\" /></assemblies></compilation></system.web></configuration>";
 
         [Fact]
         public void AddsProjectAndRefusesReadOnlyOne()
