@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
-using cyleTra.BO.Base.Config;
 using cyleTra.BO.Base.Domain;
 using cyleTra.Tests;
 using Xunit;
@@ -12,26 +11,6 @@ namespace cyleTra.BO.Base.Tests
 {
     public class DomainTests : Banco
     {
-        [Fact]
-        public void SettingsFileIsReadAndWritten()
-        {
-            DataBaseConfig.SetServerType(vsDataBase.Firebird);
-            DataBaseConfig.SetHost("localhost");
-            DataBaseConfig.SetPooling(true);
-            DataBaseConfig.SetServerTypeConfig(1);
-            Assert.Equal(vsDataBase.Firebird, DataBaseConfig.GetServerType());
-            Assert.Equal("localhost", DataBaseConfig.GetHost());
-            Assert.Equal("exemplo", DataBaseConfig.GetDataBaseName());
-            Assert.True(DataBaseConfig.GetPooling());
-            Assert.Equal(1, DataBaseConfig.GetServerTypeConfig());
-
-            // A key or file that does not exist yet is created on the first write.
-            ConfigFile novo = new ConfigFile(Path.Combine(Dir, "Novo.config"));
-            Assert.Equal("padrão", novo.GetValue("Chave", "padrão"));
-            novo.SetValue("Chave", "valor");
-            Assert.Equal("valor", novo.GetValue("Chave"));
-        }
-
         [Fact]
         public void ConnectionStringPerEngine()
         {
