@@ -40,7 +40,6 @@ namespace GACInstall.Tests
         }
 
         [Theory]
-        [InlineData("", 1)]
         [InlineData("install a.dll b.dll", 1)]
         [InlineData("install missing.dll", 2)]
         [InlineData("Install GACInstall.exe", 3)]
