@@ -548,8 +548,8 @@ namespace cyleTra.UI.Windows.IDE
             }
             else if (Type == Enum.Format(typeof(OleDbType), OleDbType.LongVarBinary, "d"))
             {
-                // LongVarBinary maps to a single byte, not to a byte array.
-                result = "byte";
+                // LongVarBinary maps to a byte array.
+                result = "byte[]";
             }
             else if (Type == Enum.Format(typeof(OleDbType), OleDbType.LongVarChar, "d"))
             {
@@ -607,6 +607,22 @@ namespace cyleTra.UI.Windows.IDE
             {
                 result = "string";
             }
+            else if (Type == Enum.Format(typeof(OleDbType), OleDbType.DBTimeStamp, "d"))
+            {
+                result = "DateTime";
+            }
+            else if (Type == Enum.Format(typeof(OleDbType), OleDbType.Binary, "d"))
+            {
+                result = "byte[]";
+            }
+            else if (Type == Enum.Format(typeof(OleDbType), OleDbType.VarBinary, "d"))
+            {
+                result = "byte[]";
+            }
+            else if (Type == Enum.Format(typeof(OleDbType), OleDbType.Guid, "d"))
+            {
+                result = "Guid";
+            }
 
             return result;
         }
@@ -657,8 +673,7 @@ namespace cyleTra.UI.Windows.IDE
                 case OleDbType.Date:
                 case OleDbType.Filetime:
                 case OleDbType.DBDate:
-                // DBTimeStamp maps to Date here, yet getColumnTypeCS has no case for it and
-                // returns an empty string.
+                // DBTimeStamp maps to Date here and to DateTime in getColumnTypeCS.
                 case OleDbType.DBTimeStamp:
                     return "Date";
                 case OleDbType.DBTime:
