@@ -263,6 +263,7 @@ namespace cyleTra.UI.Windows.IDE
             //
             this.txtSenha.Location = new Point(161, 193);
             this.txtSenha.Name = "txtSenha";
+            this.txtSenha.UseSystemPasswordChar = true;
             this.txtSenha.Size = new Size(237, 21);
             this.txtSenha.TabIndex = 5;
             //
