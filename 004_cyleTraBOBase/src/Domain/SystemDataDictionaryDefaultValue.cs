@@ -39,13 +39,18 @@ namespace cyleTra.BO.Base.Domain
             // DataDictionaryFile.
             mxDoc.Load(Files.GetSystemDefaultDataFile());
             XmlNodeList itens = mxDoc.SelectNodes("//DefaultValues/Entity");
+            ArrayList encontrados = new ArrayList();
+            foreach (XmlNode n in itens)
+            {
+                encontrados.Add(n);
+            }
 
-            foreach (XmlNode item in itens)
+            foreach (XmlNode item in encontrados)
             {
                 if (item.Attributes["name"].Value == EntityName)
                 {
-                    // Removing while iterating is acceptable here because SelectNodes returns a
-                    // list that is not tied to the parent's child collection.
+                    // The nodes are copied to a separate list first, so removing them here does
+                    // not affect the enumeration.
                     item.ParentNode.RemoveChild(item);
                 }
             }
