@@ -217,8 +217,12 @@ namespace cyleTra.BO.Base.Domain
                 // called again to add the module.
                 selectSingleEntities = mxDoc.SelectSingleNode(_firstnode + "/Entity[@name='" + SystemDataDictionaryInfoEntityModules.EntityName + "']");
                 XmlElement section = (XmlElement)selectSingleEntities;
-                // If the entity itself is not found selectSingleEntities is null, and the retry
-                // would recurse without end unless InsertTextNode fails.
+                // If the entity itself is not found selectSingleEntities is null and nothing is
+                // inserted.
+                if (selectSingleEntities == null)
+                {
+                    return;
+                }
                 xmlOperations.InsertTextNode(mxDoc, selectSingleEntities, "Modules", "");
                 mxDoc.Save(this._datadictionaryfile);
                 this.Insert(SystemDataDictionaryInfoEntityModules);
