@@ -209,10 +209,9 @@ namespace cyleTra.BO.Base.Domain {
 
                 foreach( XmlNode nodeAtr in node.ChildNodes) {
                     if(nodeAtr.InnerText == Entity) {
-                        // Reloads through a new instance that uses the default file and the "/"
-                        // prefix, not this instance's settings. So when this instance points
-                        // elsewhere, the returned data can come from a different document.
-                        info = new SystemDataDictionaryReferences().GetSystemDataDictionaryInfoReference(node.Attributes["name"].Value);
+                        // Reloads through this instance, so the same file and first node
+                        // settings are used for the returned data.
+                        info = this.GetSystemDataDictionaryInfoReference(node.Attributes["name"].Value);
                         items.Add(info);
                     }
                 }
