@@ -155,6 +155,7 @@ namespace cyleTra.BO.Base
 				XmlNode myNode = mxDoc.SelectSingleNode(_firstnode + "/Entity" 
 					+ "[@name='" + sInfoEntity.Name + "']");
 
+				if (myNode != null)
 				foreach (XmlNode myChildNode in myNode.ChildNodes)
 				{
 					if (myChildNode.Name == "Description")
