@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Collections.Generic;
 using cyleTra.Data;
 using com.zenvatix.swissqlapi;
 
@@ -18,7 +19,7 @@ namespace cyleTra.Data
             const string SEPARATOR = ";";
             StringBuilder parsedSQL = new StringBuilder();
             string SQLCmd = givenSQL;
-            string[] multiCmd = SQLCmd.Split(SEPARATOR.ToCharArray());
+            string[] multiCmd = SplitStatements(SQLCmd, SEPARATOR[0]);
 
             // Faz a conversão do script separadamente para cada statement
             // na sequência informada.
@@ -82,6 +83,45 @@ namespace cyleTra.Data
                     error = String.Format("Provedor de dados não suportado: '{0}'", destinationProvider.ToString());
                     throw new InvalidOperationException(error);
             }
+        }
+
+        /// <summary>
+        /// Splits the script on the separator, ignoring separators inside quoted literals and comments.
+        /// </summary>
+        private static string[] SplitStatements(string sql, char separator)
+        {
+            List<string> parts = new List<string>();
+            int start = 0;
+            char quote = '\0';
+            for (int i = 0; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (quote != '\0')
+                {
+                    if (c == quote) quote = '\0';
+                }
+                else if (c == '\'' || c == '"')
+                {
+                    quote = c;
+                }
+                else if (c == '-' && i + 1 < sql.Length && sql[i + 1] == '-')
+                {
+                    int end = sql.IndexOf('\n', i);
+                    i = end < 0 ? sql.Length : end;
+                }
+                else if (c == '/' && i + 1 < sql.Length && sql[i + 1] == '*')
+                {
+                    int end = sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
+                    i = end < 0 ? sql.Length : end + 1;
+                }
+                else if (c == separator)
+                {
+                    parts.Add(sql.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            parts.Add(sql.Substring(start));
+            return parts.ToArray();
         }
 
         #endregion Private Methods
