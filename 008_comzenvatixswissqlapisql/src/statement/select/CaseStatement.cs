@@ -189,9 +189,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
             if (wi.RightWhereExp == null && wi.RightWhereSubQuery == null)
             {
-                // An IS NULL style test has no right side. The word NOT anywhere in the item's
-                // text switches the result from 1 to 0 for a null value.
+                // An IS NULL style test has no right side. The word NOT in the item's text,
+                // outside the tested expression, switches the result from 1 to 0 for a null value.
                 System.String queryType = wi.ToString().ToUpper();
+                System.String leftText = wi.LeftWhereExp.ToString().ToUpper();
+                if (leftText.Length > 0)
+                    queryType = queryType.Replace(leftText, "");
                 if (queryType.IndexOf("NOT") == -1)
                     stringBuffer.Append("DECODE( " + wi.LeftWhereExp.ToString() + ", NULL , 1 , 0 )");
                 else
@@ -437,6 +440,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
         public virtual System.String convertToBooleanFunction(WhereExpression caseCondition)
         {
             System.Text.StringBuilder strb = new System.Text.StringBuilder();
+            bool closeOuterDecode = false;
             
             //Converts Case Conditions to Multiple Decode Functions if there are Multiple Conditions
             if (caseCondition.OpenBrace == null && caseCondition.WhereItems.Count > 1)
@@ -450,12 +454,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                         throw new ConvertException("Conversion Failure..Multiple Conditions are not supported 2");
                 }
             }
-            else if (caseCondition.WhereItems[1] is WhereExpression)
+            else if (caseCondition.WhereItems.Count > 1 && caseCondition.WhereItems[1] is WhereExpression)
             {
                 System.String funcStr = convertToBooleanFunction((WhereExpression) caseCondition.WhereItems[1]);
                 strb.Append("DECODE(2,");
                 strb.Append(funcStr);
                 strb.Append(" + ");
+                closeOuterDecode = true;
             }
             
             //Store each condition as whereItem
@@ -552,6 +557,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                     throw new ConvertException("Conversion Failure..operator not supported");
             }
             
+            if (closeOuterDecode)
+                strb.Append(" , 1 , 0 )");
             return strb.ToString();
         }
 		
@@ -578,6 +585,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                 // without a null check.
                 for (int i = 0; i < whenStatementList.Count; i++)
                     newList.Add(((WhenStatement) whenStatementList[i]).toMySQLSelect(to_sqs, from_sqs));
+                if (subquery != null)
+                    converted.SubQuery = subquery.toMySQLSelect();
                 converted.WhenStatementList = newList;
                 converted.ElseClause = elseClause;
                 if (elseStatement != null)
