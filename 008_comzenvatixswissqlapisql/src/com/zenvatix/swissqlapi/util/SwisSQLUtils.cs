@@ -1050,10 +1050,10 @@ namespace com.zenvatix.swissqlapi.util
 				ind = dateTimeLiteralValue.IndexOf(" ");
 				
 				//the blank is taken as the date/time delimiter only if it
-				//is found at index 5 or later
+				//is found at index 5 or later and no ':' comes before it
 				//Ex:	
 				//2003-01-10 00:00:21.703		
-				if(ind != -1 && ind >= 5)
+				if(ind != -1 && ind >= 5 && dateTimeLiteralValue.Substring(0,ind).IndexOf(":") == -1)
 				{
 					// For "2003-01-10 00:00:21.703" the blank is at index 10, so the date part is
 					// "2003-01-10" and the time part is "00:00:21.703".
@@ -1080,15 +1080,14 @@ namespace com.zenvatix.swissqlapi.util
 							// blank is searched from index 10. For "Sep 7, 2010 12:00:00:000AM" it
 							// is found at 11, giving the date "Sep 7, 2010". If none is found, the
 							// search falls back to starting at index 6.
-							int tempInd = tp.IndexOf(" ",10);
+							int tempInd = tp.Length >= 10 ? tp.IndexOf(" ",10) : -1;
 							if(tempInd != -1)
 							{
 								datePart = timePart.Substring(0,tempInd);
 								timePart = timePart.Substring(tempInd+1);
 							}
-							else
+							else if(tp.Length >= 6 && (tempInd = tp.IndexOf(" ",6)) != -1)
 							{
-								tempInd = tp.IndexOf(" ",6);
 								datePart = timePart.Substring(0,tempInd);
 								timePart = timePart.Substring(tempInd+1);
 							}
