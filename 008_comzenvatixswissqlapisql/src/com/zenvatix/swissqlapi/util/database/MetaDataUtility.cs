@@ -329,7 +329,7 @@ namespace com.zenvatix.swissqlapi.util.database
                     pw.WriteLine("" + dt.Rows[3]["ColumnName"] + "=: " + tableName);
 
                     String tableSchemaName = null;
-                    if (schemaname.Trim().Equals("null") || schemaname.Trim().Equals("*"))
+                    if (schemaname == null || schemaname.Trim().Equals("null") || schemaname.Trim().Equals("*"))
                         tableSchemaName = null;
                     else
                         tableSchemaName = schemaname.ToUpper();
