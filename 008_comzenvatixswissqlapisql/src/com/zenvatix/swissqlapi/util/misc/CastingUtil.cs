@@ -86,7 +86,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 					targetDataType = targetDataType.Trim();
 					if (targetDataType.ToUpper().Equals("float".ToUpper()) || targetDataType.Trim().ToUpper().Equals("double".ToUpper()))
 						expr = "DOUBLE(" + expr + ")";
-					else if (targetDataType.ToUpper().Equals("decimal".ToUpper()))
+					else if (targetDataType.ToLower().StartsWith("decimal"))
 						expr = "DECIMAL(" + expr + ")";
 					else if (targetDataType.ToUpper().Equals("integer".ToUpper()))
 						expr = "INTEGER(" + expr + ")";
@@ -101,7 +101,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 					}
 					else if (targetDataType.ToLower().StartsWith("varchar"))
 						expr = "VARCHAR(RTRIM(CHAR(" + expr + ")))";
-					else if (targetDataType.ToUpper().Equals("char".ToUpper()))
+					else if (targetDataType.ToLower().StartsWith("char"))
 						expr = "RTRIM(CHAR(" + expr + "))";
 					else
 						expr = targetDataType.ToUpper() + "(CHAR(" + expr + "))";
