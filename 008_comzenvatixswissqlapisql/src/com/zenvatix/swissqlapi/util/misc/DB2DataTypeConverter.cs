@@ -55,7 +55,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 					datatype = "FLOAT";
 				else
 				{
-					System.String precStr = datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1));
+					System.String precStr = datatype.IndexOf("(") != - 1 ? datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1)) : datatype;
 					try
 					{
 						int precision = Int32.Parse(precStr);
@@ -157,8 +157,8 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("char"))
 			{
-				System.String variableType = datatype.Substring(0, (datatype.IndexOf("(")) - (0));
-				System.String precStr = datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1));
+				System.String variableType = datatype.IndexOf("(") != - 1 ? datatype.Substring(0, (datatype.IndexOf("(")) - (0)) : datatype;
+				System.String precStr = datatype.IndexOf("(") != - 1 ? datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1)) : "1";
 				try
 				{
 					int precision = Int32.Parse(precStr);
@@ -182,7 +182,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("bfile") || datatype.StartsWith("longraw") || datatype.StartsWith("blob"))
 			{
-				System.String variableType = datatype.Substring(0, (datatype.IndexOf("(")) - (0));
+				System.String variableType = datatype.IndexOf("(") != - 1 ? datatype.Substring(0, (datatype.IndexOf("(")) - (0)) : datatype;
 				datatype = datatype.Replace(variableType, "BLOB");
 			}
 			else if (datatype.ToUpper().Equals("DATE".ToUpper()))
