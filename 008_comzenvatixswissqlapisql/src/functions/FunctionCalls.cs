@@ -1277,6 +1277,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                 fc.LengthString = lengthString;
                 fc.OrderBy = orderByStatement;
                 fc.Over = over;
+                fc.PartitionBy = partitionBy;
                 fc.ObjectContext = context;
                 fc.toTimesTen(to_sqs, from_sqs);
                 return fc;
