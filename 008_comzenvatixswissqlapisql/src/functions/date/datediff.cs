@@ -1357,6 +1357,8 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 				//unix_timestamp() ==> datediff(ss,'1970-01-01 00:00:00',getutcdate())
 				updatedArguments.Insert(0, "ss");
 				updatedArguments.Insert(1, "'1970-01-01 00:00:00'");
+				if (updatedArguments.Count == 2)
+					updatedArguments.Add("getutcdate()");
 				if (updatedArguments[2] is SelectColumn)
 				{
 					SelectColumn scol = (SelectColumn) updatedArguments[2];
