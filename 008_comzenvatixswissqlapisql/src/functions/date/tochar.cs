@@ -533,8 +533,8 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 						{
 							string datalateral = functionArguments[0].ToString();
 							string caseExpr = "CASE WHEN LEN(DATENAME(d, " + datalateral + ")) = 1 THEN  '0'+ DATENAME(d, " + datalateral
-								+ ") ELSE DATENAME(d, " + datalateral + ") END + CAST(MONTH(" + datalateral + ") AS VARCHAR) + DATENAME(yyyy, "
-								+ datalateral + ") + DATENAME(hh, " + datalateral + ") + DATENAME(mi, " + datalateral + ") + DATENAME(ss, " + datalateral + ")";
+								+ ") ELSE DATENAME(d, " + datalateral + ") END + RIGHT('0' + CAST(MONTH(" + datalateral + ") AS VARCHAR), 2) + DATENAME(yyyy, "
+								+ datalateral + ") + RIGHT('0' + DATENAME(hh, " + datalateral + "), 2) + RIGHT('0' + DATENAME(mi, " + datalateral + "), 2) + RIGHT('0' + DATENAME(ss, " + datalateral + "), 2)";
 							functionName.setColumnName(caseExpr);
 							DummyArgs();
 						}
@@ -570,7 +570,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 							{
 								// A name already ending in INT is left unchanged, so the suffix is
 								// not added twice.
-								if(colName.ToUpper().EndsWith("INT")){}
+								if(colName.ToUpper().EndsWith("INT"))
+								{
+									arguments.Insert(2,functionArguments[1]);
+									arguments[1]=functionArguments[0];
+									arguments[0]="VARCHAR(23)";
+								}
 								else
 								{
 									colName="dbo."+ colName.Trim() +  "INT()";
@@ -843,7 +848,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 						else
 							functionArguments.Add("111");
 					}
-					else if(ss.ToUpper().IndexOf("YYYY MM DD") != -1)
+					else if(ss.ToUpper().IndexOf("YYYYMMDD") != -1)
 					{
 						functionArguments[1] = functionArguments[0];
 						functionArguments[0] = "VARCHAR(23)";
@@ -1156,7 +1161,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 							}
 							if(!isSpecialChars)
 							{
-								if(colName.ToUpper().EndsWith("INT")){}
+								if(colName.ToUpper().EndsWith("INT"))
+								{
+									arguments.Insert(2,functionArguments[1]);
+									arguments[1]=functionArguments[0];
+									arguments[0]="VARCHAR";
+								}
 								else
 								{
 									colName="dbo."+ colName.Trim() +  "INT()";
@@ -1446,7 +1456,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 									functionArguments.Add("EUR");
 								}
 								else
-									functionArguments[1]="USA";
+									functionArguments[1]="EUR";
 							}
 							else
 							{
@@ -1468,7 +1478,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 									functionArguments.Add("ISO");
 								}
 								else
-									functionArguments[1]="USA";
+									functionArguments[1]="ISO";
 							}
 							else
 							{
@@ -1600,9 +1610,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 					if(ss.ToUpper().IndexOf("MM/DD/YYYY") != -1)
 					{
 						dateString = "%m/%d/%Y";
-						// HH:MI:SS is checked before HH:MI. HH24:MI:SS also contains HH:MI:SS, so
-						// it gets %T.
-						if(ss.ToUpper().IndexOf("HH:MI:SS") != -1)
+						// HH:MI:SS and HH24:MI:SS are checked before HH:MI, so
+						// both get %T.
+						if(ss.ToUpper().IndexOf("HH:MI:SS") != -1 || ss.ToUpper().IndexOf("HH24:MI:SS") != -1)
 							dateString += " %T";
 						else if( ss.ToUpper().IndexOf("HH:MI") != -1 )
 							if(ss.ToUpper().IndexOf("AM")!=-1 ||ss.ToUpper().IndexOf("PM")!=-1)
@@ -1611,7 +1621,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 					else if(ss.ToUpper().IndexOf("DD.MM.YYYY") != -1)
 					{
 						dateString = "%d.%m.%Y";
-						if(ss.ToUpper().IndexOf("HH:MI:SS") != -1)
+						if(ss.ToUpper().IndexOf("HH:MI:SS") != -1 || ss.ToUpper().IndexOf("HH24:MI:SS") != -1)
 							dateString += " %T";
 						else if( ss.ToUpper().IndexOf("HH:MI") != -1 )
 							if(ss.ToUpper().IndexOf("AM")!=-1 ||ss.ToUpper().IndexOf("PM")!=-1)
@@ -1620,7 +1630,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 					else if(ss.ToUpper().IndexOf("YYYY-MM-DD") != -1)
 					{
 						dateString = "%Y-%m-%d";
-						if(ss.ToUpper().IndexOf("HH:MI:SS") != -1)
+						if(ss.ToUpper().IndexOf("HH:MI:SS") != -1 || ss.ToUpper().IndexOf("HH24:MI:SS") != -1)
 							dateString += " %T";
 						else if( ss.ToUpper().IndexOf("HH:MI") != -1 )
 							if(ss.ToUpper().IndexOf("AM")!=-1 ||ss.ToUpper().IndexOf("PM")!=-1)
@@ -1652,9 +1662,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 				{
 					if(colExp[i] is TableColumn)
 					{
-						// A TableColumn @variable is replaced by a FetchSqlDtFormat call whose
-						// argument list is not filled from the variable. The string branch below
-						// does include the variable text.
+						// A TableColumn @variable is replaced by a FetchSqlDtFormat call that
+						// takes the variable as its argument, as the string branch below
+						// does with the variable text.
 						if(((TableColumn)colExp[i]).getColumnName().StartsWith("@"))
 						{
 							FunctionCalls dbFn =new FunctionCalls();
@@ -1662,6 +1672,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 							tc.setColumnName("FetchSqlDtFormat");
 							tc.setTableName("dbo");
 							dbFn.FunctionName=tc;
+							ArrayList dbFnArgs = new ArrayList(10);
+							dbFnArgs.Add(colExp[i]);
+							dbFn.FunctionArguments=dbFnArgs;
 							colExp[i]=dbFn;
 						}
 					}
