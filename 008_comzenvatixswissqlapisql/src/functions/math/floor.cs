@@ -78,12 +78,11 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 								{
 									hasDateVlaue = true;
 									// A date has no floor of its own, so it is turned into a
-									// number: year*365 + month*31 + day plus the time of day as a
-									// fraction. For 2000-01-15 12:00:00 this is 730000 + 31 + 15 +
-									// 0.5 = 730046.5, which floors to 730046. The value only keeps
-									// order within a year and does not give a true count of days
-									// between dates.
-									tc.setColumnName("(YEAR(GETDATE())*365 + MONTH(GETDATE())*31 + DAY(GETDATE()) + DATEPART(hh,GETDATE())/24.0 + DATEPART(mi,GETDATE())/1440.0 + DATEPART(ss,GETDATE())/86400.0)");
+									// number: the days since 1900-01-01 plus the time of day as a
+									// fraction. For 1900-01-03 12:00:00 this is 2 + 0.5 = 2.5,
+									// which floors to 2. The difference of two such values is a
+									// true count of days between dates.
+									tc.setColumnName("(DATEDIFF(dd,0,GETDATE()) + DATEPART(hh,GETDATE())/24.0 + DATEPART(mi,GETDATE())/1440.0 + DATEPART(ss,GETDATE())/86400.0)");
 								}
 								else if (colName != null)
 								{
@@ -97,7 +96,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || hasDateVlaue) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 									{
 										String strObj = tc.ToString();
-										tc.setColumnName("(YEAR(" + strObj + ")*365 + MONTH(" + strObj + ")*31 + DAY(" + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)");
+										tc.setColumnName("(DATEDIFF(dd,0," + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)");
 										// The new expression already holds the qualified column
 										// text through strObj, so the table name is removed to
 										// keep it from being written a second time in front of the
@@ -117,10 +116,10 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									hasDateVlaue = true;
 									// TO_DATE is translated to the target dialect first, and that
 									// text is then put into each date part of the numeric formula.
-									// The call is therefore written six times in the output.
+									// The call is therefore written four times in the output.
 									fnCall = fnCall.toMSSQLServerSelect(to_sqs, from_sqs);
 									TableColumn tc = new TableColumn();
-									tc.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
+									tc.setColumnName("(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
 									columnExp[j] = tc;
 								}
 								else if (fnCallName.ToUpper().Equals("TRUNC".ToUpper()))
@@ -153,7 +152,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														// column is left unchanged.
 														fnCall = fnCall.toMSSQLServerSelect(to_sqs, from_sqs);
 														TableColumn tc1 = new TableColumn();
-														tc1.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
+														tc1.setColumnName("(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
 														columnExp[j] = tc1;
 													}
 													else if (colName != null)
@@ -163,7 +162,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														{
 															fnCall = fnCall.toMSSQLServerSelect(to_sqs, from_sqs);
 															TableColumn tc1 = new TableColumn();
-															tc1.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
+															tc1.setColumnName("(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
 															columnExp[j] = tc1;
 														}
 													}
@@ -401,8 +400,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 				}
 			}
 			// The name is switched to CAST only after the arguments are translated, so the result
-			// is CAST(arg AS INTEGER). This cast truncates toward zero, so a negative argument
-			// such as -3.2 gives -3, not the -4 that FLOOR returns.
+			// is CAST(FLOOR(arg) AS INTEGER). The argument is floored before the cast, so a
+			// negative argument such as -3.2 gives -4.
+			if (fArguments.Count > 0)
+			{
+				fArguments[0] = "FLOOR(" + fArguments[0].ToString() + ")";
+			}
 			functionName.setColumnName("CAST");
 			AsDatatype = "AS";
 			// The target type is appended as the last argument and relies on AsDatatype "AS" to
@@ -502,8 +505,13 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					fArguments.Add(functionArguments[i]);
 				}
 			}
-			// Like DB2, Informix gets CAST(arg AS INT) rather than FLOOR, with the same rounding
-			// toward zero for negative values.
+			// Like DB2, Informix gets a CAST to INT, applied to the argument rounded down with
+			// TRUNC so that negative values are floored.
+			if (fArguments.Count > 0)
+			{
+				String s = fArguments[0].ToString();
+				fArguments[0] = "(CASE WHEN " + s + " < TRUNC(" + s + ") THEN TRUNC(" + s + ") - 1 ELSE TRUNC(" + s + ") END)";
+			}
 			functionName.setColumnName("CAST");
 			AsDatatype = "AS";
 			fArguments.Add("INT");
