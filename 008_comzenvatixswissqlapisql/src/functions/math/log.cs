@@ -69,7 +69,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 		/// </param>
 
 		public override void toMSSQLServer(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs){
-			functionName.setColumnName("LOG");
+			if (!functionName.getColumnName().ToUpper().Equals("log10".ToUpper())){
+				functionName.setColumnName("LOG");
+			}
 
 			ArrayList args = new ArrayList(10);
 
@@ -81,11 +83,10 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 				}
 			}
 			FunctionArguments = args;
-			// A two-argument LOG is rewritten to LOG10, but only a literal 10 in the first
-			// position is dropped. For example, LOG(10, x) becomes LOG10(x). Any other base is
-			// left in place with the LOG10 name.
+			// A two-argument LOG with a literal 10 in the first position is rewritten to LOG10
+			// and the base is dropped. For example, LOG(10, x) becomes LOG10(x). Any other base is
+			// moved after the operand, as LOG(x, base).
 			if (args.Count == 2){
-				functionName.setColumnName("LOG10"); 
 				if(args[0] is SelectColumn){
 					SelectColumn sc = (SelectColumn)args[0];
 					// Only a SelectColumn whose first expression item is the string "10" counts as
@@ -94,12 +95,20 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 					if(sc.ColumnExpression != null && sc.ColumnExpression.Count != 0 && sc.ColumnExpression[0] is string ){
 						string str = sc.ColumnExpression[0].ToString();
 						if (str.Equals("10")){
+							functionName.setColumnName("LOG10"); 
 							// Removing from args also changes FunctionArguments, because both
 							// refer to the same list assigned just above.
 							args.RemoveAt(0);
 						}
 					}
 				}
+			}
+			// A base other than 10 stays with LOG and goes second, after the operand.
+			if (args.Count == 2){
+				functionName.setColumnName("LOG");
+				object b = args[0];
+				args[0] = args[1];
+				args[1] = b;
 			}
 		}
 
@@ -353,6 +362,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 
 			ArrayList args = new ArrayList(10);
 
+			bool isLog10 = functionName.getColumnName().ToUpper().Equals("log10".ToUpper());
 			// TimesTen gets constant folding only. A numeric literal is computed here, and a
 			// column or expression argument is rejected.
 			for(int i = 0; i < functionArguments.Count; i++) {
@@ -368,9 +378,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 						// and this stops the conversion. It also uses the current culture, so the
 						// decimal separator follows the machine's settings.
 						double num= System.Double.Parse(tar[0].ToString());
-						// Math.Log is always the natural logarithm, so this fold gives LN of the
-						// value, whatever the source name was.
-						args.Add(System.Math.Log(num) + "");
+						// A LOG10 source folds to the base-10 logarithm, and any other name to the
+						// natural logarithm.
+						args.Add((isLog10 ? System.Math.Log10(num) : System.Math.Log(num)) + "");
 					}
 					else {
 						// A non-literal argument under the name LOG or LOG10 throws a
