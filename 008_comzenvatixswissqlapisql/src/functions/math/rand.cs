@@ -73,7 +73,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 
 		public override void toPostgreSQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			// PostgreSQL uses RANDOM, and any arguments are still converted and passed on.
+			// PostgreSQL uses RANDOM, which takes no arguments, so any seed is dropped.
 			functionName.setColumnName("RANDOM");
 			ArrayList fArg=new ArrayList(10);
 			for (int idx=0; idx < functionArguments.Count; idx++)
@@ -83,7 +83,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 				else
 					fArg.Add(functionArguments[idx]);
 			}
-			FunctionArguments=fArg;
+			FunctionArguments=new ArrayList(10);
 		}
 
 		public override void toMySQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
@@ -132,7 +132,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			{
 				functionName.setColumnName("");
 				this.OpenBracesForFunctionNameRequired = false;
-				fArg.Add(SupportClass.Random.NextDouble() + "");
+				fArg.Add(SupportClass.Random.NextDouble().ToString(System.Globalization.CultureInfo.InvariantCulture));
 			}
 			else
 				throw new ConvertException("\nThe function RAND is not supported in TimesTen 5.1.21\n");
