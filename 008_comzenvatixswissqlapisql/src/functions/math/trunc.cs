@@ -334,10 +334,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 			else
 			if(!isDateType)
 			{
-				// TRUNC(x) on a number becomes FLOOR(x), keeping the converted argument list.
+				// TRUNC(x) on a number becomes ROUND(x, 0, 1), which truncates toward zero.
 				if(tempFunArgList.Count == 1)
 				{
-					FunctionName.setColumnName("FLOOR");
+					FunctionName.setColumnName("ROUND");
+					tempFunArgList.Add("0");
+					tempFunArgList.Add("1");
 					ArrayList tempArgList2 = new ArrayList(10);
 					tempArgList2.Add(tempFunArgList[0]);
 					FunctionArguments = tempFunArgList;
@@ -345,10 +347,11 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 				else if(tempFunArgList.Count == 2)
 				{
 					// TRUNC(x, n) on a number is emitted as one parenthesised expression with an
-					// empty function name: FLOOR(x) + CAST(FLOOR((x - FLOOR(x)) * POWER(10, n)) /
-					// POWER(10, n) AS FLOAT). For example, with x = 12.345 and n = 2: FLOOR gives
-					// 12, the fraction .345 * 100 = 34.5 floors to 34, and 34 / 100 = .34, so the
-					// result is 12.34.
+					// empty function name: ROUND(x, 0, 1) + CAST(ROUND((x - ROUND(x, 0, 1)) *
+					// POWER(10, n), 0, 1) / POWER(10, n) AS FLOAT). ROUND with a third argument of
+					// 1 truncates toward zero. For example, with x = 12.345 and n = 2: truncation
+					// gives 12, the fraction .345 * 100 = 34.5 truncates to 34, and 34 / 100 = .34,
+					// so the result is 12.34.
 					FunctionName.setColumnName("");
 					SelectColumn mainColumnExpression = new SelectColumn();
 					ArrayList funcArgList = new ArrayList(10);
@@ -357,9 +360,11 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 
 					FunctionCalls floorFuncCall1 = new FunctionCalls();
 					TableColumn floorFuncName = new TableColumn();
-					floorFuncName.setColumnName("FLOOR");
+					floorFuncName.setColumnName("ROUND");
 					ArrayList floorFuncArgs = new ArrayList(10);
 					floorFuncArgs.Add(tempFunArgList[0]);
+					floorFuncArgs.Add("0");
+					floorFuncArgs.Add("1");
 					floorFuncCall1.FunctionName = floorFuncName;
 					floorFuncCall1.FunctionArguments = floorFuncArgs;
 					funcArgList.Add(floorFuncCall1);
@@ -374,7 +379,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					ArrayList floorFunArgs = new ArrayList(10);
 					FunctionCalls floorFuncCall2 = new FunctionCalls();
 					TableColumn floorFuncName2 = new TableColumn();
-					floorFuncName2.setColumnName("FLOOR");
+					floorFuncName2.setColumnName("ROUND");
 					// The parenthesis tokens make the subtraction group before the multiplication
 					// by the power of ten.
 					castFunArgs.Add("(");
@@ -382,8 +387,10 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					castFunArgs.Add(" - ");
 					FunctionCalls floorFuncCall21 = new FunctionCalls();
 					TableColumn floorFuncName21 = new TableColumn();
-					floorFuncName21.setColumnName("FLOOR");
+					floorFuncName21.setColumnName("ROUND");
 					floorFunArgs.Add(tempFunArgList[0]);
+					floorFunArgs.Add("0");
+					floorFunArgs.Add("1");
 					floorFuncCall21.FunctionName = floorFuncName21;
 					floorFuncCall21.FunctionArguments = floorFunArgs;
 					castFunArgs.Add(floorFuncCall21);
@@ -403,6 +410,8 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					subColExpn2.ColumnExpression = castFunArgs;
 					ArrayList funcArgList2 = new ArrayList(10);
 					funcArgList2.Add(subColExpn2);
+					funcArgList2.Add("0");
+					funcArgList2.Add("1");
 					floorFuncCall2.FunctionArguments = funcArgList2;
 
 					ArrayList subColExprList2 = new ArrayList(10);
@@ -465,7 +474,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					}
 					if(tempFunArgList[1].ToString().ToUpper().Equals("'MONTH'".ToUpper()))
 					{
-						FunctionName.setColumnName("CONVERT(DATETIME, CONVERT(VARCHAR, " + tempFunArgList[0].ToString()+", 121)) - datepart(day," + tempFunArgList[0].ToString() + ") + 1");
+						FunctionName.setColumnName("CONVERT(DATETIME, CONVERT(VARCHAR, " + tempFunArgList[0].ToString()+", 112)) - datepart(day," + tempFunArgList[0].ToString() + ") + 1");
 					}
 					else if(tempFunArgList[1].ToString().ToUpper().Equals("'DAY'".ToUpper()))
 					{
@@ -751,7 +760,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					// list built above.
 					if(tempFunArgList[1].ToString().ToUpper().Equals("'MONTH'".ToUpper()))
 					{
-						FunctionName.setColumnName("CONVERT(DATETIME, CONVERT(VARCHAR, " + tempFunArgList[0].ToString()+", 121)) - datepart(day," + tempFunArgList[0].ToString() + ") + 1");
+						FunctionName.setColumnName("CONVERT(DATETIME, CONVERT(VARCHAR, " + tempFunArgList[0].ToString()+", 112)) - datepart(day," + tempFunArgList[0].ToString() + ") + 1");
 						ArrayList tempFunArgs = new ArrayList(10);
 						FunctionArguments = tempFunArgs;
 						OpenBracesForFunctionNameRequired = false;
@@ -889,10 +898,10 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					tempFunArgList.Add( functionArguments[i]);
 			}
 			this.FunctionArguments = tempFunArgList;
-			// MySQL TRUNCATE needs a digit count, so a single-argument call becomes FLOOR(x).
+			// MySQL TRUNCATE needs a digit count, so a single-argument call gets a count of 0.
 			if(tempFunArgList.Count==1)
 			{
-				FunctionName.setColumnName("FLOOR");
+				tempFunArgList.Add("0");
 				ArrayList tempArgList2 = new ArrayList(10);
 				tempArgList2.Add(tempFunArgList[0]);
 				this.FunctionArguments = tempFunArgList;
