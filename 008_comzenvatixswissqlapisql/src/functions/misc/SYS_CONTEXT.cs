@@ -18,6 +18,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 		public override void toOracle(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
 			ArrayList argList = new ArrayList(10);
+			String origName	= functionName.getColumnName();
 			String fname	= functionName.getColumnName().ToUpper();
 			functionName.setColumnName("SYS_CONTEXT");
 			// With no arguments, db_id becomes SYS_CONTEXT('USERENV','CURRENT_SCHEMAID'). With an
@@ -49,6 +50,10 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 				
 				argList.Add("'USERENV'");
 				argList.Add("'HOST'");				
+			}else{
+				
+				functionName.setColumnName(origName);
+				argList.AddRange(functionArguments);
 			}
 			base.FunctionArguments =  argList;
 		}
