@@ -307,9 +307,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 				FunctionArguments = al;
 
 			}
-			// Handles DECIMAL(expr[, p, s]) by building CAST(expr AS NUMBER(p,s)). When more than
-			// one argument is given, both precision and scale must be present as single-token
-			// SelectColumns. A count of 2 fails on index 2.
+			// Handles DECIMAL(expr[, p[, s]]) by building CAST(expr AS NUMBER(p[,s])). When more than
+			// one argument is given, precision and any scale must be present as single-token
+			// SelectColumns.
 			if(functionName.getColumnName().ToUpper().Equals("decimal".ToUpper()) || functionName.getColumnName().ToUpper().Equals("dec".ToUpper()) )
 			{
 				functionName.setColumnName("CAST");
@@ -324,11 +324,11 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 				{
 				
 					SelectColumn id1 = (SelectColumn)(functionArguments[1]);
-					SelectColumn id2 = (SelectColumn)(functionArguments[2]);
+					SelectColumn id2 = functionArguments.Count > 2 ? (SelectColumn)(functionArguments[2]) : null;
 					ArrayList precisionArray = id1.ColumnExpression;
-					ArrayList variablearray = id2.ColumnExpression;
+					ArrayList variablearray = id2 != null ? id2.ColumnExpression : null;
 					String precision = (String)precisionArray[0];
-					String scale = (String)variablearray[0];
+					String scale = variablearray != null ? (String)variablearray[0] : null;
 					dateClass.Precision = precision;
 					dateClass.Scale = scale;
 					dateClass.OpenBrace = "(";
