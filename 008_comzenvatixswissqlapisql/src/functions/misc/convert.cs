@@ -1078,7 +1078,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                             int val = Int32.Parse(fSelect);
                                             // This style table has its own masks, which differ
                                             // from the Datatype-path TO_CHAR table for several
-                                            // codes, for example 101 and 106.
+                                            // codes, for example 108 and 120.
                                             if (val == 103)
                                             {
                                                 SelectColumn newColumn = new SelectColumn();
@@ -1115,7 +1115,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                             {
                                                 SelectColumn newColumn = new SelectColumn();
                                                 System.Collections.ArrayList newColarray = new System.Collections.ArrayList(10);
-                                                newColarray.Add("'DD MON YYYY'");
+                                                newColarray.Add("'MM/DD/YYYY'");
                                                 newColumn.ColumnExpression = newColarray;
                                                 funcArg.Add(newColumn);
                                             }
@@ -1131,7 +1131,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                             {
                                                 SelectColumn newColumn = new SelectColumn();
                                                 System.Collections.ArrayList newColarray = new System.Collections.ArrayList(10);
-                                                newColarray.Add("'DD-MM-YYY'");
+                                                newColarray.Add("'DD-MM-YYYY'");
                                                 newColumn.ColumnExpression = newColarray;
                                                 funcArg.Add(newColumn);
                                             }
@@ -1139,7 +1139,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                             {
                                                 SelectColumn newColumn = new SelectColumn();
                                                 System.Collections.ArrayList newColarray = new System.Collections.ArrayList(10);
-                                                newColarray.Add("'YYYY-MM-DD'");
+                                                newColarray.Add("'DD MON YYYY'");
                                                 newColumn.ColumnExpression = newColarray;
                                                 funcArg.Add(newColumn);
                                             }
@@ -1179,7 +1179,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                             {
                                                 SelectColumn newColumn = new SelectColumn();
                                                 System.Collections.ArrayList newColarray = new System.Collections.ArrayList(10);
-                                                newColarray.Add("'YYYY MM DD'");
+                                                newColarray.Add("'YYYYMMDD'");
                                                 newColumn.ColumnExpression = newColarray;
                                                 funcArg.Add(newColumn);
                                             }
