@@ -122,11 +122,19 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 		}
 
 		/// <summary>
-		/// Does nothing. The name and arguments stay exactly as parsed, and no argument is
-		/// converted for MySQL.
+		/// The name stays exactly as parsed, and each argument is converted for MySQL.
 		/// </summary>
 		public override void toMySQL(SelectQueryStatement to_sqs,SelectQueryStatement from_sqs)
 		{
+			ArrayList argVec = new ArrayList(10);
+			for(int i=0;i<functionArguments.Count;i++)
+			{
+				if(functionArguments[i] is SelectColumn)
+					argVec.Add(((SelectColumn)functionArguments[i]).toMySQLSelect(to_sqs,from_sqs));
+				else
+					argVec.Add(functionArguments[i]);
+			}
+			FunctionArguments = argVec;
 			
 		}
 
