@@ -110,12 +110,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 		}
 
 		/// <summary>
-		/// Only a call named NVL, compared without regard to case, becomes ISNULL. Any other name
-		/// of this function becomes COALESCE.
+		/// Only a call named NVL, compared without regard to case, with at most two arguments
+		/// becomes ISNULL. Any other call of this function becomes COALESCE.
 		/// </summary>
 		public override void toMSSQLServer(SelectQueryStatement to_sqs,SelectQueryStatement from_sqs)
 		{
-            if (functionName.getColumnName().ToUpper().Equals("NVL".ToUpper()))
+            if (functionName.getColumnName().ToUpper().Equals("NVL".ToUpper()) && functionArguments.Count <= 2)
                 functionName.setColumnName("ISNULL");
             else
                 functionName.setColumnName("COALESCE");
@@ -135,7 +135,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 		/// </summary>
 		public override void toSybase(SelectQueryStatement to_sqs,SelectQueryStatement from_sqs)
 		{
-            if (functionName.getColumnName().ToUpper().Equals("NVL".ToUpper()))
+            if (functionName.getColumnName().ToUpper().Equals("NVL".ToUpper()) && functionArguments.Count <= 2)
                 functionName.setColumnName("ISNULL");
             else
                 functionName.setColumnName("COALESCE");
