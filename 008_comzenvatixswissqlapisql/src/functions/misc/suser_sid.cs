@@ -80,7 +80,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 		//USER(), SUSER_SID() to DB2
 		public override void toDB2(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			// Any converted arguments are kept, and UID is appended after them.
+			// Any converted arguments are kept; a call with no arguments becomes UID.
 			functionName.setColumnName("");
 			ArrayList fcArgs = new ArrayList(10);
             for (int i = 0; i < functionArguments.Count; i++)
@@ -95,8 +95,11 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 		}
             }
 			this.FunctionArguments = fcArgs;
-			// UID is always added here, even when arguments were present.
-			fcArgs.Add("UID");
+			// UID is added only when there are no arguments.
+			if (fcArgs.Count == 0)
+			{
+				fcArgs.Add("UID");
+			}
 			this.FunctionArguments = fcArgs;
 		}
 
