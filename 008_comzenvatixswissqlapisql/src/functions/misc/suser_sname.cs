@@ -122,9 +122,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 		}
             }
 			this.FunctionArguments = fcArgs;
-			// USER is always appended, even after existing converted arguments.
-			fcArgs.Add("USER");
-			this.FunctionArguments = fcArgs;
+			// Only a call with no arguments becomes USER.
+			if(fcArgs.Count == 0)
+			{
+				fcArgs.Add("USER");
+				this.FunctionArguments = fcArgs;
+			}
 		}
 
         //USER_NAME(), SUSER_SNAME() to PostgreSQL
