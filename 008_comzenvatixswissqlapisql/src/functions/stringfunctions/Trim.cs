@@ -341,12 +341,15 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
             this.FunctionArguments = columnClone;
         }
         /// <summary>
-        /// Rewrites for Informix in the form TRIM(BOTH [chars] FROM x), whatever qualifier the
-        /// source had.
+        /// Rewrites for Informix in the form TRIM(LEADING|TRAILING|BOTH [chars] FROM x), keeping a
+        /// LEADING or TRAILING qualifier and using BOTH otherwise.
         /// </summary>
         public override void toInformix(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
         {
             this.functionName.setColumnName("TRIM");
+            string trimSide = "BOTH";
+            if (this.ArgumentQualifier != null && (this.ArgumentQualifier.ToUpper().Equals("LEADING") || this.ArgumentQualifier.ToUpper().Equals("TRAILING")))
+                trimSide = this.ArgumentQualifier.ToUpper();
             ArrayList columnClone = new ArrayList(10);
             int i;
             for (i = 0; i < this.functionArguments.Count; i++)
@@ -366,20 +369,20 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
                 // list.
                 if (columnClone[1] is SelectColumn)
                 {
-                    this.ArgumentQualifier = "BOTH " + ((SelectColumn)columnClone[1]).ToString();
+                    this.ArgumentQualifier = trimSide + " " + ((SelectColumn)columnClone[1]).ToString();
                     // Removing it leaves only the trimmed value as an argument, so the output does
                     // not list the characters twice.
                     columnClone.RemoveAt(1);
                 }
                 else
-                    this.ArgumentQualifier = "BOTH";
+                    this.ArgumentQualifier = trimSide;
             }
             else
             {
-                        this.ArgumentQualifier = "BOTH";
+                        this.ArgumentQualifier = trimSide;
             }
-            // FROM is always set, because the qualifier is always BOTH by this point and the BOTH
-            // ... FROM form needs it.
+            // FROM is always set, because a qualifier is always present by this point and the
+            // qualifier ... FROM form needs it.
             this.FromInTrim = "FROM";
             this.FunctionArguments = columnClone;
         }
