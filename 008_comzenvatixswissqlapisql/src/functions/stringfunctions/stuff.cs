@@ -16,12 +16,13 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 		{
 		}
 		/// <summary>
-		/// The result is REPLACE(text, SUBSTR(text, start, length), newText). Every occurrence of
-		/// the cut-out piece is replaced, not only the one at start.
+		/// The piece is cut out by concatenation. The result is SUBSTR(text, 1, start-1) ||
+		/// newText || SUBSTR(text, start+length). The name is set to empty so that only the
+		/// wrapped expression is written.
 		/// </summary>
 		public override void toOracle(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			functionName.setColumnName("REPLACE");
+			functionName.setColumnName("");
 			ArrayList fnlist = new ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
 			{
@@ -32,20 +33,35 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			}
 			FunctionArguments = fnlist;
 			FunctionCalls fc = new FunctionCalls();
-			// The list is cloned before it is trimmed. Cutting the clone to [text, start, length]
+			// The list is cloned before it is trimmed. Cutting the clone to [text, 1, start-1]
 			// for SUBSTR leaves the original four arguments untouched.
 			ArrayList fargs = (ArrayList)functionArguments.Clone();
 			SupportClass.SetSize(fargs, 3);
+			fargs[1] = "1";
+			fargs[2] = functionArguments[1].ToString() + "-1";
 			fc.FunctionArguments = fargs;
 			TableColumn tc = new TableColumn();
 			tc.setOwnerName(functionName.getOwnerName());
 			tc.setTableName(functionName.getTableName());
 			tc.setColumnName("SUBSTR");
 			fc.FunctionName = tc;
-			// The start is overwritten with the SUBSTR call and the length is removed. The list
-			// becomes [text, SUBSTR(...), newText].
-			functionArguments[1] = fc;
-			functionArguments.RemoveAt(2);
+			// The tail call is SUBSTR(text, start+length), which runs to the end of the text.
+			FunctionCalls fc1 = new FunctionCalls();
+			ArrayList fargs1 = (ArrayList)functionArguments.Clone();
+			fargs1[1] = (functionArguments[1].ToString() + "+" + functionArguments[2].ToString());
+			SupportClass.SetSize(fargs1, 2);
+			fc1.FunctionName = tc;
+			fc1.FunctionArguments = fargs1;
+			SelectColumn sc = new SelectColumn();
+			ArrayList fnlist2 = new ArrayList(10);
+			fnlist2.Add(fc);
+			fnlist2.Add("||");
+			fnlist2.Add(functionArguments[3]);
+			fnlist2.Add("||");
+			fnlist2.Add(fc1);
+			sc.ColumnExpression = fnlist2;
+			functionArguments[0] = sc;
+			SupportClass.SetSize(functionArguments, 1);
 		}
 		public override void  toMSSQLServer(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
@@ -74,7 +90,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			FunctionArguments = fnlist;
 		}
 		/// <summary>
-		/// This builds the same REPLACE/SUBSTR rewrite as Oracle.
+		/// This builds REPLACE(text, SUBSTR(text, start, length), newText).
 		/// </summary>
 		public override void toDB2(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
@@ -250,7 +266,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			SupportClass.SetSize(functionArguments, 1);
 		}
 		/// <summary>
-		/// This builds the same REPLACE/SUBSTR rewrite as Oracle.
+		/// This builds REPLACE(text, SUBSTR(text, start, length), newText).
 		/// </summary>
 		public override void  toInformix(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
