@@ -314,7 +314,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			} else {
 				choiceGenerations[215] = jj_gen;
 			}
-			if (LookaheadMatches122(2)) {
+			if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 234 && LookaheadMatches122(2)) {
 				tokenKind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 				// Token kinds 9, 16 and 20 and the long list further down all go through
 				// AllPossibleKeyWords, so keywords may be used as aliases. The list mirrors the
