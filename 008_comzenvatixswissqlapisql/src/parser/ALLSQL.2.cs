@@ -184,9 +184,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             String tblName = new String("".ToCharArray());
             TableObject tableobject = new TableObject();
             // One builder is used for the remote link, the partition and the subpartition text,
-            // and it is never cleared. A later part therefore carries the text appended before it.
-            // For example, "@lnk" followed by a partition p yields the text "@lnk", then a
-            // newline, the keyword image, "(", a space, "p" and ")".
+            // and it is cleared before each further table in the list, so each table gets only its
+            // own suffix text. For example, a partition p yields a newline, the keyword image,
+            // "(", a space, "p" and ")".
             System.Text.StringBuilder orclTblExpression = new System.Text.StringBuilder();
 
             SelectQueryStatement selectquerystatement = null;
@@ -520,6 +520,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     {
                         jj_consume_token(19);
                         list.Add(",");
+                        Dummytable = new TableClause();
+                        orclTblExpression.Length = 0;
                         tableobject = TableObject(); Dummytable.TableObject = tableobject;
                         if (jj_2_17(2))
                         {
