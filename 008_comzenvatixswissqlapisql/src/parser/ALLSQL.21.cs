@@ -733,14 +733,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     partitionListAttributes = PartitionListAttributes();
                     dropConstraint.Partition = partitionListAttributes;
                     break;
-                // Kind 153 must be followed by kind 255. Unlike the other pairs, the two images
-                // here are concatenated without a separating space. For example, the images "ab"
-                // and "cd" are stored as "abcd".
+                // Kind 153 must be followed by kind 255. Like the other pairs, the two images
+                // here are joined with a single separating space. For example, the images "ab"
+                // and "cd" are stored as "ab cd".
                 case 153:
                     jj_consume_token(153);
                     partitioningKey = getToken(0).image;
                     jj_consume_token(255);
-                    partitioningKey = partitioningKey + getToken(0).image;
+                    partitioningKey = partitioningKey + " " + getToken(0).image;
                     dropConstraint.PartitioningKey = partitioningKey;
                     break;
                 default:
