@@ -163,6 +163,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			  jj_consume_token(434);
 					b.Append("(");
 			  bool moreOptions = true;
+			  int seedIndex = -1;
 			  while (moreOptions)
 			  {
 			    switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
@@ -180,6 +181,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				  case 169:
 					  jj_consume_token(169);
 							notNull.Start = getToken(0).image;
+							int startAt = b.Length;
 					  switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 					  {
 						case 76:
@@ -219,6 +221,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				  // sign token (53 or 438) is written directly in front of the number.
 				  jj_consume_token(428);
 							b.Append(getToken(0).image);
+							if (seedIndex >= 0)
+							{
+							  string seed = b.ToString(startAt, b.Length - startAt);
+							  b.Remove(startAt, seed.Length).Remove(seedIndex, 1).Insert(seedIndex, seed);
+							  seedIndex = -1;
+							}
 					break;
 				  // A comma between options is consumed but not copied into the identity text.
 				  // Only the seed and increment cases write their own separators.
@@ -235,9 +243,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 								// When no START has been seen yet, "1" is written as the seed.
 								// This keeps the identity text in "seed,increment" form, so
 								// INCREMENT BY 5 alone gives "(1,5)". If START comes after
-								// INCREMENT, the seed is appended after the increment.
+								// INCREMENT, its value later replaces this default seed.
 								if (notNull.Start == null)
 								{
+								  seedIndex = b.Length;
 								  b.Append("1");
 								}
 						  switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
