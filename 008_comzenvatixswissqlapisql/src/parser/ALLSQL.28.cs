@@ -1257,8 +1257,7 @@ public IndexColumn IndexColumn()
                   case 112:
                      jj_consume_token(112);
                      // Hashtable.Add throws ArgumentException if this upper-cased key is already
-                     // present. That includes the same option written twice, or the same key added
-                     // again when a value follows below.
+                     // present. That includes the same option written twice.
                      diskattrs.Add((getToken(0).image.ToUpper()), "");
  
                      break;
@@ -1302,7 +1301,7 @@ public IndexColumn IndexColumn()
                   // with value "10" adds key "K" mapped to "10".
                   jj_consume_token(445);
                   jj_consume_token(428);
-                  diskattrs.Add((diskattrstr.ToUpper()), (getToken(0).image));
+                  diskattrs[diskattrstr.ToUpper()] = getToken(0).image;
                   break;
                }
     default:
