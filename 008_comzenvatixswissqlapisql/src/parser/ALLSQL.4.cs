@@ -538,13 +538,12 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 break;
             }
             // The closing ")" is checked with NextToken.image but never consumed. On a mismatch
-            // the method prints a message and returns early, so q.SelectStatement is never set and
-            // no ParseException is thrown.
+            // the method prints a message and throws a ParseException.
             if (flag) {
 				System.String closeBrace = NextToken.image;
 				if (!closeBrace.Equals(")")) {
 					System.Console.Out.WriteLine("Expecting \")\". But encountered " + closeBrace);
-					return ;
+					throw new ParseException();
 				}
                 q.CloseBrace = ")";
                 flag = false;
