@@ -20,6 +20,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// wraps the optional 434 428 435 group after a column's type.
 			jj_consume_token(434);
 			string fnDataType;
+			bool hasPattern;
 			// The next token's kind is read once into jj_ntk_Renamed_Field and reused until a
 			// token is consumed. The -1 check avoids scanning the stream twice.
 			switch (jj_ntk_Renamed_Field==-1?jj_ntk():jj_ntk_Renamed_Field) {
@@ -659,18 +660,18 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					jj_consume_token(-1);
 					throw new ParseException();
 				}
+				hasPattern = true;
 				break;
 			default:
 				choiceGenerations[184] = jj_gen;
+				hasPattern = false;
 				;
 				break;
 			}
 			// This line runs whether or not a pattern was present, which keeps the pattern list
-			// aligned with the name list. When the pattern is absent, getToken(0) is whatever was
-			// consumed last. That is the 435 token of the optional group or the last type token,
-			// so the recorded entry is that token's text, never null. For example, a column
-			// written as "a int" with no pattern records "int" as its pattern.
-			columnPatternList.Add(getToken(0).image);
+			// aligned with the name list. When the pattern is absent, an empty entry is recorded,
+			// never null. For example, a column written as "a int" with no pattern records "".
+			columnPatternList.Add(hasPattern ? getToken(0).image : "");
 			// Each pass handles one more column after a 19 token. The loop ends on the first token
 			// that is not 19, and that token must then be the closing 435.
 			while (true) {
@@ -1298,15 +1299,17 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						jj_consume_token(-1);
 						throw new ParseException();
 					}
+					hasPattern = true;
 					break;
 				default:
 					choiceGenerations[189] = jj_gen;
+					hasPattern = false;
 					;
 					break;
 				}
-				// As with the first column, a missing pattern records the text of the last
-				// consumed token instead of null.
-				columnPatternList.Add(getToken(0).image);
+				// As with the first column, a missing pattern records an empty entry instead
+				// of null.
+				columnPatternList.Add(hasPattern ? getToken(0).image : "");
 			}
 			// If a column is followed by anything other than 19 or 435, parsing fails here rather
 			// than inside the loop.
