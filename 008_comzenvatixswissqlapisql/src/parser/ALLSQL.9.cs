@@ -176,6 +176,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 // The buffer is cleared on every pass so that one join's keyword text never
                 // carries over to the next.
                 b.Length = 0;
+                usingExprnList = new System.Collections.ArrayList();
+                joinlist1 = new System.Collections.ArrayList();
                 int ttttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                 switch (ttttt)
                 {
@@ -390,9 +392,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                             usingExprnList.Add(temp_tc);
                         }
                         jj_consume_token(435);
-                        // usingExprnList is created once per clause and never cleared, so a second
-                        // USING join in the same clause gets a list that still holds the first
-                        // join's columns.
+                        // usingExprnList is created afresh for each join, so each USING join gets
+                        // a list that holds only its own columns.
                         temp_from.setUsingList(usingExprnList);
                     }
                     else
