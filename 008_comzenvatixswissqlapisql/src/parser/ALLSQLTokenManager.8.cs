@@ -254,8 +254,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                             // State 4 takes the first character inside the block comment. Its mask
                             // leaves out one character more than state 5 does.
                             case 4: 
-                                if ((-8796093022209L & l) != 0L)
+                                if ((-13194139533313L & l) != 0L)
                                     jjCheckNAddTwoStates(5, 6);
+                                else if (curChar == 42)
+                                    jjCheckNAddStates(41, 43);
                                 break;
                             
                             // The comment body runs through state 5. State 6 is offered at every
