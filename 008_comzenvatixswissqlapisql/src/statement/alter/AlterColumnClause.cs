@@ -865,12 +865,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 				retVal.Append(" " + restrictOrCascade.ToUpper());
 			if (defaultValue != null)
 				retVal.Append(" " + defaultValue);
-			if (defaultFunctionCalls != null)
+			if (selectColumn != null)
 			{
-				// The field printed here is defaultFunctionCalls, not the SelectColumn held by the
+				// The field printed here is selectColumn, the SelectColumn held by the
 				// DefaultFunctionCalls property.
-				defaultFunctionCalls.ObjectContext = context;
-				retVal.Append(" " + defaultFunctionCalls);
+				selectColumn.ObjectContext = context;
+				retVal.Append(" " + selectColumn);
 			}
 			
 			if (dataTypeStr != null)
