@@ -501,7 +501,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
                                         diskAttrStr = diskAttrStr.Substring(0, (7) - (0));
                                         diskAttrStr = Temp_DiskAttributes.ToUpper();
                                         if (diskAttrStr.StartsWith("PCTFREE"))
+                                        {
                                             Temp_DiskAttributes = Temp_DiskAttributes.Substring(8);
+                                            tempPrimaryVal = System.Int32.Parse(Temp_DiskAttributes);
+                                        }
                                         else if (diskAttrStr.StartsWith("PCTUSED"))
                                         {
                                             Temp_DiskAttributes = Temp_DiskAttributes.Substring(8);
@@ -514,9 +517,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
                                         }
                                         temp_puclause.With = "WITH";
                                         System.Collections.Hashtable ht = new System.Collections.Hashtable();
-                                        // The stored FILLFACTOR is tempPrimaryVal. This is 100 - n
-                                        // only on the PCTUSED path and stays 0 on the PCTFREE path
-                                        // and for any other keyword.
+                                        // The stored FILLFACTOR is tempPrimaryVal. This is n on the
+                                        // PCTFREE path, 100 - n on the PCTUSED path and stays 0
+                                        // for any other keyword.
                                         SupportClass.PutElement(ht, "FILLFACTOR", new StringBuilder("" + tempPrimaryVal).ToString());
                                         temp_puclause.DiskAttr = ht;
                                         result.DiskAttributes = null;
@@ -586,12 +589,15 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
                                     {
                                         diskAttrStr = Temp_DiskAttributes;
                                         // Same parsing as in toMSSQLServer: "PCTUSED 40" gives
-                                        // FILLFACTOR 60. The PCTFREE path leaves the value at 0,
+                                        // FILLFACTOR 60. The PCTFREE path keeps the parsed value,
                                         // and a string shorter than 7 characters throws.
                                         diskAttrStr = diskAttrStr.Substring(0, (7) - (0));
                                         diskAttrStr = Temp_DiskAttributes.ToUpper();
                                         if (diskAttrStr.StartsWith("PCTFREE"))
+                                        {
                                             Temp_DiskAttributes = Temp_DiskAttributes.Substring(8);
+                                            tempPrimaryVal = System.Int32.Parse(Temp_DiskAttributes);
+                                        }
                                         else if (diskAttrStr.StartsWith("PCTUSED"))
                                         {
                                             Temp_DiskAttributes = Temp_DiskAttributes.Substring(8);
