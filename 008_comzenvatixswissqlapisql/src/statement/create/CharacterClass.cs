@@ -737,7 +737,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
                     DatatypeName = "BPCHAR";
                 else if (dataType.ToUpper().Equals("VARCHAR".ToUpper()) && Unicode != null)
                 {
-                    DatatypeName = "VARCHAR";
+                    DatatypeName = "CHAR";
                     National = "NATIONAL";
                     Varying = "VARYING";
                 }
@@ -1089,9 +1089,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				returnValue.Append(openBrace);
 			if(size != null)
 				returnValue.Append(size);
-			// Enum values are written after the size and before the closing brace, separated by
-			// commas with no spaces.
-			if(enumValues != null)
+			// Enum values are written before the closing brace only when there is no size,
+			// separated by commas with no spaces.
+			if(enumValues != null && size == null)
 			{
 				for(int i = 0; i < enumValues.Count; i++)
 				{
