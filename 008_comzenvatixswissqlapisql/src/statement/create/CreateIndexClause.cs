@@ -295,7 +295,7 @@ using System;
 			  }
 			  set
 			  {
-					using_Renamed = using_Renamed;
+					using_Renamed = value;
 			  }
 		 }
 		 private string tree;
@@ -1923,9 +1923,13 @@ using System;
 						{
 							 if (tableStr.Length > 30)
 							 {
-								  // Sybase path: the first 27 characters plus the counter. Here
-								  // the closing quote is not added back.
+								  // Sybase path: the first 27 characters plus the counter. A
+								  // closing quote removed by the cut is added back.
 								  tableStr = tableStr.Substring(0, 27) + SwisSQLAPI.truncateIndexCount;
+								  if (tableStr.StartsWith("\"") && !tableStr.EndsWith("\""))
+								  {
+										tableStr = tableStr + "\"";
+								  }
 								  indexObject.TableName = tableStr;
 								  SwisSQLAPI.truncateIndexCount++;
 							 }
