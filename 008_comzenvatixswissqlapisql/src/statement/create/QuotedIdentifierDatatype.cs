@@ -191,8 +191,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -247,9 +247,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			DateClass dc = new DateClass();
 			dc.DatatypeName =datatypeName;
 			dc.Size =precision;
-			dc.toDB2String();
 			dc.OpenBrace =openBrace;
 			dc.ClosedBrace =closedBrace;
+			dc.toDB2String();
 			this.DatatypeName =dc.DatatypeName;
 			this.Precision =dc.Size;
 			this.OpenBrace =dc.OpenBrace;
@@ -278,8 +278,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -382,8 +382,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -457,6 +457,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			bin.toMSSQLServerString();
 			this.DatatypeName =bin.DatatypeName;
 			this.Precision =bin.Size;
+			this.OpenBrace =bin.OpenBrace;
+			this.ClosedBrace =bin.ClosedBrace;
 			this.Varying =varyingType;		
 		}		
 		else if(type.Equals("CHAR"))
@@ -466,8 +468,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -551,8 +553,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -635,8 +637,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -720,6 +722,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			bin.DatatypeName =datatypeName;
 			bin.Size =precision;
 			bin.Varying =varyingType;
+			bin.OpenBrace =openBrace;
+			bin.ClosedBrace =closedBrace;
 			bin.toPostgreSQLString();
 			this.DatatypeName =bin.DatatypeName;
 			this.Precision =bin.Size;
@@ -734,8 +738,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -817,8 +821,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			string temp = null;
 			if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 			{
-				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+				national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+				temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 			}
 			if(national!=null)
 				character.National =national;
@@ -978,8 +982,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				string temp = null;
 				if(datatypeName.ToUpper().StartsWith("NATIONAL"))
 				{
-					national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"));
-					temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+1,datatypeName.Length - (datatypeName.ToUpper().IndexOf("NATIONAL")+1));
+					national = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL"), "NATIONAL".Length);
+					temp = datatypeName.Substring(datatypeName.ToUpper().IndexOf("NATIONAL")+"NATIONAL".Length).Trim();
 				}
 				if(national!=null)
 					character.National =national;
