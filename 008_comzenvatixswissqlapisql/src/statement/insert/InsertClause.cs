@@ -191,9 +191,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                     lock_Renamed = "EXCLUSIVE";
                 }
 
-                // NOLOCK, ROWLOCK and XLOCK produce no statement. Any other hint text, including
-                // the mapped SHARE and EXCLUSIVE, is placed verbatim into "IN ... MODE".
-                if (!lock_Renamed.ToUpper().Equals("NOLOCK") && !lock_Renamed.ToUpper().Equals("ROWLOCK") && !lock_Renamed.ToUpper().Equals("XLOCK")) {
+                // Only the mapped SHARE and EXCLUSIVE modes are placed into "IN ... MODE". Any
+                // other hint produces no statement.
+                if (lock_Renamed.ToUpper().Equals("SHARE") || lock_Renamed.ToUpper().Equals("EXCLUSIVE")) {
                     string lockTableStatement = "LOCK TABLE " + tableName + " IN " + lock_Renamed + " MODE;";
                     // The statement is only kept when the option is on. Otherwise the hint is
                     // silently dropped from the Oracle output.
@@ -537,9 +537,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                             colname = colname.Substring(1, (colname.Length - 1) - 1);
                         }
 
-                        // Any name containing a space is double-quoted here, even if it already
-                        // carried quotes.
-                        if (colname.IndexOf(' ') != -1) {
+                        // Any name containing a space is double-quoted here, unless it already
+                        // carries quotes.
+                        if (!colname.StartsWith("\"") && colname.IndexOf(' ') != -1) {
                             colname = "\"" + colname + "\"";
                         }
 
@@ -581,7 +581,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                         if ((colname.StartsWith("[") && colname.EndsWith("]")) || (colname.StartsWith("`") && colname.EndsWith("`")))
                         // Column name enclosed in [ ] or ` `
                             colname = colname.Substring(1, (colname.Length - 1) - 1);
-                        if (colname.IndexOf(' ') != -1)
+                        if (!colname.StartsWith("\"") && colname.IndexOf(' ') != -1)
                             colname = "\"" + colname + "\"";
                         columnList[i] = colname;
                     }
