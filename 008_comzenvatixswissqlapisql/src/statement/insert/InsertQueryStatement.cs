@@ -965,9 +965,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 			withString = null;
 			isolationLevel = null;
 			insertClause.toTimesTen(this);
-			// TimesTen drops the SET form without converting it to VALUES.
+			// TimesTen converts the SET form to a column list and VALUES.
 			if (setClause != null)
+			{
+				setClause.toGeneric(this);
 				setClause = null;
+			}
 			if (valuesClause != null)
 			{
 				ValuesClause tempValuesClause = valuesClause.toTimesTen();
@@ -1048,7 +1051,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 								}
 							}
 							// Without aliases, the column names of the generated table are used as
-							// the insert columns and as the select list, so the SELECT on the
+							// the helper insert's columns and as the select list, so the SELECT on the
 							// helper table projects exactly the columns it holds.
 							if (!alias)
 							{								
@@ -1076,7 +1079,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 								}
 								vec1.Add(")");
 								
-								insertClause.ColumnList = vec1;
+								insert.ColumnList = vec1;
 								selectQueryStatement.SelectStatement.setSelectItemList(newSelectItemList);
 							}
 							//finishing of creating columns for insertclause
