@@ -259,10 +259,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 					//CHANGES END FOR UniSQL CONVERSION..⇒
 					SelectColumn oracleSelCol = selCol.toOracleSelect(null, null);
 					string tempStr = oracleSelCol.ToString();
-					// A result with a double quote is taken to be a double-quoted string, and its
-					// outer characters are replaced by single quotes, for example "abc" becomes
-					// 'abc'. Any quote inside the text is kept as it is.
-					if (tempStr.IndexOf("\"") != - 1)
+					// A result that starts and ends with a double quote is taken to be a
+					// double-quoted string, and its outer characters are replaced by single quotes,
+					// for example "abc" becomes 'abc'. Any quote inside the text is kept as it is.
+					if (tempStr.StartsWith("\"") && tempStr.EndsWith("\""))
 					{
 						tempStr = "'" + tempStr.Substring(1, (tempStr.Length - 1) - (1)) + "'";
 						oraValuesList.Add(tempStr);
@@ -327,7 +327,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 					SelectColumn selCol = (SelectColumn) tempList[i];
 					SelectColumn mssSelCol = selCol.toMSSQLServerSelect(null, null);
 					string tempStr = mssSelCol.ToString();
-					if (tempStr.IndexOf("\"") != - 1)
+					if (tempStr.StartsWith("\"") && tempStr.EndsWith("\""))
 					{
 						tempStr = "'" + tempStr.Substring(1, (tempStr.Length - 1) - (1)) + "'";
 						mssValuesList.Add(tempStr);
