@@ -74,6 +74,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 	    FetchClause fc = new FetchClause();
 	    fc.setFetchFirstClause(FetchFirstClause);
 	    fc.setFetchCount(FetchCount);
+	    fc.FetchCountVariable = fetchCountVariable;
 	    fc.setRowOnlyClause(RowOnlyClause);
 
 	    return fc;
