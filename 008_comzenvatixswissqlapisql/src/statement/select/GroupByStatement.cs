@@ -679,10 +679,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                                 arr.Add(func.toSybaseSelect(to_sqs, from_sqs));
                             }
 
-                            // For a function other than TRUNC that was not expanded above, its
+                            // For a CUBE or ROLLUP function that was not expanded above, its
                             // name becomes the WITH option and its arguments become group-by
                             // items.
-                            if (!flag && !function_name.ToUpper().Equals("TRUNC".ToUpper()))
+                            if (!flag && (function_name.ToUpper().Equals("cube".ToUpper())
+                               || function_name.ToUpper().Equals("rollup".ToUpper())))
                             {
                                 gbs.setWithOption(function_name);
                                 System.Collections.ArrayList temp1 = func.FunctionArguments;
@@ -813,6 +814,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                         if (GroupByItemList[i] is SelectColumn)
                         {
                             SelectColumn sc = (SelectColumn)GroupByItemList[i];
+                            flag = false;
                             System.Collections.ArrayList tempColumnList = sc.ColumnExpression;
                             for (int j = 0; j < tempColumnList.Count; j++)
                             {
@@ -875,8 +877,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
                             }
 
-                            // Items already handled as CUBE/ROLLUP are not added again. flag stays
-                            // set for the rest of the list once one is found.
+                            // Items already handled as CUBE/ROLLUP are not added again. flag is
+                            // reset for each item.
                             if (!flag)
                                 arr.Add(sc.toPostgreSQLSelect(to_sqs, from_sqs));
                         }
@@ -1848,6 +1850,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                         return;
                     }
                 }
+                else
+                    return;
 
                 for (int i = 0; i < arr_select_item.Count; i++)
                 {
@@ -2051,9 +2055,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                     temp_sqs = soc_seg.SelectQueryStatement;
                 }
                 temp_sqs.SetOperatorClause = soc;
-                // This second walk starts from the clause the first walk already reached, so
-                // temp_sqs remains the branch that was just appended.
-                for (; soc_seg != null; soc_seg = temp_sqs.SetOperatorClause)
+                // This second walk moves on from the statement the first walk reached, so
+                // temp_sqs becomes the branch that was just appended.
+                for (soc_seg = temp_sqs.SetOperatorClause; soc_seg != null; soc_seg = temp_sqs.SetOperatorClause)
                 {
                     temp_sqs = soc_seg.SelectQueryStatement;
                 }
