@@ -1894,18 +1894,18 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		/// <param name="dateColsWithArithExpr">dateColsWithArithExpr</param>
 		private void addInDateColsIfPrevFnCall(ArrayList v_ce, ArrayList dateColsWithArithExpr)
 		{
-			// Looks back two slots for a "-". When one is found, the function call before it is
+			// Looks at the last slot for a "-". When one is found, the function call before it is
 			// also treated as a date operand, as in f(x) - datecol.
 			var size = v_ce.Count;
-			if (size > 2)
+			if (size > 1)
 			{
-				object operand = v_ce[size - 2];
+				object operand = v_ce[size - 1];
 				if (operand is System.String)
 				{
 					System.String operator_Renamed = (System.String) operand;
 					if (operator_Renamed.Trim().Equals("-"))
 					{
-						object funcCall = v_ce[size - 3];
+						object funcCall = v_ce[size - 2];
 						if (funcCall is FunctionCalls)
 							dateColsWithArithExpr.Add(funcCall);
 					}
@@ -2419,21 +2419,23 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					}
 					else if (expVal.ToUpper().Equals("~".ToUpper()))
 					{
-						// The "~" slot is blanked by index. This assumes the output list already
-						// holds entries at i and i+1.
-						selectNewVector[i] = " ";
-						Object colRight = selectNewVector[i + 1];
+						// The "~" slot is emitted as a blank. A converted operand is consumed
+						// here, so the loop skips it.
+						selectNewVector.Add(" ");
+						Object colRight = columnExpression[i + 1];
 						if (colRight is TableColumn)
 						{
-							System.String col_r = ((TableColumn) selectNewVector[i + 1]).toOracleSelect(to_sqs, from_sqs).ToString();
+							System.String col_r = ((TableColumn) columnExpression[i + 1]).toOracleSelect(to_sqs, from_sqs).ToString();
 							// Unary "~" on a column or nested expression is emitted as ((0 - x) +
 							// 1). Other operand kinds are left as they are.
-							selectNewVector[i + 1] = "((0 - " + col_r + ") + 1)";
+							selectNewVector.Add("((0 - " + col_r + ") + 1)");
+							i++;
 						}
 						if (colRight is SelectColumn)
 						{
-							System.String col_r = ((SelectColumn) selectNewVector[i + 1]).toOracleSelect(to_sqs, from_sqs).ToString();
-							selectNewVector[i + 1] = "((0 - " + col_r + ") + 1)";
+							System.String col_r = ((SelectColumn) columnExpression[i + 1]).toOracleSelect(to_sqs, from_sqs).ToString();
+							selectNewVector.Add("((0 - " + col_r + ") + 1)");
+							i++;
 						}
 					}
 					else if (expVal.ToUpper().Equals("^".ToUpper()))
