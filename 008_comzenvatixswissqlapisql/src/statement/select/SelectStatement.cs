@@ -454,7 +454,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             }
             // ANSI has no row-limit syntax in the select clause, so any TOP or FIRST makes the
             // conversion fail.
-            if (selectRowSpecifier != null)
+            if (selectRowSpecifier != null || ifxSelectRowSpecifier != null)
             {
                 throw new ConvertException();
             }
@@ -794,10 +794,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                         tmpSC.ColumnExpression = colExList;
                         tmpList.Add(((SelectColumn)selectItemList[i]).toMySQLSelect(to_sqs, from_sqs));
                     }
+                    else if (selectItemList[i] is WhereColumn)
+                    {
+                        // As in the other dialects, a WhereColumn item is passed through.
+                        tmpList.Add((WhereColumn)selectItemList[i]);
+                    }
                     else
                     {
-                        // Unlike the other dialects, there is no WhereColumn branch here, so a
-                        // WhereColumn in the list makes this cast throw.
                         tmpList.Add((string)selectItemList[i]);
                     }
                 }
@@ -864,16 +867,18 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
             // Copies the converted HAVING items and appends AND (COUNT(*) < 2). The to_sqs
             // HavingStatement must already be set, because it is read without a null check. The
-            // original items are not bracketed, so an OR in them binds before the appended AND.
+            // original items are bracketed, so an OR in them does not bind with the appended AND.
             HavingStatement hStmt = to_sqs.HavingStatement;
             ArrayList havingList = hStmt.getHavingItems();
 
             ArrayList fList = new ArrayList(10);
 
+            fList.Add("(");
             for (int i = 0; i < havingList.Count; i++)
             {
                 fList.Add(havingList[i]);
             }
+            fList.Add(")");
             fList.Add("AND");
             SelectColumn scSC = new SelectColumn();
             SelectColumn wcSC = new SelectColumn();
@@ -1054,6 +1059,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                 else
                     fStmt.SelectRowSpecifier = selectRowSpecifier;
                 fStmt.SelectRowCount = selectRowCount;
+                fStmt.SelectRowCountVariable = rowcountVariable;
             }
             if (selectSpecialQualifier != null)
             {
@@ -1378,9 +1384,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             }
             if (selectRowSpecifier != null || ifxSelectRowSpecifier != null)
             {
-                // The Oracle row limit applies only when selectRowSpecifier is TOP or FIRST. An
-                // Informix FIRST alone, with selectRowSpecifier null, skips this block.
-                if (selectRowSpecifier != null && (selectRowSpecifier.ToUpper().Equals(("TOP").ToUpper()) || (selectRowSpecifier.ToUpper().Equals(("FIRST").ToUpper()) || (ifxSelectRowSpecifier != null && ifxSelectRowSpecifier.ToUpper().Equals(("FIRST").ToUpper())))))
+                // The Oracle row limit applies when selectRowSpecifier is TOP or FIRST, or when the
+                // Informix specifier is FIRST.
+                if ((selectRowSpecifier != null && (selectRowSpecifier.ToUpper().Equals(("TOP").ToUpper()) || selectRowSpecifier.ToUpper().Equals(("FIRST").ToUpper()))) || (ifxSelectRowSpecifier != null && ifxSelectRowSpecifier.ToUpper().Equals(("FIRST").ToUpper())))
                 {
                     WhereExpression wStmt = from_sqs.WhereExpression;
 
@@ -1531,13 +1537,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                                         {
                                             ArrayList tmpv = ((FromClause)lfromItemList[k]).FromItemList;
                                             changeTheSelectColumnWithStarToTableNameStar(colExList, tmpv, j);
+                                            continue;
                                         }
 
                                         // The first table replaces the * in place, and later
-                                        // tables are appended as ", t.*". Because a nested
-                                        // FromClause item leaves stmp unchanged, the earlier
-                                        // value, "*" or the previous table's star, is written
-                                        // again at its position.
+                                        // tables are appended as ", t.*". A nested FromClause
+                                        // item is expanded by the recursive call above and
+                                        // skips this step.
                                         if (k == 0)
                                             colExList[j] = stmp;
                                         else
@@ -1752,15 +1758,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             }
             // TOP becomes Informix FIRST, which ToString prints before the qualifier. Any other
             // specifier is kept for now and fixed up at the end of the method.
-            if (selectRowSpecifier != null)
+            if (selectRowSpecifier != null || ifxSelectRowSpecifier != null)
             {
-                if (selectRowSpecifier.ToUpper().Equals(("TOP").ToUpper()))
+                if (selectRowSpecifier != null && selectRowSpecifier.ToUpper().Equals(("TOP").ToUpper()))
                 {
                     fStmt.InformixRowSpecifier = "FIRST";
                     fStmt.SelectRowSpecifier = null;
                 }
                 else
                     fStmt.SelectRowSpecifier = selectRowSpecifier;
+                if (ifxSelectRowSpecifier != null)
+                    fStmt.InformixRowSpecifier = ifxSelectRowSpecifier;
                 fStmt.SelectRowCount = selectRowCount;
             }
             if (selectSpecialQualifier != null)
@@ -1846,7 +1854,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                 if (selectRowSpecifier != null && selectRowSpecifier.ToUpper().Equals(("TOP").ToUpper()))
                     fStmt.SelectRowSpecifier = "FIRST";
                 else
-                    fStmt.SelectRowSpecifier = selectRowSpecifier;
+                    fStmt.SelectRowSpecifier = selectRowSpecifier != null ? selectRowSpecifier : ifxSelectRowSpecifier;
                 fStmt.SelectRowCount = selectRowCount;
             }
 
