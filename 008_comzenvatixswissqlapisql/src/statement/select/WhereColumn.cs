@@ -1068,22 +1068,23 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					else if (obAsString.Equals("~"))
 					{
 						// For "~", the token after it is the operand, so it is read from i + 1 and
-						// the operator and its predecessor are blanked. The result is returned at
-						// once, so nothing after the operand is folded in.
+						// the operator, its predecessor and the operand are blanked. The result is
+						// returned at once, so nothing after the operand is folded in.
 						System.String s = "BITAND(" + first_arg + "," + sec_arg + ")";
 						sec_arg[i - 1] = " ";
 						sec_arg[i] = " ";
 						tempOb = sec_arg[i + 1];
+						sec_arg[i + 1] = " ";
 						if (tempOb is System.String)
 						{
 							System.String stemp = tempOb.ToString();
-							return "BITAND(" + first_arg + ",((0-" + tempOb + ")+1))";
+							return "BITAND(" + first_arg + ",((0-" + tempOb + ")-1))";
 						}
 						else if (tempOb is TableColumn)
 						{
 							TableColumn tc = ((TableColumn) tempOb).toOracleSelect(to_sqs, from_sqs);
 							secString += tc.ToString();
-							return "BITAND(" + first_arg + ",((0-" + secString + ")+1))";
+							return "BITAND(" + first_arg + ",((0-" + secString + ")-1))";
 						}
 					}
 					else
@@ -1181,17 +1182,18 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sec_arg[i - 1] = " ";
 						sec_arg[i] = " ";
 						tempOb = sec_arg[i + 1];
+						sec_arg[i + 1] = " ";
 						if (tempOb is System.String)
 						{
 							System.String stemp = tempOb.ToString();
-							secString = "((0 - " + tempOb + ") + 1)";
-							return first_arg + "+" + secString + ") - BITAND(" + first_arg + "," + secString + "))*2";
+							secString = "((0 - " + tempOb + ") - 1)";
+							return "((" + first_arg + "+" + secString + ") - BITAND(" + first_arg + "," + secString + ")*2)";
 						}
 						else if (tempOb is TableColumn)
 						{
 							TableColumn tc = ((TableColumn) tempOb).toOracleSelect(to_sqs, from_sqs);
-							secString = "((0 - " + secString + tc.ToString() + ") + 1";
-							return first_arg + "+" + secString + ") - BITAND(" + first_arg + "," + secString + "))*2";
+							secString = "((0 - " + secString + tc.ToString() + ") - 1)";
+							return "((" + first_arg + "+" + secString + ") - BITAND(" + first_arg + "," + secString + ")*2)";
 						}
 					}
 					else
@@ -1907,6 +1909,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							}
 							else if (resolveString.ToUpper().Equals("CURRENT TIMESTAMP".ToUpper()))
 							{
+								tempArrayList.Add("SYSDATE");
 							}
 							else if (resolveString.ToUpper().Equals("CURRENT".ToUpper()))
 							{
@@ -2057,9 +2060,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							}
 							else if (resolveString.ToUpper().Equals("::".ToUpper()))
 							{
+								//create CAST(<expr> AS <datatype>)
+								createCastFunction(tempArrayList, columnExpression, i);
 							}
 							else if (resolveString.ToUpper().Equals("**".ToUpper()))
 							{
+								//function call should be created POWER(<expr>,<exponentiation>)
+								createPowerFunction(tempArrayList, columnExpression, i);
 							}
 							else if (resolveString.StartsWith("@"))
 							{
