@@ -1238,9 +1238,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					}
 				}
 				to_sqs.SelectStatement.InformixRowSpecifier = "FIRST";
-                // Informix FIRST treats only "<=" as the literal count. "=" is handled like "<"
-                // and gets one subtracted.
-                if (rownumClause.Operator.Equals("<="))
+                // Informix FIRST treats "<=" and "=" as the literal count. "<" gets one
+                // subtracted.
+                if (rownumClause.Operator.Equals("<=") || rownumClause.Operator.Equals("="))
 					to_sqs.SelectStatement.SelectRowCount = System.Int32.Parse(rownumValue);
 				else
 					to_sqs.SelectStatement.SelectRowCount = System.Int32.Parse(rownumValue) - 1;
@@ -2649,9 +2649,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						}
 						else
 						{
-							// The substring starts at the element index i, not at 0. This gives
-							// the whole prefix only when the first string element is at index 0.
-							return strVal.Substring(i, (strVal.IndexOf(".")) - (i));
+							// The substring starts at 0, so the whole prefix before the first
+							// "." is returned.
+							return strVal.Substring(0, (strVal.IndexOf(".")) - (0));
 						}
 					}
 				}
@@ -2706,7 +2706,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						}
 						else
 						{
-							return strVal.Substring(i, (strVal.IndexOf(".")) - (i));
+							return strVal.Substring(0, (strVal.IndexOf(".")) - (0));
 						}
 					}
 				}
@@ -3888,9 +3888,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			}
 			
 			newLc.setLimitClause("LIMIT");
-            // LIMIT subtracts one for every operator except "<=". For example, ROWNUM = 5 gives
-            // LIMIT 4, and ROWNUM < 5 gives LIMIT 4.
-            if (rownumClause.Operator.Equals("<="))
+            // LIMIT subtracts one for every operator except "<=" and "=". For example, ROWNUM = 5
+            // gives LIMIT 5, and ROWNUM < 5 gives LIMIT 4.
+            if (rownumClause.Operator.Equals("<=") || rownumClause.Operator.Equals("="))
                 newLc.LimitValue = rownumValue + "";
 			else
 				newLc.LimitValue = (System.Int32.Parse(rownumValue) - 1) + "";
