@@ -52,7 +52,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			if (msSQLServerHint != null)
 			{
 				if (msSQLServerHint.Trim().StartsWith(withParam))
-					msSQLServerHint = msSQLServerHint.Substring(4);
+					msSQLServerHint = msSQLServerHint.Trim().Substring(4).Trim();
 				
 				if (msSQLServerHint.StartsWith("("))
 					msSQLServerHint = msSQLServerHint.Substring(1);
@@ -70,7 +70,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				Tokenizer tokenizer = new Tokenizer(msSQLServerHint, splitter);
 				for (int i = 0; tokenizer.HasMoreTokens(); i++)
 				{
-					System.String token = tokenizer.NextToken();
+					System.String token = tokenizer.NextToken().Trim();
 					
 					// Matching ignores case. Tokens in this group are dropped, and tokens that are
 					// in neither group are dropped too.
