@@ -23,7 +23,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 		{
 			System.Text.StringBuilder strBuilderObj = new System.Text.StringBuilder();
 			strBuilderObj.Append(returning);
-			strBuilderObj.Append(expressionList);
+			strBuilderObj.Append(System.String.Join(", ", expressionList.ToArray()));
 			return strBuilderObj.ToString();
 		}
 		
