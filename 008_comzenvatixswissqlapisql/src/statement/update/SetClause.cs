@@ -821,8 +821,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 										}
 										else if ( dateFormat.Equals(selValValue))
 										{
-											// Drops the surrounding quotes. The rebuilt value is
-											// stored without them.
+											// Drops the surrounding quotes. They are put back when
+											// the rebuilt value is stored.
 											selValValue=selValValue.Substring(1,selValValue.Length-1-1);
 											String time = "";
                                             int spaceIndex = 0;
@@ -863,7 +863,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 												selValValue=selValValue+" 00:00:00";
 											else if(time!="")
 												selValValue=selValValue+" "+time;
-											selColValsList[0] = selValValue;
+											selColValsList[0] = "'" + selValValue + "'";
 											expressionList[index] = selCol;
 											containsNonFunctionalString = true;
 										}
