@@ -358,8 +358,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 		{
 			if ((ArrayList) expressionList == null && subQuery != null)
 			{
-				// Only top-level aggregate flags count here, so an aggregate nested inside an
-				// expression still leads to the UPDATE ... FROM form.
+				// Aggregates nested inside expressions and function arguments are counted here as
+				// well as top-level aggregate flags.
 				bool aggrFuncExists = false;
 				SelectStatement firstStmt = subQuery.SelectStatement;
 				ArrayList selectsublist = firstStmt.getSelectItemList();
@@ -367,7 +367,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				{
 					for (int i = 0; i < selectsublist.Count; i++)
 					{
-						if (selectsublist[i] is SelectColumn && ((SelectColumn) selectsublist[i]).AggregateFunction)
+						if (selectsublist[i] is SelectColumn && (((SelectColumn) selectsublist[i]).AggregateFunction || selectColumnHasAggrFunction(((SelectColumn) selectsublist[i]).ColumnExpression, false)))
 						{
 							aggrFuncExists = true;
 						}
