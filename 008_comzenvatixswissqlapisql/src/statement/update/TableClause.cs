@@ -149,11 +149,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				if (tableObject.User != null)
 				{
 					System.String user = tableObject.User;
-					// Only bracket quoting is stripped from the user part; a double-quoted user
-					// keeps its quotes and, if it has a space, gets backticks around them.
-					if ((user.StartsWith("[") && user.EndsWith("]")))
+					// Bracket and double-quote quoting is stripped from the user part; if it has a
+					// space and is not already backticked, it gets backticks around it.
+					if ((user.StartsWith("[") && user.EndsWith("]")) || (user.StartsWith("\"") && user.EndsWith("\"")))
 						user = user.Substring(1, (user.Length - 1) - 1);
-					if (user.IndexOf(' ') != - 1)
+					if (!user.StartsWith("`") && user.IndexOf(' ') != - 1)
 						user = "`" + user + "`";
 					tableObject.User = user;
 				}
@@ -183,11 +183,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				if (tableObject.User != null)
 				{
 					System.String user = tableObject.User;
-					// Unlike the table name, the user is wrapped in double quotes whenever it
-					// holds a space, even if it was already double-quoted.
+					// Like the table name, the user is wrapped in double quotes when it holds a
+					// space and is not already double-quoted.
 					if ((user.StartsWith("[") && user.EndsWith("]")) || (user.StartsWith("`") && user.EndsWith("`")))
 						user = user.Substring(1, (user.Length - 1) - 1);
-					if (user.IndexOf(' ') != - 1)
+					if (!user.StartsWith("\"") && user.IndexOf(' ') != - 1)
 						user = "\"" + user + "\"";
 					tableObject.User = user;
 				}
@@ -219,7 +219,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 					System.String user = tableObject.User;
 					if (user.StartsWith("`") && user.EndsWith("`"))
 						user = user.Substring(1, (user.Length - 1) - 1);
-					if (user.IndexOf(' ') != - 1)
+					if (!user.StartsWith("\"") && !user.StartsWith("[") && user.IndexOf(' ') != - 1)
 						user = "[" + user + "]";
 					tableObject.User = user;
 				}
@@ -251,7 +251,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 						user = user.Substring(1, (user.Length - 1) - 1);
 					// The Sybase user part gets double quotes while the table name gets brackets,
 					// so "my user.my table" becomes "my user".[my table].
-					if (user.IndexOf(' ') != - 1)
+					if (!user.StartsWith("\"") && !user.StartsWith("[") && user.IndexOf(' ') != - 1)
 						user = "\"" + user + "\"";
 					tableObject.User = user;
 				}
@@ -293,7 +293,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 					String user = tableObject.User;
 					if ((user.StartsWith("[") && user.EndsWith("]")) || (user.StartsWith("`") && user.EndsWith("`")))
 						user = user.Substring(1, (user.Length - 1) - 1);
-					if (user.IndexOf(' ') != -1)
+					if (!user.StartsWith("\"") && user.IndexOf(' ') != -1)
 						user = "\"" + user + "\"";
 					tableObject.User = user;
 				}
@@ -324,7 +324,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 					System.String user = tableObject.User;
 					if ((user.StartsWith("[") && user.EndsWith("]")) || (user.StartsWith("`") && user.EndsWith("`")))
 						user = user.Substring(1, (user.Length - 1) - 1);
-					if (user.IndexOf(' ') != - 1)
+					if (!user.StartsWith("\"") && user.IndexOf(' ') != - 1)
 						user = "\"" + user + "\"";
 					tableObject.User = user;
 				}
@@ -354,7 +354,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 					System.String user = tableObject.User;
 					if ((user.StartsWith("[") && user.EndsWith("]")) || (user.StartsWith("`") && user.EndsWith("`")))
 						user = user.Substring(1, (user.Length - 1) - 1);
-					if (user.IndexOf(' ') != - 1)
+					if (!user.StartsWith("\"") && user.IndexOf(' ') != - 1)
 						user = "\"" + user + "\"";
 					tableObject.User = user;
 				}
@@ -387,7 +387,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 					System.String user = tableObject.User;
 					if ((user.StartsWith("[") && user.EndsWith("]")) || (user.StartsWith("`") && user.EndsWith("`")))
 						user = user.Substring(1, (user.Length - 1) - 1);
-					if (user.IndexOf(' ') != - 1)
+					if (!user.StartsWith("\"") && user.IndexOf(' ') != - 1)
 						user = "\"" + user + "\"";
 					tableObject.User = user;
 				}
