@@ -154,7 +154,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
                 if ((tableClauseList != null) && (tableClauseList[0] != null) && tableClauseList[0] is TableClause)
                 {
                     TableClause dummyTableClause = ((TableClause)tableClauseList[0]);
-                    if (dummyTableClause.Alias != null)
+                    if (dummyTableClause.Alias != null && !dummyTableClause.Alias.Equals(""))
                     {
                         return;
                     }
@@ -203,9 +203,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 						((TableClause) tableClauseList[i]).Alias = "";
 					}
 			} 
-			// toGeneric runs after the aliases were set to an empty string; since an empty alias
-			// is not null, the early return in toGeneric is taken whenever the first entry is a
-			// TableClause.
+			// toGeneric runs after the aliases were set to an empty string; an empty alias does
+			// not trigger the early return in toGeneric.
 			toGeneric();
 		}
 		
