@@ -228,6 +228,7 @@ namespace cyleTra.UI.Windows.DataBaseServerConfig
             // 
             this.txtSenha.Location = new System.Drawing.Point( 183, 193 );
             this.txtSenha.Name = "txtSenha";
+            this.txtSenha.UseSystemPasswordChar = true;
             this.txtSenha.Size = new System.Drawing.Size( 237, 21 );
             this.txtSenha.TabIndex = 5;
             // 
