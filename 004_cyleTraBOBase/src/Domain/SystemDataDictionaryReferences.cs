@@ -232,7 +232,7 @@ namespace cyleTra.BO.Base.Domain {
 
                 foreach( XmlNode nodeAtr in node.ChildNodes) {
                     if(nodeAtr.Name == "ParentName" && nodeAtr.InnerText == Entity) {
-                        info = new SystemDataDictionaryReferences().GetSystemDataDictionaryInfoReference(node.Attributes["name"].Value);
+                        info = this.GetSystemDataDictionaryInfoReference(node.Attributes["name"].Value);
                         mArrayList.Add(info);
                     }
                 }
@@ -253,7 +253,7 @@ namespace cyleTra.BO.Base.Domain {
 
                 foreach( XmlNode nodeAtr in node.ChildNodes) {
                     if(nodeAtr.Name == "ChildName" && nodeAtr.InnerText == Entity) {
-                        info = new SystemDataDictionaryReferences().GetSystemDataDictionaryInfoReference(node.Attributes["name"].Value);
+                        info = this.GetSystemDataDictionaryInfoReference(node.Attributes["name"].Value);
                         mArrayList.Add(info);
                     }
                 }
