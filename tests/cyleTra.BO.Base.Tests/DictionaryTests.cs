@@ -52,6 +52,28 @@ namespace cyleTra.BO.Base.Tests
         }
 
         [Fact]
+        public void ReferencesOfAHistoryVersion()
+        {
+            new SystemDataDictionaryHistory().AddVersion(new SystemDataDictionaryInfoHistory { Version = "1.0.0.1", CreatedDate = DateTime.Now, Description = "" });
+            new SystemDataDictionaryReferences().Delete("Pedido_Cliente");
+            // The searches by entity read the version's own copy, not the changed dictionary.
+            SystemDataDictionaryReferences refs = new SystemDataDictionaryReferences { DataDictionaryFile = Files.GetHistorySystemDataDictionaryFile(), FirstNode = "//Version[@number='1.0.0.1']" };
+            Assert.Equal("Cliente", refs.GetAllSystemDataDictionaryInfoReferences("Pedido")[0].ParentName);
+            Assert.Equal("Cliente", ((SystemDataDictionaryInfoReferences)refs.GetSystemDataDictionaryInfoReferencesByChild("Pedido")[0]).ParentName);
+            Assert.Equal("Pedido", ((SystemDataDictionaryInfoReferences)refs.GetSystemDataDictionaryInfoReferencesByParent("Cliente")[0]).ChildName);
+        }
+
+        /// <summary>Updating an entity or adding a module to one that is not in the dictionary changes nothing.</summary>
+        [Fact]
+        public void UnknownEntity()
+        {
+            SystemDataDictionaryEntity entidades = new SystemDataDictionaryEntity();
+            entidades.Update(new SystemDataDictionaryInfoEntity { Name = "Produto", Description = "Itens", FriendlyName = "Itens" });
+            new SystemDataDictionaryEntityModules().Insert(new SystemDataDictionaryInfoEntityModules { EntityName = "Produto", Name = "Cadastro" });
+            Assert.Equal(new[] { "Cliente", "Pedido" }, entidades.GetEntityList().Cast<SystemDataDictionaryInfoEntity>().Select(e => e.Name));
+        }
+
+        [Fact]
         public void EntityModules()
         {
             SystemDataDictionaryEntityModules modulos = new SystemDataDictionaryEntityModules();
