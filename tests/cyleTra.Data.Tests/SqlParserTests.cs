@@ -20,5 +20,14 @@ namespace cyleTra.Data.Tests
             Executa(SqlParser.Convert(Providers.PostgreSql, "CREATE TABLE t (id INT IDENTITY, criado DATETIME); INSERT INTO t (criado) VALUES (GETDATE())"));
             Assert.Equal("1|t\n", Executa("SELECT id, criado IS NOT NULL FROM t"));
         }
+
+        /// <summary>A ';' inside a quoted value or a comment does not end the statement.</summary>
+        [Fact]
+        public void ConvertKeepsSemicolonsInLiteralsAndComments()
+        {
+            Novo(vsDataBase.PostgreSQL);
+            Executa(SqlParser.Convert(Providers.PostgreSql, "CREATE TABLE t (nome VARCHAR(10)); /* a; b */ INSERT INTO t (nome) VALUES ('a;b')"));
+            Assert.Equal("a;b\n", Executa("SELECT nome FROM t"));
+        }
     }
 }
