@@ -7,7 +7,7 @@ namespace cyleTra.UI.Windows.IDE
 {
     /// <summary>
     /// Lê um arquivo de script SQL e o separa em comandos, como os scripts gerados são escritos:
-    /// uma linha "GO" fecha um lote (SQL Server), ';' fecha um comando fora de aspas e de $$ (PostgreSQL), e
+    /// uma linha "GO" fecha um lote (SQL Server), ';' fecha um comando fora de aspas, comentários e $$ (PostgreSQL), e
     /// "SET TERM x ;" (Firebird) troca o terminador até o próximo SET TERM.
     /// </summary>
     public class ScriptSql
@@ -26,6 +26,7 @@ namespace cyleTra.UI.Windows.IDE
             StringBuilder atual = new StringBuilder();
             string terminador = ";";
             bool dolar = false;
+            bool bloco = false;
 
             foreach (string linha in File.ReadAllLines(_nomeArquivo))
             {
@@ -48,11 +49,18 @@ namespace cyleTra.UI.Windows.IDE
                 bool aspas = false;
                 for (int i = 0; i < linha.Length; i++)
                 {
-                    if (!aspas && string.CompareOrdinal(linha, i, "$$", 0, 2) == 0)
+                    if (!aspas && !dolar && !bloco && string.CompareOrdinal(linha, i, "--", 0, 2) == 0)
+                    {
+                        atual.Append(linha, i, linha.Length - i);
+                        break;
+                    }
+                    if (!aspas && !dolar && string.CompareOrdinal(linha, i, bloco ? "*/" : "/*", 0, 2) == 0)
+                        bloco = !bloco;
+                    if (!aspas && !bloco && string.CompareOrdinal(linha, i, "$$", 0, 2) == 0)
                         dolar = !dolar;
-                    if (linha[i] == '\'' && !dolar)
+                    if (linha[i] == '\'' && !dolar && !bloco)
                         aspas = !aspas;
-                    if (!aspas && !dolar && string.CompareOrdinal(linha, i, terminador, 0, terminador.Length) == 0)
+                    if (!aspas && !dolar && !bloco && string.CompareOrdinal(linha, i, terminador, 0, terminador.Length) == 0)
                     {
                         Adiciona(comandos, atual);
                         i += terminador.Length - 1;
