@@ -154,6 +154,15 @@ namespace cyleTra.UI.Windows.IDE.Tests
         }
 
         [Fact]
+        public void A_semicolon_inside_a_comment_does_not_split_the_script()
+        {
+            string arquivo = Path.Combine(Dir, "c.sql");
+            File.WriteAllText(arquivo, "-- cria; depois apaga\nCREATE TABLE t (id INT); /* um; dois */\nDROP TABLE t;");
+            Assert.Equal(new[] { "-- cria; depois apaga" + Environment.NewLine + "CREATE TABLE t (id INT)", "/* um; dois */" + Environment.NewLine + "DROP TABLE t" },
+                new ScriptSql { NomeArquivo = arquivo }.ProcessaArquivo());
+        }
+
+        [Fact]
         public void A_template_opens_in_template_mode_and_writes_one_file_per_entity()
         {
             string modelo = Path.Combine(Dir, "classe.ndt");
