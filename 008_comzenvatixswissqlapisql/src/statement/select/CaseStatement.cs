@@ -477,6 +477,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             if (wi.RightWhereExp == null && wi.RightWhereSubQuery == null)
             {
                 System.String queryType = wi.ToString().ToUpper();
+                System.String leftText = wi.LeftWhereExp.ToString().ToUpper();
+                if (leftText.Length > 0)
+                    queryType = queryType.Replace(leftText, "");
                 if (queryType.IndexOf("NOT") == -1)
                     strb.Append("DECODE( " + wi.LeftWhereExp.ToString() + ", NULL , 1 , 0 )");
                 else
