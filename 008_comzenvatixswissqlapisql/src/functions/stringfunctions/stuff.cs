@@ -7,8 +7,8 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 {
 	/// <summary>
 	/// Rewrites a replace-part-of-text call with arguments (text, start, length, newText). SQL
-	/// Server and Sybase keep STUFF. Every other rewrite indexes up to position 3, so exactly four
-	/// arguments are needed.
+	/// Server and Sybase keep STUFF, and DB2 and MySQL write INSERT. Every other rewrite indexes up
+	/// to position 3, so exactly four arguments are needed.
 	/// </summary>
 	public class stuff:FunctionCalls
 	{
@@ -90,11 +90,11 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			FunctionArguments = fnlist;
 		}
 		/// <summary>
-		/// This builds REPLACE(text, SUBSTR(text, start, length), newText).
+		/// DB2's INSERT(text, start, length, newText) takes the same arguments.
 		/// </summary>
 		public override void toDB2(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			functionName.setColumnName("REPLACE");
+			functionName.setColumnName("INSERT");
 			ArrayList fnlist = new ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
 			{
@@ -104,17 +104,6 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 					fnlist.Add(functionArguments[i]);
 			}
 			FunctionArguments = fnlist;
-			FunctionCalls fc = new FunctionCalls();
-			ArrayList fargs = (ArrayList)functionArguments.Clone();
-			SupportClass.SetSize(fargs, 3);
-			fc.FunctionArguments = fargs;
-			TableColumn tc = new TableColumn();
-			tc.setOwnerName(functionName.getOwnerName());
-			tc.setTableName(functionName.getTableName());
-			tc.setColumnName("SUBSTR");
-			fc.FunctionName = tc;
-			functionArguments[1] = fc;
-			functionArguments.RemoveAt(2);
 		}
 		/// <summary>
 		/// The piece is cut out by concatenation, not REPLACE. The result is SUBSTR(text, 0, start)
@@ -184,12 +173,11 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			SupportClass.SetSize(functionArguments, 1);
 		}
 		/// <summary>
-		/// This builds REPLACE(text, SUBSTRING(text, start, length), newText), because MySQL spells
-		/// the inner call SUBSTRING.
+		/// MySQL's INSERT(text, start, length, newText) takes the same arguments.
 		/// </summary>
 		public override void  toMySQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			functionName.setColumnName("REPLACE");
+			functionName.setColumnName("INSERT");
 			ArrayList fnlist = new ArrayList(10);
 			for (int i = 0; i < functionArguments.Count; i++)
 			{
@@ -199,17 +187,6 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 					fnlist.Add(functionArguments[i]);
 			}
 			FunctionArguments = fnlist;
-			FunctionCalls fc = new FunctionCalls();
-			ArrayList fargs = (ArrayList)functionArguments.Clone();
-			SupportClass.SetSize(fargs, 3);
-			fc.FunctionArguments = fargs;
-			TableColumn tc = new TableColumn();
-			tc.setOwnerName(functionName.getOwnerName());
-			tc.setTableName(functionName.getTableName());
-			tc.setColumnName("SUBSTRING");
-			fc.FunctionName = tc;
-			functionArguments[1] = fc;
-			functionArguments.RemoveAt(2);
 		}
 		/// <summary>
 		/// This builds the same concatenation rewrite as PostgreSQL. Nested select columns are
