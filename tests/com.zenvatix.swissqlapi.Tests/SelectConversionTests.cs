@@ -28,8 +28,14 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT NVL(a, 0) FROM t", 2, "SELECTISNULL(A,0)FROMT")]
         [InlineData("SELECT ISNULL(a, 0) FROM t", 1, "SELECTNVL(A,0)FROMT")]
         [InlineData("SELECT NVL(a, 0) FROM t", 4, "SELECTCOALESCE(A,0)FROMT")]
+        [InlineData("SELECT NVL(a, b, 0) FROM t", 2, "SELECTCOALESCE(A,B,0)FROMT")]
+        [InlineData("SELECT NULLIF(a || 'x', b) FROM t", 5, "SELECTNULLIF(CONCAT(A,'X'),B)FROMT")]
         [InlineData("SELECT a || b FROM t", 2, "SELECTCAST(AASVARCHAR)+CAST(BASVARCHAR)FROMT")]
         [InlineData("SELECT SUBSTRING(a, 1, 2), GETDATE() FROM t", 1, "SELECTSUBSTR(A,1,2),(SYSDATE)FROMT")]
+        [InlineData("SELECT STUFF(a, 2, 0, 'x') FROM t", 1, "SELECT(SUBSTR(A,1,2-1)||'X'||SUBSTR(A,2+0))FROMT")]
+        [InlineData("SELECT STUFF(a, 2, 0, 'x') FROM t", 5, "SELECTINSERT(A,2,0,'X')FROMT")]
+        [InlineData("SELECT TRIM(LEADING 'x' FROM a) FROM t", 6, "SELECTTRIM(LEADING'X'FROMA)FROMT")]
+        [InlineData("SELECT CONVERT(CHR(10), d, 106) FROM t", 1, "SELECTTO_CHAR(D,'DDMONYYYY')FROMT")]
         [InlineData("SELECT a.x FROM t1 a, t2 b WHERE a.id = b.id (+) AND a.y = 1", 2, "SELECTA.XFROMT1ALEFTOUTERJOINT2BONA.ID=B.IDWHEREA.Y=1")]
         [InlineData("SELECT a.x FROM t1 a LEFT OUTER JOIN t2 b ON a.id = b.id", 1, "SELECTA.XFROMT1ALEFTOUTERJOINT2BONA.ID=B.ID")]
         [InlineData("SELECT t.a FROM t AS t", 1, "SELECTT.AFROMTT")]
@@ -39,6 +45,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT a FROM t WHERE b IN (SELECT TOP 3 c FROM u ORDER BY c)", 1, "SELECTAFROMTWHEREBIN(SELECTCFROMUWHEREROWNUM<4ORDERBYC)")]
         [InlineData("SELECT DISTINCT a, COUNT(*) FROM t GROUP BY a HAVING COUNT(*) > 1", 5, "SELECTDISTINCTA,COUNT(*)FROMTGROUPBYAHAVINGCOUNT(*)>1")]
         [InlineData("SELECT CASE WHEN a = 1 THEN 'x' ELSE 'y' END AS k FROM t", 2, "SELECTCASEWHENA=1THEN'X'ELSE'Y'ENDASKFROMT")]
+        [InlineData("SELECT a FROM t WHERE CASE (SELECT MAX(b) FROM u) WHEN 1 THEN 1 ELSE 0 END = 1", 5, "SELECTAFROMTWHERECASE(SELECTMAX(B)FROMU)WHEN1THEN1ELSE0END=1")]
         [InlineData("SELECT 1", 1, "SELECT1FROMDUAL")]
         [InlineData("SELECT SYSDATE FROM dual", 2, "SELECTGETDATE()")]
         // Mended faults: each output is valid SQL of its target.
@@ -93,6 +100,16 @@ namespace com.zenvatix.swissqlapi.Tests
         public void DecodeOfNullTestsIsNull(int target)
         {
             Assert.Equal("SELECTCASEWHENDEPT_IDISNULLTHEN'NONE'ELSE'SOME'ENDFROMEMP", Convert("SELECT DECODE(dept_id, NULL, 'none', 'some') FROM emp", target));
+        }
+
+        // When CASE is written as DECODE, an IS NULL test becomes a 1/0 DECODE; NOT in the
+        // column's name does not make it IS NOT NULL.
+        [Fact]
+        public void IsNullTestOfANoteColumnBecomesDecode()
+        {
+            var sqs = (com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement)new com.zenvatix.swissqlapi.sql.parser.ALLSQL(new System.IO.StringReader("SELECT a FROM t WHERE note IS NULL")).CompilationUnit();
+            var test = (com.zenvatix.swissqlapi.sql.statement.select.WhereItem)sqs.WhereExpression.WhereItems[0];
+            Assert.Equal("DECODE(NOTE,NULL,1,0)", Squash(new com.zenvatix.swissqlapi.sql.statement.select.CaseStatement().convertToBooleanFunction(test)));
         }
 
         // A ROWNUM condition becomes the target's row limit and leaves no operator behind.
