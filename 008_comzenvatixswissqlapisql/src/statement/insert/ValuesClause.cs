@@ -538,7 +538,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 					selCol.ObjectContext = context;
 					SelectColumn sybSelCol = selCol.toSybaseSelect(null, null);
 					string tempStr = sybSelCol.ToString();
-					if (tempStr.IndexOf("\"") != - 1)
+					if (tempStr.StartsWith("\"") && tempStr.EndsWith("\""))
 					{
 						tempStr = "'" + tempStr.Substring(1, (tempStr.Length - 1) - (1)) + "'";
 						sybValuesList.Add(tempStr);
