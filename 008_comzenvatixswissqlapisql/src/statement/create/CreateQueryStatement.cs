@@ -1566,7 +1566,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 											trimmedAttribute = phyUsed.ToUpper();
 											int temp = 0;
 											if (trimmedAttribute.StartsWith("PCTFREE"))
+											{
 												phyUsed = phyUsed.Substring(8);
+												temp = System.Int32.Parse(phyUsed);
+											}
 											else if (trimmedAttribute.StartsWith("PCTUSED"))
 											{
 												phyUsed = phyUsed.Substring(8);
@@ -1942,7 +1945,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 											trimmedAttribute = phyUsed.ToUpper();
 											int temp = 0;
 											if (trimmedAttribute.StartsWith("PCTFREE"))
+											{
 												phyUsed = phyUsed.Substring(8);
+												temp = System.Int32.Parse(phyUsed);
+											}
 											else if (trimmedAttribute.StartsWith("PCTUSED"))
 											{
 												phyUsed = phyUsed.Substring(8);
