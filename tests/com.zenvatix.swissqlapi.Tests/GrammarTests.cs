@@ -1,5 +1,6 @@
 using System.Text.RegularExpressions;
 using com.zenvatix.swissqlapi;
+using com.zenvatix.swissqlapi.sql.parser;
 using Xunit;
 
 namespace com.zenvatix.swissqlapi.Tests
@@ -29,6 +30,24 @@ namespace com.zenvatix.swissqlapi.Tests
         public void ConditionsAndClausesPrintBack(string sql, string expected)
         {
             Assert.Contains(expected, Squash(new SwisSQLAPI(sql).convert(8)));
+        }
+
+        // A lock word is no alias, each listed table and each USING join keeps its own parts,
+        // the identity keeps its seed and increment apart, a WITH option takes its value, and a
+        // select opened by "(" without its ")" is refused (null here).
+        [Theory]
+        [InlineData("SELECT t.a FROM t HOLDLOCK WHERE t.a = 1", 4, "SELECTT.AFROMTWHERET.A=1")]
+        [InlineData("UPDATE t1 a, t2 b SET a.x = b.y WHERE a.id = b.id", 2, "UPDATET1A,T2BSETA.X=B.YWHEREA.ID=B.ID")]
+        [InlineData("SELECT * FROM t JOIN u USING (a) JOIN v USING (b)", 8, "SELECT*FROMTJOINUUSING(A)JOINVUSING(B)")]
+        [InlineData("CREATE TABLE t (id INT IDENTITY (INCREMENT BY 5, START WITH 100) NOT NULL)", 2, "CREATETABLET(IDINTIDENTITY(100,5)NOTNULL)")]
+        [InlineData("CREATE UNIQUE INDEX ix ON t (a) WITH IGNORE_DUP_KEY = 1", 2, "CREATEUNIQUEINDEXIXONT(A)WITHIGNORE_DUP_KEY=1")]
+        [InlineData("(SELECT a FROM t", 8, null)]
+        public void StatementPartsParseApart(string sql, int target, string expected)
+        {
+            if (expected == null)
+                Assert.Throws<ParseException>(() => new SwisSQLAPI(sql).convert(target));
+            else
+                Assert.Equal(expected, Squash(new SwisSQLAPI(sql).convert(target)));
         }
     }
 }

@@ -65,6 +65,15 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal(11, b.beginColumn);
         }
 
+        // The "*" of "/**/" closes the comment; it is no body text that runs on to a later "*/".
+        [Fact]
+        public void EmptyBlockCommentEndsAtItsClose()
+        {
+            List<Token> tokens = Lex("a /**/ b /* c */");
+            Assert.Equal(new[] { "a", "b", "" }, tokens.ConvertAll(t => t.image).ToArray());
+            Assert.Equal("/**/", tokens[1].specialToken.image);
+        }
+
         [Fact]
         public void UnknownCharacterIsALexicalError()
         {

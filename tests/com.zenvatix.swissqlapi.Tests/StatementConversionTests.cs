@@ -52,6 +52,14 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("DROP TABLE IF EXISTS t1, t2 CASCADE", 1, "DROPTABLET1CASCADECONSTRAINTS;DROPTABLET2CASCADECONSTRAINTS")]
         [InlineData("DROP TABLE IF EXISTS t1, t2 CASCADE", 2, "DROPTABLEIFEXISTST1,T2")]
         [InlineData("TRUNCATE t", 5, "TRUNCATETABLE`T`")]
+        // Mended faults: types, index forms, column names and values come out whole.
+        [InlineData("CREATE TABLE t (a VARCHAR(10) UNICODE)", 4, "CREATETABLET(ANATIONALCHARVARYING(10))")]
+        [InlineData("CREATE TABLE t (a [NATIONAL CHAR](10), b [BLOB](10))", 2, "CREATETABLET(ANCHAR(10),BIMAGE)")]
+        [InlineData("CREATE CLUSTERED INDEX ix ON t (a)", 4, "CREATEINDEXIXONTUSINGBTREE(A)")]
+        [InlineData("INSERT INTO t (\"my col\", b) VALUES (1, 2)", 8, "INSERTINTOT(\"MYCOL\",B)VALUES(1,2)")]
+        [InlineData("INSERT INTO t SET a = 1, b = 'x'", 10, "INSERTINTOT(A,B)VALUES(1,'X')")]
+        [InlineData("INSERT INTO t (a) VALUES (UPPER('say \"hi\"'))", 1, "INSERTINTOT(A)VALUES(UPPER('SAY\"HI\"'))")]
+        [InlineData("INSERT INTO t (a) VALUES (UPPER('say \"hi\"'))", 7, "INSERTINTOT(A)VALUES(UPPER('SAY\"HI\"'))")]
         public void StatementConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
