@@ -1289,16 +1289,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sec_arg[i - 1] = " ";
 						sec_arg[i] = " ";
 						tempOb = sec_arg[i + 1];
+						sec_arg[i + 1] = " ";
 						if (tempOb is System.String)
 						{
 							System.String stemp = tempOb.ToString();
-							secString = "((0 - " + tempOb + ") + 1)";
+							secString = "((0 - " + tempOb + ") - 1)";
 							return "((" + first_arg + "+" + secString + ") - BITAND(" + first_arg + "," + secString + "))";
 						}
 						else if (tempOb is TableColumn)
 						{
 							TableColumn tc = ((TableColumn) tempOb).toOracleSelect(to_sqs, from_sqs);
-							secString = "((0 - " + secString + tc.ToString() + ") + 1";
+							secString = "((0 - " + secString + tc.ToString() + ") - 1)";
 							return "((" + first_arg + "+" + secString + ") - BITAND(" + first_arg + "," + secString + "))";
 						}
 					}
