@@ -2426,15 +2426,15 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						if (colRight is TableColumn)
 						{
 							System.String col_r = ((TableColumn) columnExpression[i + 1]).toOracleSelect(to_sqs, from_sqs).ToString();
-							// Unary "~" on a column or nested expression is emitted as ((0 - x) +
+							// Unary "~" on a column or nested expression is emitted as ((0 - x) -
 							// 1). Other operand kinds are left as they are.
-							selectNewVector.Add("((0 - " + col_r + ") + 1)");
+							selectNewVector.Add("((0 - " + col_r + ") - 1)");
 							i++;
 						}
 						if (colRight is SelectColumn)
 						{
 							System.String col_r = ((SelectColumn) columnExpression[i + 1]).toOracleSelect(to_sqs, from_sqs).ToString();
-							selectNewVector.Add("((0 - " + col_r + ") + 1)");
+							selectNewVector.Add("((0 - " + col_r + ") - 1)");
 							i++;
 						}
 					}
@@ -2816,17 +2816,18 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sec_arg[i - 1] = " ";
 						sec_arg[i] = " ";
 						object sec_col = sec_arg[i + 1];
+						sec_arg[i + 1] = " ";
 						if (sec_col is System.String)
 						{
 							System.String sec_val = sec_col.ToString();
-							object[] obj = {"BITAND(" , first_arg , ",((0-" , sec_val , ")+1))"};
+							object[] obj = {"BITAND(" , first_arg , ",((0-" , sec_val , ")-1))"};
 							return System.String.Concat(obj);
 						}
 						else if (sec_col is TableColumn)
 						{
 							TableColumn tc = ((TableColumn) sec_col).toOracleSelect(to_sqs, from_sqs);
 							secondArg = secondArg + tc.ToString();
-							System.String ret_val = "BITAND(" + first_arg + ",((0-" + secondArg + ")+1))";
+							System.String ret_val = "BITAND(" + first_arg + ",((0-" + secondArg + ")-1))";
 							return ret_val;
 						}
 					}
@@ -2926,18 +2927,19 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sec_arg[i - 1] = " ";
 						sec_arg[i] = " ";
 						object sec_col = sec_arg[i + 1];
+						sec_arg[i + 1] = " ";
 						if (sec_col is System.String)
 						{
 							System.String sec_val = sec_col.ToString();
-							secondArg = "((0 - " + sec_val + ") + 1)";
-							object[] obj2 = {first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , "))*2"};
+							secondArg = "((0 - " + sec_val + ") - 1)";
+							object[] obj2 = {"((" , first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , ")*2)"};
 							return System.String.Concat(obj2);
 						}
 						else if (sec_col is TableColumn)
 						{
 							TableColumn tc = ((TableColumn) sec_col).toOracleSelect(to_sqs, from_sqs);
-							secondArg = "((0 - " + secondArg + tc.ToString() + ") + 1";
-							object[] obj2 = {first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , "))*2"};
+							secondArg = "((0 - " + secondArg + tc.ToString() + ") - 1)";
+							object[] obj2 = {"((" , first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , ")*2)"};
 							return System.String.Concat(obj2);
 						}
 					}
@@ -3035,19 +3037,20 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sec_arg[i - 1] = " ";
 						sec_arg[i] = " ";
 						object sec_col = sec_arg[i + 1];
+						sec_arg[i + 1] = " ";
 						if (sec_col is System.String)
 						{
 							System.String sec_val = sec_col.ToString();
-							secondArg = "((0 - " + sec_val + ") + 1)";
-							object[] obj = {first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , "))"};
+							secondArg = "((0 - " + sec_val + ") - 1)";
+							object[] obj = {"((" , first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , "))"};
 							
 							return System.String.Concat(obj);
 						}
 						else if (sec_col is TableColumn)
 						{
 							TableColumn tc = ((TableColumn) sec_col).toOracleSelect(to_sqs, from_sqs);
-							secondArg = "((0 - " + secondArg + tc.ToString() + ") + 1";
-							object[] obj = {first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , "))"};
+							secondArg = "((0 - " + secondArg + tc.ToString() + ") - 1)";
+							object[] obj = {"((" , first_arg , "+" , secondArg , ") - BITAND(" , first_arg , "," , secondArg , "))"};
 							
 							return System.String.Concat(obj);
 						}
