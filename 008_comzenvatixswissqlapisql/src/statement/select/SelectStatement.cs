@@ -619,6 +619,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                                             {
                                                 ArrayList tmpv = ((FromClause)tFromItemList[k]).FromItemList;
                                                 changeTheSelectColumnWithStarToTableNameStar(colExList, tmpv, j);
+                                                continue;
                                             }
                                             if (k == 0)
                                                 colExList[j] = stmp;
@@ -1674,6 +1675,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                                 {
                                     ArrayList tmpv = ((FromClause)fromItemList[k]).FromItemList;
                                     changeTheSelectColumnWithStarToTableNameStar(colExList, tmpv, position);
+                                    continue;
                                 }
 
                                 if (k == 0)
@@ -1911,6 +1913,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                                         {
                                             ArrayList tmpv = ((FromClause)lfromItemList[k]).FromItemList;
                                             changeTheSelectColumnWithStarToTableNameStar(colExList, tmpv, j);
+                                            continue;
                                         }
 
 
