@@ -2756,7 +2756,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						}
 						else
 						{
-							return strVal.Substring(i, (strVal.IndexOf(".")) - (i));
+							return strVal.Substring(0, (strVal.IndexOf(".")) - (0));
 						}
 					}
 				}
