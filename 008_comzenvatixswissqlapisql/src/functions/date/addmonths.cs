@@ -132,7 +132,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date {
 					TableColumn tclpossign = (TableColumn) ((SelectColumn) functionArguments[1]).ColumnExpression[0];
 					obj = tclpossign.ToString();
 				}
-				else
+				else if (((SelectColumn) functionArguments[1]).ColumnExpression[0] is System.String)
 					obj = (System.String) ((SelectColumn) functionArguments[1]).ColumnExpression[0];
 				if ("-".Equals(obj))
 				{
@@ -212,7 +212,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date {
 					TableColumn tclpossign = (TableColumn) ((SelectColumn) functionArguments[1]).ColumnExpression[0];
 					obj = tclpossign.ToString();
 				}
-				else
+				else if (((SelectColumn) functionArguments[1]).ColumnExpression[0] is System.String)
 					obj = (System.String) ((SelectColumn) functionArguments[1]).ColumnExpression[0];
 				if ("-".Equals(obj))
 				{
