@@ -127,7 +127,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 
 		public override void toSybase(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs){
 
-			functionName.setColumnName("LOG");
+			if (!functionName.getColumnName().ToUpper().Equals("log10".ToUpper())){
+				functionName.setColumnName("LOG");
+			}
 
 			ArrayList args = new ArrayList(10);
 
@@ -170,7 +172,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 
 		public override void toDB2(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs){
 
-			functionName.setColumnName("LOG");
+			if (!functionName.getColumnName().ToUpper().Equals("log10".ToUpper())){
+				functionName.setColumnName("LOG");
+			}
 
 			ArrayList args = new ArrayList(10);
 
@@ -242,7 +246,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 
 		public override void toMySQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs){
 
-			functionName.setColumnName("LOG");
+			if (!functionName.getColumnName().ToUpper().Equals("log10".ToUpper())){
+				functionName.setColumnName("LOG");
+			}
 
 			ArrayList args = new ArrayList(10);
 
@@ -257,12 +263,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 			// MySQL applies the same rule. LOG(10, x) becomes LOG10(x), and one-argument LOG stays
 			// as it is.
 			if (args.Count == 2){
-				functionName.setColumnName("LOG10"); 
 				if(args[0] is SelectColumn){
 					SelectColumn sc = (SelectColumn)args[0];
 					if(sc.ColumnExpression != null && sc.ColumnExpression.Count != 0 && sc.ColumnExpression[0] is string ){
 						string str = sc.ColumnExpression[0].ToString();
 						if (str.Equals("10")){
+							functionName.setColumnName("LOG10"); 
 							args.RemoveAt(0);
 						}
 					}
@@ -285,7 +291,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 
 		public override void toANSISQL(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs){
 
-			functionName.setColumnName("LOG");
+			if (!functionName.getColumnName().ToUpper().Equals("log10".ToUpper())){
+				functionName.setColumnName("LOG");
+			}
 
 			ArrayList args = new ArrayList(10);
 
@@ -299,12 +307,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 			FunctionArguments = args;			
 			// ANSI output uses the same two-argument reduction to LOG10.
 			if (args.Count == 2){
-				functionName.setColumnName("LOG10"); 
 				if(args[0] is SelectColumn){
 					SelectColumn sc = (SelectColumn)args[0];
 					if(sc.ColumnExpression != null && sc.ColumnExpression.Count != 0 && sc.ColumnExpression[0] is string ){
 						string str = sc.ColumnExpression[0].ToString();
 						if (str.Equals("10")){
+							functionName.setColumnName("LOG10"); 
 							args.RemoveAt(0);
 						}
 					}
