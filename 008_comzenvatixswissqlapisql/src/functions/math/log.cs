@@ -383,12 +383,12 @@ namespace com.zenvatix.swissqlapi.sql.functions.math{
 						functionName.setColumnName("");
 						OpenBracesForFunctionNameRequired = false;
 						// Double.Parse throws a FormatException on a string that is not numeric,
-						// and this stops the conversion. It also uses the current culture, so the
-						// decimal separator follows the machine's settings.
-						double num= System.Double.Parse(tar[0].ToString());
+						// and this stops the conversion. The invariant culture keeps the dot as
+						// the decimal separator whatever the machine's settings.
+						double num= System.Double.Parse(tar[0].ToString(), System.Globalization.CultureInfo.InvariantCulture);
 						// A LOG10 source folds to the base-10 logarithm, and any other name to the
 						// natural logarithm.
-						args.Add((isLog10 ? System.Math.Log10(num) : System.Math.Log(num)) + "");
+						args.Add((isLog10 ? System.Math.Log10(num) : System.Math.Log(num)).ToString(System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else {
 						// A non-literal argument under the name LOG or LOG10 throws a
