@@ -543,9 +543,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 						OpenBracesForFunctionNameRequired = false;
 						// The floor is computed in .NET at translation time and the name is
 						// cleared with braces off, so the output is the bare number, e.g. "3.7"
-						// becomes "3" and "-3.2" becomes "-4". double.Parse uses the current
-						// culture, so a decimal comma locale reads the text differently.
-						fArguments.Add(System.Math.Floor(double.Parse(exp[0].ToString())) + "");
+						// becomes "3" and "-3.2" becomes "-4". The invariant culture reads and
+						// writes the number with a dot whatever the machine's settings.
+						fArguments.Add(System.Math.Floor(double.Parse(exp[0].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToString(System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else
 					{
