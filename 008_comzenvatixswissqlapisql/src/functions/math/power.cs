@@ -197,9 +197,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 						// computed number, for example 2 and 10 give 1024.
 						functionName.setColumnName("");
 						this.OpenBracesForFunctionNameRequired = false;
-						// Appending an empty string turns the double into its text form before it
-						// is stored as the argument.
-						fArg.Add(System.Math.Pow(double.Parse(functionArguments[0].ToString()),double.Parse(functionArguments[1].ToString())) +"");
+						// The double is read and written in the invariant culture before it is
+						// stored as the argument.
+						fArg.Add(System.Math.Pow(double.Parse(functionArguments[0].ToString(), System.Globalization.CultureInfo.InvariantCulture),double.Parse(functionArguments[1].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToString(System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else if(!functionName.getColumnName().ToUpper().Equals("".ToUpper()))
 						throw new ConvertException("\nThe function POWER is not supported in TimesTen 5.1.21\n");
