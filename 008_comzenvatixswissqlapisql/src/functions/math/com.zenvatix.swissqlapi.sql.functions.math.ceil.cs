@@ -202,9 +202,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 						// emitted.
 						functionName.setColumnName("");
 						OpenBracesForFunctionNameRequired = false;
-						// double.Parse uses the current culture, so a literal with a dot decimal
-						// separator can fail or be misread under other locales.
-						functionArgs.Add(Math.Ceiling(double.Parse(exp3[0].ToString()))+"");
+						// The invariant culture reads and writes the number with a dot decimal
+						// separator under any locale.
+						functionArgs.Add(Math.Ceiling(double.Parse(exp3[0].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToString(System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else
 						throw new ConvertException("\nThe function CEILING is not supported in TimesTen 5.1.21\n");
