@@ -215,7 +215,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					{
 						// A literal of 0 yields an infinity from the division, which is then
 						// emitted as text.
-						functionArgs.Add(1/Math.Tan(double.Parse(exp3[0].ToString()))+"");
+						functionArgs.Add((1/Math.Tan(double.Parse(exp3[0].ToString(), System.Globalization.CultureInfo.InvariantCulture))).ToString(System.Globalization.CultureInfo.InvariantCulture));
 						functionName.setColumnName("");
 						// FunctionArguments is set only inside the constant branch, so an empty
 						// argument list leaves the arguments untouched.
