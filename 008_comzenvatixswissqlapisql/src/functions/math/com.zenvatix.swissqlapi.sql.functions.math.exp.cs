@@ -186,9 +186,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					{
 						functionName.setColumnName("");
 						OpenBracesForFunctionNameRequired = false;
-						// double.Parse follows the current culture, and a large exponent can
-						// produce an infinity that is emitted as text.
-						functionArgs.Add(Math.Exp(double.Parse(exp3[0].ToString()))+"");
+						// The number is read and written in the invariant culture, and a large
+						// exponent can produce an infinity that is emitted as text.
+						functionArgs.Add(Math.Exp(double.Parse(exp3[0].ToString(), System.Globalization.CultureInfo.InvariantCulture)).ToString(System.Globalization.CultureInfo.InvariantCulture));
 					}
 					else
 						throw new ConvertException("\nThe function EXP is not supported in TimesTen 5.1.21\n");
