@@ -478,7 +478,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					}
 					else if(tempFunArgList[1].ToString().ToUpper().Equals("'DAY'".ToUpper()))
 					{
-						FunctionName.setColumnName("CONVERT(DATETIME, CONVERT(VARCHAR, " + tempFunArgList[0].ToString()+", 121)) - datepart(dw," + tempFunArgList[0].ToString() + ") + 1");
+						FunctionName.setColumnName("CONVERT(DATETIME, CONVERT(VARCHAR, " + tempFunArgList[0].ToString()+", 112)) - datepart(dw," + tempFunArgList[0].ToString() + ") + 1");
 					}
 					// DATEADD(unit, DATEDIFF(unit, 0, d), 0) counts whole units since the zero
 					// date and adds them back, dropping everything below the unit.
