@@ -79,9 +79,40 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT CONCAT_WS('-', a, b) FROM t", 1, "SELECT(A||'-'||B)FROMT")]
         [InlineData("SELECT CONCAT_WS('-', a, b) FROM t", 4, "SELECT(A||'-'||B)FROMT")]
         [InlineData("SELECT CONCAT_WS('-', a, b) FROM t", 8, "SELECTCONCAT(A,'-',B)FROMT")]
+        [InlineData("SELECT MONTH('10:30 AM') FROM t", 1, "SELECTTO_NUMBER(TO_CHAR(TO_DATE('10:30AM','HH:MIAM'),'MM'))FROMT")]
+        [InlineData("SELECT MAX(a) OVER (PARTITION BY g) FROM t", 10, "SELECTMAX(A)OVER(PARTITIONBYG)FROMT")]
+        [InlineData("SELECT UNIX_TIMESTAMP() FROM t", 2, "SELECTDATEDIFF(SS,'1970-01-0100:00:00',GETUTCDATE())FROMT")]
+        [InlineData("SELECT TO_CHAR(d, 'DD.MM.YYYY'), TO_CHAR(d, 'YYYY-MM-DD') FROM t", 3, "SELECTCHAR(DATE(D),EUR),CHAR(DATE(D),ISO)FROMT")]
+        [InlineData("SELECT TO_CHAR(d, 'YYYY-MM-DD HH24:MI:SS') FROM t", 5, "SELECTDATE_FORMAT(D,'%Y-%M-%D%T')FROMT")]
+        [InlineData("SELECT FLOOR(-3.2) FROM t", 6, "SELECTCAST((CASEWHEN-3.2<TRUNC(-3.2)THENTRUNC(-3.2)-1ELSETRUNC(-3.2)END)ASINT)FROMT")]
+        [InlineData("SELECT LOG10(a), LOG(2, a) FROM t", 2, "SELECTLOG10(A),LOG(A,2)FROMT")]
+        [InlineData("SELECT LOG10(a), LOG(2, a) FROM t", 5, "SELECTLOG10(A),LOG(2,A)FROMT")]
+        [InlineData("SELECT LOG10(100) FROM t", 10, "SELECT2FROMT")]
+        [InlineData("SELECT RAND(5) FROM t", 4, "SELECTRANDOM()FROMT")]
+        [InlineData("SELECT TRUNC(-2.7), TRUNC(-12.345, 2) FROM t", 2, "SELECTROUND(-2.7,0,1),(ROUND(-12.345,0,1)+CAST(ROUND((-12.345-ROUND(-12.345,0,1))*POWER(10,2),0,1)/POWER(10,2)ASFLOAT))FROMT")]
+        [InlineData("SELECT TRUNC(-2.7) FROM t", 5, "SELECTTRUNCATE(-2.7,0)FROMT")]
+        [InlineData("SELECT TRUNC(d, 'MONTH') FROM t", 2, "SELECTCONVERT(DATETIME,CONVERT(VARCHAR,D,112))-DATEPART(DAY,D)+1FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
+        }
+
+        // TimesTen folds a literal at conversion time; under a decimal-comma culture the
+        // number is still read and written with a dot.
+        [Fact]
+        public void TimesTenFoldKeepsTheDecimalDot()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("SELECT0.397940008672038FROMT", Convert("SELECT LOG10(2.5) FROM t", 10));
+                Assert.Matches(@"^SELECT0\.\d+FROMT$", Convert("SELECT RAND() FROM t", 10));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         // The cast that POWER gets keeps its blank before AS, which Squash would hide.
