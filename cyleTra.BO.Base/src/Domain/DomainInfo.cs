@@ -195,7 +195,7 @@ namespace cyleTra.BO.Base.Domain {
         /// </summary>
         public DomainInfo GetDomainInfo() {
 
-            XmlOperations xnmxDoc = new XmlOperations();
+            XmlOperations vXmlOperations = new XmlOperations();
 
             mxDoc = new XmlDocument();
 
@@ -215,25 +215,25 @@ namespace cyleTra.BO.Base.Domain {
 
                 XmlNode _versionnode;
 
-                _titleelement = xnmxDoc.InsertTextNode(mxDoc, domainnode, "Solution", "");
+                _titleelement = vXmlOperations.InsertTextNode(mxDoc, domainnode, "Solution", "");
 
                 // Each child is inserted under domainnode and then appended to the new element; in
                 // System.Xml, AppendChild moves a node that already has a parent.
-                _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "Title", ""));
+                _titleelement.AppendChild(vXmlOperations.InsertTextNode(mxDoc, domainnode, "Title", ""));
 
-                _versionnode = _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "Version", ""));
+                _versionnode = _titleelement.AppendChild(vXmlOperations.InsertTextNode(mxDoc, domainnode, "Version", ""));
 
-                xnmxDoc.InsertTextNode(mxDoc, _versionnode, "Number", "1.0.0.0");
+                vXmlOperations.InsertTextNode(mxDoc, _versionnode, "Number", "1.0.0.0");
 
-                xnmxDoc.InsertTextNode(mxDoc, _versionnode, "Status", "Desenvolvimento");
+                vXmlOperations.InsertTextNode(mxDoc, _versionnode, "Status", "Desenvolvimento");
 
-                _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "DefaultNamespace", ""));
+                _titleelement.AppendChild(vXmlOperations.InsertTextNode(mxDoc, domainnode, "DefaultNamespace", ""));
 
-                _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "ClasseAcessoDados", ""));
+                _titleelement.AppendChild(vXmlOperations.InsertTextNode(mxDoc, domainnode, "ClasseAcessoDados", ""));
 
-                _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "ClasseBasica", ""));
+                _titleelement.AppendChild(vXmlOperations.InsertTextNode(mxDoc, domainnode, "ClasseBasica", ""));
 
-                _titleelement.AppendChild(xnmxDoc.InsertTextNode(mxDoc, domainnode, "ClasseApresentacaoLogica", ""));
+                _titleelement.AppendChild(vXmlOperations.InsertTextNode(mxDoc, domainnode, "ClasseApresentacaoLogica", ""));
 
                 mxDoc.Save(Files.GetDomainBaseDataFile());
 
