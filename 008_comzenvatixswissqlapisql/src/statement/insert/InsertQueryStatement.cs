@@ -14,7 +14,6 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 {
 	using System.Linq;
 	using SelectStatement = com.zenvatix.swissqlapi.sql.statement.select.SelectStatement;
-	using SwisSQLException = com.zenvatix.swissqlapi.sql.exception.ConvertException;
 	using SwisSQLOptions = com.zenvatix.swissqlapi.config.SwisSQLOptions;
 	using TableClause = com.zenvatix.swissqlapi.sql.statement.update.TableClause;
 
@@ -586,7 +585,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert
 			}
 			// A sub query is not converted for MySQL; the conversion fails with ConvertException.
 			if (subQuery != null)
-				throw new SwisSQLException();
+				throw new ConvertException();
 			if (selectQueryStatement != null)
 				selectQueryStatement = selectQueryStatement.toMySQLSelect();
 			return ToString();

@@ -1,7 +1,7 @@
 namespace com.zenvatix.swissqlapi.sql.statement.select
 {
 	using System.Collections;
-	using ConvertedException = com.zenvatix.swissqlapi.sql.exception.ConvertException;
+	using ConvertException = com.zenvatix.swissqlapi.sql.exception.ConvertException;
 	using FunctionCalls = com.zenvatix.swissqlapi.sql.functions.FunctionCalls;
 	using StringFunctions = com.zenvatix.swissqlapi.util.misc.StringFunctions;
 	using MetadataInfoUtil = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil;
@@ -746,9 +746,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				// count of -1.
 				string rownumValue = "0";
 				if (to_sqs.SelectStatement.SelectRowSpecifier != null)
-					throw new ConvertedException();
+					throw new ConvertException();
 				if (rownumClause.RownumValue is SelectQueryStatement)
-					throw new ConvertedException("Conversion failure.. Subquery can't be converted");
+					throw new ConvertException("Conversion failure.. Subquery can't be converted");
 				if (rownumClause.RownumValue is SelectColumn)
 				{
 					SelectColumn selectColumn = (SelectColumn) rownumClause.RownumValue;
@@ -756,7 +756,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					for (int k = 0; k < columnExpr.Count; k++)
 					{
 						if (columnExpr[k] is FunctionCalls)
-							throw new ConvertedException("Conversion failure.. Function calls can't be converted");
+							throw new ConvertException("Conversion failure.. Function calls can't be converted");
 						if (columnExpr[k] is TableColumn)
 						{
                             // With "<" the limit is one less, so a column limit gets " - 1" added
@@ -769,7 +769,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						else if (columnExpr[k] is string && columnExpr.Count == 1)
 							rownumValue = (string) columnExpr[k];
 						else
-							throw new ConvertedException("Conversion failure.. Expression can't be converted");
+							throw new ConvertException("Conversion failure.. Expression can't be converted");
 					}
 				}
 
@@ -984,9 +984,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                 string rownumValue = "0";
                 // A TOP, which Sybase holds as SybaseTopRowCount, and a ROWNUM don't go together.
                 if (to_sqs.SelectStatement.SelectRowSpecifier != null || to_sqs.SybaseTopRowCount > 0)
-                    throw new ConvertedException();
+                    throw new ConvertException();
                 if (rownumClause.RownumValue is SelectQueryStatement)
-                    throw new ConvertedException("Conversion failure.. Subquery can't be converted");
+                    throw new ConvertException("Conversion failure.. Subquery can't be converted");
                 if (rownumClause.RownumValue is SelectColumn)
                 {
                     SelectColumn selectColumn = (SelectColumn)rownumClause.RownumValue;
@@ -994,14 +994,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                     for (int k = 0; k < columnExpr.Count; k++)
                     {
                         if (columnExpr[k] is FunctionCalls)
-                            throw new ConvertedException("Conversion failure.. Function calls can't be converted");
+                            throw new ConvertException("Conversion failure.. Function calls can't be converted");
                         // Sybase accepts only a literal row count, so a column reference throws.
                         if (columnExpr[k] is TableColumn)
-                            throw new ConvertedException("Conversion failure.. Identifier can't be converted");
+                            throw new ConvertException("Conversion failure.. Identifier can't be converted");
                         else if (columnExpr[k] is string && columnExpr.Count == 1)
                             rownumValue = (string)columnExpr[k];
                         else
-                            throw new ConvertedException("Conversion failure.. Expression can't be converted");
+                            throw new ConvertException("Conversion failure.. Expression can't be converted");
                     }
                 }
 
@@ -1218,9 +1218,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			{
 				string rownumValue = "0";
 				if (to_sqs.SelectStatement.SelectRowSpecifier != null)
-					throw new ConvertedException();
+					throw new ConvertException();
 				if (rownumClause.RownumValue is SelectQueryStatement)
-					throw new ConvertedException("Conversion failure.. Subquery can't be converted");
+					throw new ConvertException("Conversion failure.. Subquery can't be converted");
 				if (rownumClause.RownumValue is SelectColumn)
 				{
 					SelectColumn selectColumn = (SelectColumn) rownumClause.RownumValue;
@@ -1228,13 +1228,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					for (int k = 0; k < columnExpr.Count; k++)
 					{
 						if (columnExpr[k] is FunctionCalls)
-							throw new ConvertedException("Conversion failure.. Function calls can't be converted");
+							throw new ConvertException("Conversion failure.. Function calls can't be converted");
 						if (columnExpr[k] is TableColumn)
-							throw new ConvertedException("Conversion failure.. Identifier can't be converted");
+							throw new ConvertException("Conversion failure.. Identifier can't be converted");
 						else if (columnExpr[k] is string && columnExpr.Count == 1)
 							rownumValue = (string) columnExpr[k];
 						else
-							throw new ConvertedException("Conversion failure.. Expression can't be converted");
+							throw new ConvertException("Conversion failure.. Expression can't be converted");
 					}
 				}
 				to_sqs.SelectStatement.InformixRowSpecifier = "FIRST";
@@ -1443,9 +1443,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			{
 				string rownumValue = "0";
 				if (to_sqs.SelectStatement.SelectRowSpecifier != null)
-					throw new ConvertedException();
+					throw new ConvertException();
 				if (rownumClause.RownumValue is SelectQueryStatement)
-					throw new ConvertedException("Conversion failure.. Subquery can't be converted");
+					throw new ConvertException("Conversion failure.. Subquery can't be converted");
 				if (rownumClause.RownumValue is SelectColumn)
 				{
 					SelectColumn selectColumn = (SelectColumn) rownumClause.RownumValue;
@@ -1453,7 +1453,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					for (int k = 0; k < columnExpr.Count; k++)
 					{
 						if (columnExpr[k] is FunctionCalls)
-							throw new ConvertedException("Conversion failure.. Function calls can't be converted");
+							throw new ConvertException("Conversion failure.. Function calls can't be converted");
 						if (columnExpr[k] is TableColumn)
                             if (rownumClause.Operator.Equals("<=") || rownumClause.Operator.Equals("="))
                                 to_sqs.SelectStatement.SelectRowCountVariable = ((TableColumn)columnExpr[k]).ToString();
@@ -1462,7 +1462,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						else if (columnExpr[k] is string && columnExpr.Count == 1)
 							rownumValue = (string) columnExpr[k];
 						else
-							throw new ConvertedException("Conversion failure.. Expression can't be converted");
+							throw new ConvertException("Conversion failure.. Expression can't be converted");
 					}
 				}
 				to_sqs.SelectStatement.SelectRowSpecifier = "FIRST";
@@ -3779,7 +3779,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             string rownumValue = "0";
             // DB2 FETCH FIRST takes only a literal or a column as the count.
             if (rownumClause.RownumValue is SelectQueryStatement)
-                throw new ConvertedException("Conversion failure.. Subquery can't be converted");
+                throw new ConvertException("Conversion failure.. Subquery can't be converted");
 			if (rownumClause.RownumValue is SelectColumn)
 			{
 				SelectColumn selectColumn = (SelectColumn) rownumClause.RownumValue;
@@ -3787,7 +3787,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				for (int k = 0; k < columnExpr.Count; k++)
 				{
 					if (columnExpr[k] is FunctionCalls)
-						throw new ConvertedException("Conversion failure.. Function calls can't be converted");
+						throw new ConvertException("Conversion failure.. Function calls can't be converted");
 					if (columnExpr[k] is TableColumn)
                         if (rownumClause.Operator.Equals("<=") || rownumClause.Operator.Equals("="))
                             fc.FetchCountVariable = ((TableColumn)columnExpr[k]).ToString();
@@ -3796,7 +3796,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					else if (columnExpr[k] is string && columnExpr.Count == 1)
 						rownumValue = (string) columnExpr[k];
 					else
-						throw new ConvertedException("Conversion failure.. Expression can't be converted");
+						throw new ConvertException("Conversion failure.. Expression can't be converted");
 				}
 			}
 
@@ -3808,7 +3808,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				fc.setFetchCount((System.Int32.Parse(rownumValue) - 1) + "");
 			// A second limit throws rather than replacing the first FETCH.
 			if (to_sqs.FetchClause != null)
-				throw new ConvertedException();
+				throw new ConvertException();
 			
 			to_sqs.FetchClause = fc;
 			SelectStatement tmpss = to_sqs.SelectStatement;
@@ -3869,7 +3869,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			LimitClause newLc = new LimitClause();
 			string rownumValue = new System.Text.StringBuilder("0").ToString();
 			if (rownumClause.RownumValue is SelectQueryStatement)
-				throw new ConvertedException(" SubQuery are not allowed in Limit clause");
+				throw new ConvertException(" SubQuery are not allowed in Limit clause");
 			if (rownumClause.RownumValue is SelectColumn)
 			{
 				SelectColumn selectColumn = (SelectColumn) rownumClause.RownumValue;
@@ -3877,13 +3877,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				for (int k = 0; k < columnExpr.Count; k++)
 				{
                     if (columnExpr[k] is FunctionCalls)
-                        throw new ConvertedException(" Function calls are not allowed in Limit clause");
+                        throw new ConvertException(" Function calls are not allowed in Limit clause");
                     if (columnExpr[k] is TableColumn)
-                        throw new ConvertedException(" Identifier is not allowed in Limit clause");
+                        throw new ConvertException(" Identifier is not allowed in Limit clause");
 				    if (columnExpr[k] is string && columnExpr.Count == 1)
 						rownumValue = (string) columnExpr[k];
 					else
-						throw new ConvertedException(" Expression are not allowed in Limit clause");
+						throw new ConvertException(" Expression are not allowed in Limit clause");
 				}
 			}
 			
@@ -3895,7 +3895,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			else
 				newLc.LimitValue = (System.Int32.Parse(rownumValue) - 1) + "";
 			if (to_sqs.LimitClause != null)
-				throw new ConvertedException();
+				throw new ConvertException();
 			
 			to_sqs.LimitClause = newLc;
 			to_sqs.FetchClause = null;
@@ -4074,7 +4074,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					outerTables = new System.Text.StringBuilder().ToString();
 					outerTables = "The given query involves theta join to INFORMIX join.\n" + 
 						"It needs metadata for conversion";
-					throw new ConvertedException(outerTables);
+					throw new ConvertException(outerTables);
 				}
 				groupWhereItems(originalwhereItemList, joinExpression, to_sqs, from_sqs, database);
 				bool canSetFrom = false;
