@@ -899,7 +899,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
                         ToDateSymbolValue = value;
                     else
                     {
-                        object obArg0 = (object)alist[0];
+                        object obArg0 = alist[0];
                         // A column that is not a literal gets "+ (fraction * n)" added to its
                         // expression. Example: for hours this adds "+ (1/24 * n)".
                         if (obArg0 is SelectColumn)

@@ -1294,32 +1294,32 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 					}
 					// Converts the day component of the interval to milliseconds: 24*60*60*1000 =
 					// 86400000.
-					millisecondArguments.Add((System.Object) ")) * 86400000 +");
+					millisecondArguments.Add(")) * 86400000 +");
 					millisecondArguments.Add("EXTRACT(HOUR FROM(");
 					// Indexes 1 and 3 point back at the second-date and first-date expressions
 					// added above. Index 0 is "EXTRACT(DAY FROM(", 1 is date2, 2 is "-" and 3 is
 					// date1. This holds only if both SelectColumn branches added exactly one
 					// element each; a missing branch shifts these indexes.
-					millisecondArguments.Add((System.Object) millisecondArguments[1]);
-					millisecondArguments.Add((System.Object) "-");
+					millisecondArguments.Add(millisecondArguments[1]);
+					millisecondArguments.Add("-");
 					// Reuses the first-date expression at index 3, so each EXTRACT subtracts date1
 					// from date2 in the same order as the DAY term.
-					millisecondArguments.Add((System.Object) millisecondArguments[3]);
+					millisecondArguments.Add(millisecondArguments[3]);
 					// 60*60*1000 = 3600000 milliseconds per hour.
-					millisecondArguments.Add((System.Object) ")) * 3600000 +");
+					millisecondArguments.Add(")) * 3600000 +");
 					millisecondArguments.Add("EXTRACT(MINUTE FROM(");
-					millisecondArguments.Add((System.Object) millisecondArguments[1]);
-					millisecondArguments.Add((System.Object) "-");
-					millisecondArguments.Add((System.Object) millisecondArguments[3]);
+					millisecondArguments.Add(millisecondArguments[1]);
+					millisecondArguments.Add("-");
+					millisecondArguments.Add(millisecondArguments[3]);
 					// 60*1000 = 60000 milliseconds per minute.
-					millisecondArguments.Add((System.Object) ")) * 60000 +");
+					millisecondArguments.Add(")) * 60000 +");
 					millisecondArguments.Add("EXTRACT(SECOND FROM(");
-					millisecondArguments.Add((System.Object) millisecondArguments[1]);
-					millisecondArguments.Add((System.Object) "-");
-					millisecondArguments.Add((System.Object) millisecondArguments[3]);
+					millisecondArguments.Add(millisecondArguments[1]);
+					millisecondArguments.Add("-");
+					millisecondArguments.Add(millisecondArguments[3]);
 					// The SECOND field can carry a fraction, so multiplying by 1000 keeps the
 					// millisecond part. For example, 12.345 seconds gives 12345.
-					millisecondArguments.Add((System.Object) ")) * 1000");
+					millisecondArguments.Add(")) * 1000");
 					SelectColumn sc1 = new SelectColumn();
 					sc1.ColumnExpression = millisecondArguments;
 					System.Collections.ArrayList newFunctionArguments1 = new System.Collections.ArrayList(10);
@@ -1443,7 +1443,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 						fc1.FunctionArguments = funcArgs1;
 						funcArgs.Add(fc1);
 						
-						funcArgs.Add((System.Object) " - ");
+						funcArgs.Add(" - ");
 						
 						TableColumn tc2 = new TableColumn();
 						tc2.setColumnName("MONTH");
@@ -1488,7 +1488,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 						fc1.FunctionArguments = funcArgs1;
 						funcArgs.Add(fc1);
 						
-						funcArgs.Add((System.Object) " - ");
+						funcArgs.Add(" - ");
 						
 						TableColumn tc2 = new TableColumn();
 						tc2.setColumnName("DAYS");
@@ -1531,7 +1531,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 						fc1.FunctionArguments = funcArgs1;
 						funcArgs.Add(fc1);
 						
-						funcArgs.Add((System.Object) " - ");
+						funcArgs.Add(" - ");
 						
 						TableColumn tc2 = new TableColumn();
 						tc2.setColumnName("WEEK");
@@ -1617,7 +1617,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 				fc1.FunctionArguments = funcArgs1;
 				funcArgs.Add(fc1);
 				
-				funcArgs.Add((System.Object) " - ");
+				funcArgs.Add(" - ");
 				
 				TableColumn tc2 = new TableColumn();
 				tc2.setColumnName(fnName);

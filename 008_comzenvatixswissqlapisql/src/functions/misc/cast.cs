@@ -259,7 +259,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 						{
 							if(dt is NumericClass || dt is BinClass)
 							{	
-								Object towork = (Object)al[0];
+								Object towork = al[0];
 								FunctionCalls trim_function = new FunctionCalls();
 								TableColumn trim_funcname = new TableColumn();
 								trim_funcname.setColumnName("TRIM");

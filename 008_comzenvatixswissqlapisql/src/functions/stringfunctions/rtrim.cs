@@ -91,13 +91,13 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 					ArrayList lFunctionArg = new ArrayList(10);
 					// The inner call receives only the first argument. The second argument stays
 					// at the end of the outer list as the SUBSTRING length.
-					lFunctionArg.Add((object)functionArguments[0]);
+					lFunctionArg.Add(functionArguments[0]);
 
 					lFunctionCalls.FunctionName = ltableCol;
 					lFunctionCalls.FunctionArguments = lFunctionArg;
 
 					ArrayList lSelColExpArr = new ArrayList(10);
-					lSelColExpArr.Add((object)lFunctionCalls);
+					lSelColExpArr.Add(lFunctionCalls);
 
 					SelectColumn lSelCol = new SelectColumn();
 					lSelCol.ColumnExpression = lSelColExpArr;
@@ -105,7 +105,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 					// Slot 0 must be replaced before inserting at 1. Otherwise the start position
 					// would land ahead of the wrapped column. Example: RTRIM(name, 5) becomes
 					// SUBSTRING(RTRIM(name), 1, 5).
-					tempFunArgs[0] = (object) lSelCol;
+					tempFunArgs[0] = lSelCol;
 					tempFunArgs.Insert( 1 , "1" );
 				}
 			}
@@ -143,19 +143,19 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				ltableCol.setColumnName("RTRIM");
 
 				ArrayList lFunctionArg = new ArrayList(10);
-				lFunctionArg.Add((object)functionArguments[0]);
+				lFunctionArg.Add(functionArguments[0]);
 
 				lFunctionCalls.FunctionName = ltableCol;
 				lFunctionCalls.FunctionArguments = lFunctionArg;
 
 				ArrayList lSelColExpArr = new ArrayList(10);
-				lSelColExpArr.Add((object)lFunctionCalls);
+				lSelColExpArr.Add(lFunctionCalls);
 
 				SelectColumn lSelCol = new SelectColumn();
 				lSelCol.ColumnExpression = lSelColExpArr;
 				
 				// Replace first, then insert, giving SUBSTRING(RTRIM(x), 1, second).
-				tempFunArgs[0] = (object) lSelCol;
+				tempFunArgs[0] = lSelCol;
 				tempFunArgs.Insert( 1 , "1" );
 			}
 		}

@@ -92,9 +92,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				else
 				{
 					// Turns SUBSTRING(x FROM a FOR b) into comma-separated arguments for SUBSTR.
-					if ((System.Object) FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
+					if (FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
 						FromInTrim = ",";
-					if ((System.Object) ForLength != null && ForLength.ToUpper().Equals("FOR".ToUpper()))
+					if (ForLength != null && ForLength.ToUpper().Equals("FOR".ToUpper()))
 						ForLength = ",";
 				}
 			}
@@ -175,14 +175,14 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				// A single argument means the FROM/FOR form. The keywords become commas.
 				if (functionArguments.Count == 1)
 				{
-					if ((System.Object) FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
+					if (FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
 						FromInTrim = ",";
-					if ((System.Object) ForLength != null)
+					if (ForLength != null)
 					{
 						if (ForLength.ToUpper().Equals("FOR".ToUpper()))
 							ForLength = ",";
 					}
-					else if ((System.Object) trailingString != null)
+					else if (trailingString != null)
 					{
 						FunctionCalls len = new FunctionCalls();
 						TableColumn dummy = new TableColumn();
@@ -270,14 +270,14 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			{
 				if (functionArguments.Count == 1)
 				{
-					if ((System.Object) FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
+					if (FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
 						FromInTrim = ",";
-					if ((System.Object) ForLength != null)
+					if (ForLength != null)
 					{
 						if (ForLength.ToUpper().Equals("FOR".ToUpper()))
 							ForLength = ",";
 					}
-					else if ((System.Object) trailingString != null)
+					else if (trailingString != null)
 					{
 						FunctionCalls len = new FunctionCalls();
 						TableColumn dummy = new TableColumn();
@@ -425,9 +425,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				else
 				{
 					// The FROM/FOR keywords become commas for SUBSTR.
-					if ((System.Object) FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
+					if (FromInTrim != null && FromInTrim.ToUpper().Equals("FROM".ToUpper()))
 						FromInTrim = ",";
-					if ((System.Object) ForLength != null && ForLength.ToUpper().Equals("FOR".ToUpper()))
+					if (ForLength != null && ForLength.ToUpper().Equals("FOR".ToUpper()))
 						ForLength = ",";
 				}
 			}

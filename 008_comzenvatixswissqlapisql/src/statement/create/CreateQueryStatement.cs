@@ -1647,7 +1647,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				// A global temporary table becomes a SQL Server global temp table through the ##
 				// prefix. For example, T1 becomes ##T1. Temp is then cleared at 1578, so no
 				// keyword is printed.
-				if ((object)createObject.Temp != null && createObject.Temp.ToUpper().Equals(("GLOBAL TEMPORARY").ToUpper()))
+				if (createObject.Temp != null && createObject.Temp.ToUpper().Equals(("GLOBAL TEMPORARY").ToUpper()))
 					tName = "##" + tName;
 				
 				tableObj.Owner = owner;
@@ -3281,7 +3281,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			if (createObject.Temp != null)
 				throw new ConvertException("\n\n" + "Session specific Temporary Tables are not supported in TimesTen 5.1.21" + "\n");
 			//Throw ConvertException if tableOrView is CREATE VIEW
-			if (createObject.TableOrView != null && createObject.TableOrView.ToUpper().Equals(("view").ToUpper()) && (object)createObject.materialized == null)
+			if (createObject.TableOrView != null && createObject.TableOrView.ToUpper().Equals(("view").ToUpper()) && createObject.materialized == null)
 				throw new ConvertException("\n\n" + "CREATE VIEW is not supported in TimesTen 5.1.21" + "\n");
 			if (createObject.OnCondition != null)
 				//setting unwanted variable options to null

@@ -310,7 +310,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 							}
 							tempArrayList.Add(columnNamees);
 						}
-						else if ((System.Object) usingIndex != null && tempConstraintName != null && tempConstraintName.ToUpper().IndexOf("UNIQUE") == - 1)
+						else if (usingIndex != null && tempConstraintName != null && tempConstraintName.ToUpper().IndexOf("UNIQUE") == - 1)
 						{
 							UsingIndex = null;
 							ClosedBrace = null;
@@ -329,7 +329,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				}
 				// The index option is used only to choose the CLUSTERED form above and is never
 				// printed for this target.
-				if ((System.Object) usingIndex != null)
+				if (usingIndex != null)
 				{
 					UsingIndex = null;
 				}
@@ -803,13 +803,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						}
 					}
 					// The sort clause is looked up using the name after context substitution.
-					if ((System.Object) constrColSortClause != null && constrColSortClause[columnName] != null)
+					if (constrColSortClause != null && constrColSortClause[columnName] != null)
 						constraintTypeBuff.Append(" " + ((System.String) constrColSortClause[columnName]).ToUpper());
 				}
 			}
 			if (closedBrace != null)
 				constraintTypeBuff.Append(closedBrace + " ");
-			if ((System.Object) with != null)
+			if (with != null)
 				constraintTypeBuff.Append(with.ToUpper() + " ");
 			if (diskAttr != null && diskAttr.Count > 0)
 			{

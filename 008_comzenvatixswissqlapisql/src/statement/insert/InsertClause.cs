@@ -215,11 +215,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
             if ((valuesList != null) && (valuesList.Count > 3)) {
                 for (int i = 0; i < valuesList.Count; i++) {
                     if (valuesList[i].ToString().Trim().ToLower().Equals("default")) {
-                        positionsList.Add((System.Object)i);
+                        positionsList.Add(i);
                         if (i != (valuesList.Count - 2)) {
-                            positionsList.Add((object)(i + 1));
+                            positionsList.Add(i + 1);
                         } else {
-                            positionsList.Add((object)(i - 1));
+                            positionsList.Add(i - 1);
                         }
                     }
                 }
@@ -244,7 +244,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                 if (columnList != null) {
                                     dateColNameList.Add(currCol.ToLower());
                                 } else {
-                                    datePositionsList.Add((object)(i + 1));
+                                    datePositionsList.Add(i + 1);
                                 }
                             }
                         }
@@ -302,7 +302,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                         }
                                         fc.FunctionName = tableColumn;
                                         fc.FunctionArguments = paramValuesArrList;
-                                        ((SelectColumn)selCol).ColumnExpression[0] = (System.Object)fc;
+                                        ((SelectColumn)selCol).ColumnExpression[0] = fc;
                                     }
                                 }
                             }
@@ -398,7 +398,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                             // above. A name that was changed by that step will no longer match the
                             // lower-cased metadata name.
                             if (dateColNameList.Contains(str.ToLower())) {
-                                datePosList.Add((object)pos);
+                                datePosList.Add(pos);
                             }
                         }
                     }
@@ -407,7 +407,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                 SelectQueryStatement query = q.SubQuery;
                 ArrayList subQueryColList = query.SelectStatement.getSelectItemList();
                 for (int i = 0; i < subQueryColList.Count; i++) {
-                    if (datePosList.Contains((System.Object)(i + 1))) {
+                    if (datePosList.Contains(i + 1)) {
                         object selCol = subQueryColList[i];
                         if (selCol is SelectColumn) {
                             string str = selCol.ToString();
@@ -433,7 +433,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                     }
                                     fc.FunctionName = tableColumn;
                                     fc.FunctionArguments = paramValuesArrList;
-                                    ((SelectColumn)selCol).ColumnExpression[0] = (System.Object)fc;
+                                    ((SelectColumn)selCol).ColumnExpression[0] = fc;
                                 }
                             }
                         }
@@ -749,7 +749,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                                 str = str.Substring(0, str.Length - 1) + " 00:00:00'";
                                             else
                                                 str = "'1900-01-01 " + str.Substring(1);
-                                            ((SelectColumn)selCol).ColumnExpression[0] = (System.Object)str;
+                                            ((SelectColumn)selCol).ColumnExpression[0] = str;
                                         }
                                         //If Date or Time then assigning null to dateFormat
                                         dateFormat = null;
@@ -758,7 +758,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                 if (dateFormat != null) {
                                     //If input Datatype is 8,6 digit numeric 
                                     if (dateFormat.StartsWith("'1900"))
-                                        ((SelectColumn)selCol).ColumnExpression[0] = (System.Object)dateFormat;
+                                        ((SelectColumn)selCol).ColumnExpression[0] = dateFormat;
                                     //If input Datatype is 8 or 6 digit numeric
                                     else if (dateFormat.Equals(str)) {
                                         //Removing single quotes from the Numeric value
@@ -798,7 +798,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                         } else
                                             str = str + " " + date;
                                         //Adding single quotes to the date value
-                                        ((SelectColumn)selCol).ColumnExpression[0] = (System.Object)("'" + str + "'");
+                                        ((SelectColumn)selCol).ColumnExpression[0] = "'" + str + "'";
                                     }
                                     //For other Date values
                                     else {
@@ -812,7 +812,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                         paramValuesArrList.Add(dateFormat);
                                         fc.FunctionName = tableColumn;
                                         fc.FunctionArguments = paramValuesArrList;
-                                        ((SelectColumn)selCol).ColumnExpression[0] = (System.Object)fc;
+                                        ((SelectColumn)selCol).ColumnExpression[0] = fc;
                                     }
                                 }
                             }

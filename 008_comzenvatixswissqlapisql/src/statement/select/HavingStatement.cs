@@ -581,7 +581,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							{
 								for (int j = 0; j < fnArgs.Count; j++)
 								{
-									System.Object argument = (System.Object) fnArgs[j];
+									System.Object argument = fnArgs[j];
 									// Only SelectColumn arguments are searched. Other argument
 									// types are left as they are.
 									if (argument is SelectColumn)

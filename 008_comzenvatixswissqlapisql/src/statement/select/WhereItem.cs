@@ -453,7 +453,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						item_to_add.Operator = "=";
 					else
 						item_to_add.Operator = "!=";
-					whereItemList.Add((System.Object) item_to_add);
+					whereItemList.Add(item_to_add);
 				}
 				return whereItemList;
 			}
@@ -535,7 +535,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					// Operator2 the items have no Operator, and a null Operator2 throws here.
 					if (operator2.ToUpper().Equals("ALL".ToUpper()) || operator2.ToUpper().Equals("ANY".ToUpper()) || operator2.ToUpper().Equals("SOME".ToUpper()))
 						item_to_add.Operator = Operator;
-					whereItemList.Add((System.Object) item_to_add);
+					whereItemList.Add(item_to_add);
 				}
 				return whereItemList;
 			}

@@ -48,7 +48,7 @@ namespace com.zenvatix.swissqlapi.util.database
                             for (int p = 0; p < tblLst.Count; p++)
                             {
 
-                                Object tblCls = (Object)tblLst[p];
+                                Object tblCls = tblLst[p];
                                 if (tblCls is TableClause)
                                 {
                                     TableClause tblClse = (TableClause)tblCls;
@@ -218,7 +218,7 @@ namespace com.zenvatix.swissqlapi.util.database
                         {
                             for (int p = 0; p < tblLst.Count; p++)
                             {
-                                Object tblCls = (Object)tblLst[p];
+                                Object tblCls = tblLst[p];
                                 if (tblCls is TableClause)
                                 {
                                     TableClause tblClse = (TableClause)tblCls;
@@ -282,7 +282,7 @@ namespace com.zenvatix.swissqlapi.util.database
                             for (int p = 0; p < tblLst.Count; p++)
                             {
 
-                                Object tblCls = (Object)tblLst[p];
+                                Object tblCls = tblLst[p];
                                 if (tblCls is TableClause)
                                 {
                                     TableClause tblClse = (TableClause)tblCls;
@@ -301,7 +301,7 @@ namespace com.zenvatix.swissqlapi.util.database
                         {
                             for (int p = 0; p < fromList.Count; p++)
                             {
-                                Object fromCls = (Object)fromList[p];
+                                Object fromCls = fromList[p];
                                 if (fromCls is FromTable)
                                 {
                                     FromTable fromTbl = (FromTable)fromCls;
