@@ -4,6 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 	using System.Collections;
 	using com.zenvatix.swissqlapi.sql.statement.create;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// The ADD part of ALTER TABLE: ADD [COLUMN] column definitions or table constraints (as
@@ -348,24 +349,24 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		/// </summary>
 		internal virtual AddClause convert(int target, string tableName)
 		{
-			bool parens = target == 1 || target == 6;
-			bool repeat = !parens && target != 2 && target != 7;
+			bool parens = target == ISQLTranslator.ORACLE || target == ISQLTranslator.INFORMIX;
+			bool repeat = !parens && target != ISQLTranslator.MSSQLSERVER && target != ISQLTranslator.SYBASE;
 			bool columnKeyword = repeat && target != 5;
 			// WITH CHECK / NOCHECK belongs to SQL Server.
-			if (target != 2 && target != 7)
+			if (target != ISQLTranslator.MSSQLSERVER && target != ISQLTranslator.SYBASE)
 			{
 				with = null;
 				checkOrNoCheck = null;
 			}
 			// FIRST / AFTER / BEFORE place a column in MySQL and Informix only.
-			if (target != 5 && target != 6)
+			if (target != 5 && target != ISQLTranslator.INFORMIX)
 			{
 				first = null;
 				after = null;
 				before = null;
 				beforeOrAfterColumnName = null;
 			}
-			if (target != 1)
+			if (target != ISQLTranslator.ORACLE)
 			{
 				diskAttributes = null;
 				physicalCharacteristics = null;
@@ -405,7 +406,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		/// </summary>
 		private bool setDefault(CreateColumn createColumn, int target)
 		{
-			if (createColumn == null || createColumn.ColumnName != null || createColumn.ConstraintClause == null || (target != 1 && target != 3 && target != 4 && target != 5 && target != 8))
+			if (createColumn == null || createColumn.ColumnName != null || createColumn.ConstraintClause == null || (target != ISQLTranslator.ORACLE && target != ISQLTranslator.DB2 && target != ISQLTranslator.POSTGRESQL && target != 5 && target != ISQLTranslator.ANSI))
 				return false;
 			foreach (object item in createColumn.ConstraintClause)
 			{
@@ -415,8 +416,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 					continue;
 				createColumn.ColumnName = DropStatement.convertName(value.ColumnName, target);
 				constraint.Constraint = null;
-				value.ConstraintName = target == 1 ? "DEFAULT" : "SET DEFAULT";
-				add = target == 1 ? "MODIFY" : "ALTER";
+				value.ConstraintName = target == ISQLTranslator.ORACLE ? "DEFAULT" : "SET DEFAULT";
+				add = target == ISQLTranslator.ORACLE ? "MODIFY" : "ALTER";
 				return true;
 			}
 			return false;
@@ -427,15 +428,15 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		{
 			switch (target)
 			{
-				case 1: createColumn.toOracleString(); break;
-				case 2: createColumn.toMSSQLServerString(); break;
-				case 3: createColumn.toDB2String(); break;
-				case 4: createColumn.toPostgreSQLString(); break;
+				case ISQLTranslator.ORACLE: createColumn.toOracleString(); break;
+				case ISQLTranslator.MSSQLSERVER: createColumn.toMSSQLServerString(); break;
+				case ISQLTranslator.DB2: createColumn.toDB2String(); break;
+				case ISQLTranslator.POSTGRESQL: createColumn.toPostgreSQLString(); break;
 				case 5: createColumn.toMySQLString(); break;
-				case 6: createColumn.toInformixString(); break;
-				case 7: createColumn.toSybaseString(); break;
-				case 8: createColumn.toANSIString(); break;
-				case 10: createColumn.toTimesTenString(); break;
+				case ISQLTranslator.INFORMIX: createColumn.toInformixString(); break;
+				case ISQLTranslator.SYBASE: createColumn.toSybaseString(); break;
+				case ISQLTranslator.ANSI: createColumn.toANSIString(); break;
+				case ISQLTranslator.TIMESTEN: createColumn.toTimesTenString(); break;
 			}
 		}
 

@@ -5,6 +5,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 	using com.zenvatix.swissqlapi.sql.statement;
 	using com.zenvatix.swissqlapi.sql.statement.update;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// ALTER [IGNORE] TABLE|VIEW name action [, action]... (AlterTable), or ALTER SESSION SET
@@ -207,14 +208,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			// IGNORE is MySQL's.
 			if (target != 5)
 				ignore = null;
-			string plainName = tableName == null ? null : DropStatement.convertName(tableName.TableName, 8);
+			string plainName = tableName == null ? null : DropStatement.convertName(tableName.TableName, ISQLTranslator.ANSI);
 			DropStatement.convertTableObject(tableName, target);
 			if (alterStatementVector == null)
 				return ToString();
 			for (int i = 0; i < alterStatementVector.Count; i++)
 				if (alterStatementVector[i] is AlterTable)
 					((AlterTable) alterStatementVector[i]).convert(target, plainName);
-			if (target == 2 && tableName != null)
+			if (target == ISQLTranslator.MSSQLSERVER && tableName != null)
 			{
 				// SQL Server renames with sp_rename instead of ALTER TABLE.
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
@@ -236,7 +237,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			}
 			// MySQL and PostgreSQL take a list of actions; the others one kind of action at a
 			// time, so each action gets its own statement.
-			if (target == 5 || target == 4 || alterStatementVector.Count < 2)
+			if (target == 5 || target == ISQLTranslator.POSTGRESQL || alterStatementVector.Count < 2)
 				return ToString();
 			return splitActions();
 		}
@@ -260,27 +261,27 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 
 		public virtual string toOracleString()
 		{
-			return convert(1);
+			return convert(ISQLTranslator.ORACLE);
 		}
 
 		public virtual string toMSSQLServerString()
 		{
-			return convert(2);
+			return convert(ISQLTranslator.MSSQLSERVER);
 		}
 
 		public virtual string toSybaseString()
 		{
-			return convert(7);
+			return convert(ISQLTranslator.SYBASE);
 		}
 
 		public virtual string toDB2String()
 		{
-			return convert(3);
+			return convert(ISQLTranslator.DB2);
 		}
 
 		public virtual string toPostgreSQLString()
 		{
-			return convert(4);
+			return convert(ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual string toMySQLString()
@@ -290,17 +291,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 
 		public virtual string toANSIString()
 		{
-			return convert(8);
+			return convert(ISQLTranslator.ANSI);
 		}
 
 		public virtual string toInformixString()
 		{
-			return convert(6);
+			return convert(ISQLTranslator.INFORMIX);
 		}
 
 		public virtual string toTimesTenString()
 		{
-			return convert(10);
+			return convert(ISQLTranslator.TIMESTEN);
 		}
 
 		public virtual string removeIndent(string formattedSqlString)

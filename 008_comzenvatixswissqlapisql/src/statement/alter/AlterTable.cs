@@ -4,6 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 	using System.Collections;
 	using com.zenvatix.swissqlapi.sql.statement.create;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// One action of ALTER TABLE: ADD, DROP, MODIFY, ALTER COLUMN, RENAME, CHANGE COLUMN, CHECK /
@@ -547,13 +548,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			{
 				switch (target)
 				{
-					case 1: modifyClause = modifyClause.toOracle(); break;
-					case 2: modifyClause = modifyClause.toMSSQLServer(); break;
-					case 3: modifyClause = modifyClause.toDB2(); break;
-					case 4: modifyClause = modifyClause.toPostgreSQL(); break;
+					case ISQLTranslator.ORACLE: modifyClause = modifyClause.toOracle(); break;
+					case ISQLTranslator.MSSQLSERVER: modifyClause = modifyClause.toMSSQLServer(); break;
+					case ISQLTranslator.DB2: modifyClause = modifyClause.toDB2(); break;
+					case ISQLTranslator.POSTGRESQL: modifyClause = modifyClause.toPostgreSQL(); break;
 					case 5: modifyClause = modifyClause.toMySQL(); break;
-					case 6: modifyClause = modifyClause.toInformix(); break;
-					case 7: modifyClause = modifyClause.toSybase(); break;
+					case ISQLTranslator.INFORMIX: modifyClause = modifyClause.toInformix(); break;
+					case ISQLTranslator.SYBASE: modifyClause = modifyClause.toSybase(); break;
 					default: modifyClause = modifyClause.toANSI(); break;
 				}
 			}
@@ -561,13 +562,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 			{
 				switch (target)
 				{
-					case 1: alterColumnClause = alterColumnClause.toOracle(); break;
-					case 2: alterColumnClause = alterColumnClause.toMSSQLServer(); break;
-					case 3: alterColumnClause = alterColumnClause.toDB2(); break;
-					case 4: alterColumnClause = alterColumnClause.toPostgreSQL(); break;
+					case ISQLTranslator.ORACLE: alterColumnClause = alterColumnClause.toOracle(); break;
+					case ISQLTranslator.MSSQLSERVER: alterColumnClause = alterColumnClause.toMSSQLServer(); break;
+					case ISQLTranslator.DB2: alterColumnClause = alterColumnClause.toDB2(); break;
+					case ISQLTranslator.POSTGRESQL: alterColumnClause = alterColumnClause.toPostgreSQL(); break;
 					case 5: alterColumnClause = alterColumnClause.toMySQL(); break;
-					case 6: alterColumnClause = alterColumnClause.toInformix(); break;
-					case 7: alterColumnClause = alterColumnClause.toSybase(); break;
+					case ISQLTranslator.INFORMIX: alterColumnClause = alterColumnClause.toInformix(); break;
+					case ISQLTranslator.SYBASE: alterColumnClause = alterColumnClause.toSybase(); break;
 					default: alterColumnClause = alterColumnClause.toANSI(); break;
 				}
 			}

@@ -4,6 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 	using System.Collections;
 	using com.zenvatix.swissqlapi.sql.statement.create;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// The DROP part of ALTER TABLE: DROP [COLUMN] names [CASCADE|RESTRICT], DROP CONSTRAINT name,
@@ -196,18 +197,18 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 		/// </summary>
 		internal virtual DropClause convert(int target)
 		{
-			bool oneDrop = target == 1 || target == 2 || target == 7 || target == 6 || target == 10;
-			bool columnKeyword = target != 7 && target != 6 && target != 10;
+			bool oneDrop = target == ISQLTranslator.ORACLE || target == ISQLTranslator.MSSQLSERVER || target == ISQLTranslator.SYBASE || target == ISQLTranslator.INFORMIX || target == ISQLTranslator.TIMESTEN;
+			bool columnKeyword = target != ISQLTranslator.SYBASE && target != ISQLTranslator.INFORMIX && target != ISQLTranslator.TIMESTEN;
 			columnNamesVector = DropStatement.convertNames(columnNamesVector, target);
 			columnOrConstraintOrTriggerNameVector = DropStatement.convertNames(columnOrConstraintOrTriggerNameVector, target);
-			if (target != 3 && target != 4 && target != 8)
+			if (target != ISQLTranslator.DB2 && target != ISQLTranslator.POSTGRESQL && target != ISQLTranslator.ANSI)
 				restrictOrCascade = null;
-			if (target == 6)
+			if (target == ISQLTranslator.INFORMIX)
 				openBracesForConstraint = false;
 			if (isColumnDrop())
 			{
 				column = columnKeyword ? "COLUMN" : null;
-				if (oneDrop && columnNamesVector.Count > 1 && (target == 1 || target == 6))
+				if (oneDrop && columnNamesVector.Count > 1 && (target == ISQLTranslator.ORACLE || target == ISQLTranslator.INFORMIX))
 				{
 					// Oracle and Informix drop several columns as DROP (a, b).
 					column = null;
@@ -226,7 +227,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.alter
 
 		public virtual DropClause toOracle()
 		{
-			return convert(1);
+			return convert(ISQLTranslator.ORACLE);
 		}
 
 		public override string ToString()

@@ -3,6 +3,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 	using System;
 	using com.zenvatix.swissqlapi.sql.statement.select;
 	using com.zenvatix.swissqlapi.sql.statement.update;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// CHECK (condition). The condition is a WhereExpression and is converted by its own
@@ -73,27 +74,27 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toOracleString()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 1);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.ORACLE);
 		}
 
 		public virtual void toMSSQLServerString()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 2);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.MSSQLSERVER);
 		}
 
 		public virtual void toSybaseString()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 7);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.SYBASE);
 		}
 
 		public virtual void toDB2String()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 3);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.DB2);
 		}
 
 		public virtual void toPostgreSQLString()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 4);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual void toMySQLString()
@@ -103,17 +104,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toANSIString()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 8);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.ANSI);
 		}
 
 		public virtual void toInformixString()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 6);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.INFORMIX);
 		}
 
 		public virtual void toTimesTenString()
 		{
-			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, 10);
+			whereExpression = UpdateQueryStatement.convertWhere(whereExpression, ISQLTranslator.TIMESTEN);
 		}
 
 		public virtual ConstraintType copyObjectValues()

@@ -9,6 +9,7 @@ using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.util.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.create
 {
@@ -899,7 +900,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 					tObj.Owner = owner;
 					tObj.User = user;
 					tObj.TableName = tName;
-				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tObj, 8);
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tObj, ISQLTranslator.ANSI);
 				tObj.toANSISQL();
 			}
 			
@@ -1654,7 +1655,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				tableObj.User = user;
 				tableObj.TableName = tName;
 				tableObj.toMSSQLServer();
-				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(tableObj, 2);
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(tableObj, ISQLTranslator.MSSQLSERVER);
 			}
 			createObject.Force = null;
 			createObject.Temp = null;
@@ -3080,7 +3081,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				tableObj.Owner = owner;
 				tableObj.User = user;
 				tableObj.TableName = tName;
-				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tableObj, 4);
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tableObj, ISQLTranslator.POSTGRESQL);
 				tableObj.toPostgreSQL();
 			}
 			//for removing the Index column at the bottom of the create column clause in Oracle

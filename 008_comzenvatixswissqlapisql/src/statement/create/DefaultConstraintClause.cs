@@ -2,6 +2,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 {
 	using System;
 	using com.zenvatix.swissqlapi.sql.functions;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// DEFAULT value, where the value is a literal or name (DefaultValue) or a function call
@@ -118,7 +119,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 		/// </summary>
 		private void convert(int target, string date, string timestamp, string user)
 		{
-			if (target != 2 && target != 7)
+			if (target != ISQLTranslator.MSSQLSERVER && target != ISQLTranslator.SYBASE)
 				forClause = null;
 			if (hasValue())
 			{
@@ -134,41 +135,41 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				return;
 			switch (target)
 			{
-				case 1: defaultFunction = defaultFunction.toOracleSelect(null, null); break;
-				case 2: defaultFunction = defaultFunction.toMSSQLServerSelect(null, null); break;
-				case 3: defaultFunction = defaultFunction.toDB2Select(null, null); break;
-				case 4: defaultFunction = defaultFunction.toPostgreSQLSelect(null, null); break;
+				case ISQLTranslator.ORACLE: defaultFunction = defaultFunction.toOracleSelect(null, null); break;
+				case ISQLTranslator.MSSQLSERVER: defaultFunction = defaultFunction.toMSSQLServerSelect(null, null); break;
+				case ISQLTranslator.DB2: defaultFunction = defaultFunction.toDB2Select(null, null); break;
+				case ISQLTranslator.POSTGRESQL: defaultFunction = defaultFunction.toPostgreSQLSelect(null, null); break;
 				case 5: defaultFunction = defaultFunction.toMySQLSelect(null, null); break;
-				case 6: defaultFunction = defaultFunction.toInformixSelect(null, null); break;
-				case 7: defaultFunction = defaultFunction.toSybaseSelect(null, null); break;
-				case 8: defaultFunction = defaultFunction.toANSISelect(null, null); break;
-				case 10: defaultFunction = defaultFunction.toTimesTenSelect(null, null); break;
+				case ISQLTranslator.INFORMIX: defaultFunction = defaultFunction.toInformixSelect(null, null); break;
+				case ISQLTranslator.SYBASE: defaultFunction = defaultFunction.toSybaseSelect(null, null); break;
+				case ISQLTranslator.ANSI: defaultFunction = defaultFunction.toANSISelect(null, null); break;
+				case ISQLTranslator.TIMESTEN: defaultFunction = defaultFunction.toTimesTenSelect(null, null); break;
 			}
 		}
 
 		public virtual void toOracleString()
 		{
-			convert(1, "SYSDATE", "SYSTIMESTAMP", "USER");
+			convert(ISQLTranslator.ORACLE, "SYSDATE", "SYSTIMESTAMP", "USER");
 		}
 
 		public virtual void toMSSQLServerString()
 		{
-			convert(2, "GETDATE()", "CURRENT_TIMESTAMP", "SYSTEM_USER");
+			convert(ISQLTranslator.MSSQLSERVER, "GETDATE()", "CURRENT_TIMESTAMP", "SYSTEM_USER");
 		}
 
 		public virtual void toSybaseString()
 		{
-			convert(7, "GETDATE()", "GETDATE()", "SUSER_NAME()");
+			convert(ISQLTranslator.SYBASE, "GETDATE()", "GETDATE()", "SUSER_NAME()");
 		}
 
 		public virtual void toDB2String()
 		{
-			convert(3, "CURRENT DATE", "CURRENT TIMESTAMP", "USER");
+			convert(ISQLTranslator.DB2, "CURRENT DATE", "CURRENT TIMESTAMP", "USER");
 		}
 
 		public virtual void toPostgreSQLString()
 		{
-			convert(4, "CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
+			convert(ISQLTranslator.POSTGRESQL, "CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
 		}
 
 		public virtual void toMySQLString()
@@ -178,17 +179,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toANSIString()
 		{
-			convert(8, "CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
+			convert(ISQLTranslator.ANSI, "CURRENT_DATE", "CURRENT_TIMESTAMP", "CURRENT_USER");
 		}
 
 		public virtual void toInformixString()
 		{
-			convert(6, "TODAY", "CURRENT", "USER");
+			convert(ISQLTranslator.INFORMIX, "TODAY", "CURRENT", "USER");
 		}
 
 		public virtual void toTimesTenString()
 		{
-			convert(10, "SYSDATE", "SYSDATE", "USER");
+			convert(ISQLTranslator.TIMESTEN, "SYSDATE", "SYSDATE", "USER");
 		}
 
 		public virtual ConstraintType copyObjectValues()

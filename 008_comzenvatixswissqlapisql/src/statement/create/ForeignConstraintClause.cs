@@ -4,6 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 	using System.Collections;
 	using com.zenvatix.swissqlapi.sql.statement.update;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// [FOREIGN KEY (columns)] REFERENCES table [(columns)] [MATCH ...] [ON DELETE action]
@@ -212,14 +213,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toOracleString()
 		{
-			convert(1);
+			convert(ISQLTranslator.ORACLE);
 			// Oracle has no MATCH and no ON UPDATE; ON DELETE takes only CASCADE and SET NULL.
 			keepOnDelete("CASCADE", "SET NULL");
 		}
 
 		public virtual void toMSSQLServerString()
 		{
-			convert(2);
+			convert(ISQLTranslator.MSSQLSERVER);
 			match = null;
 			// RESTRICT is SQL Server's NO ACTION.
 			if (isAction(actionOnDelete, "RESTRICT"))
@@ -230,14 +231,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toSybaseString()
 		{
-			convert(7);
+			convert(ISQLTranslator.SYBASE);
 			// Sybase declares no referential actions.
 			keepOnDelete();
 		}
 
 		public virtual void toDB2String()
 		{
-			convert(3);
+			convert(ISQLTranslator.DB2);
 			match = null;
 			if (isAction(actionOnUpdate, "CASCADE") || isAction(actionOnUpdate, "SET NULL") || isAction(actionOnUpdate, "SET DEFAULT"))
 			{
@@ -248,7 +249,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toPostgreSQLString()
 		{
-			convert(4);
+			convert(ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual void toMySQLString()
@@ -259,18 +260,18 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 
 		public virtual void toANSIString()
 		{
-			convert(8);
+			convert(ISQLTranslator.ANSI);
 		}
 
 		public virtual void toInformixString()
 		{
-			convert(6);
+			convert(ISQLTranslator.INFORMIX);
 			keepOnDelete("CASCADE");
 		}
 
 		public virtual void toTimesTenString()
 		{
-			convert(10);
+			convert(ISQLTranslator.TIMESTEN);
 			keepOnDelete("CASCADE");
 		}
 

@@ -5,6 +5,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 	using com.zenvatix.swissqlapi.sql.statement;
 	using com.zenvatix.swissqlapi.sql.statement.select;
 	using com.zenvatix.swissqlapi.sql.statement.update;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// DELETE [FROM] table [FROM ...] [hint] [WHERE ... | WHERE CURRENT OF cursor] [OPTION (...)]
@@ -194,26 +195,26 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 		private string convert(int target)
 		{
 			commentObject = null;
-			if (target != 3)
+			if (target != ISQLTranslator.DB2)
 			{
 				withString = null;
 				isolationLevel = null;
 			}
-			if (target != 2)
+			if (target != ISQLTranslator.MSSQLSERVER)
 				optionalHintClause = null;
 			whereExpression = UpdateQueryStatement.convertJoin(target, tableExpression, ref fromClause, whereExpression);
 			if (deleteClause != null)
 			{
 				switch (target)
 				{
-					case 1: deleteClause.toOracle(); break;
-					case 2: deleteClause.toSQLServer(); break;
-					case 3: deleteClause.toDB2(); break;
-					case 4: deleteClause.toPostgreSQL(); break;
+					case ISQLTranslator.ORACLE: deleteClause.toOracle(); break;
+					case ISQLTranslator.MSSQLSERVER: deleteClause.toSQLServer(); break;
+					case ISQLTranslator.DB2: deleteClause.toDB2(); break;
+					case ISQLTranslator.POSTGRESQL: deleteClause.toPostgreSQL(); break;
 					case 5: deleteClause.toMySQL(); break;
-					case 6: deleteClause.toInformix(); break;
-					case 7: deleteClause.toSybase(); break;
-					case 8:
+					case ISQLTranslator.INFORMIX: deleteClause.toInformix(); break;
+					case ISQLTranslator.SYBASE: deleteClause.toSybase(); break;
+					case ISQLTranslator.ANSI:
 						deleteClause.toANSISQL();
 						// ANSI SQL writes DELETE FROM table.
 						if (deleteClause.OptionalSpecifier == null)
@@ -222,7 +223,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 							deleteClause.OptionalSpecifier.From = "FROM";
 						}
 						break;
-					case 10: deleteClause.toTimesTen(); break;
+					case ISQLTranslator.TIMESTEN: deleteClause.toTimesTen(); break;
 				}
 			}
 			hintClause = UpdateQueryStatement.convertHint(hintClause, target);
@@ -231,11 +232,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			// TimesTen delete every row that matches.
 			if (target != 5 && deleteLimitClause != null)
 			{
-				if (target == 1)
+				if (target == ISQLTranslator.ORACLE)
 					deleteLimitClause.toOracleRowNum(this);
-				else if (target == 2)
+				else if (target == ISQLTranslator.MSSQLSERVER)
 					topClause = "TOP (" + deleteLimitClause.Dimension + ")";
-				else if (target == 3 || target == 4 || target == 8)
+				else if (target == ISQLTranslator.DB2 || target == ISQLTranslator.POSTGRESQL || target == ISQLTranslator.ANSI)
 					throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with LIMIT can't be converted");
 				deleteLimitClause = null;
 			}
@@ -248,7 +249,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			UpdateQueryStatement.convertEnd(target, tableExpression, ref fromClause, ref returningClause, whereCurrentClause);
 			UpdateQueryStatement.dropAlias(this, alias, tableExpression, null);
 			// PostgreSQL names the joined tables in USING; MySQL writes DELETE t FROM t JOIN u.
-			if (target == 4 && fromClause != null)
+			if (target == ISQLTranslator.POSTGRESQL && fromClause != null)
 				fromClause.setFromClause("USING");
 			if (target == 5 && fromClause != null)
 				deleteClause.OptionalSpecifier.From = null;
@@ -257,27 +258,27 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 
 		public virtual string toOracleString()
 		{
-			return convert(1);
+			return convert(ISQLTranslator.ORACLE);
 		}
 
 		public virtual string toMSSQLServerString()
 		{
-			return convert(2);
+			return convert(ISQLTranslator.MSSQLSERVER);
 		}
 
 		public virtual string toSybaseString()
 		{
-			return convert(7);
+			return convert(ISQLTranslator.SYBASE);
 		}
 
 		public virtual string toDB2String()
 		{
-			return convert(3);
+			return convert(ISQLTranslator.DB2);
 		}
 
 		public virtual string toPostgreSQLString()
 		{
-			return convert(4);
+			return convert(ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual string toMySQLString()
@@ -287,17 +288,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 
 		public virtual string toANSIString()
 		{
-			return convert(8);
+			return convert(ISQLTranslator.ANSI);
 		}
 
 		public virtual string toInformixString()
 		{
-			return convert(6);
+			return convert(ISQLTranslator.INFORMIX);
 		}
 
 		public virtual string toTimesTenString()
 		{
-			return convert(10);
+			return convert(ISQLTranslator.TIMESTEN);
 		}
 
 		public virtual string removeIndent(string formattedSqlString)

@@ -4,6 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 	using com.zenvatix.swissqlapi.sql.statement;
 	using com.zenvatix.swissqlapi.sql.statement.update;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// TRUNCATE [TABLE] name. Every target is given TRUNCATE TABLE; DB2 also needs IMMEDIATE.
@@ -87,28 +88,28 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 
 		public virtual string toOracleString()
 		{
-			return convert(1);
+			return convert(ISQLTranslator.ORACLE);
 		}
 
 		public virtual string toMSSQLServerString()
 		{
-			return convert(2);
+			return convert(ISQLTranslator.MSSQLSERVER);
 		}
 
 		public virtual string toSybaseString()
 		{
-			return convert(7);
+			return convert(ISQLTranslator.SYBASE);
 		}
 
 		public virtual string toDB2String()
 		{
 			immediate = "IMMEDIATE";
-			return convert(3);
+			return convert(ISQLTranslator.DB2);
 		}
 
 		public virtual string toPostgreSQLString()
 		{
-			return convert(4);
+			return convert(ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual string toMySQLString()
@@ -118,17 +119,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 
 		public virtual string toANSIString()
 		{
-			return convert(8);
+			return convert(ISQLTranslator.ANSI);
 		}
 
 		public virtual string toInformixString()
 		{
-			return convert(6);
+			return convert(ISQLTranslator.INFORMIX);
 		}
 
 		public virtual string toTimesTenString()
 		{
-			return convert(10);
+			return convert(ISQLTranslator.TIMESTEN);
 		}
 
 		public virtual string removeIndent(string formattedSqlString)

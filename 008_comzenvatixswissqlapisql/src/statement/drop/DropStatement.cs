@@ -4,6 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 	using System.Collections;
 	using com.zenvatix.swissqlapi.sql.statement;
 	using com.zenvatix.swissqlapi.sql.statement.update;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// DROP [MATERIALIZED] TABLE|VIEW|INDEX|SEQUENCE|... [IF EXISTS] name [, name]...
@@ -184,7 +185,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 				restrictOrCascade = null;
 				constraints = null;
 			}
-			return convert(1, false, true);
+			return convert(ISQLTranslator.ORACLE, false, true);
 		}
 
 		public virtual string toMSSQLServerString()
@@ -192,7 +193,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			restrictOrCascade = null;
 			constraints = null;
 			materializedView = null;
-			return convert(2, true, false);
+			return convert(ISQLTranslator.MSSQLSERVER, true, false);
 		}
 
 		public virtual string toSybaseString()
@@ -200,20 +201,20 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			restrictOrCascade = null;
 			constraints = null;
 			materializedView = null;
-			return convert(7, false, false);
+			return convert(ISQLTranslator.SYBASE, false, false);
 		}
 
 		public virtual string toDB2String()
 		{
 			restrictOrCascade = null;
 			constraints = null;
-			return convert(3, false, true);
+			return convert(ISQLTranslator.DB2, false, true);
 		}
 
 		public virtual string toPostgreSQLString()
 		{
 			constraints = null;
-			return convert(4, true, false);
+			return convert(ISQLTranslator.POSTGRESQL, true, false);
 		}
 
 		public virtual string toMySQLString()
@@ -228,21 +229,21 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 		{
 			constraints = null;
 			materializedView = null;
-			return convert(8, false, true);
+			return convert(ISQLTranslator.ANSI, false, true);
 		}
 
 		public virtual string toInformixString()
 		{
 			constraints = null;
 			materializedView = null;
-			return convert(6, false, true);
+			return convert(ISQLTranslator.INFORMIX, false, true);
 		}
 
 		public virtual string toTimesTenString()
 		{
 			restrictOrCascade = null;
 			constraints = null;
-			return convert(10, false, true);
+			return convert(ISQLTranslator.TIMESTEN, false, true);
 		}
 
 		public virtual string removeIndent(string formattedSqlString)
@@ -295,31 +296,31 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			tableClause.TableObject = tableObject;
 			switch (target)
 			{
-				case 1:
+				case ISQLTranslator.ORACLE:
 					tableClause.toOracle();
 					break;
-				case 2:
+				case ISQLTranslator.MSSQLSERVER:
 					tableClause.toMSSQLServer();
 					break;
-				case 3:
+				case ISQLTranslator.DB2:
 					tableClause.toDB2();
 					break;
-				case 4:
+				case ISQLTranslator.POSTGRESQL:
 					tableClause.toPostgreSQL();
 					break;
 				case 5:
 					tableClause.toMySQL();
 					break;
-				case 6:
+				case ISQLTranslator.INFORMIX:
 					tableClause.toInformix();
 					break;
-				case 7:
+				case ISQLTranslator.SYBASE:
 					tableClause.toSybase();
 					break;
-				case 8:
+				case ISQLTranslator.ANSI:
 					tableClause.toANSISQL();
 					break;
-				case 10:
+				case ISQLTranslator.TIMESTEN:
 					tableClause.toTimesTen();
 					break;
 			}
@@ -335,7 +336,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			string table = index.Owner != null ? index.Owner : index.User;
 			if (table == null)
 				return;
-			if (target == 2 || target == 7)
+			if (target == ISQLTranslator.MSSQLSERVER || target == ISQLTranslator.SYBASE)
 			{
 				if (index.Owner == null)
 					index.Dot = ".";
@@ -354,7 +355,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 		/// </summary>
 		public static void keepOwnerDot(TableObject tableObject, int target)
 		{
-			if (tableObject == null || (target != 2 && target != 7))
+			if (tableObject == null || (target != ISQLTranslator.MSSQLSERVER && target != ISQLTranslator.SYBASE))
 				return;
 			string user = tableObject.User == null ? "" : tableObject.User.Trim('[', ']').ToUpper();
 			if (user == "DBO" && tableObject.DotDot == null)
@@ -366,7 +367,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 		/// </summary>
 		public static void normalizeNames(TableObject tableObject, int target)
 		{
-			if (tableObject == null || target == 2 || target == 7)
+			if (tableObject == null || target == ISQLTranslator.MSSQLSERVER || target == ISQLTranslator.SYBASE)
 				return;
 			tableObject.TableName = convertName(tableObject.TableName, target);
 			tableObject.User = convertName(tableObject.User, target);
@@ -419,15 +420,15 @@ namespace com.zenvatix.swissqlapi.sql.statement.drop
 			char first = trimmed[0], last = trimmed[trimmed.Length - 1];
 			if (!((first == '[' && last == ']') || (first == '`' && last == '`') || (first == '"' && last == '"')))
 				return name;
-			if ((target == 2 || target == 7) && first == '[')
+			if ((target == ISQLTranslator.MSSQLSERVER || target == ISQLTranslator.SYBASE) && first == '[')
 				return name;
 			// A double-quoted name may be a keyword; the targets that know "" keep it quoted.
-			if (first == '"' && target != 2 && target != 7 && target != 5)
+			if (first == '"' && target != ISQLTranslator.MSSQLSERVER && target != ISQLTranslator.SYBASE && target != 5)
 				return name;
 			string inner = trimmed.Substring(1, trimmed.Length - 2);
 			if (inner.IndexOf(' ') == -1 && inner.IndexOf('-') == -1)
 				return inner;
-			if (target == 2 || target == 7)
+			if (target == ISQLTranslator.MSSQLSERVER || target == ISQLTranslator.SYBASE)
 				return "[" + inner + "]";
 			if (target == 5)
 				return "`" + inner + "`";

@@ -23,6 +23,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
     *	Insert clause object.
     **/
     using System.Text;
+    using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
     /// <summary>
     /// Holds one parsed INSERT clause and rewrites its keyword, target table and column list in
@@ -560,8 +561,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
             optionalSpecifier = new OptionalSpecifier();
             optionalSpecifier.Into = "INTO";
             // The table and column names lose their [] quotes and the dbo owner, as in UPDATE.
-            UpdateQueryStatement.convertTables(tblExp, 4);
-            columnList = DropStatement.convertNames(columnList, 4);
+            UpdateQueryStatement.convertTables(tblExp, ISQLTranslator.POSTGRESQL);
+            columnList = DropStatement.convertNames(columnList, ISQLTranslator.POSTGRESQL);
         }
 
         /// <param name="q">

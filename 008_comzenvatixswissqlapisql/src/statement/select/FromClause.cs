@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Text;
 using com.zenvatix.swissqlapi.sql.statement;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.select
 {
@@ -136,22 +137,22 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		public virtual FromClause toOracleSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 1);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.ORACLE);
 		}
 
 		public virtual FromClause toMSSQLServerSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 2);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.MSSQLSERVER);
 		}
 
 		public virtual FromClause toDB2Select(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 3);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.DB2);
 		}
 
 		public virtual FromClause toPostgreSQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 4);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual FromClause toMySQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
@@ -161,22 +162,22 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		public virtual FromClause toInformixSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 6);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.INFORMIX);
 		}
 
 		public virtual FromClause toSybaseSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 7);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.SYBASE);
 		}
 
 		public virtual FromClause toANSISelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 8);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.ANSI);
 		}
 
 		public virtual FromClause toTimesTenSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convertTo(to_sqs, from_sqs, 10);
+			return convertTo(to_sqs, from_sqs, ISQLTranslator.TIMESTEN);
 		}
 
 		/// <summary>
@@ -194,7 +195,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			fc.context = context;
 			fc.openXML = openXML;
 			fc.fetchClauseFromSQS = fetchClauseFromSQS;
-			bool noDual = database == 2 || database == 7 || database == 4;
+			bool noDual = database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.SYBASE || database == ISQLTranslator.POSTGRESQL;
 			ArrayList items = new ArrayList();
 			if (fromItemList != null)
 			{
@@ -208,7 +209,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						FromTable ft = ((FromTable)item).convert(to_sqs, from_sqs, database);
 						// SQL Server, PostgreSQL, MySQL and Sybase refuse a sub-query in FROM
 						// without an alias: it gets one named after its place.
-						if (ft.AliasName == null && ft.TableName is SelectQueryStatement && (database == 2 || database == 4 || database == 5 || database == 7))
+						if (ft.AliasName == null && ft.TableName is SelectQueryStatement && (database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.POSTGRESQL || database == 5 || database == ISQLTranslator.SYBASE))
 							ft.AliasName = "SUBQUERY" + (i + 1);
 						items.Add(ft);
 					}

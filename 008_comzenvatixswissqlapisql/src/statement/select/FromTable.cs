@@ -6,6 +6,7 @@ using com.zenvatix.swissqlapi.sql.statement;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.util.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.select
 {
@@ -160,12 +161,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		public virtual FromTable toOracleSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convert(to_sqs, from_sqs, 1);
+			return convert(to_sqs, from_sqs, ISQLTranslator.ORACLE);
 		}
 
 		public virtual FromTable toANSISelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
 		{
-			return convert(to_sqs, from_sqs, 8);
+			return convert(to_sqs, from_sqs, ISQLTranslator.ANSI);
 		}
 
 		/// <summary>
@@ -175,12 +176,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		/// </summary>
 		public virtual FromTable convert(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs, int database)
 		{
-			bool sqlServerLike = database == 2 || database == 7;
+			bool sqlServerLike = database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.SYBASE;
 			FromTable ft = new FromTable();
 			ft.commentObj = commentObj;
 			ft.tableName = convertSource(tableName, to_sqs, from_sqs, database);
 			ft.aliasName = aliasName == null ? null : convertIdentifier(aliasName, database);
-			ft.isAS = isAS && database != 1 && database != 10;
+			ft.isAS = isAS && database != ISQLTranslator.ORACLE && database != ISQLTranslator.TIMESTEN;
 			ft.joinClause = joinClause;
 			ft.onOrUsingJoin = onOrUsingJoin;
 			ft.outer = outer;
@@ -239,14 +240,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				TableObject table = (TableObject)source;
 				switch (database)
 				{
-					case 1: table.toOracle(); break;
-					case 2: table.toMSSQLServer(); break;
-					case 3: table.toDB2(); break;
-					case 4: table.toPostgreSQL(); break;
+					case ISQLTranslator.ORACLE: table.toOracle(); break;
+					case ISQLTranslator.MSSQLSERVER: table.toMSSQLServer(); break;
+					case ISQLTranslator.DB2: table.toDB2(); break;
+					case ISQLTranslator.POSTGRESQL: table.toPostgreSQL(); break;
 					case 5: table.toMySQL(); break;
-					case 6: table.toInformix(); break;
-					case 7: table.toSybase(); break;
-					case 10: table.toTimesTen(); break;
+					case ISQLTranslator.INFORMIX: table.toInformix(); break;
+					case ISQLTranslator.SYBASE: table.toSybase(); break;
+					case ISQLTranslator.TIMESTEN: table.toTimesTen(); break;
 					default: table.toANSISQL(); break;
 				}
 			}
@@ -262,7 +263,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		{
 			if (name == null || name.Length == 0 || name.StartsWith("@") || name.StartsWith(":"))
 				return name;
-			bool sqlServerLike = database == 2 || database == 7;
+			bool sqlServerLike = database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.SYBASE;
 			ArrayList parts = splitName(name.Trim());
 			ArrayList kept = new ArrayList();
 			for (int i = 0; i < parts.Count; i++)
@@ -283,10 +284,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				string converted = convertIdentifier(part, database);
 				if (i == kept.Count - 1 && converted.Equals(part) && !isQuoted(part) && part.Length > 0)
 				{
-					if (database == 1)
-						converted = CustomizeUtil.objectNamesToQuotedIdentifier(part, SwisSQLUtils.getKeywords(1), null, 1);
-					else if (database == 2)
-						converted = CustomizeUtil.objectNamesToBracedIdentifier(part, SwisSQLUtils.getKeywords(2), null);
+					if (database == ISQLTranslator.ORACLE)
+						converted = CustomizeUtil.objectNamesToQuotedIdentifier(part, SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE);
+					else if (database == ISQLTranslator.MSSQLSERVER)
+						converted = CustomizeUtil.objectNamesToBracedIdentifier(part, SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER), null);
 				}
 				sb.Append(converted);
 			}
@@ -344,7 +345,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			if (identifier == null || !isQuoted(identifier))
 				return identifier;
 			string plain = unquote(identifier);
-			if (database == 2 || database == 7)
+			if (database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.SYBASE)
 				return "[" + plain + "]";
 			if (database == 5)
 				return "`" + plain + "`";

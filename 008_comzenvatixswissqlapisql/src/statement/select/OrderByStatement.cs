@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Text;
 using com.zenvatix.swissqlapi.sql.statement;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.select
 {
@@ -75,11 +76,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			OrderByStatement obs = new OrderByStatement();
 			obs.commentObj = commentObj;
 			obs.orderClause = orderClause;
-			if (orderClause != null && database != 1 && orderClause.ToUpper().IndexOf("SIBLINGS") != -1)
+			if (orderClause != null && database != ISQLTranslator.ORACLE && orderClause.ToUpper().IndexOf("SIBLINGS") != -1)
 				obs.orderClause = "ORDER BY";
 			if (orderItemList == null)
 				return obs;
-			bool noNullsOrder = database == 2 || database == 7 || database == 5 || database == 6;
+			bool noNullsOrder = database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.SYBASE || database == 5 || database == ISQLTranslator.INFORMIX;
 			ArrayList items = new ArrayList();
 			for (int i = 0; i < orderItemList.Count; i++)
 			{

@@ -9,6 +9,7 @@ using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.util.database;
 using com.zenvatix.swissqlapi.util.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.select
 {
@@ -1969,8 +1970,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sc.ColumnExpression = columnExpr;
 						funArgVect.Add(sc);
 						
-						if (database == 2 || database == 6)
-							funArgVect.Add(database == 2 ? "VARCHAR" : "LVARCHAR");
+						if (database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.INFORMIX)
+							funArgVect.Add(database == ISQLTranslator.MSSQLSERVER ? "VARCHAR" : "LVARCHAR");
 						
 						fc.FunctionArguments = funArgVect;
 						fc.FunctionName = funcName;
@@ -2004,8 +2005,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					sc_rep.ColumnExpression = columnExpr_rep;
 					funArgVect1.Add(sc_rep);
 					
-					if (database == 2 || database == 6)
-						funArgVect1.Add(database == 2 ? "VARCHAR" : "LVARCHAR");
+					if (database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.INFORMIX)
+						funArgVect1.Add(database == ISQLTranslator.MSSQLSERVER ? "VARCHAR" : "LVARCHAR");
 					
 					fc1.FunctionArguments = funArgVect1;
 					fc1.FunctionName = funcName1;

@@ -6,6 +6,7 @@ using System.Text;
 using com.zenvatix.swissqlapi.config.datatypes;
 using com.zenvatix.swissqlapi.sql.statement;
 using com.zenvatix.swissqlapi.sql.statement.update;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.select
 {
@@ -240,22 +241,22 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		public virtual SelectQueryStatement toOracleSelect()
 		{
-			return convertTo(1);
+			return convertTo(ISQLTranslator.ORACLE);
 		}
 
 		public virtual SelectQueryStatement toMSSQLServerSelect()
 		{
-			return convertTo(2);
+			return convertTo(ISQLTranslator.MSSQLSERVER);
 		}
 
 		public virtual SelectQueryStatement toDB2Select()
 		{
-			return convertTo(3);
+			return convertTo(ISQLTranslator.DB2);
 		}
 
 		public virtual SelectQueryStatement toPostgreSQLSelect()
 		{
-			return convertTo(4);
+			return convertTo(ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual SelectQueryStatement toMySQLSelect()
@@ -265,22 +266,22 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		public virtual SelectQueryStatement toInformixSelect()
 		{
-			return convertTo(6);
+			return convertTo(ISQLTranslator.INFORMIX);
 		}
 
 		public virtual SelectQueryStatement toSybaseSelect()
 		{
-			return convertTo(7);
+			return convertTo(ISQLTranslator.SYBASE);
 		}
 
 		public virtual SelectQueryStatement toANSISelect()
 		{
-			return convertTo(8);
+			return convertTo(ISQLTranslator.ANSI);
 		}
 
 		public virtual SelectQueryStatement toTimesTenSelect()
 		{
-			return convertTo(10);
+			return convertTo(ISQLTranslator.TIMESTEN);
 		}
 
 		public virtual string toOracleString()
@@ -361,7 +362,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			to_sqs.openBrace = openBrace;
 			to_sqs.closeBrace = closeBrace;
 			to_sqs.generalComments = generalComments;
-			bool sqlServerLike = database == 2 || database == 7;
+			bool sqlServerLike = database == ISQLTranslator.MSSQLSERVER || database == ISQLTranslator.SYBASE;
 
 			if (selectStatement != null)
 			{
@@ -375,12 +376,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				fromClause.ObjectContext = context;
 				to_sqs.fromClause = convert(fromClause, to_sqs, this, database);
 			}
-			if (to_sqs.fromClause == null && (database == 1 || database == 10 || database == 3) && selectStatement != null)
+			if (to_sqs.fromClause == null && (database == ISQLTranslator.ORACLE || database == ISQLTranslator.TIMESTEN || database == ISQLTranslator.DB2) && selectStatement != null)
 			{
 				FromClause dual = new FromClause();
 				dual.setFromClause("FROM");
 				ArrayList items = new ArrayList();
-				items.Add(database == 3 ? "SYSIBM.SYSDUMMY1" : "DUAL");
+				items.Add(database == ISQLTranslator.DB2 ? "SYSIBM.SYSDUMMY1" : "DUAL");
 				dual.FromItemList = items;
 				to_sqs.fromClause = dual;
 			}
@@ -421,8 +422,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				{
 					// ANSI takes the standard FETCH FIRST n ROWS ONLY that the DB2 form writes, after
 					// an OFFSET n ROWS when the LIMIT has an offset.
-					LimitClause lc = convert(limitClause, to_sqs, this, database == 8 ? 3 : database);
-					if (database == 8 && limitClause.OffSetStart != null)
+					LimitClause lc = convert(limitClause, to_sqs, this, database == ISQLTranslator.ANSI ? ISQLTranslator.DB2 : database);
+					if (database == ISQLTranslator.ANSI && limitClause.OffSetStart != null)
 						lc = new LimitClause { OffSetClause = "OFFSET", OffSetStart = limitClause.OffSetStart + " ROWS" };
 					if (lc != null && lc.ToString().Trim().Length > 0)
 						to_sqs.limitClause = lc;
@@ -446,16 +447,16 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (whereExpression != null)
 					whereExpression.CheckWhere = checkWhere;
 			}
-			if (database == 2)
+			if (database == ISQLTranslator.MSSQLSERVER)
 				to_sqs.xmlStatements = xmlStatements;
 			if (sqlServerLike)
 				to_sqs.optionalHintClause = optionalHintClause;
-			if (database == 7)
+			if (database == ISQLTranslator.SYBASE)
 			{
 				to_sqs.atIsolation = atIsolation;
 				to_sqs.isolationReadLevel = isolationReadLevel;
 			}
-			if (database == 3)
+			if (database == ISQLTranslator.DB2)
 			{
 				to_sqs.withString = withString;
 				to_sqs.isolationLevel = isolationLevel;

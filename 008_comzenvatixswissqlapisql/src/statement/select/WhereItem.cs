@@ -11,6 +11,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 	using MetadataInfoUtil = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil;
 	using CustomizeUtil = com.zenvatix.swissqlapi.util.misc.CustomizeUtil;
 	using StringFunctions = com.zenvatix.swissqlapi.util.misc.StringFunctions;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary> WhereItem Class</summary>
 	public class WhereItem
@@ -2875,19 +2876,19 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		{
 			// Maps a target code to its conversion method. Oracle and TimesTen are not reached
 			// from here, and any other code returns null.
-			if (database == 8)
+			if (database == ISQLTranslator.ANSI)
 				return toANSISelect(to_sqs, from_sqs);
-			else if (database == 3)
+			else if (database == ISQLTranslator.DB2)
 				return toDB2Select(to_sqs, from_sqs);
-			else if (database == 2)
+			else if (database == ISQLTranslator.MSSQLSERVER)
 				return toMSSQLServerSelect(to_sqs, from_sqs);
-			else if (database == 7)
+			else if (database == ISQLTranslator.SYBASE)
 				return toSybaseSelect(to_sqs, from_sqs);
 			else if (database == 5)
 				return toMySQLSelect(to_sqs, from_sqs);
-			else if (database == 4)
+			else if (database == ISQLTranslator.POSTGRESQL)
 				return toPostgreSQLSelect(to_sqs, from_sqs);
-			else if (database == 6)
+			else if (database == ISQLTranslator.INFORMIX)
 				return toInformixSelect(to_sqs, from_sqs);
 			return null;
 		}

@@ -6,6 +6,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 	using com.zenvatix.swissqlapi.sql.statement;
 	using com.zenvatix.swissqlapi.sql.statement.select;
 	using DropStatement = com.zenvatix.swissqlapi.sql.statement.drop.DropStatement;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary>
 	/// UPDATE [hint] table SET ... [FROM ...] [WHERE ... | WHERE CURRENT OF cursor] [OPTION (...)]
@@ -247,27 +248,27 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 		private string convert(int target)
 		{
 			commentObject = null;
-			if (target != 3)
+			if (target != ISQLTranslator.DB2)
 			{
 				withString = null;
 				isolationLevel = null;
 			}
-			if (target != 2)
+			if (target != ISQLTranslator.MSSQLSERVER)
 				optionalHintClause = null;
 			whereExpression = convertJoin(target, tableExpression, ref fromClause, whereExpression);
 			if (updateClause != null)
 			{
 				switch (target)
 				{
-					case 1: updateClause.toOracle(); break;
-					case 2: updateClause.toSQLServer(); break;
-					case 3: updateClause.toDB2(); break;
-					case 4: updateClause.toPostgreSQL(); break;
+					case ISQLTranslator.ORACLE: updateClause.toOracle(); break;
+					case ISQLTranslator.MSSQLSERVER: updateClause.toSQLServer(); break;
+					case ISQLTranslator.DB2: updateClause.toDB2(); break;
+					case ISQLTranslator.POSTGRESQL: updateClause.toPostgreSQL(); break;
 					case 5: updateClause.toMySQL(); break;
-					case 6: updateClause.toInformix(); break;
-					case 7: updateClause.toSybase(); break;
-					case 8: updateClause.toANSISQL(); break;
-					case 10: updateClause.toTimesTen(); break;
+					case ISQLTranslator.INFORMIX: updateClause.toInformix(); break;
+					case ISQLTranslator.SYBASE: updateClause.toSybase(); break;
+					case ISQLTranslator.ANSI: updateClause.toANSISQL(); break;
+					case ISQLTranslator.TIMESTEN: updateClause.toTimesTen(); break;
 				}
 			}
 			hintClause = convertHint(hintClause, target);
@@ -278,15 +279,15 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				setClause.FromUpdateQuerySatetemnt = this;
 				switch (target)
 				{
-					case 1: setClause.toOracle(); break;
-					case 2: setClause.toMSSQLServer(); break;
-					case 3: setClause.toDB2(); break;
-					case 4: setClause.toPostgreSQL(); break;
+					case ISQLTranslator.ORACLE: setClause.toOracle(); break;
+					case ISQLTranslator.MSSQLSERVER: setClause.toMSSQLServer(); break;
+					case ISQLTranslator.DB2: setClause.toDB2(); break;
+					case ISQLTranslator.POSTGRESQL: setClause.toPostgreSQL(); break;
 					case 5: setClause.toMySQL(); break;
-					case 6: setClause.toInformix(); break;
-					case 7: setClause.toSybase(); break;
-					case 8: setClause.toANSISQL(); break;
-					case 10: setClause.toTimesTen(); break;
+					case ISQLTranslator.INFORMIX: setClause.toInformix(); break;
+					case ISQLTranslator.SYBASE: setClause.toSybase(); break;
+					case ISQLTranslator.ANSI: setClause.toANSISQL(); break;
+					case ISQLTranslator.TIMESTEN: setClause.toTimesTen(); break;
 				}
 			}
 			// ORDER BY and LIMIT in an UPDATE are MySQL's. Oracle limits the rows through ROWNUM
@@ -297,11 +298,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				orderByStatement = null;
 				if (updateLimitClause != null)
 				{
-					if (target == 1)
+					if (target == ISQLTranslator.ORACLE)
 						updateLimitClause.toOracleRowNum(this);
-					else if (target == 2)
+					else if (target == ISQLTranslator.MSSQLSERVER)
 						topClause = "TOP (" + updateLimitClause.Dimension + ")";
-					else if (target == 3 || target == 4 || target == 8)
+					else if (target == ISQLTranslator.DB2 || target == ISQLTranslator.POSTGRESQL || target == ISQLTranslator.ANSI)
 						throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with LIMIT can't be converted");
 					updateLimitClause = null;
 				}
@@ -334,9 +335,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 		/// </summary>
 		internal static WhereExpression convertJoin(int target, TableExpression tables, ref FromClause from, WhereExpression where)
 		{
-			if (from == null || target == 2 || target == 7)
+			if (from == null || target == ISQLTranslator.MSSQLSERVER || target == ISQLTranslator.SYBASE)
 				return where;
-			if ((target != 4 && target != 5) || aliasOf(tables) != null)
+			if ((target != ISQLTranslator.POSTGRESQL && target != 5) || aliasOf(tables) != null)
 				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("Conversion failure.. UPDATE or DELETE with FROM can't be converted");
 			TableClause table = (TableClause) tables.TableClauseList[0];
 			ArrayList items = from.FromItemList;
@@ -461,9 +462,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			if (from != null)
 				from = convertFrom(from, target);
 			// RETURNING ... INTO is Oracle's; PostgreSQL returns the rows without INTO.
-			if (target != 1 && target != 4)
+			if (target != ISQLTranslator.ORACLE && target != ISQLTranslator.POSTGRESQL)
 				returning = null;
-			else if (target == 4 && returning != null)
+			else if (target == ISQLTranslator.POSTGRESQL && returning != null)
 				returning.into = null;
 			if (target == 5 && whereCurrent != null)
 				throw new com.zenvatix.swissqlapi.sql.exception.ConvertException("WHERE CURRENT OF is not supported by MySQL");
@@ -476,12 +477,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				return null;
 			switch (target)
 			{
-				case 1: hint.toOracle(); break;
-				case 2: hint.toSQLServer(); break;
-				case 3: hint.toDB2(); break;
-				case 4: hint.toPostgreSQL(); break;
+				case ISQLTranslator.ORACLE: hint.toOracle(); break;
+				case ISQLTranslator.MSSQLSERVER: hint.toSQLServer(); break;
+				case ISQLTranslator.DB2: hint.toDB2(); break;
+				case ISQLTranslator.POSTGRESQL: hint.toPostgreSQL(); break;
 				case 5: hint.toMySQL(); break;
-				case 6: hint.toInformix(); break;
+				case ISQLTranslator.INFORMIX: hint.toInformix(); break;
 				default: return null;
 			}
 			return hint;
@@ -501,15 +502,15 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 						DropStatement.normalizeNames(((TableClause) table).TableObject, target);
 			switch (target)
 			{
-				case 1: tableExpression.toOracle(); break;
-				case 2: tableExpression.toMSSQLServer(); break;
-				case 3: tableExpression.toDB2(); break;
-				case 4: tableExpression.toPostgreSQL(); break;
+				case ISQLTranslator.ORACLE: tableExpression.toOracle(); break;
+				case ISQLTranslator.MSSQLSERVER: tableExpression.toMSSQLServer(); break;
+				case ISQLTranslator.DB2: tableExpression.toDB2(); break;
+				case ISQLTranslator.POSTGRESQL: tableExpression.toPostgreSQL(); break;
 				case 5: tableExpression.toMySQL(); break;
-				case 6: tableExpression.toInformix(); break;
-				case 7: tableExpression.toSybase(); break;
-				case 8: tableExpression.toANSISQL(); break;
-				case 10: tableExpression.toTimesTen(); break;
+				case ISQLTranslator.INFORMIX: tableExpression.toInformix(); break;
+				case ISQLTranslator.SYBASE: tableExpression.toSybase(); break;
+				case ISQLTranslator.ANSI: tableExpression.toANSISQL(); break;
+				case ISQLTranslator.TIMESTEN: tableExpression.toTimesTen(); break;
 			}
 			if (tableExpression.TableClauseList != null)
 				foreach (object table in tableExpression.TableClauseList)
@@ -523,14 +524,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 				return null;
 			switch (target)
 			{
-				case 1: return where.toOracleSelect(null, null);
-				case 2: return where.toMSSQLServerSelect(null, null);
-				case 3: return where.toDB2Select(null, null);
-				case 4: return where.toPostgreSQLSelect(null, null);
+				case ISQLTranslator.ORACLE: return where.toOracleSelect(null, null);
+				case ISQLTranslator.MSSQLSERVER: return where.toMSSQLServerSelect(null, null);
+				case ISQLTranslator.DB2: return where.toDB2Select(null, null);
+				case ISQLTranslator.POSTGRESQL: return where.toPostgreSQLSelect(null, null);
 				case 5: return where.toMySQLSelect(null, null);
-				case 6: return where.toInformixSelect(null, null);
-				case 7: return where.toSybaseSelect(null, null);
-				case 8: return where.toANSISelect(null, null);
+				case ISQLTranslator.INFORMIX: return where.toInformixSelect(null, null);
+				case ISQLTranslator.SYBASE: return where.toSybaseSelect(null, null);
+				case ISQLTranslator.ANSI: return where.toANSISelect(null, null);
 				default: return where.toTimesTenSelect(null, null);
 			}
 		}
@@ -539,41 +540,41 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 		{
 			switch (target)
 			{
-				case 1: return from.toOracleSelect(null, null);
-				case 2: return from.toMSSQLServerSelect(null, null);
-				case 3: return from.toDB2Select(null, null);
-				case 4: return from.toPostgreSQLSelect(null, null);
+				case ISQLTranslator.ORACLE: return from.toOracleSelect(null, null);
+				case ISQLTranslator.MSSQLSERVER: return from.toMSSQLServerSelect(null, null);
+				case ISQLTranslator.DB2: return from.toDB2Select(null, null);
+				case ISQLTranslator.POSTGRESQL: return from.toPostgreSQLSelect(null, null);
 				case 5: return from.toMySQLSelect(null, null);
-				case 6: return from.toInformixSelect(null, null);
-				case 7: return from.toSybaseSelect(null, null);
-				case 8: return from.toANSISelect(null, null);
+				case ISQLTranslator.INFORMIX: return from.toInformixSelect(null, null);
+				case ISQLTranslator.SYBASE: return from.toSybaseSelect(null, null);
+				case ISQLTranslator.ANSI: return from.toANSISelect(null, null);
 				default: return from.toTimesTenSelect(null, null);
 			}
 		}
 
 		public virtual string toOracleString()
 		{
-			return convert(1);
+			return convert(ISQLTranslator.ORACLE);
 		}
 
 		public virtual string toMSSQLServerString()
 		{
-			return convert(2);
+			return convert(ISQLTranslator.MSSQLSERVER);
 		}
 
 		public virtual string toSybaseString()
 		{
-			return convert(7);
+			return convert(ISQLTranslator.SYBASE);
 		}
 
 		public virtual string toDB2String()
 		{
-			return convert(3);
+			return convert(ISQLTranslator.DB2);
 		}
 
 		public virtual string toPostgreSQLString()
 		{
-			return convert(4);
+			return convert(ISQLTranslator.POSTGRESQL);
 		}
 
 		public virtual string toMySQLString()
@@ -583,17 +584,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 
 		public virtual string toANSIString()
 		{
-			return convert(8);
+			return convert(ISQLTranslator.ANSI);
 		}
 
 		public virtual string toInformixString()
 		{
-			return convert(6);
+			return convert(ISQLTranslator.INFORMIX);
 		}
 
 		public virtual string toTimesTenString()
 		{
-			return convert(10);
+			return convert(ISQLTranslator.TIMESTEN);
 		}
 
 		public virtual string removeIndent(string formattedSqlString)

@@ -5,6 +5,7 @@ using com.zenvatix.swissqlapi.sql.parser;
 using com.zenvatix.swissqlapi.sql.statement;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.util.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi
 {
@@ -84,23 +85,23 @@ namespace com.zenvatix.swissqlapi
 				statement.ObjectContext = objectContext;
 			switch (target)
 			{
-				case 1:
+				case ISQLTranslator.ORACLE:
 					return statement.toOracleString();
-				case 2:
+				case ISQLTranslator.MSSQLSERVER:
 					return statement.toMSSQLServerString();
-				case 3:
+				case ISQLTranslator.DB2:
 					return statement.toDB2String();
-				case 4:
+				case ISQLTranslator.POSTGRESQL:
 					return statement.toPostgreSQLString();
 				case 5:
 					return statement.toMySQLString();
-				case 6:
+				case ISQLTranslator.INFORMIX:
 					return statement.toInformixString();
-				case 7:
+				case ISQLTranslator.SYBASE:
 					return statement.toSybaseString();
-				case 8:
+				case ISQLTranslator.ANSI:
 					return statement.toANSIString();
-				case 10:
+				case ISQLTranslator.TIMESTEN:
 					return statement.toTimesTenString();
 				default:
 					throw new ConvertException("Unknown target database code " + target);
