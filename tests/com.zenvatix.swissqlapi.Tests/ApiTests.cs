@@ -1,3 +1,4 @@
+using com.zenvatix.swissqlapi.converter;
 using com.zenvatix.swissqlapi.sql.parser;
 using Xunit;
 
@@ -15,13 +16,13 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("  -- only a comment")]
         public void EmptyTextConvertsToNothing(string sql)
         {
-            Assert.Equal("", new SwisSQLAPI(sql).convert(2));
+            Assert.Equal("", new SwisSQLAPI(sql).convert(ISQLTranslator.MSSQLSERVER));
         }
 
         [Fact]
         public void WrongStatementThrowsParseException()
         {
-            Assert.Throws<ParseException>(() => new SwisSQLAPI("SELECT FROM WHERE").convert(1));
+            Assert.Throws<ParseException>(() => new SwisSQLAPI("SELECT FROM WHERE").convert(ISQLTranslator.ORACLE));
         }
     }
 }

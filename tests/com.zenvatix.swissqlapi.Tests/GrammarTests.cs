@@ -1,5 +1,6 @@
 using System.Text.RegularExpressions;
 using com.zenvatix.swissqlapi;
+using com.zenvatix.swissqlapi.converter;
 using com.zenvatix.swissqlapi.sql.parser;
 using Xunit;
 
@@ -29,7 +30,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT t.a FROM t, u WHERE t.id *= u.id", "FROMTLEFTOUTERJOINUONT.ID=U.ID")]
         public void ConditionsAndClausesPrintBack(string sql, string expected)
         {
-            Assert.Contains(expected, Squash(new SwisSQLAPI(sql).convert(8)));
+            Assert.Contains(expected, Squash(new SwisSQLAPI(sql).convert(ISQLTranslator.ANSI)));
         }
 
         // A lock word is no alias, each listed table and each USING join keeps its own parts,

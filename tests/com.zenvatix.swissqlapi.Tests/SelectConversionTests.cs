@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using com.zenvatix.swissqlapi.converter;
 using com.zenvatix.swissqlapi.sql.exception;
 using Xunit;
 
@@ -106,8 +107,8 @@ namespace com.zenvatix.swissqlapi.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
             try
             {
-                Assert.Equal("SELECT0.397940008672038FROMT", Convert("SELECT LOG10(2.5) FROM t", 10));
-                Assert.Matches(@"^SELECT0\.\d+FROMT$", Convert("SELECT RAND() FROM t", 10));
+                Assert.Equal("SELECT0.397940008672038FROMT", Convert("SELECT LOG10(2.5) FROM t", ISQLTranslator.TIMESTEN));
+                Assert.Matches(@"^SELECT0\.\d+FROMT$", Convert("SELECT RAND() FROM t", ISQLTranslator.TIMESTEN));
             }
             finally
             {
@@ -119,7 +120,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [Fact]
         public void PowerCastKeepsItsBlank()
         {
-            Assert.Contains("CAST(a AS FLOAT)", new SwisSQLAPI("SELECT POWER(a, 2) FROM t").convert(2));
+            Assert.Contains("CAST(a AS FLOAT)", new SwisSQLAPI("SELECT POWER(a, 2) FROM t").convert(ISQLTranslator.MSSQLSERVER));
         }
 
         // The words each function writes keep their blanks, and the casts name a type (blank
@@ -170,7 +171,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [Fact]
         public void DerivedTableGetsAnAlias()
         {
-            Assert.Equal("SELECT*FROM(SELECTEMP_NAMEFROMEMP)SUBQUERY1", Convert("SELECT * FROM (SELECT emp_name FROM emp)", 4));
+            Assert.Equal("SELECT*FROM(SELECTEMP_NAMEFROMEMP)SUBQUERY1", Convert("SELECT * FROM (SELECT emp_name FROM emp)", ISQLTranslator.POSTGRESQL));
         }
 
         // ANSI has no TOP or FIRST, and MySQL no sub-query among the columns: both end in the
@@ -188,7 +189,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [Fact]
         public void TimesTenRefusesSubstringFromFor()
         {
-            Assert.Throws<ConvertException>(() => new SwisSQLAPI("SELECT SUBSTRING(emp_name FROM 1 FOR 2) FROM emp").convert(10));
+            Assert.Throws<ConvertException>(() => new SwisSQLAPI("SELECT SUBSTRING(emp_name FROM 1 FOR 2) FROM emp").convert(ISQLTranslator.TIMESTEN));
         }
     }
 }

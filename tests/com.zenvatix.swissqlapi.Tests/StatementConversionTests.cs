@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using com.zenvatix.swissqlapi.converter;
 using com.zenvatix.swissqlapi.sql.exception;
 using Xunit;
 
@@ -100,7 +101,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [Fact]
         public void PostgreSqlInsertNormalizesNames()
         {
-            Assert.Equal("INSERTINTOT(A)VALUES(1)", Convert("INSERT INTO [dbo].[t] ([a]) VALUES (1)", 4));
+            Assert.Equal("INSERTINTOT(A)VALUES(1)", Convert("INSERT INTO [dbo].[t] ([a]) VALUES (1)", ISQLTranslator.POSTGRESQL));
         }
 
         // A column's new type takes ALTER COLUMN ... TYPE in PostgreSQL and ANSI (NOT NULL apart)
