@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using com.zenvatix.swissqlapi.sql.parser;
+using static com.zenvatix.swissqlapi.sql.parser.ALLSQLConstants_Fields;
 using Xunit;
 
 namespace com.zenvatix.swissqlapi.Tests
@@ -14,7 +15,7 @@ namespace com.zenvatix.swissqlapi.Tests
             for (Token t = lexer.NextToken; ; t = lexer.NextToken)
             {
                 tokens.Add(t);
-                if (t.kind == 0)
+                if (t.kind == EOF)
                     return tokens;
             }
         }
@@ -22,24 +23,24 @@ namespace com.zenvatix.swissqlapi.Tests
         // Each token kind the number and name automaton builds, one row for each way into it,
         // and the literal operators.
         [Theory]
-        [InlineData("SeLeCt", 56)]
-        [InlineData("select_x", 419)]
-        [InlineData("&1", 419)]
-        [InlineData(":x.y", 421)]
-        [InlineData("@v", 421)]
-        [InlineData("@@ver", 423)]
-        [InlineData(":1abc", 422)]
-        [InlineData("'it''s'", 424)]
-        [InlineData("N'nat'", 424)]
-        [InlineData("\"Q x\"", 425)]
-        [InlineData("`bq`", 426)]
-        [InlineData("[br x]", 427)]
-        [InlineData("1.5E-3", 428)]
-        [InlineData(".5", 428)]
-        [InlineData("0x1F", 428)]
-        [InlineData("$1.5e3", 428)]
-        [InlineData("10MB", 429)]
-        [InlineData("::", 54)]
+        [InlineData("SeLeCt", K_SELECT)]
+        [InlineData("select_x", S_IDENTIFIER)]
+        [InlineData("&1", S_IDENTIFIER)]
+        [InlineData(":x.y", S_BIND)]
+        [InlineData("@v", S_BIND)]
+        [InlineData("@@ver", S_GLOBAL_IDENTIFIER)]
+        [InlineData(":1abc", S_NUMBER_BIND)]
+        [InlineData("'it''s'", S_CHAR_LITERAL)]
+        [InlineData("N'nat'", S_CHAR_LITERAL)]
+        [InlineData("\"Q x\"", S_QUOTED_IDENTIFIER)]
+        [InlineData("`bq`", S_QUOTED_IDENTIFIER_IN_MYSQL)]
+        [InlineData("[br x]", S_QUOTED_IDENTIFIER_IN_SQLSERVER)]
+        [InlineData("1.5E-3", S_NUMBER)]
+        [InlineData(".5", S_NUMBER)]
+        [InlineData("0x1F", S_NUMBER)]
+        [InlineData("$1.5e3", S_NUMBER)]
+        [InlineData("10MB", S_MEMORY)]
+        [InlineData("::", K_CASTOP)]
         [InlineData("!~*", 455)]
         [InlineData("/*+", 458)]
         public void OneTokenOfEachKind(string text, int kind)
@@ -57,9 +58,9 @@ namespace com.zenvatix.swissqlapi.Tests
             List<Token> tokens = Lex("a -- one\n/* two */ b");
             Assert.Equal(new[] { "a", "b", "" }, tokens.ConvertAll(t => t.image).ToArray());
             Token b = tokens[1];
-            Assert.Equal(6, b.specialToken.kind);
+            Assert.Equal(MULTI_LINE_COMMENT, b.specialToken.kind);
             Assert.Equal("/* two */", b.specialToken.image);
-            Assert.Equal(5, b.specialToken.specialToken.kind);
+            Assert.Equal(LINE_COMMENT, b.specialToken.specialToken.kind);
             Assert.Equal("-- one", b.specialToken.specialToken.image);
             Assert.Equal(2, b.beginLine);
             Assert.Equal(11, b.beginColumn);
