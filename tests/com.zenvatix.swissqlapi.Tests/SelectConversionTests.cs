@@ -60,7 +60,8 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT a FROM t WHERE CASE (SELECT MAX(b) FROM u) WHEN 1 THEN 1 ELSE 0 END = 1", 5, "SELECTAFROMTWHERECASE(SELECTMAX(B)FROMU)WHEN1THEN1ELSE0END=1")]
         [InlineData("SELECT 1", 1, "SELECT1FROMDUAL")]
         [InlineData("SELECT SYSDATE FROM dual", 2, "SELECTGETDATE()")]
-        // Mended faults: each output is valid SQL of its target.
+        // Aliases, offsets, concatenation, window functions, dates and number functions: each
+        // output is valid SQL of its target.
         [InlineData("SELECT 'x' AS k FROM t", 8, "SELECT'X'AS\"K\"FROMT")]
         [InlineData("SELECT a FROM t LIMIT 10 OFFSET 20", 4, "SELECTAFROMTLIMIT10OFFSET20")]
         [InlineData("SELECT a || b AS n FROM t WHERE a || 'x' = b", 5, "SELECTCONCAT(A,B)ASNFROMTWHERECONCAT(A,'X')=B")]

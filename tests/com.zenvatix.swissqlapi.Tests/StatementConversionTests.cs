@@ -57,7 +57,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("DROP TABLE IF EXISTS t1, t2 CASCADE", 1, "DROPTABLET1CASCADECONSTRAINTS;DROPTABLET2CASCADECONSTRAINTS")]
         [InlineData("DROP TABLE IF EXISTS t1, t2 CASCADE", 2, "DROPTABLEIFEXISTST1,T2")]
         [InlineData("TRUNCATE t", 5, "TRUNCATETABLE`T`")]
-        // Mended faults: types, index forms, column names and values come out whole.
+        // Types, index forms, column names and values come out whole.
         [InlineData("CREATE TABLE t (a VARCHAR(10) UNICODE)", 4, "CREATETABLET(ANATIONALCHARVARYING(10))")]
         [InlineData("CREATE TABLE t (a [NATIONAL CHAR](10), b [BLOB](10))", 2, "CREATETABLET(ANCHAR(10),BIMAGE)")]
         [InlineData("CREATE CLUSTERED INDEX ix ON t (a)", 4, "CREATEINDEXIXONTUSINGBTREE(A)")]
