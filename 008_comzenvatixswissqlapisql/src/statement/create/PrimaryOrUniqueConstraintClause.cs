@@ -435,13 +435,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						// TableNameFromCQS.
 						if (tableNameFromCQS == null)
 						{
-							bool isHasColumnStartingWithDigit = false;
-							// Despite its name, this flag only records that the name arrived in
-							// double quotes, whatever its first character.
+							bool wasQuoted = false;
 							if (columnNamees.StartsWith("\"") && columnNamees.EndsWith("\""))
 							{
 								columnNamees = columnNamees.Substring(1, (columnNamees.Length - 1) - (1));
-								isHasColumnStartingWithDigit = true;
+								wasQuoted = true;
 							}
 							// Oracle limits identifiers to 30 characters here, so a longer name is
 							// cut to its first 30; a name that was quoted has its quotes stripped
@@ -451,7 +449,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 							if (columnNamees.Length > 30)
 							{
 								columnNamees = columnNamees.Substring(0, (30) - (0));
-								if (isHasColumnStartingWithDigit)
+								if (wasQuoted)
 								{
 									columnNamees = "\"" + columnNamees + "\"";
 								}
