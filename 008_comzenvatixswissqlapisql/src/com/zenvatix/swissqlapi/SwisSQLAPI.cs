@@ -77,8 +77,7 @@ namespace com.zenvatix.swissqlapi
 		public virtual string convert(int target)
 		{
 			SelectQueryStatement.beautyTabCount = 0;
-			ALLSQL parser = new ALLSQL(new System.IO.StringReader(sql == null ? "" : sql));
-			SwisSQLStatement statement = parser.CompilationUnit();
+			SwisSQLStatement statement = new ALLSQL(new System.IO.StringReader(sql == null ? "" : sql)).CompilationUnit();
 			if (statement == null)
 				return "";
 			if (objectContext != null)
