@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using com.zenvatix.swissqlapi.converter;
 using com.zenvatix.swissqlapi.sql.exception;
 using Xunit;
 
@@ -56,7 +57,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("DROP TABLE IF EXISTS t1, t2 CASCADE", 1, "DROPTABLET1CASCADECONSTRAINTS;DROPTABLET2CASCADECONSTRAINTS")]
         [InlineData("DROP TABLE IF EXISTS t1, t2 CASCADE", 2, "DROPTABLEIFEXISTST1,T2")]
         [InlineData("TRUNCATE t", 5, "TRUNCATETABLE`T`")]
-        // Mended faults: types, index forms, column names and values come out whole.
+        // Types, index forms, column names and values come out whole.
         [InlineData("CREATE TABLE t (a VARCHAR(10) UNICODE)", 4, "CREATETABLET(ANATIONALCHARVARYING(10))")]
         [InlineData("CREATE TABLE t (a [NATIONAL CHAR](10), b [BLOB](10))", 2, "CREATETABLET(ANCHAR(10),BIMAGE)")]
         [InlineData("CREATE CLUSTERED INDEX ix ON t (a)", 4, "CREATEINDEXIXONTUSINGBTREE(A)")]
@@ -100,7 +101,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [Fact]
         public void PostgreSqlInsertNormalizesNames()
         {
-            Assert.Equal("INSERTINTOT(A)VALUES(1)", Convert("INSERT INTO [dbo].[t] ([a]) VALUES (1)", 4));
+            Assert.Equal("INSERTINTOT(A)VALUES(1)", Convert("INSERT INTO [dbo].[t] ([a]) VALUES (1)", ISQLTranslator.POSTGRESQL));
         }
 
         // A column's new type takes ALTER COLUMN ... TYPE in PostgreSQL and ANSI (NOT NULL apart)

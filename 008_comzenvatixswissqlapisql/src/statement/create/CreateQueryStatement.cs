@@ -9,6 +9,7 @@ using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.util.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.create
 {
@@ -899,7 +900,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 					tObj.Owner = owner;
 					tObj.User = user;
 					tObj.TableName = tName;
-				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tObj, 8);
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tObj, ISQLTranslator.ANSI);
 				tObj.toANSISQL();
 			}
 			
@@ -1647,14 +1648,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				// A global temporary table becomes a SQL Server global temp table through the ##
 				// prefix. For example, T1 becomes ##T1. Temp is then cleared at 1578, so no
 				// keyword is printed.
-				if ((object)createObject.Temp != null && createObject.Temp.ToUpper().Equals(("GLOBAL TEMPORARY").ToUpper()))
+				if (createObject.Temp != null && createObject.Temp.ToUpper().Equals(("GLOBAL TEMPORARY").ToUpper()))
 					tName = "##" + tName;
 				
 				tableObj.Owner = owner;
 				tableObj.User = user;
 				tableObj.TableName = tName;
 				tableObj.toMSSQLServer();
-				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(tableObj, 2);
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.keepOwnerDot(tableObj, ISQLTranslator.MSSQLSERVER);
 			}
 			createObject.Force = null;
 			createObject.Temp = null;
@@ -3080,7 +3081,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				tableObj.Owner = owner;
 				tableObj.User = user;
 				tableObj.TableName = tName;
-				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tableObj, 4);
+				com.zenvatix.swissqlapi.sql.statement.drop.DropStatement.normalizeNames(tableObj, ISQLTranslator.POSTGRESQL);
 				tableObj.toPostgreSQL();
 			}
 			//for removing the Index column at the bottom of the create column clause in Oracle
@@ -3281,7 +3282,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 			if (createObject.Temp != null)
 				throw new ConvertException("\n\n" + "Session specific Temporary Tables are not supported in TimesTen 5.1.21" + "\n");
 			//Throw ConvertException if tableOrView is CREATE VIEW
-			if (createObject.TableOrView != null && createObject.TableOrView.ToUpper().Equals(("view").ToUpper()) && (object)createObject.materialized == null)
+			if (createObject.TableOrView != null && createObject.TableOrView.ToUpper().Equals(("view").ToUpper()) && createObject.materialized == null)
 				throw new ConvertException("\n\n" + "CREATE VIEW is not supported in TimesTen 5.1.21" + "\n");
 			if (createObject.OnCondition != null)
 				//setting unwanted variable options to null

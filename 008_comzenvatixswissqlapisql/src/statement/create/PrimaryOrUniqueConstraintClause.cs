@@ -310,7 +310,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 							}
 							tempArrayList.Add(columnNamees);
 						}
-						else if ((System.Object) usingIndex != null && tempConstraintName != null && tempConstraintName.ToUpper().IndexOf("UNIQUE") == - 1)
+						else if (usingIndex != null && tempConstraintName != null && tempConstraintName.ToUpper().IndexOf("UNIQUE") == - 1)
 						{
 							UsingIndex = null;
 							ClosedBrace = null;
@@ -329,7 +329,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				}
 				// The index option is used only to choose the CLUSTERED form above and is never
 				// printed for this target.
-				if ((System.Object) usingIndex != null)
+				if (usingIndex != null)
 				{
 					UsingIndex = null;
 				}
@@ -435,13 +435,11 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						// TableNameFromCQS.
 						if (tableNameFromCQS == null)
 						{
-							bool isHasColumnStartingWithDigit = false;
-							// Despite its name, this flag only records that the name arrived in
-							// double quotes, whatever its first character.
+							bool wasQuoted = false;
 							if (columnNamees.StartsWith("\"") && columnNamees.EndsWith("\""))
 							{
 								columnNamees = columnNamees.Substring(1, (columnNamees.Length - 1) - (1));
-								isHasColumnStartingWithDigit = true;
+								wasQuoted = true;
 							}
 							// Oracle limits identifiers to 30 characters here, so a longer name is
 							// cut to its first 30; a name that was quoted has its quotes stripped
@@ -451,7 +449,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 							if (columnNamees.Length > 30)
 							{
 								columnNamees = columnNamees.Substring(0, (30) - (0));
-								if (isHasColumnStartingWithDigit)
+								if (wasQuoted)
 								{
 									columnNamees = "\"" + columnNamees + "\"";
 								}
@@ -803,13 +801,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						}
 					}
 					// The sort clause is looked up using the name after context substitution.
-					if ((System.Object) constrColSortClause != null && constrColSortClause[columnName] != null)
+					if (constrColSortClause != null && constrColSortClause[columnName] != null)
 						constraintTypeBuff.Append(" " + ((System.String) constrColSortClause[columnName]).ToUpper());
 				}
 			}
 			if (closedBrace != null)
 				constraintTypeBuff.Append(closedBrace + " ");
-			if ((System.Object) with != null)
+			if (with != null)
 				constraintTypeBuff.Append(with.ToUpper() + " ");
 			if (diskAttr != null && diskAttr.Count > 0)
 			{

@@ -11,6 +11,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 	using MetadataInfoUtil = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil;
 	using CustomizeUtil = com.zenvatix.swissqlapi.util.misc.CustomizeUtil;
 	using StringFunctions = com.zenvatix.swissqlapi.util.misc.StringFunctions;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 	/// <summary> WhereItem Class</summary>
 	public class WhereItem
@@ -453,7 +454,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						item_to_add.Operator = "=";
 					else
 						item_to_add.Operator = "!=";
-					whereItemList.Add((System.Object) item_to_add);
+					whereItemList.Add(item_to_add);
 				}
 				return whereItemList;
 			}
@@ -535,7 +536,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					// Operator2 the items have no Operator, and a null Operator2 throws here.
 					if (operator2.ToUpper().Equals("ALL".ToUpper()) || operator2.ToUpper().Equals("ANY".ToUpper()) || operator2.ToUpper().Equals("SOME".ToUpper()))
 						item_to_add.Operator = Operator;
-					whereItemList.Add((System.Object) item_to_add);
+					whereItemList.Add(item_to_add);
 				}
 				return whereItemList;
 			}
@@ -2875,19 +2876,19 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		{
 			// Maps a target code to its conversion method. Oracle and TimesTen are not reached
 			// from here, and any other code returns null.
-			if (database == 8)
+			if (database == ISQLTranslator.ANSI)
 				return toANSISelect(to_sqs, from_sqs);
-			else if (database == 3)
+			else if (database == ISQLTranslator.DB2)
 				return toDB2Select(to_sqs, from_sqs);
-			else if (database == 2)
+			else if (database == ISQLTranslator.MSSQLSERVER)
 				return toMSSQLServerSelect(to_sqs, from_sqs);
-			else if (database == 7)
+			else if (database == ISQLTranslator.SYBASE)
 				return toSybaseSelect(to_sqs, from_sqs);
 			else if (database == 5)
 				return toMySQLSelect(to_sqs, from_sqs);
-			else if (database == 4)
+			else if (database == ISQLTranslator.POSTGRESQL)
 				return toPostgreSQLSelect(to_sqs, from_sqs);
-			else if (database == 6)
+			else if (database == ISQLTranslator.INFORMIX)
 				return toInformixSelect(to_sqs, from_sqs);
 			return null;
 		}
