@@ -8,15 +8,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 	/// </summary>
 	public partial class ALLSQL : ALLSQLConstants
 	{
-		// Token kinds under the names the grammar uses (ALLSQLConstants_Fields holds their list).
+		// The end-of-input token kind under its bare name (ALLSQLConstants_Fields holds the list of kinds).
 		private const int EOF = ALLSQLConstants_Fields.EOF;
-		private const int COMMA_TOK = 19, K_ALL_TOK = 7, FOR_TOK = 32, K_FROM_TOK = 33, K_BY_TOK = 35,
-			K_ORDER_TOK = 51, K_WHERE_TOK = 53, UNION_TOK = 70, K_UPDATE_TOK = 71, K_WITH_TOK = 76,
-			WHERE_TOK = 79, K_NOWAIT_TOK = 163, RETURNING_TOK = 166, K_START_TOK = 169,
-			K_CONNECT_TOK = 170, K_CURRENT_TOK = 216, K_ONLY_TOK = 223, K_FIRST_TOK = 233,
-			EXCEPT_TOK = 238, OFFSET_TOK = 239, LIMIT_TOK = 240, K_ROWS_TOK = 243, SHARE_TOK = 245,
-			OPTION_TOK = 246, FETCH_TOK = 247, INTERSECT_TOK = 248, MINUS_TOK = 249, K_ROW_TOK = 250,
-			K_OF_TOK = 260, IDENTIFIER = 419, INTEGER_LITERAL = 428;
 
 		// True while generateParseException replays the lookaheads to collect expected tokens.
 		private bool jj_rescan = false;

@@ -1,5 +1,6 @@
 namespace com.zenvatix.swissqlapi.sql.parser
 {
+using static com.zenvatix.swissqlapi.sql.parser.ALLSQLConstants_Fields;
 using SwisSQLStatement = com.zenvatix.swissqlapi.sql.statement.SwisSQLStatement;
 using ReturningClause = com.zenvatix.swissqlapi.sql.statement.update.ReturningClause;
 using UpdateQueryStatement = com.zenvatix.swissqlapi.sql.statement.update.UpdateQueryStatement;
@@ -34,8 +35,8 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case UNION_TOK:
-                jj_consume_token(UNION_TOK);
+            case K_UNION:
+                jj_consume_token(K_UNION);
                 tokenstr.Append(getToken(0).image);
                 // CommentClass is set once the operator keyword has been consumed, so comments
                 // that follow are tied to this clause and not to the earlier query.
@@ -44,8 +45,8 @@ public partial class ALLSQL : ALLSQLConstants
                 switch(jj_ntk_Renamed_Field_temp)
                 {
                 
-                    case K_ALL_TOK:
-                        jj_consume_token(K_ALL_TOK);
+                    case K_ALL:
+                        jj_consume_token(K_ALL);
                         tokenstr.Append(" " + getToken(0).image); break;
                     
                     default:
@@ -54,16 +55,16 @@ public partial class ALLSQL : ALLSQLConstants
                 }
                 break;
             
-            case MINUS_TOK:
-                jj_consume_token(MINUS_TOK);
+            case K_MINUS:
+                jj_consume_token(K_MINUS);
                 tokenstr.Append(getToken(0).image);
                 CommentClass = setOpClause;
                 jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                 switch(jj_ntk_Renamed_Field_temp)
                 {
                 
-                    case K_ALL_TOK:
-                        jj_consume_token(K_ALL_TOK);
+                    case K_ALL:
+                        jj_consume_token(K_ALL);
                         tokenstr.Append(" " + getToken(0).image); break;
                     
                     default:
@@ -72,22 +73,22 @@ public partial class ALLSQL : ALLSQLConstants
                 }
                 break;
             
-            case INTERSECT_TOK:
-                jj_consume_token(INTERSECT_TOK);
+            case K_INTERSECT:
+                jj_consume_token(K_INTERSECT);
                 tokenstr.Append(getToken(0).image);
                 CommentClass = setOpClause;
                 break;
             
-            case EXCEPT_TOK:
-                jj_consume_token(EXCEPT_TOK);
+            case K_EXCEPT:
+                jj_consume_token(K_EXCEPT);
                 tokenstr.Append(getToken(0).image);
                 CommentClass = setOpClause;
                 jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                 switch(jj_ntk_Renamed_Field_temp)
                 {
                 
-                    case K_ALL_TOK:
-                        jj_consume_token(K_ALL_TOK);
+                    case K_ALL:
+                        jj_consume_token(K_ALL);
                         tokenstr.Append(" " + getToken(0).image); break;
                     
                     default:
@@ -120,19 +121,19 @@ public partial class ALLSQL : ALLSQLConstants
         TableColumn tableCol = new TableColumn();
         System.Text.StringBuilder tempVal = new System.Text.StringBuilder();
         
-        jj_consume_token(FOR_TOK);
+        jj_consume_token(K_FOR);
         tempVal.Append(getToken(0).image);
         CommentClass = forUpdateClause;
         int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_UPDATE_TOK:
-                jj_consume_token(K_UPDATE_TOK);
+            case K_UPDATE:
+                jj_consume_token(K_UPDATE);
                 break;
             
-            case SHARE_TOK:
-                jj_consume_token(SHARE_TOK);
+            case K_READ:
+                jj_consume_token(K_READ);
                 break;
             
             default:
@@ -148,8 +149,8 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_ONLY_TOK:
-                jj_consume_token(K_ONLY_TOK);
+            case K_ONLY:
+                jj_consume_token(K_ONLY);
                 break;
             
             default:
@@ -160,8 +161,8 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_OF_TOK:
-                jj_consume_token(K_OF_TOK);
+            case K_OF:
+                jj_consume_token(K_OF);
                 // ForUpdateQualifier holds the OF keyword text; the column list is returned in
                 // ForUpdateTableName, which is empty, not null, when there is no OF.
                 forUpdateClause.ForUpdateQualifier = getToken(0).image;
@@ -172,12 +173,12 @@ public partial class ALLSQL : ALLSQLConstants
                 while (true)
                 {
                     jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                    if (jj_ntk_Renamed_Field_temp != COMMA_TOK)
+                    if (jj_ntk_Renamed_Field_temp != K_COMMA)
                     {
                         choiceGenerations[344] = jj_gen;
                         break;
                     }
-                    jj_consume_token(COMMA_TOK);
+                    jj_consume_token(K_COMMA);
                     tableCol = TableColumn();
                     forUpdateTableName.Add(tableCol);
                 }
@@ -191,8 +192,8 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_NOWAIT_TOK:
-                jj_consume_token(K_NOWAIT_TOK);
+            case K_NO_WAIT:
+                jj_consume_token(K_NO_WAIT);
                 forUpdateClause.NoWaitQualifier = getToken(0).image; 
                 break;
             
@@ -220,9 +221,9 @@ public partial class ALLSQL : ALLSQLConstants
         if (MatchesLookahead196(3))
         {
             strBuf = new System.Text.StringBuilder();
-            jj_consume_token(K_CONNECT_TOK);
+            jj_consume_token(K_CONNECT);
             strBuf.Append(getToken(0).image);
-            jj_consume_token(K_BY_TOK);
+            jj_consume_token(K_BY);
             strBuf.Append(" " + getToken(0).image);
             hierarchicalClause.setConnectByClause(strBuf.ToString());
             connectExp = SQLExpression();
@@ -231,10 +232,10 @@ public partial class ALLSQL : ALLSQLConstants
             switch(jj_ntk_Renamed_Field_temp)
             {
             
-                case K_START_TOK:
-                    jj_consume_token(K_START_TOK);
+                case K_START:
+                    jj_consume_token(K_START);
                     strBuf1.Append(getToken(0).image);
-                    jj_consume_token(K_WITH_TOK);
+                    jj_consume_token(K_WITH);
                     strBuf1.Append(" " + getToken(0).image);
                     hierarchicalClause.setStartWithClause(strBuf1.ToString());
                     whereExp = SQLExpression();
@@ -253,16 +254,16 @@ public partial class ALLSQL : ALLSQLConstants
             switch(jj_ntk_Renamed_Field_temp)
             {
             
-                case K_START_TOK:
-                case K_CONNECT_TOK:
+                case K_START:
+                case K_CONNECT:
                     jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                     switch(jj_ntk_Renamed_Field_temp)
                     {
                     
-                        case K_START_TOK:
-                            jj_consume_token(K_START_TOK);
+                        case K_START:
+                            jj_consume_token(K_START);
                             strBuf.Append(getToken(0).image);
-                            jj_consume_token(K_WITH_TOK);
+                            jj_consume_token(K_WITH);
                             strBuf.Append(" " + getToken(0).image);
                             hierarchicalClause.setStartWithClause(strBuf.ToString());
                             whereExp = SQLExpression();
@@ -275,12 +276,12 @@ public partial class ALLSQL : ALLSQLConstants
                     }
                     // strBuf is reset here but takes no further text on this path.
                     strBuf = new System.Text.StringBuilder();
-                    jj_consume_token(K_CONNECT_TOK);
+                    jj_consume_token(K_CONNECT);
                     // In this order the START WITH text was built in strBuf, so CONNECT BY is
                     // collected in strBuf1, which is still empty at this point, giving the text
                     // "CONNECT BY".
                     strBuf1.Append(getToken(0).image);
-                    jj_consume_token(K_BY_TOK);
+                    jj_consume_token(K_BY);
                     strBuf1.Append(" " + getToken(0).image);
                     hierarchicalClause.setConnectByClause(strBuf1.ToString());
                     connectExp = SQLExpression();
@@ -303,18 +304,18 @@ public partial class ALLSQL : ALLSQLConstants
         LimitClause limitClauseVal = new LimitClause();
         if (MatchesLookahead197(3))
         {
-            jj_consume_token(LIMIT_TOK);
+            jj_consume_token(K_LIMIT);
             limitClauseVal.setLimitClause(getToken(0).image);
             int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
             switch(jj_ntk_Renamed_Field_temp)
             {
             
-                case K_ALL_TOK:
-                    jj_consume_token(K_ALL_TOK);
+                case K_ALL:
+                    jj_consume_token(K_ALL);
                     break;
                 
-                case INTEGER_LITERAL:
-                    jj_consume_token(INTEGER_LITERAL);
+                case S_NUMBER:
+                    jj_consume_token(S_NUMBER);
                     break;
                 
                 default:
@@ -326,25 +327,25 @@ public partial class ALLSQL : ALLSQLConstants
             // getToken(0) is the token just consumed, so LimitValue holds either the number text
             // or the ALL keyword as written, for example "ALL".
             limitClauseVal.LimitValue = getToken(0).image;
-            jj_consume_token(OFFSET_TOK);
+            jj_consume_token(K_OFFSET);
             limitClauseVal.OffSetClause = getToken(0).image;
-            jj_consume_token(INTEGER_LITERAL);
+            jj_consume_token(S_NUMBER);
             limitClauseVal.OffSetStart = getToken(0).image;
         }
         else if (MatchesLookahead198(3))
         {
-            jj_consume_token(LIMIT_TOK);
+            jj_consume_token(K_LIMIT);
             limitClauseVal.setLimitClause(getToken(0).image);
             int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
             switch(jj_ntk_Renamed_Field_temp)
             {
             
-                case K_ALL_TOK:
-                    jj_consume_token(K_ALL_TOK);
+                case K_ALL:
+                    jj_consume_token(K_ALL);
                     break;
                 
-                case INTEGER_LITERAL:
-                    jj_consume_token(INTEGER_LITERAL);
+                case S_NUMBER:
+                    jj_consume_token(S_NUMBER);
                     break;
                 
                 default:
@@ -358,34 +359,34 @@ public partial class ALLSQL : ALLSQLConstants
             // stored as OffSetClause, so later code cannot tell the two forms apart by that
             // property alone.
             limitClauseVal.OffSetStart = getToken(0).image;
-            jj_consume_token(COMMA_TOK);
+            jj_consume_token(K_COMMA);
             limitClauseVal.OffSetClause = getToken(0).image;
-            jj_consume_token(INTEGER_LITERAL);
+            jj_consume_token(S_NUMBER);
             limitClauseVal.LimitValue = getToken(0).image;
         }
         else if (MatchesLookahead199(3))
         {
-            jj_consume_token(OFFSET_TOK);
+            jj_consume_token(K_OFFSET);
             limitClauseVal.OffSetClause = getToken(0).image;
-            jj_consume_token(INTEGER_LITERAL);
+            jj_consume_token(S_NUMBER);
             limitClauseVal.OffSetStart = getToken(0).image;
             int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
             // Only the OFFSET-first form lets LIMIT be left out; with no LIMIT, LimitValue and the
             // limit clause text stay unset.
-            if (jj_ntk_Renamed_Field_temp == LIMIT_TOK)
+            if (jj_ntk_Renamed_Field_temp == K_LIMIT)
             {
-                jj_consume_token(LIMIT_TOK);
+                jj_consume_token(K_LIMIT);
                 limitClauseVal.setLimitClause(getToken(0).image);
                 jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                 switch(jj_ntk_Renamed_Field_temp)
                 {
                 
-                    case K_ALL_TOK:
-                        jj_consume_token(K_ALL_TOK);
+                    case K_ALL:
+                        jj_consume_token(K_ALL);
                         break;
                     
-                    case INTEGER_LITERAL:
-                        jj_consume_token(INTEGER_LITERAL);
+                    case S_NUMBER:
+                        jj_consume_token(S_NUMBER);
                         break;
                     
                     default:
@@ -404,20 +405,20 @@ public partial class ALLSQL : ALLSQLConstants
         else
         {
             int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-            if (jj_ntk_Renamed_Field_temp == LIMIT_TOK)
+            if (jj_ntk_Renamed_Field_temp == K_LIMIT)
             {
-                jj_consume_token(LIMIT_TOK);
+                jj_consume_token(K_LIMIT);
                 limitClauseVal.setLimitClause(getToken(0).image);
                 jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                 switch(jj_ntk_Renamed_Field_temp)
                 {
                 
-                    case K_ALL_TOK:
-                        jj_consume_token(K_ALL_TOK);
+                    case K_ALL:
+                        jj_consume_token(K_ALL);
                         break;
                     
-                    case INTEGER_LITERAL:
-                        jj_consume_token(INTEGER_LITERAL);
+                    case S_NUMBER:
+                        jj_consume_token(S_NUMBER);
                         break;
                     
                     default:
@@ -446,16 +447,16 @@ public partial class ALLSQL : ALLSQLConstants
         System.Text.StringBuilder fetch_str = new System.Text.StringBuilder();
         System.Text.StringBuilder rowOnlyStr = new System.Text.StringBuilder();
         
-        jj_consume_token(FETCH_TOK);
+        jj_consume_token(K_FETCH);
         fetch_str.Append(getToken(0).image);
-        jj_consume_token(K_FIRST_TOK);
+        jj_consume_token(K_FIRST);
         fetch_str.Append(" " + getToken(0).image);
         int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case INTEGER_LITERAL:
-                jj_consume_token(INTEGER_LITERAL);
+            case S_NUMBER:
+                jj_consume_token(S_NUMBER);
                 fetchClauseVal.FetchCount = getToken(0).image; 
                 break;
             
@@ -467,12 +468,12 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_ROWS_TOK:
-                jj_consume_token(K_ROWS_TOK);
+            case K_ROWS:
+                jj_consume_token(K_ROWS);
                 break;
             
-            case K_ROW_TOK:
-                jj_consume_token(K_ROW_TOK);
+            case K_ROW:
+                jj_consume_token(K_ROW);
                 break;
             
             default:
@@ -482,7 +483,7 @@ public partial class ALLSQL : ALLSQLConstants
             
         }
         rowOnlyStr.Append(getToken(0).image);
-        jj_consume_token(K_ONLY_TOK);
+        jj_consume_token(K_ONLY);
         rowOnlyStr.Append(" " + getToken(0).image);
         fetchClauseVal.FetchFirstClause = fetch_str.ToString();
         fetchClauseVal.RowOnlyClause = rowOnlyStr.ToString();
@@ -519,7 +520,7 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_WITH_TOK:
+            case K_WITH:
             // Token kind 458 also starts a hint clause; it is listed by number only, with no named
             // constant.
             case 458:
@@ -538,7 +539,7 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_FROM_TOK:
+            case K_FROM:
                 fromClause = FromClause();
                 queryStmt.FromClause = fromClause;
                 break;
@@ -551,8 +552,8 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case WHERE_TOK:
-            case K_WHERE_TOK:
+            case K_WHERE:
+            case K_PLUS:
                 // "WHERE CURRENT OF cursor" and an ordinary WHERE begin with the same token, so a
                 // three-token lookahead decides between them before anything is consumed.
                 if (MatchesLookahead200(3))
@@ -566,10 +567,10 @@ public partial class ALLSQL : ALLSQLConstants
                     switch(jj_ntk_Renamed_Field_temp)
                     {
                     
-                        case WHERE_TOK:
+                        case K_WHERE:
                         // Only reached when the lookahead rejected WHERE CURRENT OF, so the
                         // ordinary WHERE clause is read here.
-                        case K_WHERE_TOK:
+                        case K_PLUS:
                             whereClause = WhereClause();
                             queryStmt.WhereClause = whereClause;
                             break;
@@ -591,7 +592,7 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case OPTION_TOK:
+            case K_OPTION:
                 optionalHintClause = OptionalHintClause();
                 queryStmt.OptionalHintClause = optionalHintClause;
                 break;
@@ -604,7 +605,7 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case K_ORDER_TOK:
+            case K_ORDER:
                 orderByClause = orderClause();
                 queryStmt.OrderByStatement = orderByClause;
                 break;
@@ -617,7 +618,7 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case RETURNING_TOK:
+            case K_RETURNING:
                 returningClause = ReturningClause();
                 queryStmt.ReturningClause = returningClause;
                 break;
@@ -630,7 +631,7 @@ public partial class ALLSQL : ALLSQLConstants
         switch(jj_ntk_Renamed_Field_temp)
         {
         
-            case LIMIT_TOK:
+            case K_LIMIT:
                 // LimitClause() gives an UpdateLimitClause and is a different method from
                 // limitClause(), which is used for SELECT.
                 updateLimitClause = LimitClause();
@@ -647,7 +648,7 @@ public partial class ALLSQL : ALLSQLConstants
         
             // A trailing WITH is read into the statement itself through withClause and is not kept
             // in a local variable.
-            case K_WITH_TOK:
+            case K_WITH:
                 withClause(queryStmt);
                 break;
             
@@ -663,7 +664,7 @@ public partial class ALLSQL : ALLSQLConstants
         UpdateClause updateClause = new UpdateClause();
         HintClause hintClause = new HintClause();
         System.Text.StringBuilder updateStr = new System.Text.StringBuilder();
-        jj_consume_token(K_UPDATE_TOK);
+        jj_consume_token(K_UPDATE);
         updateClause.Update = getToken(0).image;
         OptionalSpecifier optionalSpecifier = OptionalSpecifier();
         updateClause.OptionalSpecifier = optionalSpecifier;
@@ -673,13 +674,13 @@ public partial class ALLSQL : ALLSQLConstants
     public WhereCurrentClause WhereCurrentClause()
     {
         WhereCurrentClause whereCurrentClause = new WhereCurrentClause();
-        jj_consume_token(WHERE_TOK);
+        jj_consume_token(K_WHERE);
         whereCurrentClause.WhereClause = getToken(0).image;
-        jj_consume_token(K_CURRENT_TOK);
+        jj_consume_token(K_CURRENT);
         whereCurrentClause.CurrentClause = getToken(0).image;
-        jj_consume_token(K_OF_TOK);
+        jj_consume_token(K_OF);
         whereCurrentClause.OfClause = getToken(0).image;
-        jj_consume_token(IDENTIFIER);
+        jj_consume_token(S_IDENTIFIER);
         whereCurrentClause.CursorId = getToken(0).image;
         return whereCurrentClause;
     }
