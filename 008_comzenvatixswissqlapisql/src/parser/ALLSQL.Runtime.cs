@@ -206,7 +206,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				jj_la1_4_Renamed_Field, jj_la1_5_Renamed_Field, jj_la1_6_Renamed_Field, jj_la1_7_Renamed_Field,
 				jj_la1_8_Renamed_Field, jj_la1_9_Renamed_Field, jj_la1_10_Renamed_Field, jj_la1_11_Renamed_Field,
 				jj_la1_12_Renamed_Field, jj_la1_13_Renamed_Field, jj_la1_14_Renamed_Field };
-			bool[] la1tokens = new bool[460];
+			bool[] la1tokens = new bool[ALLSQLConstants_Fields.tokenImage.Length];
 			if (jj_kind >= 0)
 			{
 				la1tokens[jj_kind] = true;
