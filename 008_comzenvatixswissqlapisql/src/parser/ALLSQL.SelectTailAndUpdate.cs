@@ -21,7 +21,7 @@ using FromClause = com.zenvatix.swissqlapi.sql.statement.select.FromClause;
 using WhereExpression = com.zenvatix.swissqlapi.sql.statement.select.WhereExpression;
 using HierarchicalQueryClause = com.zenvatix.swissqlapi.sql.statement.select.HierarchicalQueryClause;
 using SetOperatorClause = com.zenvatix.swissqlapi.sql.statement.select.SetOperatorClause;
-using ForUpdateClause = com.zenvatix.swissqlapi.sql.statement.select.ForUpdateStatement;
+using ForUpdateStatement = com.zenvatix.swissqlapi.sql.statement.select.ForUpdateStatement;
 using LimitClause = com.zenvatix.swissqlapi.sql.statement.select.LimitClause;
 using FetchClause = com.zenvatix.swissqlapi.sql.statement.select.FetchClause;
 public partial class ALLSQL : ALLSQLConstants
@@ -114,9 +114,9 @@ public partial class ALLSQL : ALLSQLConstants
         return setOpClause;
     }
     
-    public ForUpdateClause forUpdateClause()
+    public ForUpdateStatement forUpdateClause()
     {
-        ForUpdateClause forUpdateClause = new ForUpdateClause();
+        ForUpdateStatement forUpdateClause = new ForUpdateStatement();
         System.Collections.ArrayList forUpdateTableName = new System.Collections.ArrayList();
         TableColumn tableCol = new TableColumn();
         System.Text.StringBuilder tempVal = new System.Text.StringBuilder();
