@@ -761,21 +761,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// The mapping depends on how many names were read. "a.b.c.d" gives owner a, table c,
 			// column d, and b is not stored. "a.b.c" gives owner a, table b, column c. "a.b" gives
 			// table a, column b. A bare "a" becomes the column name only.
-			if ((System.Object) column_name != null)
+			if (column_name != null)
 			{
 				table_column.setOwnerName(first);
 				table_column.setTableName(table_name);
 				table_column.OrigTableName = table_name;
 				table_column.setColumnName(column_name);
 			}
-			else if ((System.Object) table_name != null)
+			else if (table_name != null)
 			{
 				table_column.setOwnerName(first);
 				table_column.setTableName(second);
 				table_column.OrigTableName = second;
 				table_column.setColumnName(table_name);
 			}
-			else if ((System.Object) second != null)
+			else if (second != null)
 			{
 				table_column.setTableName(first);
 				table_column.OrigTableName = first;
