@@ -36,9 +36,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             // column order survives translation.
             ArrayList ccn = new ArrayList();
             string cd = null;
-            // Despite its name, this collects the constraint's head keywords and any optional name
-            // or identifier, joined by single spaces. The result becomes ConstraintName.
-            StringBuilder tblName = new StringBuilder();
+            // Collects the constraint's head keywords and any optional name or identifier, joined by
+            // single spaces. The result becomes ConstraintName.
+            StringBuilder constraintName = new StringBuilder();
             // Maps a column name to the sort keyword written after it. Columns written without one
             // get no entry, so lookups for them return null. Hashtable.Add throws
             // ArgumentException on a duplicate key, so a column listed twice with a sort keyword
@@ -51,22 +51,22 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                         jj_consume_token(277);
                         // getToken(0) is the token just consumed. Each Append call below therefore
                         // copies the exact source spelling, case included.
-                        tblName.Append(getToken(0).image);
+                        constraintName.Append(getToken(0).image);
                         // After 277, token 255 is mandatory. The text builds up as the two words
                         // separated by one space.
                         jj_consume_token(255);
-                        tblName.Append(" " + getToken(0).image);
+                        constraintName.Append(" " + getToken(0).image);
                         break;
                     }
                 case 172: {
                         jj_consume_token(172);
-                        tblName.Append(getToken(0).image);
+                        constraintName.Append(getToken(0).image);
                         // After 172, the 255 tail is optional. When it is absent, ConstraintName
                         // holds only the single keyword.
                         switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                             case 255: {
                                     jj_consume_token(255);
-                                    tblName.Append(" " + getToken(0).image);
+                                    constraintName.Append(" " + getToken(0).image);
                                     // Two-token lookahead decides whether an extra word follows.
                                     // If the next tokens do not match, nothing more is read and
                                     // the following parts see them.
@@ -76,7 +76,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                         // the order would route it through GenericObjectName.
                                         if (CheckLookahead341(2)) {
                                             jj_consume_token(426);
-                                            tblName.Append(" " + getToken(0).image);
+                                            constraintName.Append(" " + getToken(0).image);
                                         } else {
                                             switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                                                 case 9:
@@ -285,7 +285,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                                         // With a multi-part name, only the final part
                                                         // reaches ConstraintName.
                                                         GenericObjectName();
-                                                        tblName.Append(" " + getToken(0).image);
+                                                        constraintName.Append(" " + getToken(0).image);
                                                         break;
                                                     }
                                                 default:
@@ -310,7 +310,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             }
             // Set before any optional part is read. This way a later ParseException still leaves
             // the name assigned on the discarded object.
-            cc.ConstraintName = tblName.ToString();
+            cc.ConstraintName = constraintName.ToString();
             switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                 // Both clustering keywords are accepted, but only 279 is stored. When 278 is
                 // written, Clustered stays unset, so the rewritten output cannot tell it apart
