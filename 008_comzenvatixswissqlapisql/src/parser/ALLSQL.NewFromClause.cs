@@ -49,8 +49,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 templist.Add(temp_from);
                 while (true)
                 {
-                    int ttttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                    if (ttttt != 19)
+                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                    if (kind != 19)
                     {
                         choiceGenerations[190] = jj_gen;
                         break;
@@ -107,8 +107,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // OUTER, a table item or an XML rowset, but not a bracketed nested clause.
             while (true)
             {
-                int ttttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                if (ttttt != 19)
+                int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                if (kind != 19)
                 {
                     choiceGenerations[191] = jj_gen;
                     break;
@@ -178,8 +178,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 b.Length = 0;
                 usingExprnList = new System.Collections.ArrayList();
                 joinlist1 = new System.Collections.ArrayList();
-                int ttttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch (ttttt)
+                switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                     case 46:
                     case 236:
@@ -199,13 +198,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 }
                 if (!hasJoin)
                     break;
-                int tttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch (tttt)
+                switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                     case 46:
                     case 255:
-                        int ttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                        switch (ttt) {
+                        switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) {
                             case 46:
                                 jj_consume_token(46);
                                 break;
@@ -226,15 +223,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         choiceGenerations[196] = jj_gen;
                         break;
                 }
-                int tt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch (tt) {
+                switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) {
                     case 236:
                     case 251:
                     case 252:
                     case 253:
                     case 256:
-                        int t = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                        switch (t)
+                        switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                         {
                             case 251:
                                 jj_consume_token(251);
@@ -244,8 +239,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(256);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 257)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 257)
                                     {
                                         choiceGenerations[197] = jj_gen;
                                     }
@@ -260,8 +255,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(236);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 257)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 257)
                                     {
                                         choiceGenerations[198] = jj_gen;
                                     }
@@ -276,8 +271,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(252);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 257)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 257)
                                     {
                                         choiceGenerations[199] = jj_gen;
                                     }
@@ -292,8 +287,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(253);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 319)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 319)
                                     {
                                         choiceGenerations[200] = jj_gen;
                                     }
@@ -361,11 +356,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         usingExprnList.Add(temp_tc);
                         while (true)
                         {
-                            int ty = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                            int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                             // Column list items may be separated by 19, 10 or 50. Each separator
                             // image is kept between columns, so the list alternates column,
                             // separator, column.
-                            if (ty != 10 && ty != 19 && ty != 50)
+                            if (kind != 10 && kind != 19 && kind != 50)
                             {
                                 choiceGenerations[204] = jj_gen;
                                 break;
@@ -398,8 +393,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     }
                     else
                     {
-                        int ttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                        switch (ttt) {
+                        switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) {
                             case 258:
                                 jj_consume_token(258);
                                 temp_from.OnOrUsingJoin = getToken(0).image;
@@ -408,14 +402,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 usingExprnList.Add(temp_tc);
                                 while (true)
                                 {
-                                    int tyy = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (tyy != 10 && tyy != 19 && tyy != 50)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 10 && kind != 19 && kind != 50)
                                     {
                                         choiceGenerations[206] = jj_gen;
                                         break;
                                     }
-                                    int ty = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    switch (ty)
+                                    switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                                     {
                                         case 19:
                                             jj_consume_token(19);
