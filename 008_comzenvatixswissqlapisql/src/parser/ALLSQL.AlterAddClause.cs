@@ -77,7 +77,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // Three tokens of lookahead are used here, so the constraint form wins over the column
             // form when both start alike. The constraint and column branches must be tested in
             // this order.
-            if (MatchesLookahead268(3))
+            if (jj_2_268(3))
             {
                 // The empty string is a placeholder. Every case below either overwrites it or
                 // throws, so it is never stored as is.
@@ -161,14 +161,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 addClause.IndexColumnVector = indexColumnVector;
                 jj_consume_token(435);
             }
-            else if (MatchesLookahead269(2))
+            else if (jj_2_269(2))
             {
                 // The bare column-definition form is tried before the parenthesised one. If this
                 // two-token lookahead fails, the parenthesised form or an error follows.
-                if (MatchesLookahead267(2))
+                if (jj_2_267(2))
                 {
                     // The leading token 20 is optional. Its image is recorded only when present.
-                    if (MatchesLookahead260(2))
+                    if (jj_2_260(2))
                     {
                         jj_consume_token(20);
                         addClause.Column = getToken(0).image;
@@ -181,7 +181,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         // The comma is consumed only when a two-token lookahead confirms that
                         // another column definition follows. This stops a comma that belongs to a
                         // later clause from being taken here.
-                        if (MatchesLookahead261(2))
+                        if (jj_2_261(2))
                         {
                             ;
                         }
@@ -273,7 +273,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     // Storage options are optional and are entered only when the lookahead
                     // confirms one is present. After that, the next token picks among disk
                     // segmentation, store-as, and a run of physical characteristics.
-                    if (MatchesLookahead263(2))
+                    if (jj_2_263(2))
                     {
                         switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field)
                         {
@@ -317,7 +317,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                     {
                                         physicalCharacteristics = PhysicalCharacteristics();
                                         strBuff.Append(physicalCharacteristics + "\n\t");
-                                        if (MatchesLookahead262(2))
+                                        if (jj_2_262(2))
                                         {
                                             ;
                                         }
@@ -372,7 +372,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                     // This uses a different lookahead routine from the bare form's
                                     // comma loop, because here the list ends at the closing
                                     // parenthesis.
-                                    if (MatchesLookahead264(2))
+                                    if (jj_2_264(2))
                                     {
                                         ;
                                     }
@@ -461,7 +461,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
                                 // The storage options here match the bare form's, but they are
                                 // only allowed after the closing parenthesis.
-                                if (MatchesLookahead266(2))
+                                if (jj_2_266(2))
                                 {
                                     switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field)
                                     {
@@ -502,7 +502,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                                     // every characteristic, including the last, is
                                                     // followed by a newline and a tab.
                                                     strBuff.Append(physicalCharacteristics + "\n\t");
-                                                    if (MatchesLookahead265(2))
+                                                    if (jj_2_265(2))
                                                     {
                                                         ;
                                                     }

@@ -31,7 +31,7 @@ public partial class ALLSQL : ALLSQLConstants
         jj_consume_token(11);
         alterColumn.Alter = getToken(0).image;
         // The column keyword is optional. Column stays null when it is absent.
-        if (MatchesLookahead281(2))
+        if (jj_2_281(2))
         {
             jj_consume_token(20);
             alterColumn.Column = getToken(0).image;
@@ -40,7 +40,7 @@ public partial class ALLSQL : ALLSQLConstants
         // has been parsed.
         createColumn = CreateColumn();
         alterColumn.CreateColumn = createColumn;
-        if (MatchesLookahead283(2))
+        if (jj_2_283(2))
         {
             // jj_ntk_Renamed_Field caches the kind of the next token, and -1 means it has not been
             // read yet. This test repeats at every switch so the lookahead is computed only once
@@ -79,7 +79,7 @@ public partial class ALLSQL : ALLSQLConstants
                         {
                             physical = PhysicalCharacteristics();
                             builder.Append(physical + "\n\t");
-                        } while (MatchesLookahead282(2));
+                        } while (jj_2_282(2));
                         alterColumn.PhysicalCharacteristics = builder.ToString();
                         break;
                     }
@@ -161,7 +161,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[588] = jj_gen;
                 break;
         }
-        if (MatchesLookahead284(2))
+        if (jj_2_284(2))
         {
             jj_consume_token(8);
             alterColumn.Add = getToken(0).image;
@@ -192,7 +192,7 @@ public partial class ALLSQL : ALLSQLConstants
 
             }
         }
-        if (MatchesLookahead285(2))
+        if (jj_2_285(2))
         {
             jj_consume_token(136);
             // The drop part may follow an add part in the same clause. Fields that both parts
@@ -265,7 +265,7 @@ public partial class ALLSQL : ALLSQLConstants
                     // The identifier form of the default is tested first with a two-token
                     // lookahead. If it does not match, one of the two literal kinds is required,
                     // and anything else raises a ParseException.
-                    if (MatchesLookahead286(2))
+                    if (jj_2_286(2))
                     {
                         jj_consume_token(419);
                         alterColumn.DefaultValue = getToken(0).image;
@@ -403,7 +403,7 @@ public partial class ALLSQL : ALLSQLConstants
                 throw new ParseException();
 
         }
-        if (MatchesLookahead287(2))
+        if (jj_2_287(2))
         {
             // Both words are joined with a single space. The empty starting value is always
             // overwritten before it is stored.
@@ -506,7 +506,7 @@ public partial class ALLSQL : ALLSQLConstants
         com.zenvatix.swissqlapi.sql.statement.create.NotNull notnul = new com.zenvatix.swissqlapi.sql.statement.create.NotNull();
         // A three-token lookahead decides whether a column name comes first. Without a name, the
         // definition must begin with a generation or constraint token, and ColumnName stays null.
-        if (CheckLookahead309(3))
+        if (jj_2_309(3))
         {
             columnName = GenericObjectName();
             createColumn.ColumnName = columnName;
@@ -708,7 +708,7 @@ public partial class ALLSQL : ALLSQLConstants
                     choiceGenerations[604] = jj_gen;
                     break;
             }
-            if (MatchesLookahead288(2))
+            if (jj_2_288(2))
             {
                 jj_consume_token(132);
                 createColumn.Collate = getToken(0).image;
@@ -733,25 +733,25 @@ public partial class ALLSQL : ALLSQLConstants
             // Three shapes follow: null first, default first, or generation and constraints first.
             // Which one is taken depends on the order of the lookahead tests below, so reordering
             // them changes what parses.
-            if (MatchesLookahead307(2))
+            if (jj_2_307(2))
             {
-                if (MatchesLookahead305(3))
+                if (jj_2_305(3))
                 {
                     notnul = NotNull();
                     createColumn.NotNull = notnul;
-                    if (MatchesLookahead289(2))
+                    if (jj_2_289(2))
                     {
                         jj_consume_token(263);
                         createColumn.AutoIncrement = getToken(0).image;
                     }
-                    if (MatchesLookahead295(2))
+                    if (jj_2_295(2))
                     {
-                        if (MatchesLookahead294(2))
+                        if (jj_2_294(2))
                         {
                             // In this order (null, then default), constraints are read only when
                             // the lookahead after the default matches.
                             Default(createColumn);
-                            if (MatchesLookahead291(2))
+                            if (jj_2_291(2))
                             {
                                 switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field)
                                 {
@@ -803,7 +803,7 @@ public partial class ALLSQL : ALLSQLConstants
                                 {
                                     constraints = Constraint(createColumn);
                                     constraintsVector.Add(constraints);
-                                    if (MatchesLookahead290(2))
+                                    if (jj_2_290(2))
                                     {
                                     }
                                     else
@@ -874,7 +874,7 @@ public partial class ALLSQL : ALLSQLConstants
                                         {
                                             constraints = Constraint(createColumn);
                                             constraintsVector.Add(constraints);
-                                            if (MatchesLookahead292(2))
+                                            if (jj_2_292(2))
                                             {
                                             }
                                             else
@@ -883,7 +883,7 @@ public partial class ALLSQL : ALLSQLConstants
                                         createColumn.ConstraintClause = constraintsVector;
                                         // In this shape, a default may still follow the
                                         // constraints.
-                                        if (MatchesLookahead293(2))
+                                        if (jj_2_293(2))
                                             Default(createColumn);
                                         break;
                                     }
@@ -900,19 +900,19 @@ public partial class ALLSQL : ALLSQLConstants
                 }
                 else
                 {
-                    if (MatchesLookahead306(2))
+                    if (jj_2_306(2))
                     {
                         // The default comes first in this shape. Auto-increment and null may
                         // follow it.
                         Default(createColumn);
-                        if (MatchesLookahead296(2))
+                        if (jj_2_296(2))
                         {
                             jj_consume_token(263);
                             createColumn.AutoIncrement = getToken(0).image;
                         }
-                        if (MatchesLookahead301(2))
+                        if (jj_2_301(2))
                         {
-                            if (MatchesLookahead300(3))
+                            if (jj_2_300(3))
                             {
                                 notnul = NotNull();
                                 createColumn.NotNull = notnul;
@@ -957,13 +957,13 @@ public partial class ALLSQL : ALLSQLConstants
                                 }
                                 // Constraints are optional here, unlike the other shapes, where
                                 // once the branch is entered at least one is required.
-                                if (MatchesLookahead298(2))
+                                if (jj_2_298(2))
                                 {
                                     while (true)
                                     {
                                         constraints = Constraint(createColumn);
                                         constraintsVector.Add(constraints);
-                                        if (MatchesLookahead297(2))
+                                        if (jj_2_297(2))
                                         {
                                         }
                                         else
@@ -1032,7 +1032,7 @@ public partial class ALLSQL : ALLSQLConstants
                                             {
                                                 constraints = Constraint(createColumn);
                                                 constraintsVector.Add(constraints);
-                                                if (MatchesLookahead299(2))
+                                                if (jj_2_299(2))
                                                 {
                                                 }
                                                 else
@@ -1130,7 +1130,7 @@ public partial class ALLSQL : ALLSQLConstants
                                     {
                                         constraints = Constraint(createColumn);
                                         constraintsVector.Add(constraints);
-                                        if (MatchesLookahead302(2))
+                                        if (jj_2_302(2))
                                         {
                                         }
                                         else
@@ -1140,7 +1140,7 @@ public partial class ALLSQL : ALLSQLConstants
                                     // After the constraints, either a default optionally followed
                                     // by null, or a null optionally followed by a default, may
                                     // come.
-                                    if (MatchesLookahead304(2))
+                                    if (jj_2_304(2))
                                     {
                                         switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field)
                                         {
@@ -1172,7 +1172,7 @@ public partial class ALLSQL : ALLSQLConstants
                                                 {
                                                     notnul = NotNull();
                                                     createColumn.NotNull = notnul;
-                                                    if (MatchesLookahead303(2))
+                                                    if (jj_2_303(2))
                                                         Default(createColumn);
                                                     break;
                                                 }
@@ -1261,7 +1261,7 @@ public partial class ALLSQL : ALLSQLConstants
                         {
                             constraints = Constraint(createColumn);
                             constraintsVector.Add(constraints);
-                            if (MatchesLookahead308(2))
+                            if (jj_2_308(2))
                             {
                             }
                             else
@@ -1281,7 +1281,7 @@ public partial class ALLSQL : ALLSQLConstants
         }
         // The storage level is optional and checked last. Either of the two accepted tokens is
         // stored in DatapageStorageLevel, and then token 250 is required.
-        if (CheckLookahead310(2))
+        if (jj_2_310(2))
         {
             switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field)
             {

@@ -243,7 +243,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     // The optional word before the names is taken only when a two-token lookahead
                     // matches, so a column that happens to spell the same kind is still read as a
                     // name.
-                    if (MatchesLookahead276(2))
+                    if (jj_2_276(2))
                     {
                         jj_consume_token(20);
                         // Column stays unset when the optional word is absent, so later output can
@@ -256,7 +256,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     // lookahead of two tokens decides whether the separator begins another name.
                     while (true)
                     {
-                        if (MatchesLookahead277(2))
+                        if (jj_2_277(2))
                         {
                         }
                         else

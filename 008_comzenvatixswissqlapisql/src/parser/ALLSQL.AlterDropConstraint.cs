@@ -92,7 +92,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                             // picks the paired form stored as CheckOrNoCheck. For example, the two
                             // tokens are joined with a single space into one string such as "first
                             // second".
-                            if (MatchesLookahead278(2))
+                            if (jj_2_278(2))
                             {
                                 switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
                                 {
@@ -627,7 +627,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                             // to the separator.
                                             while (true)
                                             {
-                                                if (MatchesLookahead279(2))
+                                                if (jj_2_279(2))
                                                 {
                                                     ;
                                                 }
@@ -661,7 +661,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                     columnOrConstraintOrTriggerNameVector.Add(name);
                                     while (true)
                                     {
-                                        if (MatchesLookahead280(2))
+                                        if (jj_2_280(2))
                                         {
                                             ;
                                         }

@@ -24,13 +24,13 @@ string physicalCharacteristics = null;
     jj_consume_token(143);
         modifyClause.Modify = getToken(0).image;
     // The COLUMN keyword is optional and is consumed only when the two-token lookahead accepts it.
-    if (MatchesLookahead270(2)) {
+    if (jj_2_270(2)) {
       jj_consume_token(20);
                       modifyClause.Column = getToken(0).image;
     }
     // The column form is tried before the CONSTRAINT form; the else branch reaches that form only
     // when this lookahead fails.
-    if (MatchesLookahead273(3)) {
+    if (jj_2_273(3)) {
         // The long case list below is the set of tokens that may begin a column definition; an
         // opening parenthesis, token 434, starts a list of columns instead.
         switch ((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) {
@@ -65,7 +65,7 @@ string physicalCharacteristics = null;
           createColumnVector.Add(createColumn);
           // Storage options after a single column are optional, but once the lookahead accepts
           // one, a token outside the listed cases raises a ParseException.
-          if (MatchesLookahead272(2)) {
+          if (jj_2_272(2)) {
             switch ((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) {
             case 274:
             case 275:
@@ -84,7 +84,7 @@ modifyClause.DiskAttributes = diskSegStr;
               while(true) {
 	                physicalCharacteristics = PhysicalCharacteristics();
 					sb1.Append(physicalCharacteristics + "\n\t");
-                if (!MatchesLookahead271(2)) {
+                if (!jj_2_271(2)) {
                   break;
                 }
               }
@@ -179,7 +179,7 @@ modifyClause.DiskAttributes = diskSegStr;
           jj_consume_token(-1);
           throw new ParseException();
         }
-    } else if (MatchesLookahead274(2)) {
+    } else if (jj_2_274(2)) {
       // CONSTRAINT form: token 21 is followed by exactly one option, and the case on the next
       // token decides which property of the clause is filled.
       jj_consume_token(21);
@@ -312,7 +312,7 @@ modifyClause.DiskAttributes = diskSegStr;
     // Builds a DropClause; DropColumn is tried first by two-token lookahead, and token 23 or 136
     // leads to DropConstraint.
     DropClause dropClause = new DropClause();
-    if (MatchesLookahead275(2)) {
+    if (jj_2_275(2)) {
       // The helpers receive the new clause and return the clause to use, so the returned instance
       // is the one given back.
       dropClause = DropColumn(dropClause);

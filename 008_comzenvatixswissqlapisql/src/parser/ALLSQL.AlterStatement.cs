@@ -465,7 +465,7 @@ AlterColumnClause AlterColumn = null;
 AlterTable aT = new AlterTable();
     // This lookahead is tried first so that ADD input is not claimed by the switch cases that
     // share its first token.
-    if (MatchesLookahead259(2)) {
+    if (jj_2_259(2)) {
       AddClause Add = AddClause();
                            aT.AddClause = Add;
     } else {
@@ -657,7 +657,7 @@ AlterTable aT = new AlterTable();
         while (true) {
           // The two-token lookahead requires a comma followed by something the list accepts, so a
           // comma that belongs to the enclosing clause list is not consumed here.
-          if (MatchesLookahead254(2)) {
+          if (jj_2_254(2)) {
           } else {
             break;
           }
@@ -932,7 +932,7 @@ AlterTable aT = new AlterTable();
         while (true) {
           // The two-token lookahead keeps a trailing comma for the outer clause loop unless a
           // further item follows it.
-          if (MatchesLookahead255(2)) {
+          if (jj_2_255(2)) {
           } else {
             break;
           }
@@ -998,11 +998,11 @@ AlterTable aT = new AlterTable();
     case 311:
       // First form: one or more clauses back to back with no separator. The loop always parses at
       // least one clause before checking the lookahead.
-      if (MatchesLookahead258(2)) {
+      if (jj_2_258(2)) {
         while (true) {
           PhysicalAttributes = PhysicalAttributesClause();
                                    PhysicalAttributesVector.Add(PhysicalAttributes);
-          if (MatchesLookahead256(2)) {
+          if (jj_2_256(2)) {
           } else {
             break;
           }
@@ -1020,7 +1020,7 @@ AlterTable aT = new AlterTable();
           while (true) {
             // Like the other lists, this peeks two tokens so that a comma followed by a new alter
             // clause ends the list instead of being consumed.
-            if (MatchesLookahead257(2)) {
+            if (jj_2_257(2)) {
             } else {
               break;
             }

@@ -238,7 +238,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						choiceGenerations[150] = jj_gen;
 						// The two-token "||" check has to run before the single-token case below.
 						// Otherwise a lone 440 match would consume the first half and record "|".
-						if (LookaheadMatches79(2))
+						if (jj_2_79(2))
 						{
 							jj_consume_token(440);
 							jj_consume_token(440);
@@ -418,7 +418,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					
 					jj_consume_token(216);
 					sb.Append(getToken(0).image);
-					if (LookaheadMatches80(2))
+					if (jj_2_80(2))
 					{
 						switch ((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field)
 						{
@@ -455,17 +455,17 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					// The order of these checks matters. A subquery is tested before a function
 					// call, and a function call before a plain column. The function check uses
 					// int.MaxValue lookahead, so it scans as far as needed before committing.
-					if (LookaheadMatches81(3))
+					if (jj_2_81(3))
 					{
 						select_statement = SubQuery();
 						col_exp.Add(select_statement);
 					}
-					else if (LookaheadMatches82(2147483647))
+					else if (jj_2_82(2147483647))
 					{
 						function_call = FunctionCall();
 						col_exp.Add(function_call);
 					}
-					else if (LookaheadMatches83(2))
+					else if (jj_2_83(2))
 					{
 						table_column = TableColumn();
 						col_exp.Add(table_column);
@@ -542,7 +542,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			com.zenvatix.swissqlapi.sql.statement.select.TableColumn table_column = new com.zenvatix.swissqlapi.sql.statement.select.TableColumn();
 
-			if (LookaheadMatches84(2))
+			if (jj_2_84(2))
 			{
 				first = OracleObjectName();
 				CommentClass = table_column;
@@ -565,11 +565,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// Five tokens of lookahead are needed to tell "name(inner)." apart from a name that
 			// starts a function call. The parenthesised text is folded into first, so "x(y).z"
 			// gives first = "x(y)" and second = "z".
-			if (LookaheadMatches87(5))
+			if (jj_2_87(5))
 			{
 				jj_consume_token(434);
 				first += "(";
-				if (LookaheadMatches85(2))
+				if (jj_2_85(2))
 				{
 					inner_name = OracleObjectName();
 					first += inner_name;
@@ -594,7 +594,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				jj_consume_token(437);
 				sb.Append(".");
 				table_column.Dot = sb.ToString();
-				if (LookaheadMatches86(2))
+				if (jj_2_86(2))
 					second = OracleObjectName();
 				else
 				{
@@ -634,13 +634,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							// The double-separator test must come before the single one. Otherwise
 							// the single-separator branch would take the first token and then fail
 							// on the second.
-							if (LookaheadMatches90(2))
+							if (jj_2_90(2))
 							{
 								jj_consume_token(437);
 								sb.Append(".");
 								jj_consume_token(437);
 								sb.Append(".");
-								if (LookaheadMatches88(2))
+								if (jj_2_88(2))
 									second = OracleObjectName();
 								else
 								{
@@ -658,11 +658,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 									}
 								}
 							}
-							else if (LookaheadMatches91(2))
+							else if (jj_2_91(2))
 							{
 								jj_consume_token(437);
 								sb.Append(".");
-								if (LookaheadMatches89(2))
+								if (jj_2_89(2))
 									second = OracleObjectName();
 								else
 								{
@@ -689,13 +689,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							// A third and fourth name are only tried after second has been set.
 							// This is why table_name is never set without second, and column_name
 							// never without table_name.
-							if (LookaheadMatches95(2))
+							if (jj_2_95(2))
 							{
 								jj_consume_token(437);
 								sb.Append(".");
-								if (LookaheadMatches94(2))
+								if (jj_2_94(2))
 								{
-									if (LookaheadMatches92(2))
+									if (jj_2_92(2))
 										table_name = OracleObjectName();
 									else
 									{
@@ -716,7 +716,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 									{
 										case 437:  {
 											jj_consume_token(437);
-											if (LookaheadMatches93(2))
+											if (jj_2_93(2))
 												column_name = OracleObjectName();
 											else
 											{

@@ -147,11 +147,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     }
     // A two-token lookahead decides whether any action part follows. If it fails, the whole action
     // section is skipped and the method returns with OnDelete and OnUpdate unset.
-    if (CheckLookahead352(2)) {
+    if (jj_2_352(2)) {
       // The inner lookahead picks the branch where the delete action comes first. Otherwise the
       // else branch needs the shared leading token and parses the update action first. Any other
       // next token there is a parse error.
-      if (CheckLookahead351(2)) {
+      if (jj_2_351(2)) {
         // Both builders are cleared before each action, because the text of the previous action is
         // still in them.
         rotoken.Length = 0;
@@ -205,7 +205,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         forconst.ActionOnDelete = btoken.ToString();
         // The update action may follow the delete action only once. A repeated delete action is
         // not taken by this path.
-        if (CheckLookahead349(2)) {
+        if (jj_2_349(2)) {
           rotoken.Length = 0;
           btoken.Length = 0;
           jj_consume_token(49);
@@ -305,7 +305,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
           }
           forconst.ActionOnUpdate = btoken.ToString();
           // The delete action may follow the update action at most once, as with the other order.
-          if (CheckLookahead350(2)) {
+          if (jj_2_350(2)) {
             rotoken.Length = 0;
             btoken.Length = 0;
             jj_consume_token(49);
@@ -416,7 +416,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
       dftconst.OpenBrace="(";
  hasOpenBrace=true;    }
     label_82:
-    if (CheckLookahead353(2)) {
+    if (jj_2_353(2)) {
       funcCalls = FunctionCall();
     dftconst.DefaultFunction = funcCalls;
     } else {
@@ -466,7 +466,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     // Closing brace tokens are consumed while the lookahead allows. The checks below run before
     // each one is consumed.
     while (true) {
-      if (CheckLookahead354(2)) {
+      if (jj_2_354(2)) {
         ;
       } else {
         break;
@@ -712,7 +712,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
       for (;;) {
         sString=OracleObjectName();
         returnValue.Append(" " + sString);
-        if (CheckLookahead355(2)) {
+        if (jj_2_355(2)) {
           ;
         } else {
           break;
@@ -805,7 +805,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     sString=OracleObjectName();
     returnValue.Append(" " + sString);
     // The storage part is optional and is chosen by a two-token lookahead.
-    if (CheckLookahead356(2)) {
+    if (jj_2_356(2)) {
       jj_consume_token(290);
       returnValue.Append(" " + getToken(0).image);
       jj_consume_token(434);

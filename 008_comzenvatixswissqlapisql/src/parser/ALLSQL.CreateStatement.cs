@@ -106,7 +106,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					}
 					// A two-token lookahead decides whether the optional AS datatype part is
 					// present, before any token is consumed.
-					if(MatchesLookahead248(2))
+					if(jj_2_248(2))
 					{
 						jj_consume_token(12);
 						createSequenceStatement.As = getToken(0).image;
@@ -163,7 +163,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 										// with their own keyword or with a shared prefix token
 										// (271). Only two-token lookahead can tell them apart, so
 										// they are tested in a fixed order.
-										if(MatchesLookahead249(2))
+										if(jj_2_249(2))
 										{
 											switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 											{
@@ -200,7 +200,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 													throw new ParseException();
 											}
 										}
-										else if(MatchesLookahead250(2))
+										else if(jj_2_250(2))
 										{
 											switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 											{
@@ -231,7 +231,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 													throw new ParseException();
 											}
 										}
-										else if(MatchesLookahead251(2))
+										else if(jj_2_251(2))
 										{
 											switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 											{
@@ -259,7 +259,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 													throw new ParseException();
 											}
 										}
-										else if(MatchesLookahead252(2))
+										else if(jj_2_252(2))
 										{
 											switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 											{
@@ -482,7 +482,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 									// The optional second file block has the same shape as the
 									// first. Nothing from it is stored, and its option values may
 									// be either of two literal kinds (429 or 428).
-									if(MatchesLookahead222(2))
+									if(jj_2_222(2))
 									{
 										jj_consume_token(66);
 										jj_consume_token(49);
@@ -630,7 +630,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 										{
 											choiceGenerations[425] = jj_gen;
 										}
-										if(MatchesLookahead223(2))
+										if(jj_2_223(2))
 										{
 											jj_consume_token(76);
 											jj_consume_token(65);
@@ -817,7 +817,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 								{
 									choiceGenerations[442] = jj_gen;
 								}
-								if(MatchesLookahead224(2))
+								if(jj_2_224(2))
 								{
 									switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 									{
@@ -968,7 +968,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					}
 					// The column list is optional. When it is absent, ColumnNames and the brace
 					// markers keep their defaults.
-					if(MatchesLookahead225(2))
+					if(jj_2_225(2))
 					{
 						jj_consume_token(434);
 						createStatement.OpenBraces = "(";
@@ -1057,7 +1057,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					}
 					jj_consume_token(58);
 					createStatement.TableOrView = getToken(0).image;
-					if(MatchesLookahead226(2))
+					if(jj_2_226(2))
 					{
 						jj_consume_token(352);
 						jj_consume_token(47);
@@ -1084,16 +1084,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						objectArrayListValue.Add(schemaname.TableName);
 						objectNames.Add("TABLE",objectArrayListValue);
 					}
-					if(MatchesLookahead227(2))
+					if(jj_2_227(2))
 					{
 						onComitOrDelete = OnCommitOrDelete();
 						createStatement.OnCondition = onComitOrDelete;
 					}
-					if(MatchesLookahead230(2))
+					if(jj_2_230(2))
 					{
 						jj_consume_token(434);
 						createStatement.OpenBraces = "(";
-						if(MatchesLookahead228(2))
+						if(jj_2_228(2))
 						{
 							jj_consume_token(21);
 							createStatement.Constraint = getToken(0).image;
@@ -1109,7 +1109,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							// Unbounded lookahead is used to tell an inline index clause from a
 							// column definition. Both can begin with similar tokens, so a short
 							// lookahead could misroute the item.
-							if(MatchesLookahead229(int.MaxValue))
+							if(jj_2_229(int.MaxValue))
 							{
 								createIndexClause = CreateTableIndexColumn();
 								indexArrayList.Add(createIndexClause);
@@ -1244,7 +1244,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 								// The value is stored with its " = " prefix. For example, a value
 								// token "X" gives TypeIdentifier " = X".
 								createStatement.TypeIdentifier = " = " + getToken(0).image;
-								if(MatchesLookahead231(2))
+								if(jj_2_231(2))
 								{
 									jj_consume_token(22);
 									jj_consume_token(121);
@@ -1401,7 +1401,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							choiceGenerations[461] = jj_gen;
 							break;
 					}
-					if(MatchesLookahead238(2))
+					if(jj_2_238(2))
 					{
 						switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 						{
@@ -1409,7 +1409,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 								// After the 49 token, the on-commit form is tried first. If it
 								// does not match, the other 49 form stores both the keyword and
 								// the following identifier.
-								if(MatchesLookahead232(2))
+								if(jj_2_232(2))
 								{
 									onComitOrDelete = OnCommitOrDelete();
 									createStatement.OnCondition = onComitOrDelete;
@@ -1466,7 +1466,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 								// Heap, physical-characteristics and store-as forms are
 								// alternatives to each other, so at most one of them is parsed
 								// here.
-								if(MatchesLookahead235(2))
+								if(jj_2_235(2))
 								{
 									switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 									{
@@ -1477,7 +1477,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 											jj_consume_token(273);
 											heapString.Append(" " + getToken(0).image);
 											createStatement.Heap = heapString.ToString();
-											if(MatchesLookahead233(2))
+											if(jj_2_233(2))
 											{
 												diskAttributes = DiskSegmentationClause();
 												createStatement.DiskAttributes = diskAttributes;
@@ -1496,7 +1496,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 												// the space.
 												physicalCharacteristicsString.Append(query + "\n\t");
 											}
-											while (MatchesLookahead234(2));
+											while (jj_2_234(2));
 											createStatement.PhysicalCharacteristics = physicalCharacteristicsString.ToString();
 											break;
 
@@ -1550,7 +1550,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 												break;
 										}
 										createStatement.Heap = heapString.ToString();
-										if(MatchesLookahead236(2))
+										if(jj_2_236(2))
 										{
 											diskAttributes = DiskSegmentationClause();
 											createStatement.DiskAttributes = diskAttributes;
@@ -1565,7 +1565,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 											query = PhysicalCharacteristics();
 											physicalCharacteristicsString.Append(query + "\n\t");
 										}
-										while (MatchesLookahead237(2));
+										while (jj_2_237(2));
 										createStatement.PhysicalCharacteristics = physicalCharacteristicsString.ToString();
 										break;
 
@@ -1596,11 +1596,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 								throw new ParseException();
 						}
 					}
-					if(MatchesLookahead240(2))
+					if(jj_2_240(2))
 					{
 						physicalAttributesClause = PhysicalAttributesClause();
 						physicalAttributesVector.Add(physicalAttributesClause);
-						while (MatchesLookahead239(2))
+						while (jj_2_239(2))
 						{
 							physicalAttributesClause = PhysicalAttributesClause();
 							physicalAttributesVector.Add(physicalAttributesClause);
@@ -1669,7 +1669,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					{
 						choiceGenerations[474] = jj_gen;
 					}
-					if(MatchesLookahead241(2))
+					if(jj_2_241(2))
 					{
 						switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 						{
@@ -1835,14 +1835,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					createIndexClause.On = getToken(0).image;
 					// An index either targets a table with a column list or names a cluster. If
 					// neither follows the ON token, parsing fails.
-					if(MatchesLookahead243(2))
+					if(jj_2_243(2))
 					{
 						schemaname = TableObject();
 						createIndexClause.TableOrView = schemaname;
 						indexColumns = new System.Collections.ArrayList();
 						// The four-token lookahead picks the plain column list. The alternative
 						// allows an optional USING part first.
-						if(MatchesLookahead242(4))
+						if(jj_2_242(4))
 						{
 							jj_consume_token(434);
 							createIndexClause.OpenBraces = "(";
@@ -1965,12 +1965,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					{
 						choiceGenerations[491] = jj_gen;
 					}
-					if(MatchesLookahead245(2))
+					if(jj_2_245(2))
 					{
 						indexPhysicalAttributes = new System.Collections.ArrayList();
 						physicalAttributesClause = PhysicalAttributesClause();
 						indexPhysicalAttributes.Add(physicalAttributesClause);
-						while (MatchesLookahead244(2))
+						while (jj_2_244(2))
 						{
 							physicalAttributesClause = PhysicalAttributesClause();
 							indexPhysicalAttributes.Add(physicalAttributesClause);
@@ -2046,12 +2046,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							choiceGenerations[495] = jj_gen;
 							break;
 					}
-					if(MatchesLookahead247(2))
+					if(jj_2_247(2))
 					{
 						padArrayList = new System.Collections.ArrayList();
 						jj_consume_token(76);
 						createIndexClause.With = getToken(0).image;
-						if(MatchesLookahead246(2))
+						if(jj_2_246(2))
 						{
 							physicalAttributesClause = PhysicalAttributesClause();
 							padArrayList.Add(physicalAttributesClause);
@@ -2143,7 +2143,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						choiceGenerations[510] = jj_gen;
 					}
 					selectqueryStatement = NewSelectQueryStatement();
-					if(MatchesLookahead253(2))
+					if(jj_2_253(2))
 					{
 						jj_consume_token(76);
 						jj_consume_token(245);

@@ -41,7 +41,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				choiceGenerations[626] = jj_gen;
 				// Binary types are recognised with a two-token lookahead and not by a single token
 				// kind, so this check must run before the character and date cases are tried.
-				if (CheckLookahead311(2))
+				if (jj_2_311(2))
 				{
 			  d = BinClass();
 				}
@@ -112,12 +112,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		// only the inner name is stored. For example, a 6-character image keeps the 4 characters
 		// between the quotes. An image shorter than 2 characters would make Substring throw.
 		q.DatatypeName = tmp.Substring(1,tmp.Length-1-1);
-		if (CheckLookahead312(2))
+		if (jj_2_312(2))
 		{
 		  jj_consume_token(390);
 				q.Varying = getToken(0).image;
 		}
-		if (CheckLookahead313(2))
+		if (jj_2_313(2))
 		{
 		  jj_consume_token(434);
 				q.OpenBrace = "(";
@@ -287,7 +287,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				  // two-token lookahead is what picks the branch.
 				  default:
 					  choiceGenerations[643] = jj_gen;
-					  if (CheckLookahead314(2))
+					  if (jj_2_314(2))
 					  {
 						switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 						{
@@ -353,7 +353,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					  }
 					  else
 					  {
-						if (CheckLookahead315(2))
+						if (jj_2_315(2))
 						{
 						  switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 						  {
@@ -414,7 +414,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						}
 						else
 						{
-						  if (CheckLookahead316(2))
+						  if (jj_2_316(2))
 						  {
 							switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 							{
@@ -444,7 +444,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						  }
 						  else
 						  {
-							if (CheckLookahead317(2))
+							if (jj_2_317(2))
 							{
 							  switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 							  {
@@ -566,7 +566,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		  }
 		  // Identity is assigned even when no parenthesised options follow.
 		  notNull.Identity = b.ToString();
-		  if (CheckLookahead318(2))
+		  if (jj_2_318(2))
 		  {
 		  switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field)
 		  {

@@ -106,7 +106,7 @@ public partial class ALLSQL : ALLSQLConstants {
        s.Append(getToken(0).image);
       // 374 is taken only right after 373. The two images are joined with one space to form a
       // two-word name.
-      if (CheckLookahead325(2)) {
+      if (jj_2_325(2)) {
         jj_consume_token(374);
                s.Append(" " + getToken(0).image);
       } else {
@@ -137,7 +137,7 @@ public partial class ALLSQL : ALLSQLConstants {
       throw new ParseException();
     }
          numericClass.DatatypeName=s.ToString();
-    if (CheckLookahead326(2)) {
+    if (jj_2_326(2)) {
       jj_consume_token(434);
               numericClass.OpenBrace="(";
       jj_consume_token(428);
@@ -207,7 +207,7 @@ public partial class ALLSQL : ALLSQLConstants {
         // With three tokens of lookahead, a 398 followed by 381 takes this branch. The 398 image
         // gets a trailing space here, while the other branch puts a leading space before 381.
         // Either way the name has a single space between the two parts.
-        if (CheckLookahead328(3)) {
+        if (jj_2_328(3)) {
           switch (jj_ntk_Renamed_Field==-1?jj_ntk():jj_ntk_Renamed_Field) {
           case 398:
             jj_consume_token(398);
@@ -227,7 +227,7 @@ public partial class ALLSQL : ALLSQLConstants {
           case 398:
             jj_consume_token(398);
               s.Append(getToken(0).image);
-            if (CheckLookahead327(2)) {
+            if (jj_2_327(2)) {
               jj_consume_token(381);
                       s.Append(" " + getToken(0).image);
             } else {
@@ -304,7 +304,7 @@ public partial class ALLSQL : ALLSQLConstants {
         throw new ParseException();
       }
       characterClass.DatatypeName=s.ToString();
-      if (CheckLookahead329(2)) {
+      if (jj_2_329(2)) {
         switch (jj_ntk_Renamed_Field==-1?jj_ntk():jj_ntk_Renamed_Field) {
         case 390:
           jj_consume_token(390);
@@ -396,13 +396,13 @@ public partial class ALLSQL : ALLSQLConstants {
       } else {
         ;
       }
-      if (CheckLookahead330(2)) {
+      if (jj_2_330(2)) {
         jj_consume_token(399);
              characterClass.Binary = getToken(0).image;
       } else {
         ;
       }
-      if (CheckLookahead331(2)) {
+      if (jj_2_331(2)) {
         switch (jj_ntk_Renamed_Field==-1?jj_ntk():jj_ntk_Renamed_Field) {
         case 292:
           jj_consume_token(292);
@@ -426,7 +426,7 @@ public partial class ALLSQL : ALLSQLConstants {
       }
       // Both this branch and the 399 branch write Binary. When both appear, "FOR BIT DATA"
       // replaces the 399 image.
-      if (CheckLookahead332(2)) {
+      if (jj_2_332(2)) {
         jj_consume_token(32);
         jj_consume_token(401);
         jj_consume_token(133);
@@ -434,7 +434,7 @@ public partial class ALLSQL : ALLSQLConstants {
       } else {
         ;
       }
-      if (CheckLookahead333(2)) {
+      if (jj_2_333(2)) {
         StringBuilder ns = new StringBuilder();
         jj_consume_token(47);
                 ns.Append(getToken(0).image);
@@ -490,7 +490,7 @@ public partial class ALLSQL : ALLSQLConstants {
       throw new ParseException();
     }
     dateClass.DatatypeName=buff.ToString();
-    if (CheckLookahead334(2)) {
+    if (jj_2_334(2)) {
       jj_consume_token(434);
     dateClass.OpenBrace="(";
       jj_consume_token(428);
@@ -500,7 +500,7 @@ public partial class ALLSQL : ALLSQLConstants {
     } else {
       ;
     }
-    if (CheckLookahead335(2)) {
+    if (jj_2_335(2)) {
       jj_consume_token(76);
                  // Every part, the first included, is prefixed with a space, so WithLocalTimeZone
                  // always begins with a space when set.
@@ -617,7 +617,7 @@ public partial class ALLSQL : ALLSQLConstants {
       throw new ParseException();
     }
     binClass.DatatypeName=buff.ToString();
-    if (CheckLookahead336(2)) {
+    if (jj_2_336(2)) {
       switch (jj_ntk_Renamed_Field==-1?jj_ntk():jj_ntk_Renamed_Field) {
       case 390:
         jj_consume_token(390);
@@ -653,7 +653,7 @@ public partial class ALLSQL : ALLSQLConstants {
     } else {
       ;
     }
-    if (CheckLookahead337(2)) {
+    if (jj_2_337(2)) {
       notLogged = new StringBuilder();
       jj_consume_token(47);
                 notLogged.Append(getToken(0).image);
@@ -716,7 +716,7 @@ public partial class ALLSQL : ALLSQLConstants {
       constraintClause.Constraint=getToken(0).image;
       // The name is read only when two tokens of lookahead match, so a bare 21 leaves
       // ConstraintName null.
-      if (CheckLookahead338(2)) {
+      if (jj_2_338(2)) {
         constraintName = GenericObjectName();
               constraintClause.ConstraintName = constraintName ;
       } else {
@@ -760,7 +760,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
     // Physical attribute clauses may repeat. Their results are not kept on the constraint clause.
     while (true) {
-      if (CheckLookahead339(2)) {
+      if (jj_2_339(2)) {
         ;
       } else {
         break;
@@ -768,7 +768,7 @@ public partial class ALLSQL : ALLSQLConstants {
       PhysicalAttributesClauseWithoutDefault();
     }
     // A trailing 135 or 137 is consumed and not recorded.
-    if (CheckLookahead340(2)) {
+    if (jj_2_340(2)) {
       switch (jj_ntk_Renamed_Field==-1?jj_ntk():jj_ntk_Renamed_Field) {
       case 135:
         jj_consume_token(135);

@@ -55,7 +55,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			createColumn.Default=defaultValue.ToString();
 			// The value and the cast are both optional. When this lookahead fails, the method
 			// returns with only Default set.
-			if (CheckLookahead324(2))
+			if (jj_2_324(2))
 			{
 				kind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 				switch (kind)
@@ -68,12 +68,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						{
 							jj_consume_token(434);
 						}
-						while (CheckLookahead319(2));
+						while (jj_2_319(2));
 						createColumn.DefaultOpenBrace="(";
 						// The order of these tests decides the result. The expression form is
 						// tried first, then a function call, and only then the single-token and
 						// name forms.
-						if (CheckLookahead320(2))
+						if (jj_2_320(2))
 						{
                             simpleExpr = new SelectColumn();
 							SQLSimpleExpression(simpleExpr);
@@ -82,7 +82,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                             // DefaultExpression.
                             createColumn.DefaultExpression=lstDefaultExpression;
 						}
-						else if (CheckLookahead321(2))
+						else if (jj_2_321(2))
 						{
 							fnName = FunctionCall();
 							   createColumn.DefaultFunction=fnName;
@@ -440,7 +440,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						// is not parsed.
 						while (true)
 						{
-							if (CheckLookahead322(2))
+							if (jj_2_322(2))
 							{
 								;
 							}
@@ -687,7 +687,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						// A function call is tried first because many of the same start tokens can
 						// also begin a plain name. Testing the name first would consume a
 						// function's name and leave its arguments unparsed.
-						if (CheckLookahead323(2))
+						if (jj_2_323(2))
 						{
 							fnName = FunctionCall();
 							  createColumn.DefaultFunction=fnName;

@@ -34,7 +34,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			com.zenvatix.swissqlapi.sql.statement.select.WhereItem where_item;
 			System.String not_string = null;
 
-			if (LookaheadMatches145(2147483647))
+			if (jj_2_145(2147483647))
 			{
 				if (jj_consume_optional(244, 47))
 					not_string = getToken(0).image;
@@ -70,7 +70,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 			// ROWNUM compared with a value is kept as a RownumClause, which the other targets
 			// turn into TOP, FIRST or LIMIT.
-			if (LookaheadMatches136(2))
+			if (jj_2_136(2))
 			{
 				com.zenvatix.swissqlapi.sql.statement.select.RownumClause rownum_clause = new com.zenvatix.swissqlapi.sql.statement.select.RownumClause();
 				com.zenvatix.swissqlapi.sql.statement.select.SelectColumn sel_column = new com.zenvatix.swissqlapi.sql.statement.select.SelectColumn();
@@ -95,7 +95,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				where_item.BeginOperator = not_string;
 			// A parenthesised list with a comma is a row value, as in "(a, b) IN (...)". The list
 			// keeps its brackets and commas as strings, which the IN rewriting skips.
-			if (LookaheadMatches153(2147483647))
+			if (jj_2_153(2147483647))
 			{
 				System.Collections.ArrayList row_list = new System.Collections.ArrayList();
 				WhereParenthesizedList(row_list, where_item);
@@ -103,7 +103,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			}
 			else
 			{
-				WherePriorExpression(LookaheadMatches152(2), left_col, where_item);
+				WherePriorExpression(jj_2_152(2), left_col, where_item);
 			}
 			where_item.LeftWhereExp = left_col;
 			SQLConditionRest(where_item);
@@ -130,17 +130,17 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						where_item.setLeftJoin("*");
 					s = Relop();
 					where_item.Operator = s;
-					if (LookaheadMatches161(2))
+					if (jj_2_161(2))
 					{
 						jj_consume_token(439);
 						where_item.setRightJoin("*");
 					}
-					if (LookaheadMatches162(2))
+					if (jj_2_162(2))
 					{
 						if (jj_consume_optional(250, 7, 242, 259))
 							where_item.Operator2 = getToken(0).image;
 						// After ANY, ALL or SOME either a query or a value list follows.
-						if (LookaheadMatches159(2147483647))
+						if (jj_2_159(2147483647))
 						{
 							select_statement = SubQuery();
 							where_item.RightWhereSubQuery = select_statement;
@@ -165,14 +165,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					}
 					else
 					{
-						WherePriorExpression(LookaheadMatches160(2), right_col, where_item);
+						WherePriorExpression(jj_2_160(2), right_col, where_item);
 						where_item.RightWhereExp = right_col;
 					}
 					break;
 					}
 				
 				case 39:  {
-					if (LookaheadMatches178(3))
+					if (jj_2_178(3))
 					{
 						jj_consume_token(39);
 						s = getToken(0).image;
@@ -198,10 +198,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						case 37:  {
 							jj_consume_token(37);
 							where_item.Operator = (not_string != null)?not_string + " " + getToken(0).image:getToken(0).image;
-							if (LookaheadMatches176(2147483647))
+							if (jj_2_176(2147483647))
 							{
 								jj_consume_token(434);
-								if (LookaheadMatches175(2147483647))
+								if (jj_2_175(2147483647))
 								{
 									right_list = new System.Collections.ArrayList();
 									right_list.Add("(");
@@ -233,7 +233,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							right_list = new System.Collections.ArrayList();
 							// The bounds may stand in brackets; the brackets are kept as strings,
 							// which the BETWEEN conversions drop.
-							bool braced = !LookaheadMatches177(2147483647);
+							bool braced = !jj_2_177(2147483647);
 							if (braced)
 							{
 								jj_consume_one_of(253, 434);
@@ -355,7 +355,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				// The operators are single characters, so their images are the operators as written.
 				if (jj_consume_optional(259, 53, 438))
 					col_exp.Add(getToken(0).image);
-				else if (LookaheadMatches164(2))
+				else if (jj_2_164(2))
 				{
 					jj_consume_token(440);
 					jj_consume_token(440);
@@ -413,7 +413,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		public void  WherePrimaryExpression(System.Collections.ArrayList col_exp, com.zenvatix.swissqlapi.sql.statement.select.WhereItem where_item)
 		{
 			SQLUnaryExpression(col_exp);
-			if (LookaheadMatches170(3))
+			if (jj_2_170(3))
 			{
 				jj_consume_token(434);
 				jj_consume_token(53);
@@ -432,21 +432,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		public System.String Relop()
 		{
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
-			if (LookaheadMatches179(2))
+			if (jj_2_179(2))
 			{
 				if (jj_consume_optional(266, 449, 450, 451))
 					sb.Append(getToken(0).image);
 				jj_consume_token(445);
 				sb.Append(getToken(0).image);
 			}
-			else if (LookaheadMatches180(2))
+			else if (jj_2_180(2))
 			{
 				if (jj_consume_optional(268, 449, 451))
 					sb.Append(getToken(0).image);
 				jj_consume_token(450);
 				sb.Append(getToken(0).image);
 			}
-			else if (LookaheadMatches181(2))
+			else if (jj_2_181(2))
 			{
 				if (jj_consume_optional(269, 449))
 					sb.Append(getToken(0).image);

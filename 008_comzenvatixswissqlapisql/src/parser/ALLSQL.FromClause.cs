@@ -250,7 +250,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     // AllPossibleKeyWords. When it fails, only the six kinds in the inner switch
                     // are accepted, and any other kind from the outer list throws a
                     // ParseException.
-                    if (LookaheadMatches96(2))
+                    if (jj_2_96(2))
                     {
 				retval = AllPossibleKeyWords();
 				sbuf.Append(retval);
@@ -299,7 +299,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					// The second token is taken only when the lookahead matches. Its image is
 					// appended directly after the first one, so the two parts end up as a single
 					// string.
-					if (LookaheadMatches97(2))
+					if (jj_2_97(2))
 					{
 						jj_consume_token(427);
 						sbuf.Append(getToken(0).image);
@@ -352,7 +352,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
                         // The optional token is consumed only when the lookahead matches, and it
                         // sets IsAS so the source can be written back with it.
-                        if (LookaheadMatches98(2))
+                        if (jj_2_98(2))
                         {
                             jj_consume_token(12);
                             ft.IsAS=true ;
@@ -363,7 +363,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         // list is not the same as the one in OracleObjectName: kinds 32, 236, 239,
                         // 240 and 256 are not here. Those kinds, and kinds outside both lists,
                         // reach the default branch and throw.
-                        if ( LookaheadMatches99(2)) {
+                        if ( jj_2_99(2)) {
                                 switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field) {
                                 case 9:
                                 case 16:
@@ -589,7 +589,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         // around it. Every token in it is consumed and none is stored on ft or fc,
                         // so this part of the input is checked but does not appear in the parsed
                         // result.
-                        if (LookaheadMatches102(3)) {
+                        if (jj_2_102(3)) {
 					switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field) {
 						case 76:
 							jj_consume_token(76);
@@ -602,7 +602,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					jj_consume_token(288);
 					// The lookahead picks between 445 alone and the switch below. The switch
 					// accepts either 434 alone or 445 followed by 434. Any other token throws.
-					if (LookaheadMatches100(2)) {
+					if (jj_2_100(2)) {
 						jj_consume_token(445);
 					} else {
 						switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field) {
@@ -622,7 +622,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					jj_consume_token(419);
 					// Either two 435 tokens are consumed or exactly one. The one-token path throws
 					// when the next token is not 435.
-					if (LookaheadMatches101(2)) {
+					if (jj_2_101(2)) {
 						jj_consume_token(435);
 						jj_consume_token(435);
 					} else {
@@ -640,7 +640,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         // This is the lock hint. With is set only when the optional 76 is present.
                         // Lock always receives the image of the 419 token found between 434 and
                         // 435.
-                        if (LookaheadMatches103(2)) {
+                        if (jj_2_103(2)) {
 					switch ((jj_ntk_Renamed_Field == -1) ? jj_ntk() : jj_ntk_Renamed_Field) {
 						case 76:
 							jj_consume_token(76);

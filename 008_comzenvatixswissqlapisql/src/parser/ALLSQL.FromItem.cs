@@ -19,7 +19,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// token switch. The order matters because a plain table name and a function call begin
 			// with the same tokens, so moving the switch ahead of these checks would send function
 			// sources into TableReference.
-			if (LookaheadMatches117(4)) {
+			if (jj_2_117(4)) {
 				// This branch takes the first identifier as the table name, then expects an open
 				// parenthesis, token 288, an optional token 445, a second identifier and a close
 				// parenthesis. Only the first identifier is stored; the rest is consumed and
@@ -39,10 +39,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				}
 				jj_consume_token(419);
 				jj_consume_token(435);
-			} else if (LookaheadMatches118(3)) {
+			} else if (jj_2_118(3)) {
 				nestedFromClause = ParseOpenXML(nestedFromClause);
 				 from.TableName = nestedFromClause;
-			} else if (LookaheadMatches119(int.MaxValue)) {
+			} else if (jj_2_119(int.MaxValue)) {
 				functionCall = FunctionCall();
 				 from.TableName = functionCall;
 			} else {
@@ -261,14 +261,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					// and close brace strings are stored so the item can be rebuilt with its
 					// brackets.
 					choiceGenerations[213] = jj_gen;
-					if (LookaheadMatches120(3)) {
+					if (jj_2_120(3)) {
 						jj_consume_token(434);
 						from.FromClauseOpenBraces = "(";
 						nestedFromClause = NewFromClause();
 						 from.TableName = nestedFromClause;
 						jj_consume_token(435);
 						 from.FromClauseClosedBraces = ")";
-					} else if (LookaheadMatches121(3)) {
+					} else if (jj_2_121(3)) {
 						tokenKind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 						// The optional keyword read here (token 58) may come before a subquery;
 						// its text is kept in TableKeyword so it can be written back out.
@@ -314,7 +314,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			} else {
 				choiceGenerations[215] = jj_gen;
 			}
-			if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 234 && LookaheadMatches122(2)) {
+			if (((jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field) != 234 && jj_2_122(2)) {
 				tokenKind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 				// Token kinds 9, 16 and 20 and the long list further down all go through
 				// AllPossibleKeyWords, so keywords may be used as aliases. The list mirrors the
@@ -543,7 +543,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				}
 			}
 			// A trailing lock keyword, kind 234 or 235, is stored as its raw text in HoldLock.
-			if (LookaheadMatches123(2)) {
+			if (jj_2_123(2)) {
 				tokenKind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 				switch(tokenKind) {
 				case 234:
@@ -563,7 +563,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// optional lock name followed by token 19, token 288, an optional 445, and then the
 			// index given either in its own parentheses or bare. Every path ends by consuming the
 			// outer close parenthesis.
-			if (LookaheadMatches124(4)) {
+			if (jj_2_124(4)) {
 				tokenKind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 				if (tokenKind == 76) {
 					jj_consume_token(76);
@@ -644,7 +644,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// The lock-only hint is checked last, after the index hint, because both open with an
 			// optional WITH and a parenthesis. Only the wider index-hint lookahead can tell them
 			// apart, so checking this one first would steal index hints.
-			if (LookaheadMatches125(2)) {
+			if (jj_2_125(2)) {
 				tokenKind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 				if (tokenKind == 76) {
 					jj_consume_token(76);
@@ -676,7 +676,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				 tableMention.Append( getToken(0).image );
 				// The middle part is optional, so "db..tbl" is accepted: the second dot comes
 				// straight after the first.
-				if (LookaheadMatches126(2)) {
+				if (jj_2_126(2)) {
 					tableName = OracleObjectName();
 					 tableMention.Append( tableName );
 				}
@@ -686,7 +686,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					 tableMention.Append( getToken(0).image );
 					// In a four-part name the third part is optional as well. The default case
 					// leaves it empty, and the dot after it is still required.
-					if (LookaheadMatches127(2)) {
+					if (jj_2_127(2)) {
 						tokenKind = (jj_ntk_Renamed_Field == - 1)?jj_ntk():jj_ntk_Renamed_Field;
 						switch(tokenKind) {
 						case 9:
@@ -909,7 +909,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			} else {
 				choiceGenerations[227] = jj_gen;
 			}
-			if (LookaheadMatches128(2)) {
+			if (jj_2_128(2)) {
 				jj_consume_token(421);
 				 tableMention.Append( getToken(0).image );
 			}

@@ -40,7 +40,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		// The CONVERT form is tested first. Its first argument is a datatype, not an expression,
 		// so the general argument grammar below cannot parse it.
-		if (LookaheadMatches193(4)) {
+		if (jj_2_193(4)) {
 			jj_consume_token(232);
 			tcol.setColumnName("CONVERT");
 			functioncall.FunctionName=tcol;
@@ -306,7 +306,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				// A qualified or plain name is tried first. Keywords that are also function names,
 				// such as RIGHT, LEFT and REPLACE, fall through to the switch below and get a
 				// fixed name.
-				if (LookaheadMatches188(2)) {
+				if (jj_2_188(2)) {
 					tcol = TableColumn();
 				} else {
 					switch ((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) {
@@ -667,7 +667,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					// Three tokens of lookahead pick out the FROM form, as in TRIM(LEADING 'x'
 					// FROM col). When the lookahead fails, the general comma-separated argument
 					// list is parsed instead.
-					if (LookaheadMatches192(3)) {
+					if (jj_2_192(3)) {
 						switch ((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) {
 						case 175:
 						case 176:
@@ -1182,7 +1182,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						case 456:
 							// An optional qualifier may come before the first argument. Its text
 							// overwrites ArgumentQualifier.
-							if (LookaheadMatches189(2)) {
+							if (jj_2_189(2)) {
 								switch ((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) {
 								case 25:
 									jj_consume_token(25);
@@ -1204,14 +1204,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							// tokens of lookahead. Otherwise a name followed by a dot would be
 							// parsed as an ordinary column reference, and the parse would fail at
 							// the star.
-							if (LookaheadMatches190(5)) {
+							if (jj_2_190(5)) {
 								click = OracleObjectName();
 								columnParts.Add(click);
 								jj_consume_token(437);
 								jj_consume_token(439);
 								columnParts.Add(".*");
 								item.ColumnExpression=columnParts;
-							} else if (LookaheadMatches191(5)) {
+							} else if (jj_2_191(5)) {
 								click = OracleObjectName();
 								columnParts.Add(click);
 								jj_consume_token(437);
@@ -1648,7 +1648,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 		// The OVER clause is entered only when a two-token lookahead matches. Its opening
 		// parenthesis is required once the keyword has been consumed.
-		if (MatchesLookahead195(2)) {
+		if (jj_2_195(2)) {
 			jj_consume_token(151);
 			functioncall.Over=getToken(0).image;
 			jj_consume_token(434);
@@ -1660,7 +1660,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				// An optional qualifier and separator may come before the partition column. Their
 				// texts are joined with no space. For example, the tokens t, ., c give "PARTITION
 				// BY t.c".
-				if (MatchesLookahead194(2)) {
+				if (jj_2_194(2)) {
 					jj_consume_token(419);
 					sb.Append(getToken(0).image);
 					jj_consume_token(437);

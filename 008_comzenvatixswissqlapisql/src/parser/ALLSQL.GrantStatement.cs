@@ -30,7 +30,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			int tempId;
 			// The three-token lookahead must be tried before the general branch, which also begins
 			// with token 87 and would otherwise consume the same input.
-			if(CheckLookahead368(3))
+			if(jj_2_368(3))
 			{
 				jj_consume_token(87);
 				grantQStmt.Grant = getToken(0).image;
@@ -131,7 +131,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				}
 				// The two lookaheads decide where the column list goes. In this branch it comes
 				// before ON, and in the next one it comes after the table.
-				if (CheckLookahead365(2))
+				if (jj_2_365(2))
 				{
 					jj_consume_token(434);
 					// The brace strings are stored only when a column list was parsed. Otherwise
@@ -162,7 +162,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					tabObj = TableObject();
 					grantQStmt.TableOrView = tabObj;
 				}
-				else if (CheckLookahead366(2))
+				else if (jj_2_366(2))
 				{
 					jj_consume_token(49);
 					grantQStmt.On = getToken(0).image;
@@ -255,7 +255,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				grantQStmt.As = getToken(0).image;
 				// The Group form is checked by a two-token lookahead first. Only after that fails
 				// does the token list below choose Role.
-				if (CheckLookahead367(2))
+				if (jj_2_367(2))
 					Group();
 				else
 				{

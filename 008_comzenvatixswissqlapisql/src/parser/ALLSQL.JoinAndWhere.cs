@@ -15,7 +15,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             // A two-token lookahead decides between the name forms handled here and the qualified
             // forms in the else branch, because several of those alternatives begin with the same
             // token kind.
-            if(LookaheadMatches131(2)) {
+            if(jj_2_131(2)) {
                 // jj_ntk_Renamed_Field is -1 until the next token kind has been fetched; jj_ntk()
                 // fetches and caches it, so each switch reads the kind without consuming it.
                 switch(jj_ntk_Renamed_Field==-1 ? jj_ntk() : jj_ntk_Renamed_Field) {
@@ -64,7 +64,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                     choiceGenerations[230] = jj_gen;
                     // A three-token lookahead selects the repeated-name form over a single name
                     // token.
-                    if (LookaheadMatches129(3)) {
+                    if (jj_2_129(3)) {
                         bool moreNames;
                         // Each pass consumes a 421 token followed by a 427 token and joins their
                         // images with no separator, then adds the result to the varray list. For
@@ -197,7 +197,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 case 419:
                     // Decides with two tokens whether a table qualifier or table keyword may come
                     // before the name, or whether a file qualifier may.
-                    if (LookaheadMatches130(2)) {
+                    if (jj_2_130(2)) {
                         switch(jj_ntk_Renamed_Field==-1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                         case 215:
                         case 241:
@@ -310,7 +310,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             com.zenvatix.swissqlapi.sql.statement.select.TableColumn TblVec;
             // A five-token lookahead tries a full expression first; the single-column form in
             // parentheses is parsed only when that lookahead fails.
-            if (LookaheadMatches132(5)) {
+            if (jj_2_132(5)) {
                 _wexpr = SQLExpression();
                 JoinExpression.Add(_wexpr);
                 {
@@ -414,7 +414,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
             // The leading 47 token is taken only when a two-token lookahead confirms it. Its
             // presence is kept as the flag that later sets BeginOperator to "NOT".
-            if (LookaheadMatches133(2)) {
+            if (jj_2_133(2)) {
                 jj_consume_token(47);
                 BeginOperator_is = true;
             }

@@ -3,7 +3,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
     public partial class ALLSQL : ALLSQLConstants
     {
         /// <summary>
-        /// The lookaheads 1 to 78, in the pattern of CheckLookahead309 and its neighbours: each runs
+        /// The lookaheads jj_2_1 to jj_2_78, in the pattern of jj_2_79 to jj_2_368: each runs
         /// the scan that jj_rescan_token replays for its slot (its number less one) and records the
         /// attempt in that slot. True when the tokens ahead fit.
         /// </summary>

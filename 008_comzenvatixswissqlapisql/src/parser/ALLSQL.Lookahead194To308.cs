@@ -5,10 +5,10 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Trial scan for one grammar choice point, done before the parser consumes any token. The result
   /// is true when the upcoming tokens fit the alternative and false when they do not. The method
   /// only sets scan state and never advances token, so the caller still has to parse the chosen
-  /// branch after a true result. Every MatchesLookahead method below follows this same pattern and
+  /// branch after a true result. Every jj_2_N method below follows this same pattern and
   /// differs only in the scan routine it calls and the slot it saves.
   /// </summary>
-  private bool MatchesLookahead194(int xla) {
+  private bool jj_2_194(int xla) {
     // The scan routine checks against lookaheadLimit, so xla bounds how many tokens this trial may
     // look at. It must be set before the scan starts, or the trial would run under the limit left
     // over from an earlier scan.
@@ -42,7 +42,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanInvocation and slot 194.
   /// </summary>
-  private bool MatchesLookahead195(int xla) {
+  private bool jj_2_195(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -63,7 +63,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanComparison and slot 195.
   /// </summary>
-  private bool MatchesLookahead196(int xla) {
+  private bool jj_2_196(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -80,7 +80,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanColumnDefault and slot 196.
   /// </summary>
-  private bool MatchesLookahead197(int xla) {
+  private bool jj_2_197(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -97,7 +97,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanQualifiedCall and slot 197.
   /// </summary>
-  private bool MatchesLookahead198(int xla) {
+  private bool jj_2_198(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -114,7 +114,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanDefaultClause and slot 198.
   /// </summary>
-  private bool MatchesLookahead199(int xla) {
+  private bool jj_2_199(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -132,7 +132,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Same trial pattern, using ScanRule178Alt200 and slot 199. The 200 in the routine name is the
   /// method number, not the slot.
   /// </summary>
-  private bool MatchesLookahead200(int xla) {
+  private bool jj_2_200(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -149,7 +149,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanRule211Alt201 and slot 200.
   /// </summary>
-  private bool MatchesLookahead201(int xla) {
+  private bool jj_2_201(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -167,7 +167,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Same trial pattern, using ScanRule211Alt202 and slot 201. This is a separate alternative of
   /// the same rule as the trial just above, with its own slot so the two saved attempts stay apart.
   /// </summary>
-  private bool MatchesLookahead202(int xla) {
+  private bool jj_2_202(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -184,7 +184,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanToken434Alt203 and slot 202.
   /// </summary>
-  private bool MatchesLookahead203(int xla) {
+  private bool jj_2_203(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -201,7 +201,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanRule162Alt204 and slot 203.
   /// </summary>
-  private bool MatchesLookahead204(int xla) {
+  private bool jj_2_204(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -219,7 +219,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Same trial pattern, using ScanOptionalFrom and slot 204. An optional part can match zero
   /// tokens, so a true result does not mean any token was looked at.
   /// </summary>
-  private bool MatchesLookahead205(int xla) {
+  private bool jj_2_205(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -236,7 +236,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanOptionalTable and slot 205.
   /// </summary>
-  private bool MatchesLookahead206(int xla) {
+  private bool jj_2_206(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -253,7 +253,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanRule213Alt207 and slot 206.
   /// </summary>
-  private bool MatchesLookahead207(int xla) {
+  private bool jj_2_207(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -270,7 +270,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanGroupedOperand and slot 207.
   /// </summary>
-  private bool MatchesLookahead208(int xla) {
+  private bool jj_2_208(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -284,7 +284,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead209(int xla) {
+  private bool jj_2_209(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -302,7 +302,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Same trial pattern, using ScanOpenToken and slot 209. A single-token check still goes through
   /// the full reset and save, so it is recorded like every other trial.
   /// </summary>
-  private bool MatchesLookahead210(int xla) {
+  private bool jj_2_210(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -316,7 +316,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead211(int xla) {
+  private bool jj_2_211(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -330,7 +330,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead212(int xla) {
+  private bool jj_2_212(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -344,7 +344,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead213(int xla) {
+  private bool jj_2_213(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -361,7 +361,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanNumericOperand2 and slot 213.
   /// </summary>
-  private bool MatchesLookahead214(int xla) {
+  private bool jj_2_214(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -375,7 +375,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead215(int xla) {
+  private bool jj_2_215(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -389,7 +389,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead216(int xla) {
+  private bool jj_2_216(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -403,7 +403,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead217(int xla) {
+  private bool jj_2_217(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -417,7 +417,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead218(int xla) {
+  private bool jj_2_218(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -435,7 +435,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Same trial pattern, using ScanToken434Alt219 and slot 218. It checks the same token as the
   /// trial numbered 203, but it is a different choice point with its own slot.
   /// </summary>
-  private bool MatchesLookahead219(int xla) {
+  private bool jj_2_219(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -449,7 +449,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead220(int xla) {
+  private bool jj_2_220(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -463,7 +463,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead221(int xla) {
+  private bool jj_2_221(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -480,7 +480,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanOrKeyword and slot 221.
   /// </summary>
-  private bool MatchesLookahead222(int xla) {
+  private bool jj_2_222(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -494,7 +494,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead223(int xla) {
+  private bool jj_2_223(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -508,7 +508,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead224(int xla) {
+  private bool jj_2_224(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -522,7 +522,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead225(int xla) {
+  private bool jj_2_225(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -536,7 +536,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead226(int xla) {
+  private bool jj_2_226(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -553,7 +553,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanFunctionCall2 and slot 226.
   /// </summary>
-  private bool MatchesLookahead227(int xla) {
+  private bool jj_2_227(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -567,7 +567,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead228(int xla) {
+  private bool jj_2_228(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -581,7 +581,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead229(int xla) {
+  private bool jj_2_229(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -595,7 +595,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead230(int xla) {
+  private bool jj_2_230(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -609,7 +609,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead231(int xla) {
+  private bool jj_2_231(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -623,7 +623,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead232(int xla) {
+  private bool jj_2_232(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -637,7 +637,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead233(int xla) {
+  private bool jj_2_233(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -651,7 +651,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead234(int xla) {
+  private bool jj_2_234(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -665,7 +665,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead235(int xla) {
+  private bool jj_2_235(int xla) {
     lookaheadLimit = xla;
     // Same trial pattern, using ScanOperandRepeatGroup and slot 234. Because the scan stops at
     // lookaheadLimit, a repeated group cannot scan past xla tokens even when the input keeps
@@ -682,7 +682,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead236(int xla) {
+  private bool jj_2_236(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -696,7 +696,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead237(int xla) {
+  private bool jj_2_237(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -710,7 +710,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead238(int xla) {
+  private bool jj_2_238(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -724,7 +724,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead239(int xla) {
+  private bool jj_2_239(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -738,7 +738,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead240(int xla) {
+  private bool jj_2_240(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -755,7 +755,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanKeyword328Or131Or7 and slot 240.
   /// </summary>
-  private bool MatchesLookahead241(int xla) {
+  private bool jj_2_241(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -769,7 +769,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead242(int xla) {
+  private bool jj_2_242(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -783,7 +783,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead243(int xla) {
+  private bool jj_2_243(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -797,7 +797,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead244(int xla) {
+  private bool jj_2_244(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -811,7 +811,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead245(int xla) {
+  private bool jj_2_245(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -829,7 +829,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Same trial pattern, using jj_3_246 and slot 245. The number in the routine name matches the
   /// method number, not the slot.
   /// </summary>
-  private bool MatchesLookahead246(int xla) {
+  private bool jj_2_246(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -846,7 +846,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanGroupByTail and slot 246.
   /// </summary>
-  private bool MatchesLookahead247(int xla) {
+  private bool jj_2_247(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -863,7 +863,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using jj_3_248 and slot 247.
   /// </summary>
-  private bool MatchesLookahead248(int xla) {
+  private bool jj_2_248(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -877,7 +877,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead249(int xla) {
+  private bool jj_2_249(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -891,7 +891,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead250(int xla) {
+  private bool jj_2_250(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -905,7 +905,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead251(int xla) {
+  private bool jj_2_251(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -919,7 +919,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead252(int xla) {
+  private bool jj_2_252(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -933,7 +933,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead253(int xla) {
+  private bool jj_2_253(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -950,7 +950,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanCommaToken419 and slot 253.
   /// </summary>
-  private bool MatchesLookahead254(int xla) {
+  private bool jj_2_254(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -964,7 +964,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead255(int xla) {
+  private bool jj_2_255(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -978,7 +978,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead256(int xla) {
+  private bool jj_2_256(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -992,7 +992,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead257(int xla) {
+  private bool jj_2_257(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1009,7 +1009,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanOperandList and slot 257.
   /// </summary>
-  private bool MatchesLookahead258(int xla) {
+  private bool jj_2_258(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1023,7 +1023,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead259(int xla) {
+  private bool jj_2_259(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1037,7 +1037,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead260(int xla) {
+  private bool jj_2_260(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1051,7 +1051,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead261(int xla) {
+  private bool jj_2_261(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1068,7 +1068,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using LookaheadRule262 and slot 261.
   /// </summary>
-  private bool MatchesLookahead262(int xla) {
+  private bool jj_2_262(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1082,7 +1082,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead263(int xla) {
+  private bool jj_2_263(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1096,7 +1096,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead264(int xla) {
+  private bool jj_2_264(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1110,7 +1110,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead265(int xla) {
+  private bool jj_2_265(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1127,7 +1127,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using LookaheadChoice266 and slot 265.
   /// </summary>
-  private bool MatchesLookahead266(int xla) {
+  private bool jj_2_266(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1141,7 +1141,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead267(int xla) {
+  private bool jj_2_267(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1155,7 +1155,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead268(int xla) {
+  private bool jj_2_268(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1169,7 +1169,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead269(int xla) {
+  private bool jj_2_269(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1183,7 +1183,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead270(int xla) {
+  private bool jj_2_270(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1197,7 +1197,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead271(int xla) {
+  private bool jj_2_271(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1211,7 +1211,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead272(int xla) {
+  private bool jj_2_272(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1225,7 +1225,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead273(int xla) {
+  private bool jj_2_273(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1242,7 +1242,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using LookaheadOperatorChoice274 and slot 273.
   /// </summary>
-  private bool MatchesLookahead274(int xla) {
+  private bool jj_2_274(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1259,7 +1259,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanAlterSpec and slot 274.
   /// </summary>
-  private bool MatchesLookahead275(int xla) {
+  private bool jj_2_275(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1273,7 +1273,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead276(int xla) {
+  private bool jj_2_276(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1287,7 +1287,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead277(int xla) {
+  private bool jj_2_277(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1301,7 +1301,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead278(int xla) {
+  private bool jj_2_278(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1315,7 +1315,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead279(int xla) {
+  private bool jj_2_279(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1329,7 +1329,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead280(int xla) {
+  private bool jj_2_280(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1343,7 +1343,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead281(int xla) {
+  private bool jj_2_281(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1357,7 +1357,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead282(int xla) {
+  private bool jj_2_282(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1371,7 +1371,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead283(int xla) {
+  private bool jj_2_283(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1388,7 +1388,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// <summary>
   /// Same trial pattern, using ScanSignOption and slot 283.
   /// </summary>
-  private bool MatchesLookahead284(int xla) {
+  private bool jj_2_284(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1402,7 +1402,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead285(int xla) {
+  private bool jj_2_285(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1416,7 +1416,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead286(int xla) {
+  private bool jj_2_286(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1430,7 +1430,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead287(int xla) {
+  private bool jj_2_287(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1444,7 +1444,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead288(int xla) {
+  private bool jj_2_288(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1458,7 +1458,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead289(int xla) {
+  private bool jj_2_289(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1477,7 +1477,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// rule follow, numbered 292, 297, 299 and 302. Each one keeps its own slot, so their saved
   /// attempts do not overwrite each other.
   /// </summary>
-  private bool MatchesLookahead290(int xla) {
+  private bool jj_2_290(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1491,7 +1491,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead291(int xla) {
+  private bool jj_2_291(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1505,7 +1505,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead292(int xla) {
+  private bool jj_2_292(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1519,7 +1519,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead293(int xla) {
+  private bool jj_2_293(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1533,7 +1533,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead294(int xla) {
+  private bool jj_2_294(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1547,7 +1547,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead295(int xla) {
+  private bool jj_2_295(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1561,7 +1561,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead296(int xla) {
+  private bool jj_2_296(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1575,7 +1575,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead297(int xla) {
+  private bool jj_2_297(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1593,7 +1593,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// Same trial pattern, using ScanLoop298 and slot 297. The loop scan is held to xla tokens by
   /// lookaheadLimit.
   /// </summary>
-  private bool MatchesLookahead298(int xla) {
+  private bool jj_2_298(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1607,7 +1607,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead299(int xla) {
+  private bool jj_2_299(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1621,7 +1621,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead300(int xla) {
+  private bool jj_2_300(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1635,7 +1635,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead301(int xla) {
+  private bool jj_2_301(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1649,7 +1649,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead302(int xla) {
+  private bool jj_2_302(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1663,7 +1663,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead303(int xla) {
+  private bool jj_2_303(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1677,7 +1677,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead304(int xla) {
+  private bool jj_2_304(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1691,7 +1691,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead305(int xla) {
+  private bool jj_2_305(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1705,7 +1705,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead306(int xla) {
+  private bool jj_2_306(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1719,7 +1719,7 @@ public partial class ALLSQL : ALLSQLConstants {
     }
   }
 
-  private bool MatchesLookahead307(int xla) {
+  private bool jj_2_307(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
@@ -1737,7 +1737,7 @@ public partial class ALLSQL : ALLSQLConstants {
   /// This is the last trial here, and it uses slot 307. Slots run without gaps from 193 up to 307,
   /// so a new choice point after this one would take 308 and slot 307.
   /// </summary>
-  private bool MatchesLookahead308(int xla) {
+  private bool jj_2_308(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {

@@ -5,9 +5,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// The scan helpers return true on a mismatch and false on a match. The leading "!" turns
         /// that into the usual sense, so true means the upcoming tokens fit this alternative. Every
-        /// CheckLookahead method below follows the same pattern.
+        /// jj_2_N method below follows the same pattern.
         /// </summary>
-        private bool CheckLookahead309(int xla) {
+        private bool jj_2_309(int xla) {
             // Both scan cursors restart at the current token, so each check reads the same input
             // no matter what an earlier check consumed. The lookahead limit is set before scanning
             // so the scan can stop once it has read that many tokens.
@@ -19,413 +19,413 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		    finally { jj_save(308, xla); }
 	    }
 
-        private bool CheckLookahead310(int xla) {
+        private bool jj_2_310(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanSignedKeyword(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(309, xla); }
 	    }
 
-        private bool CheckLookahead311(int xla) {
+        private bool jj_2_311(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanColumnExpression(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(310, xla); }
 	    }
 
-        private bool CheckLookahead312(int xla) {
+        private bool jj_2_312(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanMultiplyToken(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(311, xla); }
 	    }
 
-        private bool CheckLookahead313(int xla) {
+        private bool jj_2_313(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanBracketedPair(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(312, xla); }
 	    }
 
-        private bool CheckLookahead314(int xla) {
+        private bool jj_2_314(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeywordTheta(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(313, xla); }
 	    }
 
-        private bool CheckLookahead315(int xla) {
+        private bool jj_2_315(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeywordDelta(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(314, xla); }
 	    }
 
-        private bool CheckLookahead316(int xla) {
+        private bool jj_2_316(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeywordAlternatives2(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(315, xla); }
 	    }
 
-        private bool CheckLookahead317(int xla) {
+        private bool jj_2_317(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeywordChoice2(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(316, xla); }
 	    }
 
-        private bool CheckLookahead318(int xla) {
+        private bool jj_2_318(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOptionalClose(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(317, xla); }
 	    }
 
-        private bool CheckLookahead319(int xla) {
+        private bool jj_2_319(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOpenParen(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(318, xla); }
 	    }
 
-        private bool CheckLookahead320(int xla) {
+        private bool jj_2_320(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanTableAlternative(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(319, xla); }
 	    }
 
-        private bool CheckLookahead321(int xla) {
+        private bool jj_2_321(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanIdentifierAlternative(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(320, xla); }
 	    }
 
-        private bool CheckLookahead322(int xla) {
+        private bool jj_2_322(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanCloseParen2(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(321, xla); }
 	    }
 
-        private bool CheckLookahead323(int xla) {
+        private bool jj_2_323(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanIdentifierOperand(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(322, xla); }
 	    }
 
-        private bool CheckLookahead324(int xla) {
+        private bool jj_2_324(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOptionalOperand(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(323, xla); }
 	    }
 
-        private bool CheckLookahead325(int xla) {
+        private bool jj_2_325(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOptionalTrailer2(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(324, xla); }
 	    }
 
-        private bool CheckLookahead326(int xla) {
+        private bool jj_2_326(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanParenthesizedAlias(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(325, xla); }
 	    }
 
-        private bool CheckLookahead327(int xla) {
+        private bool jj_2_327(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOperatorNineB(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(326, xla); }
 	    }
 	
-        private bool CheckLookahead328(int xla) {
+        private bool jj_2_328(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanStarPrefixed(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(327, xla); }
 	    }
 
-        private bool CheckLookahead329(int xla) {
+        private bool jj_2_329(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanInListPredicate(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(328, xla); }
 	    }
 	
-        private bool CheckLookahead330(int xla) {
+        private bool jj_2_330(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanMinusToken(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(329, xla); }
 	    }
 
-        private bool CheckLookahead331(int xla) {
+        private bool jj_2_331(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanSortKeyword(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(330, xla); }
 	    }
 
-        private bool CheckLookahead332(int xla) {
+        private bool jj_2_332(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanTypeKeyword2(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(331, xla); }
 	    }
 
-        private bool CheckLookahead333(int xla) {
+        private bool jj_2_333(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanStarAlias(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(332, xla); }
 	    }
 
-        private bool CheckLookahead334(int xla) {
+        private bool jj_2_334(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanParenthesizedStar(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(333, xla); }
 	    }
 
-        private bool CheckLookahead335(int xla) {
+        private bool jj_2_335(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOrderDirection(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(334, xla); }
 	    }
 
-        private bool CheckLookahead336(int xla) {
+        private bool jj_2_336(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanParenthesizedGroup2(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(335, xla); }
 	    }
 	
-        private bool CheckLookahead337(int xla) {
+        private bool jj_2_337(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanStarOrKeyword(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(336, xla); }
 	    }
 	
-        private bool CheckLookahead338(int xla) {
+        private bool jj_2_338(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOptionalOperand2(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(337, xla); }
 	    }
 
-        private bool CheckLookahead339(int xla) {
+        private bool jj_2_339(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanNameGroup(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(338, xla); }
 	    }
 
-        private bool CheckLookahead340(int xla) {
+        private bool jj_2_340(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword137Or135(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(339, xla); }
 	    }
 
-        private bool CheckLookahead341(int xla) {
+        private bool jj_2_341(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword4262(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(340, xla); }
 	    }
 
-        private bool CheckLookahead342(int xla) {
+        private bool jj_2_342(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanNameOptional(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(341, xla); }
 	    }
 
-        private bool CheckLookahead343(int xla) {
+        private bool jj_2_343(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword13Or24(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(342, xla); }
 	    }
 
-        private bool CheckLookahead344(int xla) {
+        private bool jj_2_344(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanNameTerm(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(343, xla); }
 	    }
 
-        private bool CheckLookahead345(int xla) {
+        private bool jj_2_345(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword19(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(344, xla); }
 	    }
 	
-        private bool CheckLookahead346(int xla) {
+        private bool jj_2_346(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword283Or104Or105(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(345, xla); }
 	    }
 
-        private bool CheckLookahead347(int xla) {
+        private bool jj_2_347(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanRepeatedKeyword76(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(346, xla); }
 	    }
 	
-        private bool CheckLookahead348(int xla) {
+        private bool jj_2_348(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword49Or419Or425(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(347, xla); }
 	    }
 
-        private bool CheckLookahead349(int xla) {
+        private bool jj_2_349(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword49Or71Alt(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(348, xla); }
 	    }
 	
-        private bool CheckLookahead350(int xla) {
+        private bool jj_2_350(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword49Then23(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(349, xla); }
 	    }
 
-        private bool CheckLookahead351(int xla) {
+        private bool jj_2_351(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword49Then23Alt(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(350, xla); }
 	    }
 
-        private bool CheckLookahead352(int xla) {
+        private bool jj_2_352(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword49Or23Tail(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(351, xla); }
 	    }
 
-        private bool CheckLookahead353(int xla) {
+        private bool jj_2_353(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !jj_3_353(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(352, xla); }
 	    }
 
-        private bool CheckLookahead354(int xla) {
+        private bool jj_2_354(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !jj_3_354(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(353, xla); }
 	    }
 
-        private bool CheckLookahead355(int xla) {
+        private bool jj_2_355(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !jj_3_355(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(354, xla); }
 	    }
 
-        private bool CheckLookahead356(int xla) {
+        private bool jj_2_356(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !jj_3_356(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(355, xla); }
 	    }
 
-        private bool CheckLookahead357(int xla) {
+        private bool jj_2_357(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword19(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(356, xla); }
 	    }
 
-        private bool CheckLookahead358(int xla) {
+        private bool jj_2_358(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanDiskAttribute(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(357, xla); }
 	    }
 
-        private bool CheckLookahead359(int xla) {
+        private bool jj_2_359(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !LookaheadOptionalSign359(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(358, xla); }
 	    }
 
-        private bool CheckLookahead360(int xla) {
+        private bool jj_2_360(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !LookaheadCommaItem360(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(359, xla); }
 	    }
 
-        private bool CheckLookahead361(int xla) {
+        private bool jj_2_361(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !LookaheadRule361b(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(360, xla); }
 	    }
 	
-        private bool CheckLookahead362(int xla) {
+        private bool jj_2_362(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !LookaheadRule362(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(361, xla); }
 	    }
 
-        private bool CheckLookahead363(int xla) {
+        private bool jj_2_363(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !LookaheadTokenPair363(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(362, xla); }
 	    }
 
-        private bool CheckLookahead364(int xla) {
+        private bool jj_2_364(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !LookaheadRule364(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(363, xla); }
 	    }
 
-        private bool CheckLookahead365(int xla) {
+        private bool jj_2_365(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanOpenParenExpr(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(364, xla); }
 	    }
 
-        private bool CheckLookahead366(int xla) {
+        private bool jj_2_366(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword49Opt(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(365, xla); }
 	    }
 
-        private bool CheckLookahead367(int xla) {
+        private bool jj_2_367(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanDeclaratorPart(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(366, xla); }
 	    }
 	
-        private bool CheckLookahead368(int xla) {
+        private bool jj_2_368(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
             try { return !ScanKeyword87Seq(); }
             catch (LookaheadSuccess ls) { return true; }

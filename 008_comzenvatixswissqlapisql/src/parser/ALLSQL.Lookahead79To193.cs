@@ -4,7 +4,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 	public partial class ALLSQL : ALLSQLConstants {
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches79(int xla) {
+  private bool jj_2_79(int xla) {
 	// lookaheadLimit caps how many tokens this trial may look at. xla comes from the caller, so
 	// the same alternative can be tried with a shorter or longer window.
 	lookaheadLimit = xla; 
@@ -23,8 +23,8 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(78, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches80(int xla) {
-	// Every LookaheadMatchesN method repeats the same three steps: set the limit, reset the
+  private bool jj_2_80(int xla) {
+	// Every jj_2_N method repeats the same three steps: set the limit, reset the
 	// cursors, run the scan. Only the scan routine and the jj_save slot differ.
 	lookaheadLimit = xla; 
 	// The cursors must be reset before each trial. Otherwise a scan would start after whatever
@@ -41,7 +41,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(79, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches81(int xla) {
+  private bool jj_2_81(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// A true result only means the first xla tokens fit. Tokens past
@@ -54,7 +54,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(80, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches82(int xla) {
+  private bool jj_2_82(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// The negation turns the scan's convention (true means mismatch)
@@ -66,7 +66,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(81, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches83(int xla) {
+  private bool jj_2_83(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// With an xla of zero, whether the result is a fit depends on how
@@ -77,18 +77,18 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(82, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches84(int xla) {
+  private bool jj_2_84(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Scan routines for the same kind of alternative, such as the
 								// ScanOperatorChoice routines, are separate methods. Each
-								// LookaheadMatches check is tied to exactly one of them.
+								// jj_2_N check is tied to exactly one of them.
 								try  { return !ScanOperatorChoiceH(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(83, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches85(int xla) {
+  private bool jj_2_85(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorChoiceG(); }
@@ -96,7 +96,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(84, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches86(int xla) {
+  private bool jj_2_86(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorChoiceF(); }
@@ -104,7 +104,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(85, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches87(int xla) {
+  private bool jj_2_87(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Any exception other than LookaheadSuccess passes straight
@@ -115,7 +115,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(86, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches88(int xla) {
+  private bool jj_2_88(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorChoiceE(); }
@@ -123,7 +123,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(87, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches89(int xla) {
+  private bool jj_2_89(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorChoiceD(); }
@@ -131,7 +131,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(88, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches90(int xla) {
+  private bool jj_2_90(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// ScanOperatorAlt437B and ScanOperatorAlt437 (used by method 91)
@@ -142,7 +142,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(89, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches91(int xla) {
+  private bool jj_2_91(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorAlt437(); }
@@ -150,7 +150,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(90, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches92(int xla) {
+  private bool jj_2_92(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorChoiceC(); }
@@ -158,7 +158,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(91, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches93(int xla) {
+  private bool jj_2_93(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorChoiceB(); }
@@ -166,7 +166,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(92, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches94(int xla) {
+  private bool jj_2_94(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorSuffix(); }
@@ -174,7 +174,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(93, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches95(int xla) {
+  private bool jj_2_95(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanBracketSuffix(); }
@@ -182,7 +182,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(94, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches96(int xla) {
+  private bool jj_2_96(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Only LookaheadSuccess is caught, and the method then reports a
@@ -192,7 +192,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(95, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches97(int xla) {
+  private bool jj_2_97(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanKeyword427B(); }
@@ -200,7 +200,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(96, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches98(int xla) {
+  private bool jj_2_98(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanKeyword12(); }
@@ -208,7 +208,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(97, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches99(int xla) {
+  private bool jj_2_99(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Like all these checks, this one reads only shared fields: token,
@@ -219,7 +219,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(98, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches100(int xla) {
+  private bool jj_2_100(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanKeyword445(); }
@@ -227,7 +227,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(99, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches101(int xla) {
+  private bool jj_2_101(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// The scan starts from the token after the current one. The
@@ -238,7 +238,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(100, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches102(int xla) {
+  private bool jj_2_102(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanCallSuffix(); }
@@ -246,7 +246,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(101, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches103(int xla) {
+  private bool jj_2_103(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanIndexedItem(); }
@@ -254,7 +254,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(102, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches104(int xla) {
+  private bool jj_2_104(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanBracketedArgList(); }
@@ -262,7 +262,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(103, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches105(int xla) {
+  private bool jj_2_105(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanPrefixedOperand(); }
@@ -270,7 +270,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(104, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches106(int xla) {
+  private bool jj_2_106(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanParenthesizedGroup(); }
@@ -278,7 +278,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(105, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches107(int xla) {
+  private bool jj_2_107(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanPrimaryOperand(); }
@@ -286,7 +286,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(106, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches108(int xla) {
+  private bool jj_2_108(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanTrailingOperand3(); }
@@ -294,7 +294,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(107, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches109(int xla) {
+  private bool jj_2_109(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// The method name, the slot number and the scan routine are three
@@ -305,7 +305,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(108, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches110(int xla) {
+  private bool jj_2_110(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSequence110(); }
@@ -313,7 +313,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(109, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches111(int xla) {
+  private bool jj_2_111(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanRule237Alt111(); }
@@ -321,7 +321,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(110, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches112(int xla) {
+  private bool jj_2_112(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanRule237Alt112(); }
@@ -329,7 +329,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(111, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches113(int xla) {
+  private bool jj_2_113(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanRule240Alt113(); }
@@ -337,7 +337,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(112, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches114(int xla) {
+  private bool jj_2_114(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// ScanLoop114 may take several tokens per pass. lookaheadLimit
@@ -348,7 +348,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(113, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches115(int xla) {
+  private bool jj_2_115(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanChoice115(); }
@@ -356,7 +356,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(114, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches116(int xla) {
+  private bool jj_2_116(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanChoice116(); }
@@ -364,7 +364,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(115, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches117(int xla) {
+  private bool jj_2_117(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSequence117(); }
@@ -372,7 +372,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(116, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches118(int xla) {
+  private bool jj_2_118(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanRule239Alt118(); }
@@ -380,7 +380,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(117, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches119(int xla) {
+  private bool jj_2_119(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanRule210Alt119(); }
@@ -388,7 +388,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(118, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches120(int xla) {
+  private bool jj_2_120(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSequence120(); }
@@ -396,7 +396,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(119, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches121(int xla) {
+  private bool jj_2_121(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSequence121(); }
@@ -404,7 +404,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(120, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches122(int xla) {
+  private bool jj_2_122(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanChoice122(); }
@@ -412,7 +412,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(121, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches123(int xla) {
+  private bool jj_2_123(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanBooleanKeyword(); }
@@ -420,7 +420,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(122, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches124(int xla) {
+  private bool jj_2_124(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanNamedSelect(); }
@@ -428,7 +428,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(123, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches125(int xla) {
+  private bool jj_2_125(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// lookaheadLimit is overwritten on every call and not restored
@@ -439,7 +439,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(124, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches126(int xla) {
+  private bool jj_2_126(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperandRequired(); }
@@ -447,7 +447,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(125, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches127(int xla) {
+  private bool jj_2_127(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOptionalClosing(); }
@@ -455,7 +455,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(126, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches128(int xla) {
+  private bool jj_2_128(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// ScanOptionalAsterisk can succeed without taking any token. That
@@ -466,7 +466,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(127, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches129(int xla) {
+  private bool jj_2_129(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanRepeatedPrefix(); }
@@ -474,7 +474,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(128, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches130(int xla) {
+  private bool jj_2_130(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOptionalQualifier3(); }
@@ -482,7 +482,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(129, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches131(int xla) {
+  private bool jj_2_131(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanPrefixChoice(); }
@@ -490,7 +490,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(130, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches132(int xla) {
+  private bool jj_2_132(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSubqueryOperand(); }
@@ -498,7 +498,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(131, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches133(int xla) {
+  private bool jj_2_133(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOptionalKeyword2(); }
@@ -506,7 +506,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(132, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches134(int xla) {
+  private bool jj_2_134(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOptionalMarker(); }
@@ -514,7 +514,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(133, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches135(int xla) {
+  private bool jj_2_135(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSignedOperand2(); }
@@ -522,7 +522,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(134, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches136(int xla) {
+  private bool jj_2_136(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanNestedExpression(); }
@@ -530,7 +530,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(135, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches137(int xla) {
+  private bool jj_2_137(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanParenOperand(); }
@@ -538,7 +538,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(136, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches138(int xla) {
+  private bool jj_2_138(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanParenthesizedCall(); }
@@ -546,7 +546,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(137, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches139(int xla) {
+  private bool jj_2_139(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanParenthesizedOperand(); }
@@ -554,7 +554,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(138, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches140(int xla) {
+  private bool jj_2_140(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanCompoundOperand2(); }
@@ -562,7 +562,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(139, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches141(int xla) {
+  private bool jj_2_141(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanTermExpression(); }
@@ -570,7 +570,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(140, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches142(int xla) {
+  private bool jj_2_142(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Shared cursor state means a check must never be called in the
@@ -581,7 +581,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(141, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches143(int xla) {
+  private bool jj_2_143(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanMultiplicativeExpression(); }
@@ -589,7 +589,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(142, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches144(int xla) {
+  private bool jj_2_144(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanAdditiveExpression(); }
@@ -597,7 +597,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(143, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches145(int xla) {
+  private bool jj_2_145(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanParenthesizedArgument(); }
@@ -605,7 +605,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(144, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches146(int xla) {
+  private bool jj_2_146(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanBracketedExpression(); }
@@ -613,7 +613,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(145, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches147(int xla) {
+  private bool jj_2_147(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperandChoice2(); }
@@ -621,7 +621,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(146, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches148(int xla) {
+  private bool jj_2_148(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanParenthesizedList4(); }
@@ -629,7 +629,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(147, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches149(int xla) {
+  private bool jj_2_149(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanIdentifierTerm(); }
@@ -637,7 +637,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(148, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches150(int xla) {
+  private bool jj_2_150(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanLeadingMinus(); }
@@ -645,7 +645,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(149, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches151(int xla) {
+  private bool jj_2_151(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanExpressionAlternative2(); }
@@ -653,7 +653,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(150, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches152(int xla) {
+  private bool jj_2_152(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanKeyword165Alt(); }
@@ -661,7 +661,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(151, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches153(int xla) {
+  private bool jj_2_153(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanTripleClause(); }
@@ -669,7 +669,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(152, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches154(int xla) {
+  private bool jj_2_154(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSelectItem3(); }
@@ -677,7 +677,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(153, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches155(int xla) {
+  private bool jj_2_155(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanSelectOperand(); }
@@ -685,7 +685,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(154, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches156(int xla) {
+  private bool jj_2_156(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanCommaExpression2(); }
@@ -693,7 +693,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(155, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches157(int xla) {
+  private bool jj_2_157(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorChoiceOnce(); }
@@ -701,7 +701,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(156, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches158(int xla) {
+  private bool jj_2_158(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorRepeat(); }
@@ -709,7 +709,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(157, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches159(int xla) {
+  private bool jj_2_159(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanArgumentOptional(); }
@@ -717,7 +717,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(158, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches160(int xla) {
+  private bool jj_2_160(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanKeyword165(); }
@@ -725,7 +725,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(159, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches161(int xla) {
+  private bool jj_2_161(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanKeyword439Alt(); }
@@ -733,7 +733,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(160, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches162(int xla) {
+  private bool jj_2_162(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// ScanKeyword259Or7Or242 is named after token kinds. Its slot,
@@ -744,7 +744,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(161, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches163(int xla) {
+  private bool jj_2_163(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOperatorOrList(); }
@@ -752,7 +752,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(162, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches164(int xla) {
+  private bool jj_2_164(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanDoubleKeyword440Alt(); }
@@ -760,7 +760,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(163, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches165(int xla) {
+  private bool jj_2_165(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanDoubleKeyword440(); }
@@ -768,7 +768,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(164, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches166(int xla) {
+  private bool jj_2_166(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanParenthesizedList5(); }
@@ -776,7 +776,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(165, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches167(int xla) {
+  private bool jj_2_167(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanTrailingItem(); }
@@ -784,7 +784,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(166, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches168(int xla) {
+  private bool jj_2_168(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// jj_3_168 through jj_3_177 keep plain numbered names, unlike the
@@ -795,7 +795,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(167, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches169(int xla) {
+  private bool jj_2_169(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_169(); }
@@ -803,7 +803,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(168, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches170(int xla) {
+  private bool jj_2_170(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_170(); }
@@ -811,7 +811,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(169, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches171(int xla) {
+  private bool jj_2_171(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_171(); }
@@ -819,7 +819,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(170, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches172(int xla) {
+  private bool jj_2_172(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_172(); }
@@ -827,7 +827,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(171, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches173(int xla) {
+  private bool jj_2_173(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_173(); }
@@ -835,7 +835,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(172, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches174(int xla) {
+  private bool jj_2_174(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_174(); }
@@ -843,7 +843,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(173, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches175(int xla) {
+  private bool jj_2_175(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_175(); }
@@ -851,7 +851,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(174, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches176(int xla) {
+  private bool jj_2_176(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_176(); }
@@ -859,7 +859,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(175, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches177(int xla) {
+  private bool jj_2_177(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !jj_3_177(); }
@@ -867,7 +867,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(176, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches178(int xla) {
+  private bool jj_2_178(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanToken39Or47Or48(); }
@@ -875,7 +875,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(177, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches179(int xla) {
+  private bool jj_2_179(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOptionalGroup298Then445(); }
@@ -883,7 +883,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(178, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches180(int xla) {
+  private bool jj_2_180(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanOptionalSignThenToken450(); }
@@ -891,7 +891,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(179, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches181(int xla) {
+  private bool jj_2_181(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Its slot is 180, in line with the method-minus-one rule.
@@ -900,7 +900,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(180, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches182(int xla) {
+  private bool jj_2_182(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// LookaheadRule182 and the other LookaheadX routines below are
@@ -911,7 +911,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(181, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches183(int xla) {
+  private bool jj_2_183(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !LookaheadRule183(); }
@@ -919,7 +919,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(182, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches184(int xla) {
+  private bool jj_2_184(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !LookaheadParenthesizedCall184(); }
@@ -927,7 +927,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(183, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches185(int xla) {
+  private bool jj_2_185(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !LookaheadRule185(); }
@@ -935,7 +935,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(184, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches186(int xla) {
+  private bool jj_2_186(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !LookaheadChoice186(); }
@@ -943,7 +943,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(185, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches187(int xla) {
+  private bool jj_2_187(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !LookaheadChoice187(); }
@@ -951,7 +951,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(186, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches188(int xla) {
+  private bool jj_2_188(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !LookaheadRule188(); }
@@ -959,7 +959,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(187, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches189(int xla) {
+  private bool jj_2_189(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanKeyword25Alt(); }
@@ -967,7 +967,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(188, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches190(int xla) {
+  private bool jj_2_190(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanThreePartSeq(); }
@@ -975,7 +975,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(189, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches191(int xla) {
+  private bool jj_2_191(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								try  { return !ScanFourPartSeq(); }
@@ -983,7 +983,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(190, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches192(int xla) {
+  private bool jj_2_192(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Here the slot is 191 for method 192. Any new check added after
@@ -993,7 +993,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 					 return true; } finally { jj_save(191, xla); }}
 
 /// <summary><em>Internal</em> lookahead check. </summary>
-  private bool LookaheadMatches193(int xla) {
+  private bool jj_2_193(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// This is the last check in the file. It saves slot 192, so the

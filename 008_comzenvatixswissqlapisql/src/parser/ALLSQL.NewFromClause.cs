@@ -37,7 +37,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
             // Branch order matters: the bracketed OUTER form is tested before plain OUTER, since
             // both open with token 257 and only a three-token lookahead separates them.
-            if (LookaheadMatches104(3))
+            if (jj_2_104(3))
             {
                 jj_consume_token(257);
                 jj_consume_token(434);
@@ -67,14 +67,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 com.zenvatix.swissqlapi.sql.statement.select.FromTable ft = (com.zenvatix.swissqlapi.sql.statement.select.FromTable)temp_templist[temp_templist.Count - 1];
                 ft.OuterClosedBrace = ")";
             }
-            else if (LookaheadMatches105(3))
+            else if (jj_2_105(3))
             {
                 jj_consume_token(257);
                 temp_from = FromItem();
                 temp_from.Outer = "OUTER";
                 templist.Add(temp_from);
             }
-            else if (LookaheadMatches106(3))
+            else if (jj_2_106(3))
             {
                 jj_consume_token(434);
                 // A bracketed source recurses into a full FROM clause, so nested joins and comma
@@ -85,13 +85,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 temp_fromClause.OpenBraces = "(";
                 temp_fromClause.ClosedBraces = ")";
             }
-            else if (LookaheadMatches107(3))
+            else if (jj_2_107(3))
             {
                 // The XML rowset source is merged into the clause object itself instead of being
                 // added to templist, and the returned clause replaces from.
                 from = ParseOpenXML(from);
             }
-            else if (LookaheadMatches108(3))
+            else if (jj_2_108(3))
             {
                 temp_from = FromItem();
                 templist.Add(temp_from);
@@ -114,7 +114,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     break;
                 }
                 jj_consume_token(19);
-                if (LookaheadMatches109(3))
+                if (jj_2_109(3))
                 {
                     jj_consume_token(257);
                     jj_consume_token(434);
@@ -141,14 +141,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     com.zenvatix.swissqlapi.sql.statement.select.FromTable ft = (com.zenvatix.swissqlapi.sql.statement.select.FromTable)temp_templist[temp_templist.Count - 1];
                     ft.OuterClosedBrace = ")";
                 }
-                else if (LookaheadMatches110(3))
+                else if (jj_2_110(3))
                 {
                     jj_consume_token(257);
                     temp_from = FromItem();
                     temp_from.Outer = "OUTER";
                     templist.Add(temp_from);
                 }
-                else if (LookaheadMatches111(3))
+                else if (jj_2_111(3))
                 {
                     temp_from = FromItem();
                     templist.Add(temp_from);
@@ -317,7 +317,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 // make every part optional.
                 jj_consume_token(254);
                 b.Append(getToken(0).image);
-                if (LookaheadMatches112(3))
+                if (jj_2_112(3))
                 {
                     temp_from = FromItem();
                     // Set only on a table item. When the joined source is an XML rowset, temp_from
@@ -339,11 +339,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         throw new ParseException();
                     }
                 }
-                if (LookaheadMatches116(2))
+                if (jj_2_116(2))
                 {
                     // The unbounded lookahead lets a condition in front of USING be told apart
                     // from a plain ON condition before any token is consumed.
-                    if (LookaheadMatches115(int.MaxValue))
+                    if (jj_2_115(int.MaxValue))
                     {
                         joinlist = JOINExpression();
                         temp_from.JoinExpression = joinlist;
@@ -690,7 +690,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 // Several conditions in a row are merged into a single condition.
                                 // Each extra first element that is a WhereExpression is joined to
                                 // the first one with AND.
-                                if (LookaheadMatches114(2))
+                                if (jj_2_114(2))
                                 {
                                     while (true)
                                     {
@@ -718,7 +718,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                         }
                                         // Empty branch on purpose: a match keeps the loop going to
                                         // read another condition; otherwise the loop ends.
-                                        if (LookaheadMatches113(2))
+                                        if (jj_2_113(2))
                                         {
                                         }
                                         else

@@ -259,7 +259,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							// Two tokens of lookahead separate the value form (428/429/419,
 							// optionally followed by 419) from a bare token 48. One token cannot
 							// do this, because 419 can start either form.
-							if (CheckLookahead359(2))
+							if (jj_2_359(2))
 							{
 								c = jj_ntk_Renamed_Field == - 1?jj_ntk():jj_ntk_Renamed_Field;
 								switch (c)
@@ -423,7 +423,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 						// Two-token lookahead is used because a 19 can also precede text that is
 						// not another partition entry. The loop goes on only when the pair really
 						// starts a further PartitionListAttributes.
-						if (!(CheckLookahead360(2)))
+						if (!(jj_2_360(2)))
 						{
 							break;
 						}
@@ -467,7 +467,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					System.Collections.ArrayList localPartitionAttributesArrayList = new System.Collections.ArrayList();
 					while (true)
 					{
-						if (!(CheckLookahead361(2)))
+						if (!(jj_2_361(2)))
 						{
 							break;
 						}
@@ -543,7 +543,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			System.Collections.ArrayList partitionAttributesArrayList = new System.Collections.ArrayList();
 			while (true)
 			{
-				if (!(CheckLookahead362(2)))
+				if (!(jj_2_362(2)))
 				{
 					break;
 				}
@@ -592,7 +592,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			xmlStatement.XMLType = getToken(0).image;
 			// Lookahead of two is needed because both optional options begin with token 19. Only
 			// the second token tells them apart.
-			if (CheckLookahead363(2))
+			if (jj_2_363(2))
 			{
 				jj_consume_token(19);
 				jj_consume_token(228);
@@ -730,7 +730,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			
 			// The lookahead limit of int.MaxValue places no bound on how far ahead the parser
 			// scans to decide whether a column list follows.
-			if (CheckLookahead364(2147483647))
+			if (jj_2_364(2147483647))
 			{
 				columnList = TableColumnList();
 				insertClause.ColumnList = columnList;

@@ -1310,12 +1310,12 @@ public IndexColumn IndexColumn()
 }
                // A separating token 19 between options is consumed only when the two-token
                // lookahead accepts it, so options may also follow one another with no separator.
-               if (CheckLookahead357(2)) {
+               if (jj_2_357(2)) {
                   jj_consume_token(19);
                }
 				// The loop goes on only while the two-token lookahead sees another option.
 				// Otherwise it ends, and at least one option will have been read.
-				if (CheckLookahead358(2)) {
+				if (jj_2_358(2)) {
             } else {
 break;
 

@@ -70,11 +70,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                     // Two-token lookahead decides whether an extra word follows.
                                     // If the next tokens do not match, nothing more is read and
                                     // the following parts see them.
-                                    if (CheckLookahead342(2)) {
+                                    if (jj_2_342(2)) {
                                         // Token 426 is tried before the general name rule because
                                         // 426 is also among that rule's start tokens. Reversing
                                         // the order would route it through GenericObjectName.
-                                        if (CheckLookahead341(2)) {
+                                        if (jj_2_341(2)) {
                                             jj_consume_token(426);
                                             constraintName.Append(" " + getToken(0).image);
                                         } else {
@@ -377,7 +377,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                         // For the first column, a sort keyword is taken only when lookahead
                         // confirms it. Later columns use a plain one-token switch on 13 or 24
                         // instead.
-                        if (CheckLookahead343(2)) {
+                        if (jj_2_343(2)) {
                             switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                                 case 13: {
                                         jj_consume_token(13);
@@ -453,7 +453,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                     str.Append(getToken(0).image + " ");
                                     jj_consume_token(288);
                                     str.Append(getToken(0).image);
-                                    if (CheckLookahead344(2)) {
+                                    if (jj_2_344(2)) {
                                         temp = TablespaceClause();
                                         str.Append(temp);
                                     }
@@ -472,7 +472,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             }
             // The WITH option block is detected by lookahead rather than by the next token alone,
             // so token 76 starting some other construct does not get consumed here.
-            if (CheckLookahead347(2)) {
+            if (jj_2_347(2)) {
                 jj_consume_token(76);
                 cc.With = getToken(0).image;
                 Hashtable DiskAttr = new Hashtable();
@@ -511,8 +511,8 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                     DiskAttr.Add(key.ToUpper(), getToken(0).image);
                     // The comma between options is optional. Options separated only by whitespace
                     // are accepted too.
-                    if (CheckLookahead345(2)) jj_consume_token(19);
-                    if (CheckLookahead346(2)) {
+                    if (jj_2_345(2)) jj_consume_token(19);
+                    if (jj_2_346(2)) {
                     } else {
                         break;
                     }
@@ -523,7 +523,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             }
             // The ON placement target is optional and gated by lookahead. The ON keyword's own
             // text is kept in OnString so the output can reproduce it.
-            if (CheckLookahead348(2)) {
+            if (jj_2_348(2)) {
                 jj_consume_token(49);
                 cc.OnString = getToken(0).image;
                 // The target may be any keyword accepted by AllPossibleKeyWords or one of the

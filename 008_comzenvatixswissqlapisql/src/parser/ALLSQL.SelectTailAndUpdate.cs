@@ -218,7 +218,7 @@ public partial class ALLSQL : ALLSQLConstants
         // The three-token lookahead picks the CONNECT-first order; without it a leading CONNECT
         // would also fit the else branch, and that branch only adds START WITH when it comes
         // first.
-        if (MatchesLookahead196(3))
+        if (jj_2_196(3))
         {
             strBuf = new System.Text.StringBuilder();
             jj_consume_token(K_CONNECT);
@@ -302,7 +302,7 @@ public partial class ALLSQL : ALLSQLConstants
     public LimitClause limitClause()
     {
         LimitClause limitClauseVal = new LimitClause();
-        if (MatchesLookahead197(3))
+        if (jj_2_197(3))
         {
             jj_consume_token(K_LIMIT);
             limitClauseVal.setLimitClause(getToken(0).image);
@@ -332,7 +332,7 @@ public partial class ALLSQL : ALLSQLConstants
             jj_consume_token(S_NUMBER);
             limitClauseVal.OffSetStart = getToken(0).image;
         }
-        else if (MatchesLookahead198(3))
+        else if (jj_2_198(3))
         {
             jj_consume_token(K_LIMIT);
             limitClauseVal.setLimitClause(getToken(0).image);
@@ -364,7 +364,7 @@ public partial class ALLSQL : ALLSQLConstants
             jj_consume_token(S_NUMBER);
             limitClauseVal.LimitValue = getToken(0).image;
         }
-        else if (MatchesLookahead199(3))
+        else if (jj_2_199(3))
         {
             jj_consume_token(K_OFFSET);
             limitClauseVal.OffSetClause = getToken(0).image;
@@ -556,7 +556,7 @@ public partial class ALLSQL : ALLSQLConstants
             case K_PLUS:
                 // "WHERE CURRENT OF cursor" and an ordinary WHERE begin with the same token, so a
                 // three-token lookahead decides between them before anything is consumed.
-                if (MatchesLookahead200(3))
+                if (jj_2_200(3))
                 {
                     whereCurrClause = WhereCurrentClause();
                     queryStmt.WhereCurrentClause = whereCurrClause;

@@ -30,11 +30,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                  // setClause. This must happen before sub-rules run so that their
                                  // comments land here.
                                  CommentClass = setClause;
-			// Int32.MaxValue lets MatchesLookahead219 scan as far as needed before choosing the
+			// Int32.MaxValue lets jj_2_219 scan as far as needed before choosing the
 			// grouped form. Whatever it rejects falls through to the plain list in the else
 			// branch. If this choice is made wrong, both branches run to their own errors instead
 			// of backtracking.
-			if (MatchesLookahead219(Int32.MaxValue)) {
+			if (jj_2_219(Int32.MaxValue)) {
 				switch ((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) {
 				case 434:
 					jj_consume_token(434);
@@ -50,7 +50,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 				// A target is either a TableColumn, when two tokens of lookahead predict one, or a
 				// GenericObjectName string. ColumnList can therefore hold mixed element types
 				// alongside the "(", "," and ")" strings.
-				if (MatchesLookahead201(2)) {
+				if (jj_2_201(2)) {
 				tablecolumn = this.TableColumn();
                                                             columnList.Add(tablecolumn);
 				} else {
@@ -273,7 +273,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 				while (((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) == 19) {
 					jj_consume_token(19);
                       columnList.Add(",");
-					if (MatchesLookahead202(2)) {
+					if (jj_2_202(2)) {
 					tablecolumn = this.TableColumn();
                                 columnList.Add(tablecolumn);
 					} else {
@@ -514,7 +514,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 						  columnList.Clear();
 				jj_consume_token(445);
                           setExpression.EqualTo = "=";
-				if (MatchesLookahead207(2)) {
+				if (jj_2_207(2)) {
 				select = this.SubQuery();
                             setExpression.SubQuery = select;
                             // A subquery value and an ExpressionList never coexist on one
@@ -760,16 +760,16 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 					case 438:
 					case 446:
 					case 456:
-						// The opening parenthesis is consumed only when MatchesLookahead203
+						// The opening parenthesis is consumed only when jj_2_203
 						// predicts a parenthesised list rather than a parenthesised subquery.
 						// Otherwise token 434 stays in place for SubQuery in the else branch.
-						if (MatchesLookahead203(2)) {
+						if (jj_2_203(2)) {
 						jj_consume_token(434);
                                   columnList.Add("(");
 						}
 						// A simple expression is tried first. The fallback accepts only a subquery
 						// starting at token 434; anything else throws ParseException.
-						if (MatchesLookahead204(2)) {
+						if (jj_2_204(2)) {
                        selectColumn = new SelectColumn();
 						this.SQLSimpleExpression(selectColumn);
                                 columnList.Add(selectColumn);
@@ -785,13 +785,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 								throw new ParseException();
 							}
 						}
-						// This loop continues only while MatchesLookahead205 predicts a comma
+						// This loop continues only while jj_2_205 predicts a comma
 						// followed by another value. A comma that begins the next assignment group
 						// is therefore left for the outer loop that starts at line 796.
-						while (MatchesLookahead205(2)) {
+						while (jj_2_205(2)) {
 						jj_consume_token(19);
                             columnList.Add(",");
-						if (MatchesLookahead206(2)) {
+						if (jj_2_206(2)) {
                            selectColumn = new SelectColumn();
 						this.SQLSimpleExpression(selectColumn);
                                    columnList.Add(selectColumn);
@@ -859,7 +859,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 						;
 						break;
 					}
-					if (MatchesLookahead208(2)) {
+					if (jj_2_208(2)) {
 					tablecolumn = this.TableColumn();
                                     columnList.Add(tablecolumn);
 					} else {
@@ -1078,7 +1078,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 					while (((jj_ntk_Renamed_Field==-1)?jj_ntk():jj_ntk_Renamed_Field) == 19) {
 						jj_consume_token(19);
                                 columnList.Add(",");
-						if (MatchesLookahead209(2)) {
+						if (jj_2_209(2)) {
 						tablecolumn = this.TableColumn();
                                    columnList.Add(tablecolumn);
 						} else {
@@ -1314,7 +1314,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                 setExpression.EqualTo = "=";
 					// Three tokens of lookahead here, against two for the first group at line 487.
 					// The two positions can therefore resolve the same input differently.
-					if (MatchesLookahead214(3)) {
+					if (jj_2_214(3)) {
                                 select = this.SubQuery();
                                    setExpression.SubQuery = select;
                                    setExpression.ExpressionList = null;
@@ -1564,11 +1564,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 						case 438:
 						case 446:
 						case 456:
-							if (MatchesLookahead210(2)) {
+							if (jj_2_210(2)) {
 							jj_consume_token(434);
                                                columnList.Add("(");
 							}
-							if (MatchesLookahead211(2)) {
+							if (jj_2_211(2)) {
                           selectColumn = new SelectColumn();
 							this.SQLSimpleExpression(selectColumn);
                                        columnList.Add(selectColumn);
@@ -1584,10 +1584,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 									throw new ParseException();
 								}
 							}
-							while (MatchesLookahead212(2)) {
+							while (jj_2_212(2)) {
 							jj_consume_token(19);
                             columnList.Add(",");
-							if (MatchesLookahead213(2)) {
+							if (jj_2_213(2)) {
                           selectColumn = new SelectColumn();
 							this.SQLSimpleExpression(selectColumn);
                                       columnList.Add(selectColumn);
@@ -1850,7 +1850,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 			case 428:
 			case 438:
 					// Each pass reads one optional leading comma, one target, the equals token and
-					// one value. The loop repeats while MatchesLookahead218 succeeds, so a leading
+					// one value. The loop repeats while jj_2_218 succeeds, so a leading
 					// comma is accepted even on the first pass. This is why case 19 is in the
 					// outer switch of this branch.
 					do {
@@ -1868,7 +1868,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 							;
 							break;
 						}
-						if (MatchesLookahead215(2)) {
+						if (jj_2_215(2)) {
 						tablecolumn = this.TableColumn();
                                 columnList.Add(tablecolumn);
 						} else {
@@ -2090,7 +2090,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                     columnList.Add(" = ");
 						// This uses three tokens of lookahead. With two, a parenthesised subquery
 						// could not be told apart from a parenthesised simple expression here.
-						if (MatchesLookahead217(3)) {
+						if (jj_2_217(3)) {
 					select = this.SubQuery();
                       // In this list form a subquery value gets explicit parentheses added around
                       // it. The grouped form stores the subquery on SetExpression instead, so
@@ -2338,7 +2338,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 							case 438:
 							case 446:
 							case 456:
-							if (MatchesLookahead216(3)) {
+							if (jj_2_216(3)) {
                            selectColumn = new SelectColumn();
 							this.SQLSimpleExpression(selectColumn);
                                  columnList.Add(selectColumn);
@@ -2362,7 +2362,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 							}
 						}
 
-					} while (MatchesLookahead218(2));
+					} while (jj_2_218(2));
 					// The whole flat list is copied into Expression. SetExpressionList is left
 					// unset in this branch, so callers can tell the two forms apart by which
 					// property is filled.
