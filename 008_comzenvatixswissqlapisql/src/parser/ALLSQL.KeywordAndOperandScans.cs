@@ -172,43 +172,43 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                             if (ScanKeywordTail())
                                             {
                                                 jj_scanpos = xsp;
-                                                if (ScanOperatorStarB())
+                                                if (ScanNumber())
                                                 {
                                                     jj_scanpos = xsp;
-                                                    if (ScanOperatorPercentB())
+                                                    if (ScanNum())
                                                     {
                                                         jj_scanpos = xsp;
-                                                        if (ScanOperatorSlashB())
+                                                        if (ScanNumeric())
                                                         {
                                                             jj_scanpos = xsp;
-                                                            if (ScanOperatorPlusB())
+                                                            if (ScanDecimal())
                                                             {
                                                                 jj_scanpos = xsp;
-                                                                if (ScanOperatorMinusB())
+                                                                if (ScanSmallMoney())
                                                                 {
                                                                     jj_scanpos = xsp;
-                                                                    if (ScanOperatorZeroB())
+                                                                    if (ScanMoney())
                                                                     {
                                                                         jj_scanpos = xsp;
-                                                                        if (ScanOperatorOneB())
+                                                                        if (ScanReal())
                                                                         {
                                                                             jj_scanpos = xsp;
                                                                             if (ScanTrailerChoice())
                                                                             {
                                                                                 jj_scanpos = xsp;
-                                                                                if (ScanOperatorTwoB())
+                                                                                if (ScanBigInt())
                                                                                 {
                                                                                     jj_scanpos = xsp;
-                                                                                    if (ScanOperatorThreeB())
+                                                                                    if (ScanMediumInt())
                                                                                     {
                                                                                         jj_scanpos = xsp;
-                                                                                        if (ScanOperatorFourB())
+                                                                                        if (ScanSmallInt())
                                                                                         {
                                                                                             jj_scanpos = xsp;
                                                                                             // This is the last alternative. Only when all of the
                                                                                             // alternatives fail does the whole rule report no
                                                                                             // match.
-                                                                                            if (ScanOperatorFiveB()) return true;
+                                                                                            if (ScanTinyInt()) return true;
                                                                                         }
                                                                                     }
                                                                                 }

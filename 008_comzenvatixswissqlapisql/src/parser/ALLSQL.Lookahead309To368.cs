@@ -140,7 +140,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_327(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOperatorNineB(); }
+            try { return !ScanVarChar(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(326, xla); }
 	    }

@@ -363,7 +363,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 323: ScanOptionalOperand(); break;
 							case 324: ScanOptionalTrailer2(); break;
 							case 325: ScanParenthesizedAlias(); break;
-							case 326: ScanOperatorNineB(); break;
+							case 326: ScanVarChar(); break;
 							case 327: ScanStarPrefixed(); break;
 							case 328: ScanInListPredicate(); break;
 							case 329: ScanMinusToken(); break;

@@ -257,13 +257,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNineteen()
+    private bool ScanBool()
         {
             if (jj_scan_token(369)) return true;
             return false;
         }
 
-    private bool ScanOperatorEighteen()
+    private bool ScanBoolean()
         {
             if (jj_scan_token(368)) return true;
             return false;
@@ -275,13 +275,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSeventeen()
+    private bool ScanTinyText()
         {
             if (jj_scan_token(408)) return true;
             return false;
         }
 
-    private bool ScanOperatorSixteen()
+    private bool ScanMediumText()
         {
             if (jj_scan_token(407)) return true;
             return false;
@@ -293,13 +293,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFifteen()
+    private bool ScanImage()
         {
             if (jj_scan_token(394)) return true;
             return false;
         }
 
-    private bool ScanOperatorFourteen()
+    private bool ScanLongText()
         {
             if (jj_scan_token(406)) return true;
             return false;
@@ -360,19 +360,19 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwelve()
+    private bool ScanBFile()
         {
             if (jj_scan_token(402)) return true;
             return false;
         }
 
-    private bool ScanOperatorEleven()
+    private bool ScanBit()
         {
             if (jj_scan_token(401)) return true;
             return false;
         }
 
-    private bool ScanOperatorTen()
+    private bool ScanVarBinary()
         {
             if (jj_scan_token(400)) return true;
             return false;
@@ -405,19 +405,19 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNine()
+    private bool ScanBinary()
         {
             if (jj_scan_token(399)) return true;
             return false;
         }
 
-    private bool ScanOperatorEight()
+    private bool ScanTinyBlob()
         {
             if (jj_scan_token(395)) return true;
             return false;
         }
 
-    private bool ScanOperatorSeven()
+    private bool ScanMediumBlob()
         {
             if (jj_scan_token(396)) return true;
             return false;
@@ -434,7 +434,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSix()
+    private bool ScanLongBlob()
         {
             if (jj_scan_token(397)) return true;
             return false;
@@ -466,7 +466,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFive()
+    private bool ScanBlob()
         {
             if (jj_scan_token(393)) return true;
             return false;
@@ -501,49 +501,49 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorFive())
+            if (ScanBlob())
             {
                 jj_scanpos = xsp;
-                if (ScanOperatorSix())
+                if (ScanLongBlob())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorSeven())
+                    if (ScanMediumBlob())
                     {
                         jj_scanpos = xsp;
-                        if (ScanOperatorEight())
+                        if (ScanTinyBlob())
                         {
                             jj_scanpos = xsp;
-                            if (ScanOperatorNine())
+                            if (ScanBinary())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOperatorTen())
+                                if (ScanVarBinary())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanOperatorEleven())
+                                    if (ScanBit())
                                     {
                                         jj_scanpos = xsp;
-                                        if (ScanOperatorTwelve())
+                                        if (ScanBFile())
                                         {
                                             jj_scanpos = xsp;
                                             if (ScanOperatorThirteen())
                                             {
                                                 jj_scanpos = xsp;
-                                                if (ScanOperatorFourteen())
+                                                if (ScanLongText())
                                                 {
                                                     jj_scanpos = xsp;
-                                                    if (ScanOperatorFifteen())
+                                                    if (ScanImage())
                                                     {
                                                         jj_scanpos = xsp;
-                                                        if (ScanOperatorSixteen())
+                                                        if (ScanMediumText())
                                                         {
                                                             jj_scanpos = xsp;
-                                                            if (ScanOperatorSeventeen())
+                                                            if (ScanTinyText())
                                                             {
                                                                 jj_scanpos = xsp;
-                                                                if (ScanOperatorEighteen())
+                                                                if (ScanBoolean())
                                                                 {
                                                                     jj_scanpos = xsp;
-                                                                    if (ScanOperatorNineteen()) return true;
+                                                                    if (ScanBool()) return true;
                                                                 }
                                                             }
                                                         }
@@ -646,7 +646,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwenty()
+    private bool ScanTimestamp()
         {
             if (jj_scan_token(220)) return true;
             return false;
@@ -658,7 +658,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNineteenAlt()
+    private bool ScanIntervalDayToSecond()
         {
             if (jj_scan_token(415)) return true;
             return false;
@@ -688,7 +688,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorEighteenAlt()
+    private bool ScanIntervalYearToMonth()
         {
             if (jj_scan_token(414)) return true;
             return false;
@@ -712,25 +712,25 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSixteenAlt()
+    private bool ScanSmallDateTime()
         {
             if (jj_scan_token(392)) return true;
             return false;
         }
 
-    private bool ScanOperatorFifteenAlt()
+    private bool ScanTime()
         {
             if (jj_scan_token(217)) return true;
             return false;
         }
 
-    private bool ScanOperatorFourteenAlt()
+    private bool ScanDateTime()
         {
             if (jj_scan_token(391)) return true;
             return false;
         }
 
-    private bool ScanOperatorThirteenAlt()
+    private bool ScanDate()
         {
             if (jj_scan_token(219)) return true;
             return false;
@@ -820,25 +820,25 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorThirteenAlt())
+            if (ScanDate())
             {
                 jj_scanpos = xsp;
-                if (ScanOperatorFourteenAlt())
+                if (ScanDateTime())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorFifteenAlt())
+                    if (ScanTime())
                     {
                         jj_scanpos = xsp;
-                        if (ScanOperatorSixteenAlt())
+                        if (ScanSmallDateTime())
                         {
                             jj_scanpos = xsp;
-                            if (ScanOperatorEighteenAlt())
+                            if (ScanIntervalYearToMonth())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOperatorNineteenAlt())
+                                if (ScanIntervalDayToSecond())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanOperatorTwenty()) return true;
+                                    if (ScanTimestamp()) return true;
                                 }
                             }
                         }
@@ -1224,13 +1224,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwentyTwo()
+    private bool ScanBpChar()
         {
             if (jj_scan_token(413)) return true;
             return false;
         }
 
-    private bool ScanOperatorTwentyOne()
+    private bool ScanUniVarChar()
         {
             if (jj_scan_token(412)) return true;
             return false;
@@ -1246,7 +1246,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwenty2()
+    private bool ScanUniChar()
         {
             if (jj_scan_token(411)) return true;
             return false;
@@ -1300,7 +1300,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNineteenB()
+    private bool ScanEnum()
         {
             if (jj_scan_token(410)) return true;
             return false;
@@ -1312,13 +1312,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorEighteenB()
+    private bool ScanNText()
         {
             if (jj_scan_token(405)) return true;
             return false;
         }
 
-    private bool ScanOperatorSeventeenB()
+    private bool ScanText()
         {
             if (jj_scan_token(404)) return true;
             return false;
@@ -1348,7 +1348,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSixteenB()
+    private bool ScanDbClob()
         {
             if (jj_scan_token(388)) return true;
             return false;
@@ -1365,13 +1365,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFifteenB()
+    private bool ScanNClob()
         {
             if (jj_scan_token(389)) return true;
             return false;
         }
 
-    private bool ScanOperatorFourteenB()
+    private bool ScanClob()
         {
             if (jj_scan_token(387)) return true;
             return false;
@@ -1384,13 +1384,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorThirteenB()
+    private bool ScanNVarChar2()
         {
             if (jj_scan_token(386)) return true;
             return false;
         }
 
-    private bool ScanOperatorTwelveB()
+    private bool ScanNVarChar()
         {
             if (jj_scan_token(385)) return true;
             return false;
@@ -1402,25 +1402,25 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorElevenB()
+    private bool ScanNChar()
         {
             if (jj_scan_token(384)) return true;
             return false;
         }
 
-    private bool ScanOperatorTenB()
+    private bool ScanCharacter()
         {
             if (jj_scan_token(383)) return true;
             return false;
         }
 
-    private bool ScanOperatorNineB()
+    private bool ScanVarChar()
         {
             if (jj_scan_token(381)) return true;
             return false;
         }
 
-    private bool ScanOperatorEightB()
+    private bool ScanVarChar2()
         {
             if (jj_scan_token(382)) return true;
             return false;
@@ -1463,7 +1463,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(398)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorNineB()) jj_scanpos = xsp;
+            if (ScanVarChar()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1510,13 +1510,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSevenB()
+    private bool ScanChar()
         {
             if (jj_scan_token(380)) return true;
             return false;
         }
 
-    private bool ScanOperatorSixB()
+    private bool ScanOffset()
         {
             if (jj_scan_token(239)) return true;
             return false;
@@ -1546,7 +1546,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSixB2()
+    private bool ScanNational()
         {
             if (jj_scan_token(379)) return true;
             return false;
@@ -1566,7 +1566,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 if (ScanStarChoice())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorSixB())
+                    if (ScanOffset())
                     {
                         jj_scanpos = xsp;
                         if (ScanEndKeyword())
@@ -1628,54 +1628,54 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorSixB2()) jj_scanpos = xsp;
+            if (ScanNational()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorSevenB())
+            if (ScanChar())
             {
                 jj_scanpos = xsp;
                 if (ScanStarOrPrefixed())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorEightB())
+                    if (ScanVarChar2())
                     {
                         jj_scanpos = xsp;
-                        if (ScanOperatorTenB())
+                        if (ScanCharacter())
                         {
                             jj_scanpos = xsp;
-                            if (ScanOperatorElevenB())
+                            if (ScanNChar())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOperatorTwelveB())
+                                if (ScanNVarChar())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanOperatorThirteenB())
+                                    if (ScanNVarChar2())
                                     {
                                         jj_scanpos = xsp;
-                                        if (ScanOperatorFourteenB())
+                                        if (ScanClob())
                                         {
                                             jj_scanpos = xsp;
-                                            if (ScanOperatorFifteenB())
+                                            if (ScanNClob())
                                             {
                                                 jj_scanpos = xsp;
-                                                if (ScanOperatorSixteenB())
+                                                if (ScanDbClob())
                                                 {
                                                     jj_scanpos = xsp;
-                                                    if (ScanOperatorSeventeenB())
+                                                    if (ScanText())
                                                     {
                                                         jj_scanpos = xsp;
-                                                        if (ScanOperatorEighteenB())
+                                                        if (ScanNText())
                                                         {
                                                             jj_scanpos = xsp;
-                                                            if (ScanOperatorNineteenB())
+                                                            if (ScanEnum())
                                                             {
                                                                 jj_scanpos = xsp;
-                                                                if (ScanOperatorTwenty2())
+                                                                if (ScanUniChar())
                                                                 {
                                                                     jj_scanpos = xsp;
-                                                                    if (ScanOperatorTwentyOne())
+                                                                    if (ScanUniVarChar())
                                                                     {
                                                                         jj_scanpos = xsp;
-                                                                        if (ScanOperatorTwentyTwo()) return true;
+                                                                        if (ScanBpChar()) return true;
                                                                     }
                                                                 }
                                                             }
@@ -1855,7 +1855,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFiveB()
+    private bool ScanTinyInt()
         {
             if (jj_scan_token(378)) return true;
             return false;
@@ -1869,19 +1869,19 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFourB()
+    private bool ScanSmallInt()
         {
             if (jj_scan_token(377)) return true;
             return false;
         }
 
-    private bool ScanOperatorThreeB()
+    private bool ScanMediumInt()
         {
             if (jj_scan_token(376)) return true;
             return false;
         }
 
-    private bool ScanOperatorTwoB()
+    private bool ScanBigInt()
         {
             if (jj_scan_token(375)) return true;
             return false;
@@ -1913,43 +1913,43 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorOneB()
+    private bool ScanReal()
         {
             if (jj_scan_token(372)) return true;
             return false;
         }
 
-    private bool ScanOperatorZeroB()
+    private bool ScanMoney()
         {
             if (jj_scan_token(371)) return true;
             return false;
         }
 
-    private bool ScanOperatorMinusB()
+    private bool ScanSmallMoney()
         {
             if (jj_scan_token(370)) return true;
             return false;
         }
 
-    private bool ScanOperatorPlusB()
+    private bool ScanDecimal()
         {
             if (jj_scan_token(366)) return true;
             return false;
         }
 
-    private bool ScanOperatorSlashB()
+    private bool ScanNumeric()
         {
             if (jj_scan_token(365)) return true;
             return false;
         }
 
-    private bool ScanOperatorPercentB()
+    private bool ScanNum()
         {
             if (jj_scan_token(364)) return true;
             return false;
         }
 
-    private bool ScanOperatorStarB()
+    private bool ScanNumber()
         {
             if (jj_scan_token(363)) return true;
             return false;
