@@ -240,7 +240,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_34(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanPrefixedIdentifier(); }
+            try { return !ScanValuesGroupStart(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(33, xla); }
         }

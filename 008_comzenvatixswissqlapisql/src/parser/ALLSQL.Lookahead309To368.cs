@@ -182,7 +182,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_333(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanStarAlias(); }
+            try { return !ScanNotLoggedAlt(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(332, xla); }
 	    }
@@ -210,7 +210,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 	
         private bool jj_2_337(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanStarOrKeyword(); }
+            try { return !ScanNotLogged(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(336, xla); }
 	    }
@@ -294,7 +294,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_349(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanKeyword49Or71Alt(); }
+            try { return !ScanOnUpdateAlt(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(348, xla); }
 	    }

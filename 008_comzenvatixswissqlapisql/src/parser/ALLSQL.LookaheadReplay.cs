@@ -70,7 +70,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 30: ScanPlainIdentifier(); break;
 							case 31: ScanDottedSuffix(); break;
 							case 32: ScanSimpleIdentifier(); break;
-							case 33: ScanPrefixedIdentifier(); break;
+							case 33: ScanValuesGroupStart(); break;
 							case 34: ScanBareIdentifier(); break;
 							case 35: ScanQualifiedName2(); break;
 							case 36: ScanIdentifierOperand2(); break;
@@ -369,11 +369,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 329: ScanMinusToken(); break;
 							case 330: ScanSortKeyword(); break;
 							case 331: ScanTypeKeyword2(); break;
-							case 332: ScanStarAlias(); break;
+							case 332: ScanNotLoggedAlt(); break;
 							case 333: ScanParenthesizedStar(); break;
 							case 334: ScanOrderDirection(); break;
 							case 335: ScanParenthesizedGroup2(); break;
-							case 336: ScanStarOrKeyword(); break;
+							case 336: ScanNotLogged(); break;
 							case 337: ScanOptionalOperand2(); break;
 							case 338: ScanNameGroup(); break;
 							case 339: ScanKeyword137Or135(); break;
@@ -385,7 +385,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 345: ScanKeyword283Or104Or105(); break;
 							case 346: ScanRepeatedKeyword76(); break;
 							case 347: ScanKeyword49Or419Or425(); break;
-							case 348: ScanKeyword49Or71Alt(); break;
+							case 348: ScanOnUpdateAlt(); break;
 							case 349: ScanKeyword49Then23(); break;
 							case 350: ScanKeyword49Then23Alt(); break;
 							case 351: ScanKeyword49Or23Tail(); break;

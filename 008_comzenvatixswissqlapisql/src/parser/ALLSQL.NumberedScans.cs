@@ -62,10 +62,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// Despite the name, this is a sequence, not a choice: token 76 must be followed by token
-        /// 226.
+        /// WITH TIES: token 76 must be followed by token 226.
         /// </summary>
-        private bool ScanKeywordPair76Or226() {
+        private bool ScanWithTies() {
             if (jj_scan_token(76)) return true;
             if (jj_scan_token(226)) return true;
             return false;
@@ -104,11 +103,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// Accepts either a literal alternative or a suffixed token. The name says optional, but
-        /// this routine fails when neither matches; optionality is left to callers that rewind on
-        /// failure.
+        /// Accepts either a literal alternative or a suffixed token, and fails when neither
+        /// matches; callers that want it optional rewind on failure.
         /// </summary>
-        private bool ScanOptionalLiteral() {
+        private bool ScanLiteralOrSuffixedToken() {
             Token xsp;
             xsp = jj_scanpos;
             if (ScanLiteralAlternatives()) {
@@ -128,7 +126,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             // Optional group: on failure the position is rewound and the rule still succeeds, so a
             // partly matched pair such as a lone 76 is not consumed.
-            if (ScanKeywordPair76Or226()) jj_scanpos = xsp;
+            if (ScanWithTies()) jj_scanpos = xsp;
             return false;
         }
 

@@ -272,10 +272,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Despite the name, this needs 49 followed by 71 in sequence, and both tokens are
-        /// required.
+        /// ON UPDATE: 49 followed by 71 in sequence, and both tokens are required.
         /// </summary>
-        private bool ScanKeyword49Or71()
+        private bool ScanOnUpdate()
         {
             if (jj_scan_token(49)) return true;
             if (jj_scan_token(71)) return true;
@@ -356,9 +355,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This needs the same sequence of 49 then 71 as ScanKeyword49Or71.
+        /// This needs the same sequence of 49 then 71 as ScanOnUpdate.
         /// </summary>
-        private bool ScanKeyword49Or71Alt()
+        private bool ScanOnUpdateAlt()
         {
             if (jj_scan_token(49)) return true;
             if (jj_scan_token(71)) return true;
@@ -459,7 +458,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanKeyword49Then23Alt())
             {
                 jj_scanpos = xsp;
-                if (ScanKeyword49Or71()) return true;
+                if (ScanOnUpdate()) return true;
             }
             return false;
         }
@@ -730,9 +729,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Despite the name, this requires the sequence 334 then 148.
+        /// AUDIT NONE: requires the sequence 334 then 148.
         /// </summary>
-        private bool ScanKeyword334Or148()
+        private bool ScanAuditNone()
         {
             if (jj_scan_token(334)) return true;
             if (jj_scan_token(148)) return true;
@@ -818,7 +817,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword334Or148())
+            if (ScanAuditNone())
             {
                 jj_scanpos = xsp;
                 if (jj_scan_token(131))
@@ -1552,9 +1551,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Despite the name, this requires the sequence 262 then 273.
+        /// ORGANIZATION HEAP: requires the sequence 262 then 273.
         /// </summary>
-        private bool ScanKeyword262Or273()
+        private bool ScanOrganizationHeap()
         {
             if (jj_scan_token(262)) return true;
             if (jj_scan_token(273)) return true;
@@ -1612,7 +1611,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword262Or273())
+            if (ScanOrganizationHeap())
             {
                 jj_scanpos = xsp;
                 if (ScanOperandRepeat())
@@ -1838,7 +1837,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanNameGroup()
         {
-            if (ScanOptionalLiteral()) return true;
+            if (ScanLiteralOrSuffixedToken()) return true;
             return false;
         }
 

@@ -160,10 +160,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Despite the name, this is a two-token sequence, 47 followed by 224, not a choice between
-    /// them.
+    /// NOT LOGGED: a two-token sequence, 47 followed by 224.
     /// </summary>
-    private bool ScanStarOrKeyword()
+    private bool ScanNotLogged()
         {
             if (jj_scan_token(47)) return true;
             if (jj_scan_token(224)) return true;
@@ -441,10 +440,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Token 434 is mandatory here even though the name suggests only a prefix. A leading 19 is
-    /// optional.
+    /// The start of a further parenthesised VALUES group: an optional leading 19, the mandatory
+    /// 434, then a name or an operand.
     /// </summary>
-    private bool ScanPrefixedIdentifier()
+    private bool ScanValuesGroupStart()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -561,7 +560,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (ScanParenthesizedGroup2()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanStarOrKeyword()) jj_scanpos = xsp;
+            if (ScanNotLogged()) jj_scanpos = xsp;
             return false;
         }
 
@@ -884,7 +883,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanStarAlias()
+    private bool ScanNotLoggedAlt()
         {
             if (jj_scan_token(47)) return true;
             if (jj_scan_token(224)) return true;
@@ -893,8 +892,8 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     /// <summary>
     /// An optional opening 434, then a name, then any number of dotted suffixes, an optional 435,
-    /// and any number of prefixed identifiers. Both loops accept zero repetitions, so a single bare
-    /// name matches.
+    /// and any number of further VALUES group starts. Both loops accept zero repetitions, so a
+    /// single bare name matches.
     /// </summary>
     private bool ScanQualifiedColumn()
         {
@@ -921,7 +920,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             while (true)
             {
                 xsp = jj_scanpos;
-                if (ScanPrefixedIdentifier())
+                if (ScanValuesGroupStart())
                 {
                     jj_scanpos = xsp;
                     break;
@@ -1700,7 +1699,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (ScanTypeKeyword2()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanStarAlias()) jj_scanpos = xsp;
+            if (ScanNotLoggedAlt()) jj_scanpos = xsp;
             return false;
         }
 
