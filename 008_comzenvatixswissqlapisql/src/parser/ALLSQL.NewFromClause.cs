@@ -37,7 +37,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
             // Branch order matters: the bracketed OUTER form is tested before plain OUTER, since
             // both open with token 257 and only a three-token lookahead separates them.
-            if (LookaheadMatches104(3))
+            if (jj_2_104(3))
             {
                 jj_consume_token(257);
                 jj_consume_token(434);
@@ -49,8 +49,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 templist.Add(temp_from);
                 while (true)
                 {
-                    int ttttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                    if (ttttt != 19)
+                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                    if (kind != 19)
                     {
                         choiceGenerations[190] = jj_gen;
                         break;
@@ -67,14 +67,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 com.zenvatix.swissqlapi.sql.statement.select.FromTable ft = (com.zenvatix.swissqlapi.sql.statement.select.FromTable)temp_templist[temp_templist.Count - 1];
                 ft.OuterClosedBrace = ")";
             }
-            else if (LookaheadMatches105(3))
+            else if (jj_2_105(3))
             {
                 jj_consume_token(257);
                 temp_from = FromItem();
                 temp_from.Outer = "OUTER";
                 templist.Add(temp_from);
             }
-            else if (LookaheadMatches106(3))
+            else if (jj_2_106(3))
             {
                 jj_consume_token(434);
                 // A bracketed source recurses into a full FROM clause, so nested joins and comma
@@ -85,13 +85,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 temp_fromClause.OpenBraces = "(";
                 temp_fromClause.ClosedBraces = ")";
             }
-            else if (LookaheadMatches107(3))
+            else if (jj_2_107(3))
             {
                 // The XML rowset source is merged into the clause object itself instead of being
                 // added to templist, and the returned clause replaces from.
                 from = ParseOpenXML(from);
             }
-            else if (LookaheadMatches108(3))
+            else if (jj_2_108(3))
             {
                 temp_from = FromItem();
                 templist.Add(temp_from);
@@ -107,14 +107,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // OUTER, a table item or an XML rowset, but not a bracketed nested clause.
             while (true)
             {
-                int ttttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                if (ttttt != 19)
+                int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                if (kind != 19)
                 {
                     choiceGenerations[191] = jj_gen;
                     break;
                 }
                 jj_consume_token(19);
-                if (LookaheadMatches109(3))
+                if (jj_2_109(3))
                 {
                     jj_consume_token(257);
                     jj_consume_token(434);
@@ -141,14 +141,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     com.zenvatix.swissqlapi.sql.statement.select.FromTable ft = (com.zenvatix.swissqlapi.sql.statement.select.FromTable)temp_templist[temp_templist.Count - 1];
                     ft.OuterClosedBrace = ")";
                 }
-                else if (LookaheadMatches110(3))
+                else if (jj_2_110(3))
                 {
                     jj_consume_token(257);
                     temp_from = FromItem();
                     temp_from.Outer = "OUTER";
                     templist.Add(temp_from);
                 }
-                else if (LookaheadMatches111(3))
+                else if (jj_2_111(3))
                 {
                     temp_from = FromItem();
                     templist.Add(temp_from);
@@ -178,8 +178,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 b.Length = 0;
                 usingExprnList = new System.Collections.ArrayList();
                 joinlist1 = new System.Collections.ArrayList();
-                int ttttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch (ttttt)
+                switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                     case 46:
                     case 236:
@@ -199,13 +198,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 }
                 if (!hasJoin)
                     break;
-                int tttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch (tttt)
+                switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                     case 46:
                     case 255:
-                        int ttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                        switch (ttt) {
+                        switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) {
                             case 46:
                                 jj_consume_token(46);
                                 break;
@@ -226,15 +223,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         choiceGenerations[196] = jj_gen;
                         break;
                 }
-                int tt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch (tt) {
+                switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) {
                     case 236:
                     case 251:
                     case 252:
                     case 253:
                     case 256:
-                        int t = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                        switch (t)
+                        switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                         {
                             case 251:
                                 jj_consume_token(251);
@@ -244,8 +239,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(256);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 257)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 257)
                                     {
                                         choiceGenerations[197] = jj_gen;
                                     }
@@ -260,8 +255,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(236);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 257)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 257)
                                     {
                                         choiceGenerations[198] = jj_gen;
                                     }
@@ -276,8 +271,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(252);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 257)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 257)
                                     {
                                         choiceGenerations[199] = jj_gen;
                                     }
@@ -292,8 +287,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 jj_consume_token(253);
                                 b.Append(getToken(0).image + " ");
                                 {
-                                    int ttttt1 = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (ttttt1 != 319)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 319)
                                     {
                                         choiceGenerations[200] = jj_gen;
                                     }
@@ -322,7 +317,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 // make every part optional.
                 jj_consume_token(254);
                 b.Append(getToken(0).image);
-                if (LookaheadMatches112(3))
+                if (jj_2_112(3))
                 {
                     temp_from = FromItem();
                     // Set only on a table item. When the joined source is an XML rowset, temp_from
@@ -344,11 +339,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         throw new ParseException();
                     }
                 }
-                if (LookaheadMatches116(2))
+                if (jj_2_116(2))
                 {
                     // The unbounded lookahead lets a condition in front of USING be told apart
                     // from a plain ON condition before any token is consumed.
-                    if (LookaheadMatches115(int.MaxValue))
+                    if (jj_2_115(int.MaxValue))
                     {
                         joinlist = JOINExpression();
                         temp_from.JoinExpression = joinlist;
@@ -361,11 +356,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         usingExprnList.Add(temp_tc);
                         while (true)
                         {
-                            int ty = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                            int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
                             // Column list items may be separated by 19, 10 or 50. Each separator
                             // image is kept between columns, so the list alternates column,
                             // separator, column.
-                            if (ty != 10 && ty != 19 && ty != 50)
+                            if (kind != 10 && kind != 19 && kind != 50)
                             {
                                 choiceGenerations[204] = jj_gen;
                                 break;
@@ -398,8 +393,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     }
                     else
                     {
-                        int ttt = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                        switch (ttt) {
+                        switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) {
                             case 258:
                                 jj_consume_token(258);
                                 temp_from.OnOrUsingJoin = getToken(0).image;
@@ -408,14 +402,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 usingExprnList.Add(temp_tc);
                                 while (true)
                                 {
-                                    int tyy = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    if (tyy != 10 && tyy != 19 && tyy != 50)
+                                    int kind = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
+                                    if (kind != 10 && kind != 19 && kind != 50)
                                     {
                                         choiceGenerations[206] = jj_gen;
                                         break;
                                     }
-                                    int ty = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                                    switch (ty)
+                                    switch (jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                                     {
                                         case 19:
                                             jj_consume_token(19);
@@ -697,7 +690,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                 // Several conditions in a row are merged into a single condition.
                                 // Each extra first element that is a WhereExpression is joined to
                                 // the first one with AND.
-                                if (LookaheadMatches114(2))
+                                if (jj_2_114(2))
                                 {
                                     while (true)
                                     {
@@ -725,7 +718,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                                         }
                                         // Empty branch on purpose: a match keeps the loop going to
                                         // read another condition; otherwise the loop ends.
-                                        if (LookaheadMatches113(2))
+                                        if (jj_2_113(2))
                                         {
                                         }
                                         else

@@ -160,10 +160,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Despite the name, this is a two-token sequence, 47 followed by 224, not a choice between
-    /// them.
+    /// NOT LOGGED: a two-token sequence, 47 followed by 224.
     /// </summary>
-    private bool ScanStarOrKeyword()
+    private bool ScanNotLogged()
         {
             if (jj_scan_token(47)) return true;
             if (jj_scan_token(224)) return true;
@@ -257,13 +256,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNineteen()
+    private bool ScanBool()
         {
             if (jj_scan_token(369)) return true;
             return false;
         }
 
-    private bool ScanOperatorEighteen()
+    private bool ScanBoolean()
         {
             if (jj_scan_token(368)) return true;
             return false;
@@ -275,13 +274,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSeventeen()
+    private bool ScanTinyText()
         {
             if (jj_scan_token(408)) return true;
             return false;
         }
 
-    private bool ScanOperatorSixteen()
+    private bool ScanMediumText()
         {
             if (jj_scan_token(407)) return true;
             return false;
@@ -293,13 +292,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFifteen()
+    private bool ScanImage()
         {
             if (jj_scan_token(394)) return true;
             return false;
         }
 
-    private bool ScanOperatorFourteen()
+    private bool ScanLongText()
         {
             if (jj_scan_token(406)) return true;
             return false;
@@ -360,19 +359,19 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwelve()
+    private bool ScanBFile()
         {
             if (jj_scan_token(402)) return true;
             return false;
         }
 
-    private bool ScanOperatorEleven()
+    private bool ScanBit()
         {
             if (jj_scan_token(401)) return true;
             return false;
         }
 
-    private bool ScanOperatorTen()
+    private bool ScanVarBinary()
         {
             if (jj_scan_token(400)) return true;
             return false;
@@ -405,19 +404,19 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNine()
+    private bool ScanBinary()
         {
             if (jj_scan_token(399)) return true;
             return false;
         }
 
-    private bool ScanOperatorEight()
+    private bool ScanTinyBlob()
         {
             if (jj_scan_token(395)) return true;
             return false;
         }
 
-    private bool ScanOperatorSeven()
+    private bool ScanMediumBlob()
         {
             if (jj_scan_token(396)) return true;
             return false;
@@ -434,17 +433,17 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSix()
+    private bool ScanLongBlob()
         {
             if (jj_scan_token(397)) return true;
             return false;
         }
 
     /// <summary>
-    /// Token 434 is mandatory here even though the name suggests only a prefix. A leading 19 is
-    /// optional.
+    /// The start of a further parenthesised VALUES group: an optional leading 19, the mandatory
+    /// 434, then a name or an operand.
     /// </summary>
-    private bool ScanPrefixedIdentifier()
+    private bool ScanValuesGroupStart()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -466,7 +465,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFive()
+    private bool ScanBlob()
         {
             if (jj_scan_token(393)) return true;
             return false;
@@ -501,49 +500,49 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorFive())
+            if (ScanBlob())
             {
                 jj_scanpos = xsp;
-                if (ScanOperatorSix())
+                if (ScanLongBlob())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorSeven())
+                    if (ScanMediumBlob())
                     {
                         jj_scanpos = xsp;
-                        if (ScanOperatorEight())
+                        if (ScanTinyBlob())
                         {
                             jj_scanpos = xsp;
-                            if (ScanOperatorNine())
+                            if (ScanBinary())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOperatorTen())
+                                if (ScanVarBinary())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanOperatorEleven())
+                                    if (ScanBit())
                                     {
                                         jj_scanpos = xsp;
-                                        if (ScanOperatorTwelve())
+                                        if (ScanBFile())
                                         {
                                             jj_scanpos = xsp;
                                             if (ScanOperatorThirteen())
                                             {
                                                 jj_scanpos = xsp;
-                                                if (ScanOperatorFourteen())
+                                                if (ScanLongText())
                                                 {
                                                     jj_scanpos = xsp;
-                                                    if (ScanOperatorFifteen())
+                                                    if (ScanImage())
                                                     {
                                                         jj_scanpos = xsp;
-                                                        if (ScanOperatorSixteen())
+                                                        if (ScanMediumText())
                                                         {
                                                             jj_scanpos = xsp;
-                                                            if (ScanOperatorSeventeen())
+                                                            if (ScanTinyText())
                                                             {
                                                                 jj_scanpos = xsp;
-                                                                if (ScanOperatorEighteen())
+                                                                if (ScanBoolean())
                                                                 {
                                                                     jj_scanpos = xsp;
-                                                                    if (ScanOperatorNineteen()) return true;
+                                                                    if (ScanBool()) return true;
                                                                 }
                                                             }
                                                         }
@@ -561,7 +560,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (ScanParenthesizedGroup2()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanStarOrKeyword()) jj_scanpos = xsp;
+            if (ScanNotLogged()) jj_scanpos = xsp;
             return false;
         }
 
@@ -646,7 +645,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwenty()
+    private bool ScanTimestamp()
         {
             if (jj_scan_token(220)) return true;
             return false;
@@ -658,7 +657,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNineteenAlt()
+    private bool ScanIntervalDayToSecond()
         {
             if (jj_scan_token(415)) return true;
             return false;
@@ -688,7 +687,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorEighteenAlt()
+    private bool ScanIntervalYearToMonth()
         {
             if (jj_scan_token(414)) return true;
             return false;
@@ -712,25 +711,25 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSixteenAlt()
+    private bool ScanSmallDateTime()
         {
             if (jj_scan_token(392)) return true;
             return false;
         }
 
-    private bool ScanOperatorFifteenAlt()
+    private bool ScanTime()
         {
             if (jj_scan_token(217)) return true;
             return false;
         }
 
-    private bool ScanOperatorFourteenAlt()
+    private bool ScanDateTime()
         {
             if (jj_scan_token(391)) return true;
             return false;
         }
 
-    private bool ScanOperatorThirteenAlt()
+    private bool ScanDate()
         {
             if (jj_scan_token(219)) return true;
             return false;
@@ -820,25 +819,25 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorThirteenAlt())
+            if (ScanDate())
             {
                 jj_scanpos = xsp;
-                if (ScanOperatorFourteenAlt())
+                if (ScanDateTime())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorFifteenAlt())
+                    if (ScanTime())
                     {
                         jj_scanpos = xsp;
-                        if (ScanOperatorSixteenAlt())
+                        if (ScanSmallDateTime())
                         {
                             jj_scanpos = xsp;
-                            if (ScanOperatorEighteenAlt())
+                            if (ScanIntervalYearToMonth())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOperatorNineteenAlt())
+                                if (ScanIntervalDayToSecond())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanOperatorTwenty()) return true;
+                                    if (ScanTimestamp()) return true;
                                 }
                             }
                         }
@@ -884,7 +883,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanStarAlias()
+    private bool ScanNotLoggedAlt()
         {
             if (jj_scan_token(47)) return true;
             if (jj_scan_token(224)) return true;
@@ -893,8 +892,8 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     /// <summary>
     /// An optional opening 434, then a name, then any number of dotted suffixes, an optional 435,
-    /// and any number of prefixed identifiers. Both loops accept zero repetitions, so a single bare
-    /// name matches.
+    /// and any number of further VALUES group starts. Both loops accept zero repetitions, so a
+    /// single bare name matches.
     /// </summary>
     private bool ScanQualifiedColumn()
         {
@@ -921,7 +920,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             while (true)
             {
                 xsp = jj_scanpos;
-                if (ScanPrefixedIdentifier())
+                if (ScanValuesGroupStart())
                 {
                     jj_scanpos = xsp;
                     break;
@@ -1224,13 +1223,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwentyTwo()
+    private bool ScanBpChar()
         {
             if (jj_scan_token(413)) return true;
             return false;
         }
 
-    private bool ScanOperatorTwentyOne()
+    private bool ScanUniVarChar()
         {
             if (jj_scan_token(412)) return true;
             return false;
@@ -1246,7 +1245,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorTwenty2()
+    private bool ScanUniChar()
         {
             if (jj_scan_token(411)) return true;
             return false;
@@ -1300,7 +1299,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorNineteenB()
+    private bool ScanEnum()
         {
             if (jj_scan_token(410)) return true;
             return false;
@@ -1312,13 +1311,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorEighteenB()
+    private bool ScanNText()
         {
             if (jj_scan_token(405)) return true;
             return false;
         }
 
-    private bool ScanOperatorSeventeenB()
+    private bool ScanText()
         {
             if (jj_scan_token(404)) return true;
             return false;
@@ -1348,7 +1347,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSixteenB()
+    private bool ScanDbClob()
         {
             if (jj_scan_token(388)) return true;
             return false;
@@ -1365,13 +1364,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFifteenB()
+    private bool ScanNClob()
         {
             if (jj_scan_token(389)) return true;
             return false;
         }
 
-    private bool ScanOperatorFourteenB()
+    private bool ScanClob()
         {
             if (jj_scan_token(387)) return true;
             return false;
@@ -1384,13 +1383,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorThirteenB()
+    private bool ScanNVarChar2()
         {
             if (jj_scan_token(386)) return true;
             return false;
         }
 
-    private bool ScanOperatorTwelveB()
+    private bool ScanNVarChar()
         {
             if (jj_scan_token(385)) return true;
             return false;
@@ -1402,25 +1401,25 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorElevenB()
+    private bool ScanNChar()
         {
             if (jj_scan_token(384)) return true;
             return false;
         }
 
-    private bool ScanOperatorTenB()
+    private bool ScanCharacter()
         {
             if (jj_scan_token(383)) return true;
             return false;
         }
 
-    private bool ScanOperatorNineB()
+    private bool ScanVarChar()
         {
             if (jj_scan_token(381)) return true;
             return false;
         }
 
-    private bool ScanOperatorEightB()
+    private bool ScanVarChar2()
         {
             if (jj_scan_token(382)) return true;
             return false;
@@ -1463,7 +1462,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(398)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorNineB()) jj_scanpos = xsp;
+            if (ScanVarChar()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1510,13 +1509,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSevenB()
+    private bool ScanChar()
         {
             if (jj_scan_token(380)) return true;
             return false;
         }
 
-    private bool ScanOperatorSixB()
+    private bool ScanOffset()
         {
             if (jj_scan_token(239)) return true;
             return false;
@@ -1546,7 +1545,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorSixB2()
+    private bool ScanNational()
         {
             if (jj_scan_token(379)) return true;
             return false;
@@ -1566,7 +1565,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 if (ScanStarChoice())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorSixB())
+                    if (ScanOffset())
                     {
                         jj_scanpos = xsp;
                         if (ScanEndKeyword())
@@ -1628,54 +1627,54 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorSixB2()) jj_scanpos = xsp;
+            if (ScanNational()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOperatorSevenB())
+            if (ScanChar())
             {
                 jj_scanpos = xsp;
                 if (ScanStarOrPrefixed())
                 {
                     jj_scanpos = xsp;
-                    if (ScanOperatorEightB())
+                    if (ScanVarChar2())
                     {
                         jj_scanpos = xsp;
-                        if (ScanOperatorTenB())
+                        if (ScanCharacter())
                         {
                             jj_scanpos = xsp;
-                            if (ScanOperatorElevenB())
+                            if (ScanNChar())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOperatorTwelveB())
+                                if (ScanNVarChar())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanOperatorThirteenB())
+                                    if (ScanNVarChar2())
                                     {
                                         jj_scanpos = xsp;
-                                        if (ScanOperatorFourteenB())
+                                        if (ScanClob())
                                         {
                                             jj_scanpos = xsp;
-                                            if (ScanOperatorFifteenB())
+                                            if (ScanNClob())
                                             {
                                                 jj_scanpos = xsp;
-                                                if (ScanOperatorSixteenB())
+                                                if (ScanDbClob())
                                                 {
                                                     jj_scanpos = xsp;
-                                                    if (ScanOperatorSeventeenB())
+                                                    if (ScanText())
                                                     {
                                                         jj_scanpos = xsp;
-                                                        if (ScanOperatorEighteenB())
+                                                        if (ScanNText())
                                                         {
                                                             jj_scanpos = xsp;
-                                                            if (ScanOperatorNineteenB())
+                                                            if (ScanEnum())
                                                             {
                                                                 jj_scanpos = xsp;
-                                                                if (ScanOperatorTwenty2())
+                                                                if (ScanUniChar())
                                                                 {
                                                                     jj_scanpos = xsp;
-                                                                    if (ScanOperatorTwentyOne())
+                                                                    if (ScanUniVarChar())
                                                                     {
                                                                         jj_scanpos = xsp;
-                                                                        if (ScanOperatorTwentyTwo()) return true;
+                                                                        if (ScanBpChar()) return true;
                                                                     }
                                                                 }
                                                             }
@@ -1700,7 +1699,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (ScanTypeKeyword2()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanStarAlias()) jj_scanpos = xsp;
+            if (ScanNotLoggedAlt()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1855,7 +1854,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFiveB()
+    private bool ScanTinyInt()
         {
             if (jj_scan_token(378)) return true;
             return false;
@@ -1869,19 +1868,19 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorFourB()
+    private bool ScanSmallInt()
         {
             if (jj_scan_token(377)) return true;
             return false;
         }
 
-    private bool ScanOperatorThreeB()
+    private bool ScanMediumInt()
         {
             if (jj_scan_token(376)) return true;
             return false;
         }
 
-    private bool ScanOperatorTwoB()
+    private bool ScanBigInt()
         {
             if (jj_scan_token(375)) return true;
             return false;
@@ -1913,43 +1912,43 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOperatorOneB()
+    private bool ScanReal()
         {
             if (jj_scan_token(372)) return true;
             return false;
         }
 
-    private bool ScanOperatorZeroB()
+    private bool ScanMoney()
         {
             if (jj_scan_token(371)) return true;
             return false;
         }
 
-    private bool ScanOperatorMinusB()
+    private bool ScanSmallMoney()
         {
             if (jj_scan_token(370)) return true;
             return false;
         }
 
-    private bool ScanOperatorPlusB()
+    private bool ScanDecimal()
         {
             if (jj_scan_token(366)) return true;
             return false;
         }
 
-    private bool ScanOperatorSlashB()
+    private bool ScanNumeric()
         {
             if (jj_scan_token(365)) return true;
             return false;
         }
 
-    private bool ScanOperatorPercentB()
+    private bool ScanNum()
         {
             if (jj_scan_token(364)) return true;
             return false;
         }
 
-    private bool ScanOperatorStarB()
+    private bool ScanNumber()
         {
             if (jj_scan_token(363)) return true;
             return false;

@@ -36,9 +36,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             // column order survives translation.
             ArrayList ccn = new ArrayList();
             string cd = null;
-            // Despite its name, this collects the constraint's head keywords and any optional name
-            // or identifier, joined by single spaces. The result becomes ConstraintName.
-            StringBuilder tblName = new StringBuilder();
+            // Collects the constraint's head keywords and any optional name or identifier, joined by
+            // single spaces. The result becomes ConstraintName.
+            StringBuilder constraintName = new StringBuilder();
             // Maps a column name to the sort keyword written after it. Columns written without one
             // get no entry, so lookups for them return null. Hashtable.Add throws
             // ArgumentException on a duplicate key, so a column listed twice with a sort keyword
@@ -51,32 +51,32 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                         jj_consume_token(277);
                         // getToken(0) is the token just consumed. Each Append call below therefore
                         // copies the exact source spelling, case included.
-                        tblName.Append(getToken(0).image);
+                        constraintName.Append(getToken(0).image);
                         // After 277, token 255 is mandatory. The text builds up as the two words
                         // separated by one space.
                         jj_consume_token(255);
-                        tblName.Append(" " + getToken(0).image);
+                        constraintName.Append(" " + getToken(0).image);
                         break;
                     }
                 case 172: {
                         jj_consume_token(172);
-                        tblName.Append(getToken(0).image);
+                        constraintName.Append(getToken(0).image);
                         // After 172, the 255 tail is optional. When it is absent, ConstraintName
                         // holds only the single keyword.
                         switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                             case 255: {
                                     jj_consume_token(255);
-                                    tblName.Append(" " + getToken(0).image);
+                                    constraintName.Append(" " + getToken(0).image);
                                     // Two-token lookahead decides whether an extra word follows.
                                     // If the next tokens do not match, nothing more is read and
                                     // the following parts see them.
-                                    if (CheckLookahead342(2)) {
+                                    if (jj_2_342(2)) {
                                         // Token 426 is tried before the general name rule because
                                         // 426 is also among that rule's start tokens. Reversing
                                         // the order would route it through GenericObjectName.
-                                        if (CheckLookahead341(2)) {
+                                        if (jj_2_341(2)) {
                                             jj_consume_token(426);
-                                            tblName.Append(" " + getToken(0).image);
+                                            constraintName.Append(" " + getToken(0).image);
                                         } else {
                                             switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                                                 case 9:
@@ -285,7 +285,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                                         // With a multi-part name, only the final part
                                                         // reaches ConstraintName.
                                                         GenericObjectName();
-                                                        tblName.Append(" " + getToken(0).image);
+                                                        constraintName.Append(" " + getToken(0).image);
                                                         break;
                                                     }
                                                 default:
@@ -310,7 +310,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             }
             // Set before any optional part is read. This way a later ParseException still leaves
             // the name assigned on the discarded object.
-            cc.ConstraintName = tblName.ToString();
+            cc.ConstraintName = constraintName.ToString();
             switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                 // Both clustering keywords are accepted, but only 279 is stored. When 278 is
                 // written, Clustered stays unset, so the rewritten output cannot tell it apart
@@ -377,7 +377,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                         // For the first column, a sort keyword is taken only when lookahead
                         // confirms it. Later columns use a plain one-token switch on 13 or 24
                         // instead.
-                        if (CheckLookahead343(2)) {
+                        if (jj_2_343(2)) {
                             switch (jj_ntk_Renamed_Field == -1 ? jj_ntk() : jj_ntk_Renamed_Field) {
                                 case 13: {
                                         jj_consume_token(13);
@@ -453,7 +453,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                     str.Append(getToken(0).image + " ");
                                     jj_consume_token(288);
                                     str.Append(getToken(0).image);
-                                    if (CheckLookahead344(2)) {
+                                    if (jj_2_344(2)) {
                                         temp = TablespaceClause();
                                         str.Append(temp);
                                     }
@@ -472,7 +472,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             }
             // The WITH option block is detected by lookahead rather than by the next token alone,
             // so token 76 starting some other construct does not get consumed here.
-            if (CheckLookahead347(2)) {
+            if (jj_2_347(2)) {
                 jj_consume_token(76);
                 cc.With = getToken(0).image;
                 Hashtable DiskAttr = new Hashtable();
@@ -511,8 +511,8 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                     DiskAttr.Add(key.ToUpper(), getToken(0).image);
                     // The comma between options is optional. Options separated only by whitespace
                     // are accepted too.
-                    if (CheckLookahead345(2)) jj_consume_token(19);
-                    if (CheckLookahead346(2)) {
+                    if (jj_2_345(2)) jj_consume_token(19);
+                    if (jj_2_346(2)) {
                     } else {
                         break;
                     }
@@ -523,7 +523,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             }
             // The ON placement target is optional and gated by lookahead. The ON keyword's own
             // text is kept in OnString so the output can reproduce it.
-            if (CheckLookahead348(2)) {
+            if (jj_2_348(2)) {
                 jj_consume_token(49);
                 cc.OnString = getToken(0).image;
                 // The target may be any keyword accepted by AllPossibleKeyWords or one of the
