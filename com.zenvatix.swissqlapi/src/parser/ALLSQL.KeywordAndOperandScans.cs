@@ -48,37 +48,37 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// Each of these one-token helpers matches exactly one token kind. They exist so the
         /// ordered choice in ScanKeywordGroup can try each kind in turn.
         /// </summary>
-        bool ScanKeywordTail()
+        bool ScanFixed()
         {
             if (jj_scan_token(367)) return true;
             return false;
         }
 
-        bool ScanKeywordSuffix()
+        bool ScanFloat8()
         {
             if (jj_scan_token(362)) return true;
             return false;
         }
 
-        bool ScanKeywordModifier()
+        bool ScanFloat4()
         {
             if (jj_scan_token(361)) return true;
             return false;
         }
 
-        bool ScanKeywordQualifier()
+        bool ScanFloat()
         {
             if (jj_scan_token(360)) return true;
             return false;
         }
 
-        bool ScanKeywordClause()
+        bool ScanInt8()
         {
             if (jj_scan_token(359)) return true;
             return false;
         }
 
-        bool ScanKeywordOption()
+        bool ScanInt4()
         {
             if (jj_scan_token(358)) return true;
             return false;
@@ -94,19 +94,19 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanKeywordPhrase()
+        bool ScanInt2()
         {
             if (jj_scan_token(357)) return true;
             return false;
         }
 
-        bool ScanKeywordTerm()
+        bool ScanInt()
         {
             if (jj_scan_token(356)) return true;
             return false;
         }
 
-        bool ScanKeywordWord()
+        bool ScanInteger()
         {
             if (jj_scan_token(355)) return true;
             return false;
@@ -145,31 +145,31 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // The order is significant. A kind listed earlier is accepted before any later
             // alternative is tried. An alternative that begins with the same token as an earlier
             // one can therefore be shadowed by it.
-            if (ScanKeywordWord())
+            if (ScanInteger())
             {
                 jj_scanpos = xsp;
-                if (ScanKeywordTerm())
+                if (ScanInt())
                 {
                     jj_scanpos = xsp;
-                    if (ScanKeywordPhrase())
+                    if (ScanInt2())
                     {
                         jj_scanpos = xsp;
-                        if (ScanKeywordOption())
+                        if (ScanInt4())
                         {
                             jj_scanpos = xsp;
-                            if (ScanKeywordClause())
+                            if (ScanInt8())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanKeywordQualifier())
+                                if (ScanFloat())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanKeywordModifier())
+                                    if (ScanFloat4())
                                     {
                                         jj_scanpos = xsp;
-                                        if (ScanKeywordSuffix())
+                                        if (ScanFloat8())
                                         {
                                             jj_scanpos = xsp;
-                                            if (ScanKeywordTail())
+                                            if (ScanFixed())
                                             {
                                                 jj_scanpos = xsp;
                                                 if (ScanNumber())
@@ -330,7 +330,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanStarOperand()
+        bool ScanCastOp()
         {
             if (jj_scan_token(54)) return true;
             return false;
@@ -441,7 +441,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalDistinct2()
+        bool ScanPlusOperator()
         {
             if (jj_scan_token(53)) return true;
             return false;
@@ -457,7 +457,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             // The position is reset on failure so that the required token 79 is tested at the same
             // place as if the optional token were absent.
-            if (ScanOptionalDistinct2()) jj_scanpos = xsp;
+            if (ScanPlusOperator()) jj_scanpos = xsp;
             if (jj_scan_token(79)) return true;
             xsp = jj_scanpos;
             if (ScanOptionalKeyword2()) jj_scanpos = xsp;
@@ -465,7 +465,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOpenBracket2()
+        bool ScanCurrent()
         {
             if (jj_scan_token(216)) return true;
             return false;
@@ -495,7 +495,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanNotKeyword2()
+        bool ScanBlock()
         {
             if (jj_scan_token(162)) return true;
             return false;
@@ -529,7 +529,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     if (ScanNameOperand2())
                     {
                         jj_scanpos = xsp;
-                        if (ScanOpenBracket2())
+                        if (ScanCurrent())
                         {
                             jj_scanpos = xsp;
                             if (ScanCloseBracket2()) return true;
@@ -553,7 +553,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 if (ScanValueOperand()) return true;
             }
             xsp = jj_scanpos;
-            if (ScanStarOperand()) jj_scanpos = xsp;
+            if (ScanCastOp()) jj_scanpos = xsp;
             return false;
         }
 
@@ -566,18 +566,18 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(168)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanNotKeyword2()) jj_scanpos = xsp;
+            if (ScanBlock()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             return false;
         }
 
-        bool ScanKeywordSeven()
+        bool ScanNo()
         {
             if (jj_scan_token(271)) return true;
             return false;
         }
 
-        bool ScanMinusSign()
+        bool ScanWith()
         {
             if (jj_scan_token(76)) return true;
             return false;
@@ -597,20 +597,20 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanMinusSign()) jj_scanpos = xsp;
+            if (ScanWith()) jj_scanpos = xsp;
             if (jj_scan_token(22)) return true;
             xsp = jj_scanpos;
             if (ScanOptionalOperand()) jj_scanpos = xsp;
             return false;
         }
 
-        bool ScanKeywordSix()
+        bool ScanNoOrder()
         {
             if (jj_scan_token(351)) return true;
             return false;
         }
 
-        bool ScanKeywordFive()
+        bool ScanOrder()
         {
             if (jj_scan_token(51)) return true;
             return false;
@@ -655,19 +655,19 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeywordFive())
+            if (ScanOrder())
             {
                 jj_scanpos = xsp;
-                if (ScanKeywordSix())
+                if (ScanNoOrder())
                 {
                     jj_scanpos = xsp;
-                    if (ScanKeywordSeven()) return true;
+                    if (ScanNo()) return true;
                 }
             }
             return false;
         }
 
-        bool ScanKeywordThree()
+        bool ScanNoCache()
         {
             if (jj_scan_token(285)) return true;
             return false;
@@ -715,7 +715,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanKeywordTwo())
             {
                 jj_scanpos = xsp;
-                if (ScanKeywordThree())
+                if (ScanNoCache())
                 {
                     jj_scanpos = xsp;
                     if (ScanKeywordFour()) return true;
@@ -749,7 +749,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanKeywordAlternativeTwo()
+        bool ScanNoCycle()
         {
             if (jj_scan_token(350)) return true;
             return false;
@@ -764,7 +764,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanKeywordAlternativeOne()
+        bool ScanCycle()
         {
             if (jj_scan_token(349)) return true;
             return false;
@@ -778,10 +778,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeywordAlternativeOne())
+            if (ScanCycle())
             {
                 jj_scanpos = xsp;
-                if (ScanKeywordAlternativeTwo())
+                if (ScanNoCycle())
                 {
                     jj_scanpos = xsp;
                     if (ScanKeywordOne()) return true;
@@ -797,7 +797,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanKeywordGamma()
+        bool ScanNoMinValue()
         {
             if (jj_scan_token(348)) return true;
             return false;
@@ -880,7 +880,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanKeywordBeta())
             {
                 jj_scanpos = xsp;
-                if (ScanKeywordGamma())
+                if (ScanNoMinValue())
                 {
                     jj_scanpos = xsp;
                     if (ScanKeywordSequence()) return true;
@@ -889,7 +889,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalComma()
+        bool ScanTable()
         {
             if (jj_scan_token(58)) return true;
             return false;
@@ -929,7 +929,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanKeywordZeta()
+        bool ScanNoMaxValue()
         {
             if (jj_scan_token(346)) return true;
             return false;
@@ -963,7 +963,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanOptionalPrefix()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalComma()) jj_scanpos = xsp;
+            if (ScanTable()) jj_scanpos = xsp;
             if (jj_scan_token(419)) return true;
             return false;
         }
@@ -1010,7 +1010,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanKeywordEta())
             {
                 jj_scanpos = xsp;
-                if (ScanKeywordZeta())
+                if (ScanNoMaxValue())
                 {
                     jj_scanpos = xsp;
                     if (ScanKeywordEpsilon()) return true;
@@ -1043,7 +1043,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanKeywordIota()
+        bool ScanIncrement()
         {
             if (jj_scan_token(344)) return true;
             return false;
@@ -1068,7 +1068,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanKeywordKappa()
+        bool ScanStart()
         {
             if (jj_scan_token(169)) return true;
             return false;
@@ -1092,7 +1092,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanAtToken()
+        bool ScanNumberBind()
         {
             if (jj_scan_token(422)) return true;
             return false;
@@ -1237,7 +1237,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     if (ScanColonToken())
                     {
                         jj_scanpos = xsp;
-                        if (ScanAtToken())
+                        if (ScanNumberBind())
                         {
                             jj_scanpos = xsp;
                             if (ScanHashToken())
@@ -1296,7 +1296,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This is an ordered choice of nine statement-tail forms. ScanKeywordIota through
+        /// This is an ordered choice of nine statement-tail forms. ScanIncrement through
         /// ScanKeywordGroupTwo each start with different keyword tokens. Where two forms share a
         /// first token, for example 271, the earlier alternative is tried first.
         /// </summary>
@@ -1307,13 +1307,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanSemicolonToken2())
             {
                 jj_scanpos = xsp;
-                if (ScanKeywordKappa())
+                if (ScanStart())
                 {
                     jj_scanpos = xsp;
                     if (jj_scan_token(19))
                     {
                         jj_scanpos = xsp;
-                        if (ScanKeywordIota())
+                        if (ScanIncrement())
                         {
                             jj_scanpos = xsp;
                             if (ScanKeywordTheta())
@@ -1356,7 +1356,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalAsterisk()
+        bool ScanBind()
         {
             if (jj_scan_token(421)) return true;
             return false;
@@ -1475,7 +1475,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanCallArguments()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalAsterisk()) jj_scanpos = xsp;
+            if (ScanBind()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1500,7 +1500,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanMultiplyToken()
+        bool ScanVarying()
         {
             if (jj_scan_token(390)) return true;
             return false;
@@ -1520,7 +1520,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(427)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanMultiplyToken()) jj_scanpos = xsp;
+            if (ScanVarying()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanBracketedPair()) jj_scanpos = xsp;
             return false;
@@ -1761,7 +1761,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanPlusToken()
+        bool ScanAlways()
         {
             if (jj_scan_token(81)) return true;
             return false;
@@ -1865,7 +1865,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(80)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanPlusToken())
+            if (ScanAlways())
             {
                 jj_scanpos = xsp;
                 if (ScanDoubleDot()) return true;

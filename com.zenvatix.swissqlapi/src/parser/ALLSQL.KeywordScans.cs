@@ -24,7 +24,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_3R_146()) return true;
     return false;
   }
-  private bool ScanKeywordOption155() {
+  private bool ScanRowGuidCol() {
     if (jj_scan_token(155)) return true;
     return false;
   }
@@ -48,7 +48,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(428)) return true;
     return false;
   }
-  private bool ScanKeywordOption156() {
+  private bool ScanScope() {
     if (jj_scan_token(156)) return true;
     return false;
   }
@@ -114,9 +114,9 @@ public partial class ALLSQL : ALLSQLConstants
     // starts from the token right after 136.
     if (ScanKeywordOption22()) {
     jj_scanpos = xsp;
-    if (ScanKeywordOption156()) {
+    if (ScanScope()) {
     jj_scanpos = xsp;
-    if (ScanKeywordOption155()) return true;
+    if (ScanRowGuidCol()) return true;
     }
     }
     return false;
@@ -230,15 +230,15 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanOptionalSizeSpec()) jj_scanpos = xsp;
     return false;
   }
-  private bool ScanKeyword23() {
+  private bool ScanDelete() {
     if (jj_scan_token(23)) return true;
     return false;
   }
-  private bool ScanKeyword304() {
+  private bool ScanCompute() {
     if (jj_scan_token(304)) return true;
     return false;
   }
-  private bool ScanKeyword30() {
+  private bool ScanEstimate() {
     if (jj_scan_token(30)) return true;
     return false;
   }
@@ -296,11 +296,11 @@ public partial class ALLSQL : ALLSQLConstants
   private bool ScanPairedKeyword() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword30()) {
+    if (ScanEstimate()) {
     jj_scanpos = xsp;
-    if (ScanKeyword304()) {
+    if (ScanCompute()) {
     jj_scanpos = xsp;
-    if (ScanKeyword23()) return true;
+    if (ScanDelete()) return true;
     }
     }
     xsp = jj_scanpos;
@@ -539,7 +539,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanTypedValueOpt()) jj_scanpos = xsp;
     return false;
   }
-  private bool ScanKeyword445() {
+  private bool ScanEquals() {
     if (jj_scan_token(445)) return true;
     return false;
   }
@@ -567,10 +567,10 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(434)) return true;
     if (jj_scan_token(288)) return true;
     xsp = jj_scanpos;
-    // ScanKeyword445 matches the bare 445 before ScanDotOrParen is tried. So for input 445 434,
+    // ScanEquals matches the bare 445 before ScanDotOrParen is tried. So for input 445 434,
     // the third alternative is reached only if the first two fail, which the first will not. The
     // scan then continues from the 434.
-    if (ScanKeyword445()) {
+    if (ScanEquals()) {
     jj_scanpos = xsp;
     if (jj_scan_token(434)) {
     jj_scanpos = xsp;
@@ -599,7 +599,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(424)) return true;
     return false;
   }
-  private bool ScanKeyword163() {
+  private bool ScanNoWait() {
     if (jj_scan_token(163)) return true;
     return false;
   }
@@ -607,7 +607,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(427)) return true;
     return false;
   }
-  private bool ScanKeyword20() {
+  private bool ScanColumn() {
     if (jj_scan_token(20)) return true;
     return false;
   }
@@ -654,7 +654,7 @@ public partial class ALLSQL : ALLSQLConstants
     }
     return false;
   }
-  private bool ScanKeyword12() {
+  private bool ScanAs() {
     if (jj_scan_token(12)) return true;
     return false;
   }
@@ -675,7 +675,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanKeyword260Group()) jj_scanpos = xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword163()) jj_scanpos = xsp;
+    if (ScanNoWait()) jj_scanpos = xsp;
     return false;
   }
   /// <summary>
@@ -686,7 +686,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanFunctionDecl()) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword12()) jj_scanpos = xsp;
+    if (ScanAs()) jj_scanpos = xsp;
     xsp = jj_scanpos;
     if (ScanOperandChoice3()) jj_scanpos = xsp;
     xsp = jj_scanpos;
@@ -695,7 +695,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanIndexedItem()) jj_scanpos = xsp;
     return false;
   }
-  private bool ScanKeyword7() {
+  private bool ScanAll() {
     if (jj_scan_token(7)) return true;
     return false;
   }
@@ -738,11 +738,11 @@ public partial class ALLSQL : ALLSQLConstants
     }
     return false;
   }
-  private bool ScanKeyword423() {
+  private bool ScanGlobalIdentifier() {
     if (jj_scan_token(423)) return true;
     return false;
   }
-  private bool ScanKeyword427B() {
+  private bool ScanQuotedIdentifierInSqlServer() {
     if (jj_scan_token(427)) return true;
     return false;
   }
@@ -750,7 +750,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(238)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword7()) jj_scanpos = xsp;
+    if (ScanAll()) jj_scanpos = xsp;
     return false;
   }
   private bool ScanKeyword7C() {
@@ -761,7 +761,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(236)) return true;
     return false;
   }
-  private bool ScanKeyword249() {
+  private bool ScanMinusKeyword() {
     if (jj_scan_token(249)) return true;
     return false;
   }
@@ -769,14 +769,14 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(421)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword427B()) jj_scanpos = xsp;
+    if (ScanQuotedIdentifierInSqlServer()) jj_scanpos = xsp;
     return false;
   }
-  private bool ScanKeyword256() {
+  private bool ScanLeft() {
     if (jj_scan_token(256)) return true;
     return false;
   }
-  private bool ScanKeyword237() {
+  private bool ScanTop() {
     if (jj_scan_token(237)) return true;
     return false;
   }
@@ -800,7 +800,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanKeyword7B()) jj_scanpos = xsp;
     return false;
   }
-  private bool ScanKeyword167() {
+  private bool ScanRowNum() {
     if (jj_scan_token(167)) return true;
     return false;
   }
@@ -832,9 +832,9 @@ public partial class ALLSQL : ALLSQLConstants
     jj_scanpos = xsp;
     if (ScanKeyword240()) {
     jj_scanpos = xsp;
-    if (ScanKeyword237()) {
+    if (ScanTop()) {
     jj_scanpos = xsp;
-    if (ScanKeyword256()) {
+    if (ScanLeft()) {
     jj_scanpos = xsp;
     if (ScanKeyword236()) return true;
     }
@@ -887,7 +887,7 @@ public partial class ALLSQL : ALLSQLConstants
     jj_scanpos = xsp;
     if (ScanKeyword70Opt()) {
     jj_scanpos = xsp;
-    if (ScanKeyword249()) {
+    if (ScanMinusKeyword()) {
     jj_scanpos = xsp;
     if (ScanKeyword238Opt()) return true;
     }
@@ -947,7 +947,7 @@ public partial class ALLSQL : ALLSQLConstants
     jj_scanpos = xsp;
     if (ScanKeyword421Opt()) {
     jj_scanpos = xsp;
-    if (ScanKeyword423()) return true;
+    if (ScanGlobalIdentifier()) return true;
     }
     }
     }
@@ -972,7 +972,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanOperatorChoiceB()) {
     jj_scanpos = xsp;
-    if (ScanKeyword167()) return true;
+    if (ScanRowNum()) return true;
     }
     return false;
   }
@@ -980,11 +980,11 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(167)) return true;
     return false;
   }
-  private bool ScanKeyword146() {
+  private bool ScanNoCheck() {
     if (jj_scan_token(146)) return true;
     return false;
   }
-  private bool ScanKeyword17() {
+  private bool ScanCheck() {
     if (jj_scan_token(17)) return true;
     return false;
   }
@@ -1013,9 +1013,9 @@ public partial class ALLSQL : ALLSQLConstants
   private bool ScanKeyword21Alt() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword17()) {
+    if (ScanCheck()) {
     jj_scanpos = xsp;
-    if (ScanKeyword146()) return true;
+    if (ScanNoCheck()) return true;
     }
     if (jj_scan_token(21)) return true;
     return false;

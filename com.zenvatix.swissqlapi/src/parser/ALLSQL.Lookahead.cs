@@ -198,7 +198,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_28(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanAsKeyword2(); }
+            try { return !ScanDefault(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(27, xla); }
         }

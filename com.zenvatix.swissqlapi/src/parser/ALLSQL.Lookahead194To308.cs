@@ -1041,7 +1041,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanKeyword20();
+      return !ScanColumn();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1347,7 +1347,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanKeyword20();
+      return !ScanColumn();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1565,7 +1565,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanToken263Alt296();
+      return !ScanAutoIncrement();
     }
     catch(LookaheadSuccess) {
       return true;

@@ -35,7 +35,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_312(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanMultiplyToken(); }
+            try { return !ScanVarying(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(311, xla); }
 	    }
@@ -126,7 +126,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_325(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOptionalTrailer2(); }
+            try { return !ScanPrecision(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(324, xla); }
 	    }
@@ -238,7 +238,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_341(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanKeyword4262(); }
+            try { return !ScanQuotedIdentifierInMySql(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(340, xla); }
 	    }
@@ -266,7 +266,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_345(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanKeyword19(); }
+            try { return !ScanComma(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(344, xla); }
 	    }
@@ -350,7 +350,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_357(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanKeyword19(); }
+            try { return !ScanComma(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(356, xla); }
 	    }
@@ -436,22 +436,22 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// Reads exactly one token of kind 440. ScanPrimaryAlternatives tries this only after
         /// ScanPairOf440 has failed.
         /// </summary>
-        private bool MatchLiteral440() {
+        private bool ScanPipe() {
             if (jj_scan_token(440)) return true;
             return false;
         }
 
         /// <summary>
-        /// Token 76 is required. After it, ScanKeyword146 is tried first and ScanKeyword17 second; the
+        /// Token 76 is required. After it, ScanNoCheck is tried first and ScanCheck second; the
         /// cursor is reset between them so the second starts at the same token as the first.
         /// </summary>
         private bool ScanOptionalQualifier2() {
             if (jj_scan_token(76)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword146()) {
+            if (ScanNoCheck()) {
             jj_scanpos = xsp;
-            if (ScanKeyword17()) return true;
+            if (ScanCheck()) return true;
             }
             return false;
         }
@@ -495,7 +495,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (LookaheadChoice586()) {
             jj_scanpos = xsp;
-            if (LookaheadToken587()) return true;
+            if (ScanOverflow()) return true;
             }
             }
             }
@@ -531,7 +531,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// A chain of nine alternatives, tried in order, each from the saved position. jj_3R_205
         /// must follow whichever one fits. The order matters. ScanPairOf440 comes before
-        /// MatchLiteral440: with the order swapped, the single match would win on "440 440" and
+        /// ScanPipe: with the order swapped, the single match would win on "440 440" and
         /// leave the second 440 for jj_3R_205.
         /// </summary>
         private bool ScanPrimaryAlternatives() {
@@ -543,15 +543,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (ScanPairOf440()) {
             jj_scanpos = xsp;
-            if (MatchLiteral440()) {
+            if (ScanPipe()) {
             jj_scanpos = xsp;
-            if (LookaheadToken218()) {
+            if (ScanAmpersand()) {
             jj_scanpos = xsp;
-            if (LookaheadToken219()) {
+            if (ScanPercent()) {
             jj_scanpos = xsp;
-            if (ScanStarOperand()) {
+            if (ScanCastOp()) {
             jj_scanpos = xsp;
-            if (jj_3R_203()) {
+            if (ScanConcat()) {
             jj_scanpos = xsp;
             if (ScanUnaryOperator()) return true;
             }
@@ -686,12 +686,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken453() {
+        private bool ScanTildeAsterisk() {
             if (jj_scan_token(453)) return true;
             return false;
         }
 
-        private bool MatchToken446() {
+        private bool ScanTilde() {
             if (jj_scan_token(446)) return true;
             return false;
         }
@@ -785,7 +785,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken307() {
+        private bool ScanNoCompress() {
             if (jj_scan_token(307)) return true;
             return false;
         }
@@ -803,7 +803,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken452() {
+        private bool ScanCaretEquals() {
             if (jj_scan_token(452)) return true;
             return false;
         }
@@ -822,12 +822,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken305() {
+        private bool ScanStatistics() {
             if (jj_scan_token(305)) return true;
             return false;
         }
 
-        private bool MatchToken449() {
+        private bool ScanExclamation() {
             if (jj_scan_token(449)) return true;
             return false;
         }
@@ -841,7 +841,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanToken306Or428()) {
             jj_scanpos = xsp;
-            if (MatchToken307()) return true;
+            if (ScanNoCompress()) return true;
             }
             return false;
         }
@@ -852,7 +852,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         private bool ScanOptionalToken449Then451() {
             Token xsp;
             xsp = jj_scanpos;
-            if (MatchToken449()) jj_scanpos = xsp;
+            if (ScanExclamation()) jj_scanpos = xsp;
             if (jj_scan_token(451)) return true;
             return false;
         }
@@ -899,7 +899,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken451() {
+        private bool ScanLessThan() {
             if (jj_scan_token(451)) return true;
             return false;
         }
@@ -921,7 +921,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(304)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (MatchToken305()) jj_scanpos = xsp;
+            if (ScanStatistics()) jj_scanpos = xsp;
             return false;
         }
 
@@ -933,12 +933,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (MatchSignToken449()) {
             jj_scanpos = xsp;
-            if (MatchToken451()) return true;
+            if (ScanLessThan()) return true;
             }
             return false;
         }
 
-        private bool MatchToken303() {
+        private bool ScanOnline() {
             if (jj_scan_token(303)) return true;
             return false;
         }
@@ -965,7 +965,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         private bool ScanToken303Or304() {
             Token xsp;
             xsp = jj_scanpos;
-            if (MatchToken303()) {
+            if (ScanOnline()) {
             jj_scanpos = xsp;
             if (ScanToken304OrOptional305()) return true;
             }
@@ -977,7 +977,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken450() {
+        private bool ScanGreaterThan() {
             if (jj_scan_token(450)) return true;
             return false;
         }
@@ -1008,7 +1008,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (MatchToken449Operator()) {
             jj_scanpos = xsp;
-            if (MatchToken450()) {
+            if (ScanGreaterThan()) {
             jj_scanpos = xsp;
             if (ScanToken451Operator()) return true;
             }
@@ -1070,11 +1070,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (ScanOptionalToken449Then451()) {
             jj_scanpos = xsp;
-            if (MatchToken452()) {
+            if (ScanCaretEquals()) {
             jj_scanpos = xsp;
-            if (MatchToken446()) {
+            if (ScanTilde()) {
             jj_scanpos = xsp;
-            if (MatchToken453()) return true;
+            if (ScanTildeAsterisk()) return true;
             }
             }
             }
@@ -1151,7 +1151,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken300() {
+        private bool ScanSortInTempDb() {
             if (jj_scan_token(300)) return true;
             return false;
         }
@@ -1203,7 +1203,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken299() {
+        private bool ScanStatisticsNoRecompute() {
             if (jj_scan_token(299)) return true;
             return false;
         }
@@ -1234,7 +1234,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken298() {
+        private bool ScanDropExisting() {
             if (jj_scan_token(298)) return true;
             return false;
         }
@@ -1248,7 +1248,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken297() {
+        private bool ScanIgnoreDupKey() {
             if (jj_scan_token(297)) return true;
             return false;
         }

@@ -195,7 +195,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_97(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanKeyword427B(); }
+								try  { return !ScanQuotedIdentifierInSqlServer(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(96, xla); }}
 
@@ -203,7 +203,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_98(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanKeyword12(); }
+								try  { return !ScanAs(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(97, xla); }}
 
@@ -222,7 +222,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_100(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanKeyword445(); }
+								try  { return !ScanEquals(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(99, xla); }}
 
@@ -458,10 +458,10 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_128(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								// ScanOptionalAsterisk can succeed without taking any token. That
+								// ScanBind can succeed without taking any token. That
 								// still counts as a fit, because its result is negated just like
 								// the others.
-								try  { return !ScanOptionalAsterisk(); }
+								try  { return !ScanBind(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(127, xla); }}
 
@@ -640,7 +640,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_150(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanLeadingMinus(); }
+								try  { return !ScanNot(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(149, xla); }}
 
@@ -720,7 +720,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_160(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanKeyword165(); }
+								try  { return !ScanPrior(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(159, xla); }}
 
@@ -728,7 +728,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_161(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanKeyword439Alt(); }
+								try  { return !ScanAsterisk(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(160, xla); }}
 

@@ -64,7 +64,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 24: ScanColumnReference2(); break;
 							case 25: ScanSelectListTail(); break;
 							case 26: ScanSignedStar(); break;
-							case 27: ScanAsKeyword2(); break;
+							case 27: ScanDefault(); break;
 							case 28: ScanTableReference2(); break;
 							case 29: ScanOpenBracketToken(); break;
 							case 30: ScanPlainIdentifier(); break;
@@ -133,10 +133,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 93: ScanOperatorSuffix(); break;
 							case 94: ScanBracketSuffix(); break;
 							case 95: ScanValueAny(); break;
-							case 96: ScanKeyword427B(); break;
-							case 97: ScanKeyword12(); break;
+							case 96: ScanQuotedIdentifierInSqlServer(); break;
+							case 97: ScanAs(); break;
 							case 98: ScanOperandChoice3(); break;
-							case 99: ScanKeyword445(); break;
+							case 99: ScanEquals(); break;
 							case 100: ScanDoubleParen(); break;
 							case 101: ScanCallSuffix(); break;
 							case 102: ScanIndexedItem(); break;
@@ -164,7 +164,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 124: ScanSignedParen(); break;
 							case 125: ScanOperandRequired(); break;
 							case 126: ScanOptionalClosing(); break;
-							case 127: ScanOptionalAsterisk(); break;
+							case 127: ScanBind(); break;
 							case 128: ScanRepeatedPrefix(); break;
 							case 129: ScanOptionalQualifier3(); break;
 							case 130: ScanPrefixChoice(); break;
@@ -186,7 +186,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 146: ScanOperandChoice2(); break;
 							case 147: ScanParenthesizedList4(); break;
 							case 148: ScanIdentifierTerm(); break;
-							case 149: ScanLeadingMinus(); break;
+							case 149: ScanNot(); break;
 							case 150: ScanExpressionAlternative2(); break;
 							case 151: ScanKeyword165Alt(); break;
 							case 152: ScanTripleClause(); break;
@@ -196,8 +196,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 156: ScanOperatorChoiceOnce(); break;
 							case 157: ScanOperatorRepeat(); break;
 							case 158: ScanArgumentOptional(); break;
-							case 159: ScanKeyword165(); break;
-							case 160: ScanKeyword439Alt(); break;
+							case 159: ScanPrior(); break;
+							case 160: ScanAsterisk(); break;
 							case 161: ScanKeyword259Or7Or242(); break;
 							case 162: ScanOperatorOrList(); break;
 							case 163: ScanDoubleKeyword440Alt(); break;
@@ -296,7 +296,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 256: ScanCommaOperand326(); break;
 							case 257: ScanOperandList(); break;
 							case 258: jj_3_259(); break;
-							case 259: ScanKeyword20(); break;
+							case 259: ScanColumn(); break;
 							case 260: ScanCommaRule316(); break;
 							case 261: LookaheadRule262(); break;
 							case 262: LookaheadChoice592(); break;
@@ -317,7 +317,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 277: ScanKeyword21Alt(); break;
 							case 278: ScanNamedRefB(); break;
 							case 279: ScanNamedRef(); break;
-							case 280: ScanKeyword20(); break;
+							case 280: ScanColumn(); break;
 							case 281: ScanAlterAction(); break;
 							case 282: ScanAlterTarget(); break;
 							case 283: ScanSignOption(); break;
@@ -332,7 +332,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 292: ScanRule383Alt293(); break;
 							case 293: ScanSequence294(); break;
 							case 294: ScanChoice295(); break;
-							case 295: ScanToken263Alt296(); break;
+							case 295: ScanAutoIncrement(); break;
 							case 296: ScanRule381Alt297(); break;
 							case 297: ScanLoop298(); break;
 							case 298: ScanRule381Alt299(); break;
@@ -348,7 +348,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 308: ScanSequence309(); break;
 							case 309: ScanSignedKeyword(); break;
 							case 310: ScanColumnExpression(); break;
-							case 311: ScanMultiplyToken(); break;
+							case 311: ScanVarying(); break;
 							case 312: ScanBracketedPair(); break;
 							case 313: ScanKeywordTheta(); break;
 							case 314: ScanKeywordDelta(); break;
@@ -361,7 +361,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 321: ScanCloseParen2(); break;
 							case 322: ScanIdentifierOperand(); break;
 							case 323: ScanOptionalOperand(); break;
-							case 324: ScanOptionalTrailer2(); break;
+							case 324: ScanPrecision(); break;
 							case 325: ScanParenthesizedAlias(); break;
 							case 326: ScanVarChar(); break;
 							case 327: ScanStarPrefixed(); break;
@@ -377,11 +377,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 337: ScanOptionalOperand2(); break;
 							case 338: ScanNameGroup(); break;
 							case 339: ScanKeyword137Or135(); break;
-							case 340: ScanKeyword4262(); break;
+							case 340: ScanQuotedIdentifierInMySql(); break;
 							case 341: ScanNameOptional(); break;
 							case 342: ScanKeyword13Or24(); break;
 							case 343: ScanNameTerm(); break;
-							case 344: ScanKeyword19(); break;
+							case 344: ScanComma(); break;
 							case 345: ScanKeyword283Or104Or105(); break;
 							case 346: ScanRepeatedKeyword76(); break;
 							case 347: ScanKeyword49Or419Or425(); break;
@@ -393,7 +393,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 353: jj_3_354(); break;
 							case 354: jj_3_355(); break;
 							case 355: jj_3_356(); break;
-							case 356: ScanKeyword19(); break;
+							case 356: ScanComma(); break;
 							case 357: ScanDiskAttribute(); break;
 							case 358: LookaheadOptionalSign359(); break;
 							case 359: LookaheadCommaItem360(); break;

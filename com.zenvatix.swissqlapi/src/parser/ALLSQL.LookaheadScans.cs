@@ -41,7 +41,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// match.
 		/// </summary>
 		private bool LookaheadChoice698()		{			if (jj_scan_token(456)) return true;			if (jj_scan_token(102)) return true;			if (jj_scan_token(103)) return true;			return false;		}
-		private bool LookaheadToken696()		{			if (jj_scan_token(276)) return true;			return false;		}
+		private bool ScanIdentity()		{			if (jj_scan_token(276)) return true;			return false;		}
 		/// <summary>
 		/// The sign choice and LookaheadRule304 are each optional, and their failures rewind
 		/// jj_scanpos. Token 33 and a primary expression are then required. Two more optional parts
@@ -68,11 +68,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// LookaheadChoice819.
 		/// </summary>
 		private bool LookaheadOptionalPrefix705()		{			Token c; c = jj_scanpos;			if (LookaheadOptionalToken818()) jj_scanpos = c;			if (LookaheadChoice819()) return true;			return false;		}
-		private bool LookaheadToken695()		{			if (jj_scan_token(309)) return true;			return false;		}
-		private bool LookaheadToken694()		{			if (jj_scan_token(221)) return true;			return false;		}
-		private bool LookaheadToken693()		{			if (jj_scan_token(55)) return true;			return false;		}
+		private bool ScanReverse()		{			if (jj_scan_token(309)) return true;			return false;		}
+		private bool ScanGrouping()		{			if (jj_scan_token(221)) return true;			return false;		}
+		private bool ScanReplace()		{			if (jj_scan_token(55)) return true;			return false;		}
 		private bool LookaheadToken692()		{			if (jj_scan_token(256)) return true;			return false;		}
-		private bool LookaheadToken691()		{			if (jj_scan_token(236)) return true;			return false;		}
+		private bool ScanRight()		{			if (jj_scan_token(236)) return true;			return false;		}
 		/// <summary>
 		/// The bracketed suffix is optional per item, so items with and without it can be mixed in
 		/// one list.
@@ -89,9 +89,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// before each retry, so every alternative starts from the same token. The first one that
 		/// matches wins, so reordering them changes which rule is predicted. After the choice,
 		/// token 434 and token 435 must bracket an optional LookaheadOptionalChoice699 body. For
-		/// example, a stream of 236, 434, 435 matches through LookaheadToken691 with an empty body.
+		/// example, a stream of 236, 434, 435 matches through ScanRight with an empty body.
 		/// </summary>
-		private bool LookaheadBracketedChoice495()		{			Token c; c = jj_scanpos;			if (LookaheadRule188()) 			{				jj_scanpos = c;				if (LookaheadToken691()) 				{					jj_scanpos = c;					if (LookaheadToken692())					{						jj_scanpos = c;						if (LookaheadToken693())						{							jj_scanpos = c;							if (LookaheadToken694())							{								jj_scanpos = c;								if (LookaheadToken695())								{									jj_scanpos = c;									if (LookaheadToken696())									{										jj_scanpos = c;										if (LookaheadRule697())										{											jj_scanpos = c;											if (LookaheadChoice698()) return true;										}									}								}							}						}					}				}			}			if (jj_scan_token(434)) return true;			c = jj_scanpos;			if (LookaheadOptionalChoice699()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadBracketedChoice495()		{			Token c; c = jj_scanpos;			if (LookaheadRule188()) 			{				jj_scanpos = c;				if (ScanRight()) 				{					jj_scanpos = c;					if (LookaheadToken692())					{						jj_scanpos = c;						if (ScanReplace())						{							jj_scanpos = c;							if (ScanGrouping())							{								jj_scanpos = c;								if (ScanReverse())								{									jj_scanpos = c;									if (ScanIdentity())									{										jj_scanpos = c;										if (LookaheadRule697())										{											jj_scanpos = c;											if (LookaheadChoice698()) return true;										}									}								}							}						}					}				}			}			if (jj_scan_token(434)) return true;			c = jj_scanpos;			if (LookaheadOptionalChoice699()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
 		private bool LookaheadRule369()		{			if (ScanTailRefB()) return true;			return false;		}
 		private bool LookaheadToken832()		{			if (jj_scan_token(442)) return true;			return false;		}
 		private bool LookaheadToken831()		{			if (jj_scan_token(439)) return true;			return false;		}
@@ -101,7 +101,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// the loop never fails this method; only the leading LookaheadOptionalPrefix705 can.
 		/// </summary>
 		private bool LookaheadRepeatedOperand500()		{			if (LookaheadOptionalPrefix705()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadOptionalSign830()) { jj_scanpos = c; break; }			}			return false;		}
-		private bool LookaheadToken368()		{			if (jj_scan_token(290)) return true;			return false;		}
+		private bool ScanStorage()		{			if (jj_scan_token(290)) return true;			return false;		}
 		private bool LookaheadOperatorChoice723()		{			Token c; c = jj_scanpos;			if (LookaheadToken831()) 			{				jj_scanpos = c;				if (LookaheadToken832()) return true;			}			return false;		}
 		private bool LookaheadRule367()		{			if (LookaheadFunctionCall430()) return true;			return false;		}
 		private bool LookaheadOptionalChoice366()		{			Token c; c = jj_scanpos;			if (jj_scan_token(144)) 			{				jj_scanpos = c;				if (jj_scan_token(147)) return true;			}			return false;		}
@@ -118,10 +118,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// missing closing 435 fails the whole rule even after many items have matched.
 		/// </summary>
 		private bool LookaheadParenthesized193()		{			if (jj_scan_token(232)) return true;			if (jj_scan_token(434)) return true;			if (ScanValueExpression2()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRepeatedItem309()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
-		private bool LookaheadToken219()		{			if (jj_scan_token(441)) return true;			return false;		}
+		private bool ScanPercent()		{			if (jj_scan_token(441)) return true;			return false;		}
 		private bool LookaheadOptionalChoice364()		{			Token c; c = jj_scanpos;			if (jj_scan_token(284)) 			{				jj_scanpos = c;				if (jj_scan_token(285)) return true;			}			return false;		}
 		private bool LookaheadOptionalChoice363()		{			Token c; c = jj_scanpos;			if (jj_scan_token(127)) 			{				jj_scanpos = c;				if (jj_scan_token(134)) return true;			}			return false;		}
-		private bool LookaheadToken218()		{			if (jj_scan_token(418)) return true;			return false;		}
+		private bool ScanAmpersand()		{			if (jj_scan_token(418)) return true;			return false;		}
 		private bool LookaheadToken217()		{			if (jj_scan_token(440)) return true;			return false;		}
 		/// <summary>
 		/// Both tokens must be 440 in a row. A lone 440 fails here and is left to
@@ -138,9 +138,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// <summary>
 		/// Token 21 must come first. The seven alternatives after it are ordered. LookaheadRule367
 		/// in that list is a full function-call scan and can consume many tokens before it fails,
-		/// which is why the rewind to c before LookaheadToken368 is needed.
+		/// which is why the rewind to c before ScanStorage is needed.
 		/// </summary>
-		private bool LookaheadOperatorChoice274()		{			if (jj_scan_token(21)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalChoice363()) 			{				jj_scanpos = c;				if (LookaheadOptionalChoice364()) 				{					jj_scanpos = c;					if (LookaheadOptionalChoice365())					{						jj_scanpos = c;						if (LookaheadOptionalChoice366())						{							jj_scanpos = c;							if (LookaheadRule367())							{								jj_scanpos = c;								if (LookaheadToken368())								{									jj_scanpos = c;									if (LookaheadRule369()) return true;								}							}						}					}				}			}			return false;		}
+		private bool LookaheadOperatorChoice274()		{			if (jj_scan_token(21)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalChoice363()) 			{				jj_scanpos = c;				if (LookaheadOptionalChoice364()) 				{					jj_scanpos = c;					if (LookaheadOptionalChoice365())					{						jj_scanpos = c;						if (LookaheadOptionalChoice366())						{							jj_scanpos = c;							if (LookaheadRule367())							{								jj_scanpos = c;								if (ScanStorage())								{									jj_scanpos = c;									if (LookaheadRule369()) return true;								}							}						}					}				}			}			return false;		}
 		private bool LookaheadRule758()		{			if (ScanKeywordPair291Or12()) return true;			return false;		}
 		private bool LookaheadRule900()		{			if (jj_3R_320()) return true;			return false;		}
 		/// <summary>
@@ -148,7 +148,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// It is also tried before the single 440, so a stream starting 440 440 is read as one pair
 		/// rather than as 440 followed by an operand.
 		/// </summary>
-		private bool LookaheadOperatorGroup78()		{			Token c; c = jj_scanpos;			if (LookaheadToken215()) 			{				jj_scanpos = c;				if (LookaheadToken216()) 				{					jj_scanpos = c;					if (LookaheadDoubleToken79())					{						jj_scanpos = c;						if (LookaheadToken217())						{							jj_scanpos = c;							if (LookaheadToken218())							{								jj_scanpos = c;								if (LookaheadToken219()) return true;							}						}					}				}			}			if (LookaheadOperandList220()) return true;			return false;		}
+		private bool LookaheadOperatorGroup78()		{			Token c; c = jj_scanpos;			if (LookaheadToken215()) 			{				jj_scanpos = c;				if (LookaheadToken216()) 				{					jj_scanpos = c;					if (LookaheadDoubleToken79())					{						jj_scanpos = c;						if (LookaheadToken217())						{							jj_scanpos = c;							if (ScanAmpersand())							{								jj_scanpos = c;								if (ScanPercent()) return true;							}						}					}				}			}			if (LookaheadOperandList220()) return true;			return false;		}
 		/// <summary>
 		/// This rule is one or more. The first LookaheadRule900 must match, and the loop then takes
 		/// further matches until the first failure, which is rewound.
@@ -254,25 +254,25 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// separated by 19. At least one entry is required in each list.
 		/// </summary>
 		private bool LookaheadSelectStatement880()		{			if (jj_scan_token(265)) return true;			if (jj_scan_token(164)) return true;			if (jj_scan_token(35)) return true;			if (jj_scan_token(312)) return true;			if (jj_scan_token(434)) return true;			if (ScanPrimaryExpression()) return true;			Token c;			while (true) 			{				c = jj_scanpos;				if (LookaheadCommaExpression968()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			if (jj_scan_token(434)) return true;			if (LookaheadFunctionCall430()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadCommaItem360()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
-		private bool LookaheadToken587()		{			if (jj_scan_token(150)) return true;			return false;		}
+		private bool ScanOverflow()		{			if (jj_scan_token(150)) return true;			return false;		}
 		/// <summary>
 		/// The select-statement form is tried first because it is longer. A failed partial match is
 		/// rewound before LookaheadSelectList881 is tried.
 		/// </summary>
 		private bool LookaheadChoice734()		{			Token c; c = jj_scanpos;			if (LookaheadSelectStatement880()) 			{				jj_scanpos = c;				if (LookaheadSelectList881()) return true;			}			return false;		}
 		private bool LookaheadToken1106()		{			if (jj_scan_token(22)) return true;			return false;		}
-		private bool LookaheadToken1105()		{			if (jj_scan_token(332)) return true;			return false;		}
-		private bool LookaheadToken1104()		{			if (jj_scan_token(331)) return true;			return false;		}
+		private bool ScanRecycle()		{			if (jj_scan_token(332)) return true;			return false;		}
+		private bool ScanKeep()		{			if (jj_scan_token(331)) return true;			return false;		}
 		/// <summary>
 		/// Token 15 starts the clause and token 29 ends it. Between them, one of three heads comes
 		/// first. Then at least one LookaheadRule1097 must match, and more may repeat. After that
 		/// an optional clause led by 26 may appear.
 		/// </summary>
 		private bool LookaheadFunctionArgs966()		{			if (jj_scan_token(15)) return true;			Token c; c = jj_scanpos;			if (LookaheadRule1095()) 			{				jj_scanpos = c;				if (LookaheadRule75())				{					jj_scanpos = c;					if (LookaheadRule1096()) return true;				}			}			if (LookaheadRule1097()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule1097()) { jj_scanpos = c; break; }			}			c = jj_scanpos;			if (LookaheadOptionalClause1098()) jj_scanpos = c;			if (jj_scan_token(29)) return true;			return false;		}
-		private bool LookaheadToken753()		{			if (jj_scan_token(153)) return true;			return false;		}
+		private bool ScanPartitioning()		{			if (jj_scan_token(153)) return true;			return false;		}
 		private bool LookaheadToken429()		{			if (jj_scan_token(419)) return true;			return false;		}
 		private bool LookaheadRule1094()		{			if (jj_scan_token(26)) return true;			if (ScanRepeatedPrimary()) return true;			return false;		}
-		private bool LookaheadToken1117()		{			if (jj_scan_token(48)) return true;			return false;		}
+		private bool ScanNull()		{			if (jj_scan_token(48)) return true;			return false;		}
 		private bool LookaheadRule1049()		{			Token c; c = jj_scanpos;			if (LookaheadRule183()) 			{				jj_scanpos = c;				if (LookaheadNameList1066()) return true;			}			return false;		}
 		/// <summary>
 		/// The name list inside 434 435 is optional, so an empty 434 435 matches. A trailing 19 is
@@ -280,16 +280,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadRule183()		{			if (jj_scan_token(434)) return true;			Token c; c = jj_scanpos;			if (LookaheadNameList300()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			c = jj_scanpos;			if (jj_scan_token(19)) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule752()		{			if (LookaheadFunctionCall430()) return true;			return false;		}
-		private bool LookaheadChoice1082()		{			if (jj_scan_token(330)) return true;			Token c; c = jj_scanpos;			if (LookaheadToken1104()) 			{				jj_scanpos = c;				if (LookaheadToken1105())				{					jj_scanpos = c;					if (LookaheadToken1106()) return true;				}			}			return false;		}
+		private bool LookaheadChoice1082()		{			if (jj_scan_token(330)) return true;			Token c; c = jj_scanpos;			if (ScanKeep()) 			{				jj_scanpos = c;				if (ScanRecycle())				{					jj_scanpos = c;					if (LookaheadToken1106()) return true;				}			}			return false;		}
 		private bool LookaheadRule351()		{			if (ScanKeywordPair291Or12()) return true;			return false;		}
 		private bool LookaheadRule265()		{			if (jj_3R_320()) return true;			return false;		}
-		private bool LookaheadChoice586()		{			Token c; c = jj_scanpos;			if (LookaheadRule752()) 			{				jj_scanpos = c;				if (LookaheadToken753()) return true;			}			return false;		}
+		private bool LookaheadChoice586()		{			Token c; c = jj_scanpos;			if (LookaheadRule752()) 			{				jj_scanpos = c;				if (ScanPartitioning()) return true;			}			return false;		}
 		private bool LookaheadRepeatedRule350()		{			if (LookaheadRule265()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRule265()) { jj_scanpos = c; break; }			}			return false;		}
 		/// <summary>
-		/// LookaheadOptionalSign359 is tried first. LookaheadToken1117 is tried only after a
+		/// LookaheadOptionalSign359 is tried first. ScanNull is tried only after a
 		/// rewind.
 		/// </summary>
-		private bool LookaheadOptionalChoice1103()		{			Token c; c = jj_scanpos;			if (LookaheadOptionalSign359()) 			{				jj_scanpos = c;				if (LookaheadToken1117()) return true;			}			return false;		}
+		private bool LookaheadOptionalChoice1103()		{			Token c; c = jj_scanpos;			if (LookaheadOptionalSign359()) 			{				jj_scanpos = c;				if (ScanNull()) return true;			}			return false;		}
 		/// <summary>
 		/// One of 428, 429 or 419 is required, and it may be followed by an optional 419.
 		/// </summary>
@@ -312,7 +312,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadParenthesizedCall184()		{			if (jj_scan_token(221)) return true;			if (jj_scan_token(222)) return true;			if (jj_scan_token(434)) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRule1049()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
 		private bool LookaheadChoice1079()		{			if (jj_scan_token(326)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
-		private bool LookaheadToken1102()		{			if (jj_scan_token(324)) return true;			return false;		}
+		private bool ScanUnlimited()		{			if (jj_scan_token(324)) return true;			return false;		}
 		private bool LookaheadOptionalToken1101()		{			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
 		private bool LookaheadChoice1078()		{			if (jj_scan_token(325)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
 		private bool LookaheadToken1003()		{			if (jj_scan_token(7)) return true;			return false;		}
@@ -329,7 +329,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// <summary>
 		/// After 323, either one of 428, 429 or 419 or else token 324 must follow.
 		/// </summary>
-		private bool LookaheadChoice1077()		{			if (jj_scan_token(323)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalToken1101()) 			{				jj_scanpos = c;				if (LookaheadToken1102()) return true;			}			return false;		}
+		private bool LookaheadChoice1077()		{			if (jj_scan_token(323)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalToken1101()) 			{				jj_scanpos = c;				if (ScanUnlimited()) return true;			}			return false;		}
 		private bool LookaheadToken1100()		{			if (jj_scan_token(419)) return true;			return false;		}
 		/// <summary>
 		/// Tokens 34 and 35 are required. The next two parts are optional. Then either a

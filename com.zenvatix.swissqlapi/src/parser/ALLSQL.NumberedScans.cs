@@ -7,7 +7,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         /// Lookahead routines return true when the input does not match and false when it does. A
         /// single-token check like this fails as soon as the next token is not kind 296.
         /// </summary>
-        private bool ScanToken296() {
+        private bool ScanPadIndex() {
             if (jj_scan_token(296)) return true;
             return false;
         }
@@ -77,17 +77,17 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool ScanLiteralAlternatives() {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanToken296()) {
+            if (ScanPadIndex()) {
                 jj_scanpos = xsp;
                 if (ScanToken283Then445()) {
                     jj_scanpos = xsp;
-                    if (MatchToken297()) {
+                    if (ScanIgnoreDupKey()) {
                         jj_scanpos = xsp;
-                        if (MatchToken298()) {
+                        if (ScanDropExisting()) {
                             jj_scanpos = xsp;
-                            if (MatchToken299()) {
+                            if (ScanStatisticsNoRecompute()) {
                                 jj_scanpos = xsp;
-                                if (MatchToken300()) return true;
+                                if (ScanSortInTempDb()) return true;
                             }
                         }
                     }
@@ -216,7 +216,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_919() {
+        private bool ScanSqlBigResult() {
             if (jj_scan_token(197)) return true;
             return false;
         }
@@ -232,7 +232,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_918() {
+        private bool ScanSqlSmallResult() {
             if (jj_scan_token(198)) return true;
             return false;
         }
@@ -246,7 +246,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_917() {
+        private bool ScanStraightJoin() {
             if (jj_scan_token(199)) return true;
             return false;
         }
@@ -258,7 +258,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_916() {
+        private bool ScanHighPriority() {
             if (jj_scan_token(194)) return true;
             return false;
         }
@@ -269,13 +269,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3R_789() {
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_916()) {
+            if (ScanHighPriority()) {
                 jj_scanpos = xsp;
-                if (jj_3R_917()) {
+                if (ScanStraightJoin()) {
                     jj_scanpos = xsp;
-                    if (jj_3R_918()) {
+                    if (ScanSqlSmallResult()) {
                         jj_scanpos = xsp;
-                        if (jj_3R_919()) return true;
+                        if (ScanSqlBigResult()) return true;
                     }
                 }
             }
@@ -347,7 +347,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool ScanToken172() {
+        private bool ScanUnique() {
             if (jj_scan_token(172)) return true;
             return false;
         }
@@ -567,7 +567,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 jj_scanpos = xsp;
                 if (ScanOptionalParenthesizedList()) {
                     jj_scanpos = xsp;
-                    if (ScanToken172()) return true;
+                    if (ScanUnique()) return true;
                 }
             }
             return false;
@@ -1559,7 +1559,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_443() {
+        private bool ScanSequence() {
             if (jj_scan_token(343)) return true;
             return false;
         }
@@ -1583,7 +1583,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_288() {
+        private bool ScanSlash() {
             if (jj_scan_token(442)) return true;
             return false;
         }

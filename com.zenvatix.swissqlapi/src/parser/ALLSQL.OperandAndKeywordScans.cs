@@ -14,7 +14,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This tries jj_3R_287 first and falls back to jj_3R_288. Whichever of the two matches,
+        /// This tries jj_3R_287 first and falls back to ScanSlash. Whichever of the two matches,
         /// jj_3R_289 must follow.
         /// </summary>
         private bool ScanTrailingItem()
@@ -24,7 +24,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_3R_287())
             {
                 jj_scanpos = xsp;
-                if (jj_3R_288()) return true;
+                if (ScanSlash()) return true;
             }
             if (jj_3R_289()) return true;
             return false;
@@ -335,7 +335,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword258()
+        private bool ScanUsing()
         {
             if (jj_scan_token(258)) return true;
             return false;
@@ -349,7 +349,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword258()) jj_scanpos = xsp;
+            if (ScanUsing()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             return false;
         }
@@ -469,7 +469,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword282()
+        private bool ScanMatch()
         {
             if (jj_scan_token(282)) return true;
             return false;
@@ -752,13 +752,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword439Alt()
+        private bool ScanAsterisk()
         {
             if (jj_scan_token(439)) return true;
             return false;
         }
 
-        private bool ScanKeyword165()
+        private bool ScanPrior()
         {
             if (jj_scan_token(165)) return true;
             return false;
@@ -771,9 +771,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword165()) jj_scanpos = xsp;
+            if (ScanPrior()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword439Alt()) jj_scanpos = xsp;
+            if (ScanAsterisk()) jj_scanpos = xsp;
             if (ScanExpressionList()) return true;
             return false;
         }
@@ -843,7 +843,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanKeyword434Alt()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword282()) jj_scanpos = xsp;
+            if (ScanMatch()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanKeyword49Or23Tail()) jj_scanpos = xsp;
             return false;
@@ -1000,7 +1000,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword19()
+        private bool ScanComma()
         {
             if (jj_scan_token(19)) return true;
             return false;
@@ -1350,7 +1350,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword279()
+        private bool ScanNonClustered()
         {
             if (jj_scan_token(279)) return true;
             return false;
@@ -1521,7 +1521,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(278))
             {
                 jj_scanpos = xsp;
-                if (ScanKeyword279()) return true;
+                if (ScanNonClustered()) return true;
             }
             return false;
         }
@@ -1563,7 +1563,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// This checks for the single token 426.
         /// </summary>
-        private bool ScanKeyword4262()
+        private bool ScanQuotedIdentifierInMySql()
         {
             if (jj_scan_token(426)) return true;
             return false;
@@ -1630,7 +1630,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword4262())
+            if (ScanQuotedIdentifierInMySql())
             {
                 jj_scanpos = xsp;
                 if (ScanNameOperand()) return true;

@@ -153,7 +153,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanCloseBracket()
+    private bool ScanMemory()
         {
             if (jj_scan_token(429)) return true;
             return false;
@@ -169,7 +169,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOpenBracket()
+    private bool ScanNumberLiteral()
         {
             if (jj_scan_token(428)) return true;
             return false;
@@ -181,7 +181,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanLeadingMinus()
+    private bool ScanNot()
         {
             if (jj_scan_token(47)) return true;
             return false;
@@ -195,7 +195,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanLeadingMinus()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (ScanValueOrSigned()) return true;
             return false;
         }
@@ -229,10 +229,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (ScanOpenParenOrKeyword()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             xsp = jj_scanpos;
-            if (ScanOpenBracket())
+            if (ScanNumberLiteral())
             {
                 jj_scanpos = xsp;
-                if (ScanCloseBracket()) return true;
+                if (ScanMemory()) return true;
             }
             if (jj_scan_token(435)) return true;
             return false;
@@ -304,7 +304,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalKeyword()
+    private bool ScanLong()
         {
             if (jj_scan_token(398)) return true;
             return false;
@@ -348,7 +348,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalKeyword()) jj_scanpos = xsp;
+            if (ScanLong()) jj_scanpos = xsp;
             if (jj_scan_token(403)) return true;
             return false;
         }
@@ -570,7 +570,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalAllKeyword()
+    private bool ScanLocal()
         {
             if (jj_scan_token(266)) return true;
             return false;
@@ -603,7 +603,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(76)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalAllKeyword()) jj_scanpos = xsp;
+            if (ScanLocal()) jj_scanpos = xsp;
             if (jj_scan_token(217)) return true;
             if (jj_scan_token(218)) return true;
             return false;
@@ -757,7 +757,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOpenKeyword()
+    private bool ScanTemp()
         {
             if (jj_scan_token(215)) return true;
             return false;
@@ -803,7 +803,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOpenKeyword())
+            if (ScanTemp())
             {
                 jj_scanpos = xsp;
                 if (ScanNullableSuffix()) return true;
@@ -940,7 +940,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanDescKeyword()
+    private bool ScanByte()
         {
             if (jj_scan_token(294)) return true;
             return false;
@@ -961,13 +961,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanAscKeyword()
+    private bool ScanUnicode()
         {
             if (jj_scan_token(293)) return true;
             return false;
         }
 
-    private bool ScanOrderKeyword()
+    private bool ScanAscii()
         {
             if (jj_scan_token(292)) return true;
             return false;
@@ -986,13 +986,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOrderKeyword())
+            if (ScanAscii())
             {
                 jj_scanpos = xsp;
-                if (ScanAscKeyword())
+                if (ScanUnicode())
                 {
                     jj_scanpos = xsp;
-                    if (ScanDescKeyword()) return true;
+                    if (ScanByte()) return true;
                 }
             }
             return false;
@@ -1014,7 +1014,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanAsKeyword2()
+    private bool ScanDefault()
         {
             if (jj_scan_token(22)) return true;
             return false;
@@ -1046,13 +1046,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalNull()
+    private bool ScanMaterialized()
         {
             if (jj_scan_token(75)) return true;
             return false;
         }
 
-    private bool ScanPercentToken()
+    private bool ScanCharLiteral()
         {
             if (jj_scan_token(424)) return true;
             return false;
@@ -1071,7 +1071,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 if (jj_scan_token(419))
                 {
                     jj_scanpos = xsp;
-                    if (ScanPercentToken())
+                    if (ScanCharLiteral())
                     {
                         jj_scanpos = xsp;
                         if (jj_scan_token(19))
@@ -1103,7 +1103,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanDivideOperator()
+    private bool ScanLimit()
         {
             if (jj_scan_token(240)) return true;
             return false;
@@ -1115,13 +1115,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalNotToken()
+    private bool ScanOr()
         {
             if (jj_scan_token(50)) return true;
             return false;
         }
 
-    private bool ScanStarToken2()
+    private bool ScanFor()
         {
             if (jj_scan_token(32)) return true;
             return false;
@@ -1149,13 +1149,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (ScanValueExpression3())
             {
                 jj_scanpos = xsp;
-                if (ScanStarToken2())
+                if (ScanFor())
                 {
                     jj_scanpos = xsp;
                     if (ScanMultiplyOperator())
                     {
                         jj_scanpos = xsp;
-                        if (ScanDivideOperator()) return true;
+                        if (ScanLimit()) return true;
                     }
                 }
             }
@@ -1170,11 +1170,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalNotToken()) jj_scanpos = xsp;
+            if (ScanOr()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanOptionalNotNull()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalNull()) jj_scanpos = xsp;
+            if (ScanMaterialized()) jj_scanpos = xsp;
             if (jj_scan_token(74)) return true;
             return false;
         }
@@ -1466,7 +1466,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOrderTerminator()
+    private bool ScanFull()
         {
             if (jj_scan_token(252)) return true;
             return false;
@@ -1485,7 +1485,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanCountKeyword()
+    private bool ScanLock()
         {
             if (jj_scan_token(108)) return true;
             return false;
@@ -1533,7 +1533,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanDoubleStar()
+    private bool ScanMinusOperator()
         {
             if (jj_scan_token(438)) return true;
             return false;
@@ -1571,10 +1571,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                         if (ScanEndKeyword())
                         {
                             jj_scanpos = xsp;
-                            if (ScanCountKeyword())
+                            if (ScanLock())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOrderTerminator()) return true;
+                                if (ScanFull()) return true;
                             }
                         }
                     }
@@ -1593,7 +1593,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(53))
             {
                 jj_scanpos = xsp;
-                if (ScanDoubleStar()) return true;
+                if (ScanMinusOperator()) return true;
             }
             return false;
         }
@@ -1734,7 +1734,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalSemicolon()
+    private bool ScanDatabase()
         {
             if (jj_scan_token(59)) return true;
             return false;
@@ -1834,7 +1834,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(18)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalSemicolon())
+            if (ScanDatabase())
             {
                 jj_scanpos = xsp;
                 if (ScanComparisonSuffix())
@@ -1846,7 +1846,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                         if (ScanSortSpecification())
                         {
                             jj_scanpos = xsp;
-                            if (jj_3R_443()) return true;
+                            if (ScanSequence()) return true;
                         }
                     }
                 }
@@ -1894,7 +1894,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalTrailer2()
+    private bool ScanPrecision()
         {
             if (jj_scan_token(374)) return true;
             return false;
@@ -1908,7 +1908,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(373)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalTrailer2()) jj_scanpos = xsp;
+            if (ScanPrecision()) jj_scanpos = xsp;
             return false;
         }
 

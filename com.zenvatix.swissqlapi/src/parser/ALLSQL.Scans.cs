@@ -45,7 +45,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         private bool jj_3_267() {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword20()) jj_scanpos = xsp;
+            if (ScanColumn()) jj_scanpos = xsp;
             if (ScanSequence316()) return true;
             while (true) {
                 xsp = jj_scanpos;
@@ -86,7 +86,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         // SQLSimpleExpression's CONCAT operator.
-        private bool jj_3R_203() {
+        private bool ScanConcat() {
             if (jj_scan_token(99)) return true;
             return false;
         }
@@ -412,7 +412,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (jj_scan_token(445) || jj_scan_token(428)) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword19()) jj_scanpos = xsp;
+            if (ScanComma()) jj_scanpos = xsp;
             return false;
         }
 

@@ -7,7 +7,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// match and false when it matches. Callers therefore write "if (X()) return true" to stop
 		/// at the first mismatch.
 		/// </summary>
-		private bool ScanToken425Alt245()
+		private bool ScanQuotedIdentifier()
 		{
 			if (jj_scan_token(425)) return true;
 			return false;
@@ -36,7 +36,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken35Alt774()
+		private bool ScanBy()
 		{
 			if (jj_scan_token(35)) return true;
 			return false;
@@ -67,7 +67,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanChoice122()
 		{
 			Token c = jj_scanpos;
-			if (ScanToken425Alt245())
+			if (ScanQuotedIdentifier())
 			{
 				jj_scanpos = c;
 				if (ScanCommaSeparator())
@@ -122,7 +122,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			if (ScanToken81Alt773())
 			{
 				jj_scanpos = c;
-				if (ScanToken35Alt774()) return true;
+				if (ScanBy()) return true;
 			}
 			return false;
 		}
@@ -451,7 +451,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken263Alt296()
+		private bool ScanAutoIncrement()
 		{
 			if (jj_scan_token(263)) return true;
 			return false;
@@ -482,7 +482,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (ScanBoundedOperand()) return true;
 			Token c = jj_scanpos;
-			if (ScanToken263Alt296()) jj_scanpos = c;
+			if (ScanAutoIncrement()) jj_scanpos = c;
 			c = jj_scanpos;
 			if (ScanChoice301()) jj_scanpos = c;
 			return false;
@@ -722,13 +722,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken193Alt152()
+		private bool ScanDelayed()
 		{
 			if (jj_scan_token(193)) return true;
 			return false;
 		}
 
-		private bool ScanToken196Alt151()
+		private bool ScanLowPriority()
 		{
 			if (jj_scan_token(196)) return true;
 			return false;
@@ -797,15 +797,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanChoice13()
 		{
 			Token c = jj_scanpos;
-			if (ScanToken196Alt151())
+			if (ScanLowPriority())
 			{
 				jj_scanpos = c;
-				if (ScanToken193Alt152()) return true;
+				if (ScanDelayed()) return true;
 			}
 			return false;
 		}
 
-		private bool ScanToken49Alt509()
+		private bool ScanOn()
 		{
 			if (jj_scan_token(49)) return true;
 			return false;
@@ -852,7 +852,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanSequence243()
 		{
 			Token c = jj_scanpos;
-			if (ScanToken49Alt509()) jj_scanpos = c;
+			if (ScanOn()) jj_scanpos = c;
 			if (ScanParenthesizedArgs()) return true;
 			c = jj_scanpos;
 			if (ScanLoop114()) jj_scanpos = c;
@@ -1124,7 +1124,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken257Alt1087()
+		private bool ScanOuter()
 		{
 			if (jj_scan_token(257)) return true;
 			return false;
@@ -1138,7 +1138,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(252)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken257Alt1087()) jj_scanpos = c;
+			if (ScanOuter()) jj_scanpos = c;
 			return false;
 		}
 
@@ -1183,7 +1183,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken251Alt821()
+		private bool ScanCross()
 		{
 			if (jj_scan_token(251)) return true;
 			return false;
@@ -1203,7 +1203,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanChoice708()
 		{
 			Token c = jj_scanpos;
-			if (ScanToken251Alt821())
+			if (ScanCross())
 			{
 				jj_scanpos = c;
 				if (ScanSequence822())
