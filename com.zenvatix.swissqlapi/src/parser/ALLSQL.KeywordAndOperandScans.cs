@@ -265,12 +265,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalMarker()
-        {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
         /// <summary>
         /// This is an optional token 47, then either bracketed arguments or a logical term.
         /// ScanBracketedArguments itself calls this method again, so nested groups are checked
@@ -281,7 +275,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             Token xsp;
             xsp = jj_scanpos;
             // Token 47 is optional. A failed match must not consume input, hence the reset.
-            if (ScanOptionalMarker()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             // The bracketed form is tried first. The logical term is the fallback from the same
             // saved position.
@@ -302,12 +296,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
         bool ScanNamedItem()
         {
             if (ScanStatementTail()) return true;
-            return false;
-        }
-
-        bool ScanClosingToken()
-        {
-            if (jj_scan_token(48)) return true;
             return false;
         }
 
@@ -406,7 +394,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     if (ScanOptionalSuffix())
                     {
                         jj_scanpos = xsp;
-                        if (ScanClosingToken()) return true;
+                        if (ScanNull()) return true;
                     }
                 }
             }
@@ -420,24 +408,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             if (jj_scan_token(434)) return true;
             if (jj_scan_token(53)) return true;
-            return false;
-        }
-
-        bool ScanOptionalKeyword2()
-        {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
-        bool ScanCloseParen2()
-        {
-            if (jj_scan_token(435)) return true;
-            return false;
-        }
-
-        bool ScanCloseBracket2()
-        {
-            if (jj_scan_token(48)) return true;
             return false;
         }
 
@@ -460,7 +430,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanPlusOperator()) jj_scanpos = xsp;
             if (jj_scan_token(79)) return true;
             xsp = jj_scanpos;
-            if (ScanOptionalKeyword2()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (ScanArgumentSequence()) return true;
             return false;
         }
@@ -532,7 +502,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         if (ScanCurrent())
                         {
                             jj_scanpos = xsp;
-                            if (ScanCloseBracket2()) return true;
+                            if (ScanNull()) return true;
                         }
                     }
                 }
@@ -583,12 +553,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanDotToken()
-        {
-            if (jj_scan_token(19)) return true;
-            return false;
-        }
-
         /// <summary>
         /// A leading 76 is optional and 22 is required. A following operand is optional, so "22"
         /// alone matches.
@@ -623,7 +587,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanDotToken()) jj_scanpos = xsp;
+            if (ScanComma()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (jj_scan_token(272))
             {
@@ -673,12 +637,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalMinus2()
-        {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
         bool ScanKeywordTwo()
         {
             if (jj_scan_token(284)) return true;
@@ -724,12 +682,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalOpenParen()
-        {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
         /// <summary>
         /// An optional 47 is followed by a required 48.
         /// </summary>
@@ -737,7 +689,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalMinus2()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (jj_scan_token(48)) return true;
             return false;
         }
@@ -759,7 +711,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalOpenParen()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (jj_scan_token(48)) return true;
             return false;
         }
@@ -1031,18 +983,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanDollarToken()
-        {
-            if (jj_scan_token(427)) return true;
-            return false;
-        }
-
-        bool ScanOptionalDot()
-        {
-            if (jj_scan_token(19)) return true;
-            return false;
-        }
-
         bool ScanIncrement()
         {
             if (jj_scan_token(344)) return true;
@@ -1057,7 +997,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalDot()) jj_scanpos = xsp;
+            if (ScanComma()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanTypeOperand())
             {
@@ -1074,33 +1014,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalTrailer()
-        {
-            if (jj_scan_token(421)) return true;
-            return false;
-        }
-
         bool ScanFunctionName()
         {
             if (ScanOperatorChoice()) return true;
             return false;
         }
 
-        bool ScanHashToken()
-        {
-            if (jj_scan_token(425)) return true;
-            return false;
-        }
-
         bool ScanNumberBind()
         {
             if (jj_scan_token(422)) return true;
-            return false;
-        }
-
-        bool ScanColonToken()
-        {
-            if (jj_scan_token(421)) return true;
             return false;
         }
 
@@ -1182,7 +1104,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanOptionalTail()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalTrailer()) jj_scanpos = xsp;
+            if (ScanBind()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1214,12 +1136,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanQuestionToken()
-        {
-            if (jj_scan_token(419)) return true;
-            return false;
-        }
-
         /// <summary>
         /// This is an ordered choice of six prefix forms. ScanRepeatedPrefix consumes as many
         /// prefix groups as it can before returning.
@@ -1228,22 +1144,22 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanQuestionToken())
+            if (ScanIdentifierToken())
             {
                 jj_scanpos = xsp;
                 if (ScanRepeatedPrefix())
                 {
                     jj_scanpos = xsp;
-                    if (ScanColonToken())
+                    if (ScanBind())
                     {
                         jj_scanpos = xsp;
                         if (ScanNumberBind())
                         {
                             jj_scanpos = xsp;
-                            if (ScanHashToken())
+                            if (ScanQuotedIdentifier())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanDollarToken()) return true;
+                                if (ScanQuotedIdentifierInSqlServer()) return true;
                             }
                         }
                     }
@@ -1258,12 +1174,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (jj_scan_token(12)) jj_scanpos = xsp;
             if (ScanPunctuationSet()) return true;
-            return false;
-        }
-
-        bool ScanOpenToken()
-        {
-            if (jj_scan_token(434)) return true;
             return false;
         }
 
@@ -1289,12 +1199,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanSemicolonToken2()
-        {
-            if (jj_scan_token(428)) return true;
-            return false;
-        }
-
         /// <summary>
         /// This is an ordered choice of nine statement-tail forms. ScanIncrement through
         /// ScanKeywordGroupTwo each start with different keyword tokens. Where two forms share a
@@ -1304,7 +1208,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanSemicolonToken2())
+            if (ScanNumberLiteral())
             {
                 jj_scanpos = xsp;
                 if (ScanStart())
@@ -1506,12 +1410,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanUnaryMinus()
-        {
-            if (jj_scan_token(76)) return true;
-            return false;
-        }
-
         /// <summary>
         /// Token 427 is required. Tokens 390 and a bracketed pair may follow, each optional.
         /// </summary>
@@ -1539,22 +1437,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanUnaryMinus()) jj_scanpos = xsp;
+            if (ScanWith()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             if (jj_scan_token(419)) return true;
             if (jj_scan_token(435)) return true;
-            return false;
-        }
-
-        bool ScanStarToken()
-        {
-            if (jj_scan_token(428)) return true;
-            return false;
-        }
-
-        bool ScanCommaToken2()
-        {
-            if (jj_scan_token(427)) return true;
             return false;
         }
 
@@ -1587,12 +1473,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
                     if (jj_scan_token(428)) return true;
                 }
             }
-            return false;
-        }
-
-        bool ScanOpenParenToken2()
-        {
-            if (jj_scan_token(419)) return true;
             return false;
         }
 
@@ -1649,13 +1529,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(434)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOpenParenToken2())
+            if (ScanIdentifierToken())
             {
                 jj_scanpos = xsp;
-                if (ScanCommaToken2())
+                if (ScanQuotedIdentifierInSqlServer())
                 {
                     jj_scanpos = xsp;
-                    if (ScanStarToken()) return true;
+                    if (ScanNumberLiteral()) return true;
                 }
             }
             if (jj_scan_token(435)) return true;
@@ -1886,18 +1766,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanStringToken()
-        {
-            if (jj_scan_token(426)) return true;
-            return false;
-        }
-
-        bool ScanNumberToken()
-        {
-            if (jj_scan_token(424)) return true;
-            return false;
-        }
-
         /// <summary>
         /// This matches exactly one of 234 or 235.
         /// </summary>
@@ -1910,18 +1778,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 jj_scanpos = xsp;
                 if (jj_scan_token(235)) return true;
             }
-            return false;
-        }
-
-        bool ScanCommaSeparator()
-        {
-            if (jj_scan_token(427)) return true;
-            return false;
-        }
-
-        bool ScanOpenMarker()
-        {
-            if (jj_scan_token(434)) return true;
             return false;
         }
 

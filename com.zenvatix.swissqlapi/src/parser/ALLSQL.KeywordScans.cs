@@ -16,10 +16,6 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanStatementBody()) return true;
     return false;
   }
-  private bool ScanIdentifierToken3() {
-    if (jj_scan_token(419)) return true;
-    return false;
-  }
   private bool ScanNamedItem2() {
     if (jj_3R_146()) return true;
     return false;
@@ -44,10 +40,6 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanKeywordChoice()) return true;
     return false;
   }
-  private bool ScanIdentifierOrNumber() {
-    if (jj_scan_token(428)) return true;
-    return false;
-  }
   private bool ScanScope() {
     if (jj_scan_token(156)) return true;
     return false;
@@ -60,10 +52,6 @@ public partial class ALLSQL : ALLSQLConstants
   private bool ScanPrefixedOperand() {
     if (jj_scan_token(257)) return true;
     if (ScanChoice237()) return true;
-    return false;
-  }
-  private bool ScanKeywordOption22() {
-    if (jj_scan_token(22)) return true;
     return false;
   }
   /// <summary>
@@ -80,7 +68,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     // Optional part. On a mismatch the position is restored and the scan continues, so a missing
     // 428 is not a failure.
-    if (ScanIdentifierOrNumber()) jj_scanpos = xsp;
+    if (ScanNumberLiteral()) jj_scanpos = xsp;
     xsp = jj_scanpos;
     // Alternatives are tried in order and the first match wins. 250 is tried only after 243 has
     // failed and the position has been rewound.
@@ -99,10 +87,6 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanKeywordChoice()) return true;
     return false;
   }
-  private bool ScanKeywordOption155B() {
-    if (jj_scan_token(155)) return true;
-    return false;
-  }
   /// <summary>
   /// Token 136 is mandatory. It must be followed by one of 22, 156 or 155, tried in that order.
   /// </summary>
@@ -112,17 +96,13 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     // Each nested failure rewinds to the same saved position xsp. This way every alternative
     // starts from the token right after 136.
-    if (ScanKeywordOption22()) {
+    if (ScanDefault()) {
     jj_scanpos = xsp;
     if (ScanScope()) {
     jj_scanpos = xsp;
     if (ScanRowGuidCol()) return true;
     }
     }
-    return false;
-  }
-  private bool ScanKeywordOption156B() {
-    if (jj_scan_token(156)) return true;
     return false;
   }
   private bool ScanValueExpressionD() {
@@ -177,9 +157,9 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(8)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeywordOption156B()) {
+    if (ScanScope()) {
     jj_scanpos = xsp;
-    if (ScanKeywordOption155B()) return true;
+    if (ScanRowGuidCol()) return true;
     }
     return false;
   }
@@ -452,10 +432,6 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(435)) return true;
     return false;
   }
-  private bool ScanIdentifierOnly() {
-    if (jj_scan_token(428)) return true;
-    return false;
-  }
   private bool ScanTypedValue() {
     if (jj_scan_token(169)) return true;
     if (jj_scan_token(76)) return true;
@@ -496,7 +472,7 @@ public partial class ALLSQL : ALLSQLConstants
     // appear before 435.
     if (jj_scan_token(19)) jj_scanpos = xsp;
     xsp = jj_scanpos;
-    if (ScanIdentifierOnly()) jj_scanpos = xsp;
+    if (ScanNumberLiteral()) jj_scanpos = xsp;
     if (jj_scan_token(435)) return true;
     xsp = jj_scanpos;
     if (jj_scan_token(76)) jj_scanpos = xsp;
@@ -509,17 +485,13 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanArgumentSequence()) return true;
     return false;
   }
-  private bool ScanKeyword76() {
-    if (jj_scan_token(76)) return true;
-    return false;
-  }
   /// <summary>
   /// Optional 76, then 434, 419 and 435 in that order.
   /// </summary>
   private bool ScanIndexedItem() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword76()) jj_scanpos = xsp;
+    if (ScanWith()) jj_scanpos = xsp;
     if (jj_scan_token(434)) return true;
     if (jj_scan_token(419)) return true;
     if (jj_scan_token(435)) return true;
@@ -591,20 +563,8 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanKeywordChoice()) return true;
     return false;
   }
-  private bool ScanKeyword419() {
-    if (jj_scan_token(419)) return true;
-    return false;
-  }
-  private bool ScanKeyword424() {
-    if (jj_scan_token(424)) return true;
-    return false;
-  }
   private bool ScanNoWait() {
     if (jj_scan_token(163)) return true;
-    return false;
-  }
-  private bool ScanKeyword427() {
-    if (jj_scan_token(427)) return true;
     return false;
   }
   private bool ScanColumn() {
@@ -616,23 +576,19 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanOperatorSequence()) return true;
     return false;
   }
-  private bool ScanKeyword425() {
-    if (jj_scan_token(425)) return true;
-    return false;
-  }
   /// <summary>
   /// Tries 425, 427, 424 and 419 before the general keyword choice.
   /// </summary>
   private bool ScanOperandChoice3() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword425()) {
+    if (ScanQuotedIdentifier()) {
     jj_scanpos = xsp;
-    if (ScanKeyword427()) {
+    if (ScanQuotedIdentifierInSqlServer()) {
     jj_scanpos = xsp;
-    if (ScanKeyword424()) {
+    if (ScanCharLiteral()) {
     jj_scanpos = xsp;
-    if (ScanKeyword419()) {
+    if (ScanIdentifierToken()) {
     jj_scanpos = xsp;
     if (ScanValueRef()) return true;
     }
@@ -725,10 +681,6 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanKeywordChoice()) return true;
     return false;
   }
-  private bool ScanKeyword7B() {
-    if (jj_scan_token(7)) return true;
-    return false;
-  }
   private bool ScanChoiceToken419B() {
     Token xsp;
     xsp = jj_scanpos;
@@ -751,14 +703,6 @@ public partial class ALLSQL : ALLSQLConstants
     Token xsp;
     xsp = jj_scanpos;
     if (ScanAll()) jj_scanpos = xsp;
-    return false;
-  }
-  private bool ScanKeyword7C() {
-    if (jj_scan_token(7)) return true;
-    return false;
-  }
-  private bool ScanKeyword236() {
-    if (jj_scan_token(236)) return true;
     return false;
   }
   private bool ScanMinusKeyword() {
@@ -785,27 +729,15 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanPunctuationSet()) return true;
     return false;
   }
-  private bool ScanKeyword240() {
-    if (jj_scan_token(240)) return true;
-    return false;
-  }
-  private bool ScanKeyword239() {
-    if (jj_scan_token(239)) return true;
-    return false;
-  }
   private bool ScanKeyword70Opt() {
     if (jj_scan_token(70)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword7B()) jj_scanpos = xsp;
+    if (ScanAll()) jj_scanpos = xsp;
     return false;
   }
   private bool ScanRowNum() {
     if (jj_scan_token(167)) return true;
-    return false;
-  }
-  private bool ScanKeyword32() {
-    if (jj_scan_token(32)) return true;
     return false;
   }
   private bool ScanNamedRefB() {
@@ -826,17 +758,17 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanValueAny()) {
     jj_scanpos = xsp;
-    if (ScanKeyword32()) {
+    if (ScanFor()) {
     jj_scanpos = xsp;
-    if (ScanKeyword239()) {
+    if (ScanOffset()) {
     jj_scanpos = xsp;
-    if (ScanKeyword240()) {
+    if (ScanLimit()) {
     jj_scanpos = xsp;
     if (ScanTop()) {
     jj_scanpos = xsp;
     if (ScanLeft()) {
     jj_scanpos = xsp;
-    if (ScanKeyword236()) return true;
+    if (ScanRight()) return true;
     }
     }
     }
@@ -849,7 +781,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(248)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword7C()) jj_scanpos = xsp;
+    if (ScanAll()) jj_scanpos = xsp;
     return false;
   }
   /// <summary>
@@ -862,18 +794,6 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (jj_scan_token(301)) jj_scanpos = xsp;
     if (jj_scan_token(0)) return true;
-    return false;
-  }
-  private bool ScanKeyword427C() {
-    if (jj_scan_token(427)) return true;
-    return false;
-  }
-  private bool ScanKeyword425B() {
-    if (jj_scan_token(425)) return true;
-    return false;
-  }
-  private bool ScanKeyword167B() {
-    if (jj_scan_token(167)) return true;
     return false;
   }
   /// <summary>
@@ -896,32 +816,8 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanPrimaryExpression2()) return true;
     return false;
   }
-  private bool ScanKeyword426() {
-    if (jj_scan_token(426)) return true;
-    return false;
-  }
   private bool ScanDeclaratorPart() {
     if (ScanChoiceToken419()) return true;
-    return false;
-  }
-  private bool ScanKeyword419C() {
-    if (jj_scan_token(419)) return true;
-    return false;
-  }
-  private bool ScanKeyword167C() {
-    if (jj_scan_token(167)) return true;
-    return false;
-  }
-  private bool ScanKeyword51() {
-    if (jj_scan_token(51)) return true;
-    return false;
-  }
-  private bool ScanKeyword422() {
-    if (jj_scan_token(422)) return true;
-    return false;
-  }
-  private bool ScanKeyword167D() {
-    if (jj_scan_token(167)) return true;
     return false;
   }
   /// <summary>
@@ -931,17 +827,17 @@ public partial class ALLSQL : ALLSQLConstants
   private bool ScanOperatorChoice() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword422()) {
+    if (ScanNumberBind()) {
     jj_scanpos = xsp;
-    if (ScanKeyword51()) {
+    if (ScanOrder()) {
     jj_scanpos = xsp;
-    if (ScanKeyword419C()) {
+    if (ScanIdentifierToken()) {
     jj_scanpos = xsp;
-    if (ScanKeyword426()) {
+    if (ScanQuotedIdentifierInMySql()) {
     jj_scanpos = xsp;
-    if (ScanKeyword425B()) {
+    if (ScanQuotedIdentifier()) {
     jj_scanpos = xsp;
-    if (ScanKeyword427C()) {
+    if (ScanQuotedIdentifierInSqlServer()) {
     jj_scanpos = xsp;
     if (ScanKeywordAlternatives()) {
     jj_scanpos = xsp;
@@ -958,10 +854,6 @@ public partial class ALLSQL : ALLSQLConstants
     }
     return false;
   }
-  private bool ScanKeyword167E() {
-    if (jj_scan_token(167)) return true;
-    return false;
-  }
   private bool ScanOperatorChoiceB() {
     if (ScanOperatorChoice()) return true;
     return false;
@@ -974,10 +866,6 @@ public partial class ALLSQL : ALLSQLConstants
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
-    return false;
-  }
-  private bool ScanKeyword167F() {
-    if (jj_scan_token(167)) return true;
     return false;
   }
   private bool ScanNoCheck() {
@@ -1000,7 +888,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanOperatorChoiceC()) {
     jj_scanpos = xsp;
-    if (ScanKeyword167B()) return true;
+    if (ScanRowNum()) return true;
     }
     xsp = jj_scanpos;
     if (ScanSuffixOperator437()) jj_scanpos = xsp;
@@ -1018,10 +906,6 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanNoCheck()) return true;
     }
     if (jj_scan_token(21)) return true;
-    return false;
-  }
-  private bool ScanKeyword167G() {
-    if (jj_scan_token(167)) return true;
     return false;
   }
   private bool ScanOperatorChoiceD() {
@@ -1062,7 +946,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanOperatorChoiceD()) {
     jj_scanpos = xsp;
-    if (ScanKeyword167C()) return true;
+    if (ScanRowNum()) return true;
     }
     return false;
   }
@@ -1086,7 +970,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanOperatorChoiceE()) {
     jj_scanpos = xsp;
-    if (ScanKeyword167D()) return true;
+    if (ScanRowNum()) return true;
     }
     return false;
   }
@@ -1174,14 +1058,14 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanOperatorChoiceG()) {
     jj_scanpos = xsp;
-    if (ScanKeyword167E()) return true;
+    if (ScanRowNum()) return true;
     }
     if (jj_scan_token(435)) return true;
     if (jj_scan_token(437)) return true;
     xsp = jj_scanpos;
     if (ScanOperatorChoiceF()) {
     jj_scanpos = xsp;
-    if (ScanKeyword167G()) return true;
+    if (ScanRowNum()) return true;
     }
     return false;
   }
@@ -1205,10 +1089,6 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanOperatorChoice()) return true;
     return false;
   }
-  private bool ScanKeyword419D() {
-    if (jj_scan_token(419)) return true;
-    return false;
-  }
   private bool ScanOperatorChoiceH() {
     if (ScanOperatorChoice()) return true;
     return false;
@@ -1226,16 +1106,12 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanOperatorChoiceH()) {
     jj_scanpos = xsp;
-    if (ScanKeyword167F()) return true;
+    if (ScanRowNum()) return true;
     }
     xsp = jj_scanpos;
     if (ScanTypeTail()) jj_scanpos = xsp;
     xsp = jj_scanpos;
     if (ScanOperatorTailB()) jj_scanpos = xsp;
-    return false;
-  }
-  private bool ScanKeyword12B() {
-    if (jj_scan_token(12)) return true;
     return false;
   }
   private bool ScanParenKeyword53B() {
@@ -1253,41 +1129,13 @@ public partial class ALLSQL : ALLSQLConstants
     if (LookaheadRule301()) return true;
     return false;
   }
-  private bool ScanKeyword434() {
-    if (jj_scan_token(434)) return true;
-    return false;
-  }
-  private bool ScanKeyword423B() {
-    if (jj_scan_token(423)) return true;
-    return false;
-  }
-  private bool ScanKeyword4392() {
-    if (jj_scan_token(439)) return true;
-    return false;
-  }
-  private bool ScanKeyword421B() {
-    if (jj_scan_token(421)) return true;
-    return false;
-  }
-  private bool ScanKeyword424B() {
-    if (jj_scan_token(424)) return true;
-    return false;
-  }
   private bool ScanNamedRefC() {
     if (jj_scan_token(19)) return true;
     if (ScanPunctuationSet()) return true;
     return false;
   }
-  private bool ScanKeyword428B() {
-    if (jj_scan_token(428)) return true;
-    return false;
-  }
   private bool ScanExprRef() {
     if (LookaheadExpressionTail210()) return true;
-    return false;
-  }
-  private bool ScanKeyword20B() {
-    if (jj_scan_token(20)) return true;
     return false;
   }
   private bool ScanSelectPart() {
@@ -1312,7 +1160,7 @@ public partial class ALLSQL : ALLSQLConstants
   private bool ScanTailRef() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword20B()) jj_scanpos = xsp;
+    if (ScanColumn()) jj_scanpos = xsp;
     if (ScanPunctuationSet()) return true;
     return false;
   }
@@ -1338,7 +1186,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanTailRef()) {
     jj_scanpos = xsp;
-    if (ScanKeyword434()) return true;
+    if (ScanOpenParen()) return true;
     }
     return false;
   }
@@ -1350,22 +1198,10 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_3R_213()) return true;
     return false;
   }
-  private bool ScanKeyword220() {
-    if (jj_scan_token(220)) return true;
-    return false;
-  }
-  private bool ScanKeyword219() {
-    if (jj_scan_token(219)) return true;
-    return false;
-  }
   private bool ScanThreePartSeq() {
     if (ScanOperatorChoice()) return true;
     if (jj_scan_token(437)) return true;
     if (jj_scan_token(439)) return true;
-    return false;
-  }
-  private bool ScanKeyword217() {
-    if (jj_scan_token(217)) return true;
     return false;
   }
   private bool ScanAlterSpec() {
@@ -1399,11 +1235,11 @@ public partial class ALLSQL : ALLSQLConstants
   private bool ScanOptionalKeyword221() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanKeyword217()) {
+    if (ScanTime()) {
     jj_scanpos = xsp;
-    if (ScanKeyword219()) {
+    if (ScanDate()) {
     jj_scanpos = xsp;
-    if (ScanKeyword220()) return true;
+    if (ScanTimestamp()) return true;
     }
     }
     return false;

@@ -156,7 +156,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_22(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOptionalTrailer(); }
+            try { return !ScanBind(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(21, xla); }
         }
@@ -212,7 +212,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_30(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOpenBracketToken(); }
+            try { return !ScanOpenParen(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(29, xla); }
         }

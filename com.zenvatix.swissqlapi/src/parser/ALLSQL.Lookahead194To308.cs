@@ -182,13 +182,13 @@ public partial class ALLSQL : ALLSQLConstants {
   }
 
   /// <summary>
-  /// Same trial pattern, using ScanToken434Alt203 and slot 202.
+  /// Same trial pattern, using ScanOpenParen and slot 202.
   /// </summary>
   private bool jj_2_203(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanToken434Alt203();
+      return !ScanOpenParen();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -299,14 +299,14 @@ public partial class ALLSQL : ALLSQLConstants {
   }
 
   /// <summary>
-  /// Same trial pattern, using ScanOpenToken and slot 209. A single-token check still goes through
+  /// Same trial pattern, using ScanOpenParen and slot 209. A single-token check still goes through
   /// the full reset and save, so it is recorded like every other trial.
   /// </summary>
   private bool jj_2_210(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanOpenToken();
+      return !ScanOpenParen();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -432,14 +432,14 @@ public partial class ALLSQL : ALLSQLConstants {
   }
 
   /// <summary>
-  /// Same trial pattern, using ScanToken434Alt219 and slot 218. It checks the same token as the
+  /// Same trial pattern, using ScanOpenParen and slot 218. It checks the same token as the
   /// trial numbered 203, but it is a different choice point with its own slot.
   /// </summary>
   private bool jj_2_219(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanToken434Alt219();
+      return !ScanOpenParen();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1187,7 +1187,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !LookaheadToken270();
+      return !ScanColumn();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1277,7 +1277,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanKeyword20B();
+      return !ScanColumn();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1420,7 +1420,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanIdentifierToken3();
+      return !ScanIdentifierToken();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1462,7 +1462,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanToken263Alt289();
+      return !ScanAutoIncrement();
     }
     catch(LookaheadSuccess) {
       return true;

@@ -105,7 +105,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_322(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanCloseParen2(); }
+            try { return !ScanCloseParen(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(321, xla); }
 	    }
@@ -161,7 +161,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 	
         private bool jj_2_330(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanMinusToken(); }
+            try { return !ScanBinary(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(329, xla); }
 	    }
@@ -329,7 +329,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_354(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !jj_3_354(); }
+            try { return !ScanCloseParen(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(353, xla); }
 	    }
@@ -502,21 +502,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken438() {
-            if (jj_scan_token(438)) return true;
-            return false;
-        }
-
         /// <summary>
         /// Wraps LookaheadChoice734 so callers can treat it as a single optional step.
         /// </summary>
         private bool ScanTrailingOperand() {
             if (LookaheadChoice734()) return true;
-            return false;
-        }
-
-        private bool MatchToken53() {
-            if (jj_scan_token(53)) return true;
             return false;
         }
 
@@ -537,9 +527,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         private bool ScanPrimaryAlternatives() {
             Token xsp;
             xsp = jj_scanpos;
-            if (MatchToken53()) {
+            if (ScanPlusOperator()) {
             jj_scanpos = xsp;
-            if (MatchToken438()) {
+            if (ScanMinusOperator()) {
             jj_scanpos = xsp;
             if (ScanPairOf440()) {
             jj_scanpos = xsp;
@@ -681,11 +671,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken239() {
-            if (jj_scan_token(239)) return true;
-            return false;
-        }
-
         private bool ScanTildeAsterisk() {
             if (jj_scan_token(453)) return true;
             return false;
@@ -738,11 +723,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken426() {
-            if (jj_scan_token(426)) return true;
-            return false;
-        }
-
         /// <summary>
         /// One or more jj_3R_326 items. The first is required; the loop then reads further items
         /// until one does not fit.
@@ -756,32 +736,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool MatchToken419() {
-            if (jj_scan_token(419)) return true;
-            return false;
-        }
-
-        private bool MatchToken424() {
-            if (jj_scan_token(424)) return true;
-            return false;
-        }
-
         /// <summary>
         /// Token 76 followed directly by 419.
         /// </summary>
         private bool ScanKeywordToken76Then419() {
             if (jj_scan_token(76)) return true;
             if (jj_scan_token(419)) return true;
-            return false;
-        }
-
-        private bool MatchToken427() {
-            if (jj_scan_token(427)) return true;
-            return false;
-        }
-
-        private bool MatchToken425() {
-            if (jj_scan_token(425)) return true;
             return false;
         }
 
@@ -805,11 +765,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanCaretEquals() {
             if (jj_scan_token(452)) return true;
-            return false;
-        }
-
-        private bool MatchToken12() {
-            if (jj_scan_token(12)) return true;
             return false;
         }
 
@@ -875,21 +830,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             // This reset lets an input without token 12 still reach the alternatives at the
             // original position.
-            if (MatchToken12()) jj_scanpos = xsp;
+            if (ScanAs()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (MatchToken425()) {
+            if (ScanQuotedIdentifier()) {
             jj_scanpos = xsp;
-            if (MatchToken427()) {
+            if (ScanQuotedIdentifierInSqlServer()) {
             jj_scanpos = xsp;
-            if (MatchToken424()) {
+            if (ScanCharLiteral()) {
             jj_scanpos = xsp;
-            if (MatchToken419()) {
+            if (ScanIdentifierToken()) {
             jj_scanpos = xsp;
-            if (MatchToken426()) {
+            if (ScanQuotedIdentifierInMySql()) {
             jj_scanpos = xsp;
             if (ScanRule229()) {
             jj_scanpos = xsp;
-            if (MatchToken239()) return true;
+            if (ScanOffset()) return true;
             }
             }
             }
@@ -906,11 +861,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanRule162() {
             if (ScanRepeatedPrimary()) return true;
-            return false;
-        }
-
-        private bool MatchSignToken449() {
-            if (jj_scan_token(449)) return true;
             return false;
         }
 
@@ -931,7 +881,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         private bool ScanSignOrMinus() {
             Token xsp;
             xsp = jj_scanpos;
-            if (MatchSignToken449()) {
+            if (ScanExclamation()) {
             jj_scanpos = xsp;
             if (ScanLessThan()) return true;
             }
@@ -940,11 +890,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanOnline() {
             if (jj_scan_token(303)) return true;
-            return false;
-        }
-
-        private bool MatchToken439() {
-            if (jj_scan_token(439)) return true;
             return false;
         }
 
@@ -972,18 +917,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanToken451Operator() {
-            if (jj_scan_token(451)) return true;
-            return false;
-        }
-
         private bool ScanGreaterThan() {
             if (jj_scan_token(450)) return true;
-            return false;
-        }
-
-        private bool MatchToken449Operator() {
-            if (jj_scan_token(449)) return true;
             return false;
         }
 
@@ -1006,11 +941,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
         private bool ScanOperatorGroup() {
             Token xsp;
             xsp = jj_scanpos;
-            if (MatchToken449Operator()) {
+            if (ScanExclamation()) {
             jj_scanpos = xsp;
             if (ScanGreaterThan()) {
             jj_scanpos = xsp;
-            if (ScanToken451Operator()) return true;
+            if (ScanLessThan()) return true;
             }
             }
             return false;
@@ -1168,7 +1103,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (ScanTripleRule188()) {
             jj_scanpos = xsp;
-            if (MatchToken439()) {
+            if (ScanAsterisk()) {
             jj_scanpos = xsp;
             if (ScanRule162()) return true;
             }

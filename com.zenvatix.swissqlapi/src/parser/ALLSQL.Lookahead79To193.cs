@@ -501,7 +501,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_133(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOptionalKeyword2(); }
+								try  { return !ScanNot(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(132, xla); }}
 
@@ -509,7 +509,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_134(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOptionalMarker(); }
+								try  { return !ScanNot(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(133, xla); }}
 
@@ -656,7 +656,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_152(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanKeyword165Alt(); }
+								try  { return !ScanPrior(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(151, xla); }}
 

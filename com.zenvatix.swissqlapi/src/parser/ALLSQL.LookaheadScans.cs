@@ -10,7 +10,7 @@ using com.zenvatix.swissqlapi.util;
 namespace com.zenvatix.swissqlapi.sql.parser 
 {
 	public partial class ALLSQL : ALLSQLConstants
-	{		private bool LookaheadChoice817()		{			Token c; c = jj_scanpos;			if (ScanKeyword25Alt()) jj_scanpos = c;			c = jj_scanpos;			if (ScanThreePartSeq()) 			{				jj_scanpos = c;				if (ScanFourPartSeq())				{					jj_scanpos = c;					if (ScanKeyword4392())					{						jj_scanpos = c;						if (ScanWrappedRef()) return true;					}				}			}			c = jj_scanpos;			if (ScanParenKeyword53B()) jj_scanpos = c;			c = jj_scanpos;			if (ScanKeyword12B()) jj_scanpos = c;			c = jj_scanpos;			if (ScanPredicate())			{				jj_scanpos = c;				if (ScanKeyword419D())				{					jj_scanpos = c;					if (ScanRepeatedComma()) return true;				}			}			return false;		}
+	{		private bool LookaheadChoice817()		{			Token c; c = jj_scanpos;			if (ScanKeyword25Alt()) jj_scanpos = c;			c = jj_scanpos;			if (ScanThreePartSeq()) 			{				jj_scanpos = c;				if (ScanFourPartSeq())				{					jj_scanpos = c;					if (ScanAsterisk())					{						jj_scanpos = c;						if (ScanWrappedRef()) return true;					}				}			}			c = jj_scanpos;			if (ScanParenKeyword53B()) jj_scanpos = c;			c = jj_scanpos;			if (ScanAs()) jj_scanpos = c;			c = jj_scanpos;			if (ScanPredicate())			{				jj_scanpos = c;				if (ScanIdentifierToken())				{					jj_scanpos = c;					if (ScanRepeatedComma()) return true;				}			}			return false;		}
 		/// <summary>
 		/// Each routine here is a speculative scan. It returns true when the tokens at jj_scanpos
 		/// do not fit the rule, and false when they do. The early returns on true depend on that
@@ -19,8 +19,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadTokenThenRule307()		{			if (jj_scan_token(32)) return true;			if (ScanPunctuationSet()) return true;			return false;		}
 		private bool LookaheadOptionalTail952()		{			if (jj_scan_token(216)) return true;			Token c; c = jj_scanpos;			if (ScanOptionalKeyword221()) jj_scanpos = c;			return false;		}
-		private bool LookaheadToken951()		{			if (jj_scan_token(48)) return true;			return false;		}
-		private bool LookaheadToken950()		{			if (jj_scan_token(22)) return true;			return false;		}
 		private bool LookaheadRule364()		{			if (ScanParenthesizedList2()) return true;			return false;		}
 		private bool LookaheadRule304()		{			if (ScanPunctuationSet()) return true;			return false;		}
 		/// <summary>
@@ -35,7 +33,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// ahead of longer rules, so any input starting with token 22 or token 48 is always taken
 		/// by the first two branches.
 		/// </summary>
-		private bool LookaheadChoice819()		{			Token c; c = jj_scanpos;			if (LookaheadToken950()) 			{				jj_scanpos = c;				if (LookaheadToken951())				{					jj_scanpos = c;					if (LookaheadOptionalTail952())					{						jj_scanpos = c;						if (ScanSpecRef())						{							jj_scanpos = c;							if (ScanExprRefB())							{								jj_scanpos = c;								if (ScanOperatorSequenceB())								{									jj_scanpos = c;									if (ScanSelectPart())									{										jj_scanpos = c;										if (ScanKeyword428B())										{											jj_scanpos = c;											if (ScanKeyword424B())											{												jj_scanpos = c;												if (ScanKeyword421B())												{													jj_scanpos = c;													if (ScanKeyword423B())													{														jj_scanpos = c;														if (ScanNamedPredicate()) return true;													}												}											}										}									}								}							}						}					}				}			}			return false;		}
+		private bool LookaheadChoice819()		{			Token c; c = jj_scanpos;			if (ScanDefault()) 			{				jj_scanpos = c;				if (ScanNull())				{					jj_scanpos = c;					if (LookaheadOptionalTail952())					{						jj_scanpos = c;						if (ScanSpecRef())						{							jj_scanpos = c;							if (ScanExprRefB())							{								jj_scanpos = c;								if (ScanOperatorSequenceB())								{									jj_scanpos = c;									if (ScanSelectPart())									{										jj_scanpos = c;										if (ScanNumberLiteral())										{											jj_scanpos = c;											if (ScanCharLiteral())											{												jj_scanpos = c;												if (ScanBind())												{													jj_scanpos = c;													if (ScanGlobalIdentifier())													{														jj_scanpos = c;														if (ScanNamedPredicate()) return true;													}												}											}										}									}								}							}						}					}				}			}			return false;		}
 		/// <summary>
 		/// All three tokens, 456, 102 and 103, must appear in this order for this alternative to
 		/// match.
@@ -54,9 +52,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// position if both fail.
 		/// </summary>
 		private bool LookaheadOptionalChoice699()		{			Token c; c = jj_scanpos;			if (LookaheadSequence192()) 			{				jj_scanpos = c;				if (LookaheadChoice817()) return true;			}			return false;		}
-		private bool LookaheadToken949()		{			if (jj_scan_token(438)) return true;			return false;		}
-		private bool LookaheadToken948()		{			if (jj_scan_token(53)) return true;			return false;		}
-		private bool LookaheadOptionalToken818()		{			Token c; c = jj_scanpos;			if (LookaheadToken948()) 			{				jj_scanpos = c;				if (LookaheadToken949()) return true;			}			return false;		}
+		private bool LookaheadOptionalToken818()		{			Token c; c = jj_scanpos;			if (ScanPlusOperator()) 			{				jj_scanpos = c;				if (ScanMinusOperator()) return true;			}			return false;		}
 		private bool LookaheadRule697()		{			if (jj_3R_816()) return true;			return false;		}
 		/// <summary>
 		/// This is an exact three-token match of 434, 53 and 435, with no optional parts.
@@ -71,7 +67,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanReverse()		{			if (jj_scan_token(309)) return true;			return false;		}
 		private bool ScanGrouping()		{			if (jj_scan_token(221)) return true;			return false;		}
 		private bool ScanReplace()		{			if (jj_scan_token(55)) return true;			return false;		}
-		private bool LookaheadToken692()		{			if (jj_scan_token(256)) return true;			return false;		}
 		private bool ScanRight()		{			if (jj_scan_token(236)) return true;			return false;		}
 		/// <summary>
 		/// The bracketed suffix is optional per item, so items with and without it can be mixed in
@@ -91,10 +86,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// token 434 and token 435 must bracket an optional LookaheadOptionalChoice699 body. For
 		/// example, a stream of 236, 434, 435 matches through ScanRight with an empty body.
 		/// </summary>
-		private bool LookaheadBracketedChoice495()		{			Token c; c = jj_scanpos;			if (LookaheadRule188()) 			{				jj_scanpos = c;				if (ScanRight()) 				{					jj_scanpos = c;					if (LookaheadToken692())					{						jj_scanpos = c;						if (ScanReplace())						{							jj_scanpos = c;							if (ScanGrouping())							{								jj_scanpos = c;								if (ScanReverse())								{									jj_scanpos = c;									if (ScanIdentity())									{										jj_scanpos = c;										if (LookaheadRule697())										{											jj_scanpos = c;											if (LookaheadChoice698()) return true;										}									}								}							}						}					}				}			}			if (jj_scan_token(434)) return true;			c = jj_scanpos;			if (LookaheadOptionalChoice699()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadBracketedChoice495()		{			Token c; c = jj_scanpos;			if (LookaheadRule188()) 			{				jj_scanpos = c;				if (ScanRight()) 				{					jj_scanpos = c;					if (ScanLeft())					{						jj_scanpos = c;						if (ScanReplace())						{							jj_scanpos = c;							if (ScanGrouping())							{								jj_scanpos = c;								if (ScanReverse())								{									jj_scanpos = c;									if (ScanIdentity())									{										jj_scanpos = c;										if (LookaheadRule697())										{											jj_scanpos = c;											if (LookaheadChoice698()) return true;										}									}								}							}						}					}				}			}			if (jj_scan_token(434)) return true;			c = jj_scanpos;			if (LookaheadOptionalChoice699()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
 		private bool LookaheadRule369()		{			if (ScanTailRefB()) return true;			return false;		}
-		private bool LookaheadToken832()		{			if (jj_scan_token(442)) return true;			return false;		}
-		private bool LookaheadToken831()		{			if (jj_scan_token(439)) return true;			return false;		}
 		/// <summary>
 		/// The loop repeats zero or more times. When the optional sign scan fails, jj_scanpos goes
 		/// back to c, so the token that stopped the loop is left for the caller. A failure inside
@@ -102,7 +95,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadRepeatedOperand500()		{			if (LookaheadOptionalPrefix705()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadOptionalSign830()) { jj_scanpos = c; break; }			}			return false;		}
 		private bool ScanStorage()		{			if (jj_scan_token(290)) return true;			return false;		}
-		private bool LookaheadOperatorChoice723()		{			Token c; c = jj_scanpos;			if (LookaheadToken831()) 			{				jj_scanpos = c;				if (LookaheadToken832()) return true;			}			return false;		}
+		private bool LookaheadOperatorChoice723()		{			Token c; c = jj_scanpos;			if (ScanAsterisk()) 			{				jj_scanpos = c;				if (ScanSlash()) return true;			}			return false;		}
 		private bool LookaheadRule367()		{			if (LookaheadFunctionCall430()) return true;			return false;		}
 		private bool LookaheadOptionalChoice366()		{			Token c; c = jj_scanpos;			if (jj_scan_token(144)) 			{				jj_scanpos = c;				if (jj_scan_token(147)) return true;			}			return false;		}
 		private bool LookaheadOptionalChoice365()		{			Token c; c = jj_scanpos;			if (jj_scan_token(286)) 			{				jj_scanpos = c;				if (jj_scan_token(287)) return true;			}			return false;		}
@@ -122,19 +115,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool LookaheadOptionalChoice364()		{			Token c; c = jj_scanpos;			if (jj_scan_token(284)) 			{				jj_scanpos = c;				if (jj_scan_token(285)) return true;			}			return false;		}
 		private bool LookaheadOptionalChoice363()		{			Token c; c = jj_scanpos;			if (jj_scan_token(127)) 			{				jj_scanpos = c;				if (jj_scan_token(134)) return true;			}			return false;		}
 		private bool ScanAmpersand()		{			if (jj_scan_token(418)) return true;			return false;		}
-		private bool LookaheadToken217()		{			if (jj_scan_token(440)) return true;			return false;		}
 		/// <summary>
 		/// Both tokens must be 440 in a row. A lone 440 fails here and is left to
-		/// LookaheadToken217.
+		/// ScanPipe.
 		/// </summary>
 		private bool LookaheadDoubleToken79()		{			if (jj_scan_token(440)) return true;			if (jj_scan_token(440)) return true;			return false;		}
-		private bool LookaheadToken216()		{			if (jj_scan_token(438)) return true;			return false;		}
 		/// <summary>
 		/// The parenthesized form is tried before the bracketed choice. Token 457 and an invocation
 		/// may follow, and each is optional and rewound on failure.
 		/// </summary>
 		private bool LookaheadExpressionTail210()		{			Token c; c = jj_scanpos;			if (LookaheadParenthesized193()) 			{				jj_scanpos = c;				if (LookaheadBracketedChoice495()) return true;			}			c = jj_scanpos;			if (jj_scan_token(457)) jj_scanpos = c;			c = jj_scanpos;			if (ScanInvocation()) jj_scanpos = c;			return false;		}
-		private bool LookaheadToken215()		{			if (jj_scan_token(53)) return true;			return false;		}
 		/// <summary>
 		/// Token 21 must come first. The seven alternatives after it are ordered. LookaheadRule367
 		/// in that list is a full function-call scan and can consume many tokens before it fails,
@@ -148,7 +138,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// It is also tried before the single 440, so a stream starting 440 440 is read as one pair
 		/// rather than as 440 followed by an operand.
 		/// </summary>
-		private bool LookaheadOperatorGroup78()		{			Token c; c = jj_scanpos;			if (LookaheadToken215()) 			{				jj_scanpos = c;				if (LookaheadToken216()) 				{					jj_scanpos = c;					if (LookaheadDoubleToken79())					{						jj_scanpos = c;						if (LookaheadToken217())						{							jj_scanpos = c;							if (ScanAmpersand())							{								jj_scanpos = c;								if (ScanPercent()) return true;							}						}					}				}			}			if (LookaheadOperandList220()) return true;			return false;		}
+		private bool LookaheadOperatorGroup78()		{			Token c; c = jj_scanpos;			if (ScanPlusOperator()) 			{				jj_scanpos = c;				if (ScanMinusOperator()) 				{					jj_scanpos = c;					if (LookaheadDoubleToken79())					{						jj_scanpos = c;						if (ScanPipe())						{							jj_scanpos = c;							if (ScanAmpersand())							{								jj_scanpos = c;								if (ScanPercent()) return true;							}						}					}				}			}			if (LookaheadOperandList220()) return true;			return false;		}
 		/// <summary>
 		/// This rule is one or more. The first LookaheadRule900 must match, and the loop then takes
 		/// further matches until the first failure, which is rewound.
@@ -157,7 +147,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool LookaheadChoice592()		{			Token c; c = jj_scanpos;			if (LookaheadRule756()) 			{				jj_scanpos = c;				if (LookaheadRepeatedRule757()) 				{					jj_scanpos = c;					if (LookaheadRule758()) return true;				}			}			return false;		}
 		private bool LookaheadRule756()		{			if (jj_3R_319()) return true;			return false;		}
 		private bool LookaheadTokenPair468()		{			if (jj_scan_token(19)) return true;			if (jj_scan_token(231)) return true;			return false;		}
-		private bool LookaheadToken591()		{			if (jj_scan_token(19)) return true;			return false;		}
 		/// <summary>
 		/// This is a chain of the form operand list, then zero or more operator groups. Because
 		/// LookaheadOperatorGroup78 itself ends with another operand list, a stream like operand,
@@ -171,7 +160,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// sit between the first sequence and the optional trailing choice, so an input like 434
 		/// seq 19 19 435 matches.
 		/// </summary>
-		private bool LookaheadParenthesizedList362()		{			if (jj_scan_token(434)) return true;			if (ScanSequence316()) return true;			Token c;			while (true) 			{				c = jj_scanpos;				if (LookaheadToken591()) { jj_scanpos = c; break; }			}			c = jj_scanpos;			if (LookaheadChoice592()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadParenthesizedList362()		{			if (jj_scan_token(434)) return true;			if (ScanSequence316()) return true;			Token c;			while (true) 			{				c = jj_scanpos;				if (ScanComma()) { jj_scanpos = c; break; }			}			c = jj_scanpos;			if (LookaheadChoice592()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
 		private bool LookaheadRule271()		{			if (jj_3R_320()) return true;			return false;		}
 		private bool LookaheadChoice187()		{			if (LookaheadRule301()) return true;			if (ScanUnaryOperator()) return true;			return false;		}
 		/// <summary>
@@ -196,13 +185,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// The trailing choice is optional, so ScanSequence316 alone is enough to match.
 		/// </summary>
 		private bool LookaheadRule361()		{			if (ScanSequence316()) return true;			Token c; c = jj_scanpos;			if (LookaheadChoice272()) jj_scanpos = c;			return false;		}
-		private bool LookaheadToken1027()		{			if (jj_scan_token(419)) return true;			return false;		}
 		/// <summary>
 		/// LookaheadRule361 is tried before the parenthesized list. Input that begins with a
 		/// parenthesis can therefore still be taken by ScanSequence316 if that rule accepts it.
 		/// </summary>
 		private bool LookaheadChoice273()		{			Token c; c = jj_scanpos;			if (LookaheadRule361()) 			{				jj_scanpos = c;				if (LookaheadParenthesizedList362()) return true;			}			return false;		}
-		private bool LookaheadToken270()		{			if (jj_scan_token(20)) return true;			return false;		}
 		/// <summary>
 		/// The shape is 164, an optional 419, then 73, 313, 314 and 434. Next comes one primary
 		/// expression, then zero or more comma and expression pairs, then 435, then zero or more
@@ -210,16 +197,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// with the optional 419 absent. The variable c is reused by both loops, and each loop
 		/// saves it again before every attempt.
 		/// </summary>
-		private bool LookaheadFunctionCall430()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (LookaheadToken1027()) jj_scanpos = c;			if (jj_scan_token(73)) return true;			if (jj_scan_token(313)) return true;			if (jj_scan_token(314)) return true;			if (jj_scan_token(434)) return true;			if (ScanPrimaryExpression()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadItem1028()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule362()) { jj_scanpos = c; break; }			}			return false;		}
+		private bool LookaheadFunctionCall430()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			if (jj_scan_token(73)) return true;			if (jj_scan_token(313)) return true;			if (jj_scan_token(314)) return true;			if (jj_scan_token(434)) return true;			if (ScanPrimaryExpression()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadItem1028()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule362()) { jj_scanpos = c; break; }			}			return false;		}
 		private bool LookaheadOptionalClause1098()		{			if (jj_scan_token(26)) return true;			if (ScanRepeatedPrimary()) return true;			return false;		}
-		private bool LookaheadToken1029()		{			if (jj_scan_token(419)) return true;			return false;		}
 		private bool LookaheadRule361b()		{			if (jj_3R_326()) return true;			return false;		}
 		private bool LookaheadRule76()		{			if (ScanArgumentSequence()) return true;			return false;		}
 		private bool LookaheadRule1116()		{			if (ScanExpressionList()) return true;			return false;		}
 		/// <summary>
 		/// Token 164 is required, and the 419 after it is optional.
 		/// </summary>
-		private bool LookaheadOptionalSign969()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (LookaheadToken1029()) jj_scanpos = c;			return false;		}
+		private bool LookaheadOptionalSign969()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		private bool LookaheadAliasClause922()		{			if (jj_scan_token(36)) return true;			if (ScanArgumentSequence()) return true;			return false;		}
 		private bool LookaheadRule1115()		{			if (ScanArgumentSequence()) return true;			return false;		}
 		/// <summary>
@@ -260,7 +246,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// rewound before LookaheadSelectList881 is tried.
 		/// </summary>
 		private bool LookaheadChoice734()		{			Token c; c = jj_scanpos;			if (LookaheadSelectStatement880()) 			{				jj_scanpos = c;				if (LookaheadSelectList881()) return true;			}			return false;		}
-		private bool LookaheadToken1106()		{			if (jj_scan_token(22)) return true;			return false;		}
 		private bool ScanRecycle()		{			if (jj_scan_token(332)) return true;			return false;		}
 		private bool ScanKeep()		{			if (jj_scan_token(331)) return true;			return false;		}
 		/// <summary>
@@ -270,7 +255,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadFunctionArgs966()		{			if (jj_scan_token(15)) return true;			Token c; c = jj_scanpos;			if (LookaheadRule1095()) 			{				jj_scanpos = c;				if (LookaheadRule75())				{					jj_scanpos = c;					if (LookaheadRule1096()) return true;				}			}			if (LookaheadRule1097()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule1097()) { jj_scanpos = c; break; }			}			c = jj_scanpos;			if (LookaheadOptionalClause1098()) jj_scanpos = c;			if (jj_scan_token(29)) return true;			return false;		}
 		private bool ScanPartitioning()		{			if (jj_scan_token(153)) return true;			return false;		}
-		private bool LookaheadToken429()		{			if (jj_scan_token(419)) return true;			return false;		}
 		private bool LookaheadRule1094()		{			if (jj_scan_token(26)) return true;			if (ScanRepeatedPrimary()) return true;			return false;		}
 		private bool ScanNull()		{			if (jj_scan_token(48)) return true;			return false;		}
 		private bool LookaheadRule1049()		{			Token c; c = jj_scanpos;			if (LookaheadRule183()) 			{				jj_scanpos = c;				if (LookaheadNameList1066()) return true;			}			return false;		}
@@ -280,7 +264,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadRule183()		{			if (jj_scan_token(434)) return true;			Token c; c = jj_scanpos;			if (LookaheadNameList300()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			c = jj_scanpos;			if (jj_scan_token(19)) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule752()		{			if (LookaheadFunctionCall430()) return true;			return false;		}
-		private bool LookaheadChoice1082()		{			if (jj_scan_token(330)) return true;			Token c; c = jj_scanpos;			if (ScanKeep()) 			{				jj_scanpos = c;				if (ScanRecycle())				{					jj_scanpos = c;					if (LookaheadToken1106()) return true;				}			}			return false;		}
+		private bool LookaheadChoice1082()		{			if (jj_scan_token(330)) return true;			Token c; c = jj_scanpos;			if (ScanKeep()) 			{				jj_scanpos = c;				if (ScanRecycle())				{					jj_scanpos = c;					if (ScanDefault()) return true;				}			}			return false;		}
 		private bool LookaheadRule351()		{			if (ScanKeywordPair291Or12()) return true;			return false;		}
 		private bool LookaheadRule265()		{			if (jj_3R_320()) return true;			return false;		}
 		private bool LookaheadChoice586()		{			Token c; c = jj_scanpos;			if (LookaheadRule752()) 			{				jj_scanpos = c;				if (ScanPartitioning()) return true;			}			return false;		}
@@ -293,7 +277,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// <summary>
 		/// One of 428, 429 or 419 is required, and it may be followed by an optional 419.
 		/// </summary>
-		private bool LookaheadOptionalSign359()		{			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (LookaheadToken429()) jj_scanpos = c;			return false;		}
+		private bool LookaheadOptionalSign359()		{			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule349()		{			if (jj_3R_319()) return true;			return false;		}
 		private bool LookaheadRule214()		{			if (jj_scan_token(78)) return true;			if (ScanArgumentSequence()) return true;			if (jj_scan_token(69)) return true;			if (ScanRepeatedPrimary()) return true;			return false;		}
 		/// <summary>
@@ -315,7 +299,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanUnlimited()		{			if (jj_scan_token(324)) return true;			return false;		}
 		private bool LookaheadOptionalToken1101()		{			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
 		private bool LookaheadChoice1078()		{			if (jj_scan_token(325)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
-		private bool LookaheadToken1003()		{			if (jj_scan_token(7)) return true;			return false;		}
 		/// <summary>
 		/// This is the narrower form of LookaheadFunctionArgs966 with no leading head. It needs at
 		/// least one LookaheadRule214, and that must match even before the loop starts.
@@ -330,34 +313,31 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// After 323, either one of 428, 429 or 419 or else token 324 must follow.
 		/// </summary>
 		private bool LookaheadChoice1077()		{			if (jj_scan_token(323)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalToken1101()) 			{				jj_scanpos = c;				if (ScanUnlimited()) return true;			}			return false;		}
-		private bool LookaheadToken1100()		{			if (jj_scan_token(419)) return true;			return false;		}
 		/// <summary>
 		/// Tokens 34 and 35 are required. The next two parts are optional. Then either a
 		/// parenthesized call or a name list must follow, and the parenthesized call is tried
 		/// first.
 		/// </summary>
-		private bool LookaheadRule921()		{			if (jj_scan_token(34)) return true;			if (jj_scan_token(35)) return true;			Token c; c = jj_scanpos;			if (LookaheadRule1002()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadToken1003()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadParenthesizedCall184()) 			{				jj_scanpos = c;				if (LookaheadNameList1004()) return true;			}			c = jj_scanpos;			if (LookaheadRule185()) jj_scanpos = c;			return false;		}
+		private bool LookaheadRule921()		{			if (jj_scan_token(34)) return true;			if (jj_scan_token(35)) return true;			Token c; c = jj_scanpos;			if (LookaheadRule1002()) jj_scanpos = c;			c = jj_scanpos;			if (ScanAll()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadParenthesizedCall184()) 			{				jj_scanpos = c;				if (LookaheadNameList1004()) return true;			}			c = jj_scanpos;			if (LookaheadRule185()) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule264()		{			if (jj_scan_token(19)) return true;			if (ScanSequence316()) return true;			return false;		}
 		private bool LookaheadChoice1076()		{			if (jj_scan_token(322)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
-		private bool LookaheadToken590()		{			if (jj_scan_token(20)) return true;			return false;		}
-		private bool LookaheadToken1099()		{			if (jj_scan_token(419)) return true;			return false;		}
 		/// <summary>
 		/// This has the same shape as LookaheadChoice1074, but it is led by token 321.
 		/// </summary>
-		private bool LookaheadChoice1075()		{			if (jj_scan_token(321)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (LookaheadToken1100()) jj_scanpos = c;			return false;		}
+		private bool LookaheadChoice1075()		{			if (jj_scan_token(321)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule1021()		{			if (ScanValueExpression2()) return true;			return false;		}
 		private bool LookaheadCommaName932()		{			if (jj_scan_token(19)) return true;			if (ScanOperatorSequence()) return true;			return false;		}
 		/// <summary>
 		/// Token 20 is optional, and token 434 and ScanSequence316 must follow it.
 		/// </summary>
-		private bool LookaheadRule357()		{			Token c; c = jj_scanpos;			if (LookaheadToken590()) jj_scanpos = c;			if (jj_scan_token(434)) return true;			if (ScanSequence316()) return true;			return false;		}
+		private bool LookaheadRule357()		{			Token c; c = jj_scanpos;			if (ScanColumn()) jj_scanpos = c;			if (jj_scan_token(434)) return true;			if (ScanSequence316()) return true;			return false;		}
 		private bool LookaheadRule262()		{			if (jj_3R_320()) return true;			return false;		}
 		private bool LookaheadRule348()		{			if (ScanKeywordPair291Or12()) return true;			return false;		}
 		/// <summary>
 		/// After 320, one of 428, 429 or 419 is required, and a further 419 is optional. For
 		/// example, 320 419 419 consumes three tokens, while 320 428 consumes two.
 		/// </summary>
-		private bool LookaheadChoice1074()		{			if (jj_scan_token(320)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (LookaheadToken1099()) jj_scanpos = c;			return false;		}
+		private bool LookaheadChoice1074()		{			if (jj_scan_token(320)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		/// <summary>
 		/// The rule is token 35, one operator sequence, and then zero or more comma-led operator
 		/// sequences.

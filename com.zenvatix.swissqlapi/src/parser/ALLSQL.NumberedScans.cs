@@ -130,16 +130,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool ScanToken419() {
-            if (jj_scan_token(419)) return true;
-            return false;
-        }
-
-        private bool ScanToken428() {
-            if (jj_scan_token(428)) return true;
-            return false;
-        }
-
         private bool ScanKeywordPair291Or12() {
             if (jj_scan_token(291)) return true;
             if (jj_scan_token(12)) return true;
@@ -153,10 +143,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(237)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanToken428()) {
+            if (ScanNumberLiteral()) {
                 // Rewinds so token 419 is tested at the same position where 428 failed.
                 jj_scanpos = xsp;
-                if (ScanToken419()) return true;
+                if (ScanIdentifierToken()) return true;
             }
             xsp = jj_scanpos;
             // Optional trailer. Rewinding on failure keeps any partly scanned 225 clause out of
@@ -282,11 +272,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool ScanToken47() {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
         private bool jj_3R_297() {
             if (ScanOperandBlock()) return true;
             return false;
@@ -306,7 +291,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             Token xsp;
             xsp = jj_scanpos;
             // Skipping an absent 47 by rewinding means both "47 14 ..." and "14 ..." are accepted.
-            if (ScanToken47()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (jj_scan_token(14)) return true;
             xsp = jj_scanpos;
             // The unbracketed pair is tried first. On failure the position is rewound so the
@@ -315,11 +300,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 jj_scanpos = xsp;
                 if (ScanBetweenExpression()) return true;
             }
-            return false;
-        }
-
-        private bool ScanToken434() {
-            if (jj_scan_token(434)) return true;
             return false;
         }
 
@@ -340,7 +320,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (jj_scan_token(315)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanToken434()) {
+            if (ScanOpenParen()) {
                 jj_scanpos = xsp;
                 if (jj_scan_token(428)) return true;
             }
@@ -517,11 +497,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool ScanToken7() {
-            if (jj_scan_token(7)) return true;
-            return false;
-        }
-
         /// <summary>
         /// Eight-way choice over the clause forms. Each alternative restarts from the saved
         /// position, and only the last failure fails the rule.
@@ -563,7 +538,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3_58() {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanToken7()) {
+            if (ScanAll()) {
                 jj_scanpos = xsp;
                 if (ScanOptionalParenthesizedList()) {
                     jj_scanpos = xsp;
@@ -583,11 +558,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_522() {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
         /// <summary>
         /// An optional 47, then a required token 37, then either a parenthesized body or a bare
         /// expression sequence.
@@ -595,7 +565,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3R_277() {
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_522()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (jj_scan_token(37)) return true;
             xsp = jj_scanpos;
             // The parenthesized form starting with 434 is tried first, so a leading 434 is read as
@@ -672,24 +642,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool ScanToken423() {
-            if (jj_scan_token(423)) return true;
-            return false;
-        }
-
         private bool jj_3_253() {
             if (jj_scan_token(76)) return true;
             if (jj_scan_token(245)) return true;
-            return false;
-        }
-
-        private bool ScanToken421() {
-            if (jj_scan_token(421)) return true;
-            return false;
-        }
-
-        private bool ScanToken424() {
-            if (jj_scan_token(424)) return true;
             return false;
         }
 
@@ -717,11 +672,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             Token xsp;
             xsp = jj_scanpos;
             if (jj_3R_937()) jj_scanpos = xsp;
-            return false;
-        }
-
-        private bool ScanToken428Alternative() {
-            if (jj_scan_token(428)) return true;
             return false;
         }
 
@@ -785,11 +735,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
         private bool jj_3R_681() {
             if (ScanFunctionCall()) return true;
-            return false;
-        }
-
-        private bool jj_3R_343() {
-            if (jj_scan_token(285)) return true;
             return false;
         }
 
@@ -999,7 +944,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (jj_3R_342()) {
                 jj_scanpos = xsp;
-                if (jj_3R_343()) {
+                if (ScanNoCache()) {
                     jj_scanpos = xsp;
                     if (jj_3R_344()) return true;
                 }
@@ -1050,16 +995,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_340() {
-            if (jj_scan_token(350)) return true;
-            return false;
-        }
-
-        private bool jj_3R_339() {
-            if (jj_scan_token(349)) return true;
-            return false;
-        }
-
         /// <summary>
         /// Either the 274 form or the 275 form.
         /// </summary>
@@ -1098,9 +1033,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3_251() {
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_339()) {
+            if (ScanCycle()) {
                 jj_scanpos = xsp;
-                if (jj_3R_340()) {
+                if (ScanNoCycle()) {
                     jj_scanpos = xsp;
                     if (jj_3R_341()) return true;
                 }
@@ -1119,11 +1054,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3R_338() {
             if (jj_scan_token(271)) return true;
             if (jj_scan_token(347)) return true;
-            return false;
-        }
-
-        private bool jj_3R_337() {
-            if (jj_scan_token(348)) return true;
             return false;
         }
 
@@ -1160,11 +1090,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool ScanToken220() {
-            if (jj_scan_token(220)) return true;
-            return false;
-        }
-
         /// <summary>
         /// An expression tail, then optionally "434 53 435", then optionally "437 419". Both
         /// trailers are independent, so either, both or neither may appear.
@@ -1195,11 +1120,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool ScanToken219() {
-            if (jj_scan_token(219)) return true;
-            return false;
-        }
-
         /// <summary>
         /// One of "347 428", a bare 348, or "271 347".
         /// </summary>
@@ -1208,26 +1128,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (jj_3R_336()) {
                 jj_scanpos = xsp;
-                if (jj_3R_337()) {
+                if (ScanNoMinValue()) {
                     jj_scanpos = xsp;
                     if (jj_3R_338()) return true;
                 }
             }
-            return false;
-        }
-
-        private bool ScanToken217() {
-            if (jj_scan_token(217)) return true;
-            return false;
-        }
-
-        private bool jj_3R_1109() {
-            if (jj_scan_token(32)) return true;
-            return false;
-        }
-
-        private bool jj_3R_334() {
-            if (jj_scan_token(346)) return true;
             return false;
         }
 
@@ -1294,11 +1199,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3_169() {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanToken217()) {
+            if (ScanTime()) {
                 jj_scanpos = xsp;
-                if (ScanToken219()) {
+                if (ScanDate()) {
                     jj_scanpos = xsp;
-                    if (ScanToken220()) return true;
+                    if (ScanTimestamp()) return true;
                 }
             }
             return false;
@@ -1324,11 +1229,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_712() {
-            if (jj_scan_token(48)) return true;
-            return false;
-        }
-
         /// <summary>
         /// One of "345 428", a bare 346, or "271 345".
         /// </summary>
@@ -1337,7 +1237,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (jj_3R_333()) {
                 jj_scanpos = xsp;
-                if (jj_3R_334()) {
+                if (ScanNoMaxValue()) {
                     jj_scanpos = xsp;
                     if (jj_3R_335()) return true;
                 }
@@ -1347,11 +1247,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
         private bool jj_3_55() {
             if (ScanQualifiedItem2()) return true;
-            return false;
-        }
-
-        private bool jj_3_354() {
-            if (jj_scan_token(435)) return true;
             return false;
         }
 
@@ -1373,7 +1268,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3R_535() {
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_712()) {
+            if (ScanNull()) {
                 jj_scanpos = xsp;
                 if (jj_3R_713()) {
                     jj_scanpos = xsp;
@@ -1390,13 +1285,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                     jj_scanpos = xsp;
                                     if (jj_3R_716()) {
                                         jj_scanpos = xsp;
-                                        if (ScanToken428Alternative()) {
+                                        if (ScanNumberLiteral()) {
                                             jj_scanpos = xsp;
-                                            if (ScanToken424()) {
+                                            if (ScanCharLiteral()) {
                                                 jj_scanpos = xsp;
-                                                if (ScanToken421()) {
+                                                if (ScanBind()) {
                                                     jj_scanpos = xsp;
-                                                    if (ScanToken423()) {
+                                                    if (ScanGlobalIdentifier()) {
                                                         jj_scanpos = xsp;
                                                         // The parenthesized ScanOperandBlock form comes after the
                                                         // single-token forms. Only ScanValueExpression2 is
@@ -1452,16 +1347,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_981() {
-            if (jj_scan_token(48)) return true;
-            return false;
-        }
-
-        private bool jj_3R_711() {
-            if (jj_scan_token(438)) return true;
-            return false;
-        }
-
         private bool jj_3R_980() {
             if (ScanPunctuationSet()) return true;
             return false;
@@ -1479,25 +1364,15 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         private bool jj_3R_534() {
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_710()) {
+            if (ScanPlusOperator()) {
                 jj_scanpos = xsp;
-                if (jj_3R_711()) return true;
+                if (ScanMinusOperator()) return true;
             }
-            return false;
-        }
-
-        private bool jj_3R_710() {
-            if (jj_scan_token(53)) return true;
             return false;
         }
 
         private bool jj_3_353() {
             if (LookaheadExpressionTail210()) return true;
-            return false;
-        }
-
-        private bool jj_3R_979() {
-            if (jj_scan_token(434)) return true;
             return false;
         }
 
@@ -1524,7 +1399,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             // starts at the first non-434 token.
             while (true) {
                 xsp = jj_scanpos;
-                if (jj_3R_979()) {
+                if (ScanOpenParen()) {
                     jj_scanpos = xsp;
                     break;
 
@@ -1537,20 +1412,20 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 jj_scanpos = xsp;
                 if (jj_3R_980()) {
                     jj_scanpos = xsp;
-                    if (jj_3R_981()) return true;
+                    if (ScanNull()) return true;
                 }
             }
             // Zero-or-more loop over token 435. The counts of 434 and 435 are not compared here.
             while (true) {
                 xsp = jj_scanpos;
-                if (jj_3_354()) {
+                if (ScanCloseParen()) {
                     jj_scanpos = xsp;
                     break;
                 }
             }
             xsp = jj_scanpos;
             // Optional trailing token 32. Its absence still succeeds.
-            if (jj_3R_1109()) jj_scanpos = xsp;
+            if (ScanFor()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1607,16 +1482,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-        private bool jj_3R_332() {
-            if (jj_scan_token(19)) return true;
-            return false;
-        }
-
-        private bool jj_3R_287() {
-            if (jj_scan_token(439)) return true;
-            return false;
-        }
-
         /// <summary>
         /// A jj_3R_326 form followed by zero or more 19 tokens.
         /// </summary>
@@ -1627,7 +1492,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             while (true) {
                 Token xsp;
                 xsp = jj_scanpos;
-                if (jj_3R_332()) {
+                if (ScanComma()) {
                     jj_scanpos = xsp;
                     break;
                 }

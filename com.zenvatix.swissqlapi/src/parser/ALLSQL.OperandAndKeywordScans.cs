@@ -14,14 +14,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This tries jj_3R_287 first and falls back to ScanSlash. Whichever of the two matches,
+        /// This tries ScanAsterisk first and falls back to ScanSlash. Whichever of the two matches,
         /// jj_3R_289 must follow.
         /// </summary>
         private bool ScanTrailingItem()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (jj_3R_287())
+            if (ScanAsterisk())
             {
                 jj_scanpos = xsp;
                 if (ScanSlash()) return true;
@@ -106,12 +106,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanNotKeyword()
-        {
-            if (jj_scan_token(54)) return true;
-            return false;
-        }
-
         private bool ScanParenthesizedListItem()
         {
             if (jj_scan_token(434)) return true;
@@ -148,33 +142,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword441()
-        {
-            if (jj_scan_token(441)) return true;
-            return false;
-        }
-
         private bool ScanSelectItemGroup()
         {
             if (ScanComparisonChoice()) return true;
             return false;
         }
 
-        private bool ScanKeyword418()
-        {
-            if (jj_scan_token(418)) return true;
-            return false;
-        }
-
         private bool ScanFunctionCallTail()
         {
             if (ScanFunctionCall()) return true;
-            return false;
-        }
-
-        private bool ScanKeyword440()
-        {
-            if (jj_scan_token(440)) return true;
             return false;
         }
 
@@ -201,18 +177,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             if (jj_scan_token(49)) return true;
             if (jj_scan_token(23)) return true;
-            return false;
-        }
-
-        private bool ScanKeyword442()
-        {
-            if (jj_scan_token(442)) return true;
-            return false;
-        }
-
-        private bool ScanKeyword439()
-        {
-            if (jj_scan_token(439)) return true;
             return false;
         }
 
@@ -259,18 +223,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword438()
-        {
-            if (jj_scan_token(438)) return true;
-            return false;
-        }
-
-        private bool ScanKeyword53()
-        {
-            if (jj_scan_token(53)) return true;
-            return false;
-        }
-
         /// <summary>
         /// ON UPDATE: 49 followed by 71 in sequence, and both tokens are required.
         /// </summary>
@@ -291,31 +243,31 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword53())
+            if (ScanPlusOperator())
             {
                 jj_scanpos = xsp;
-                if (ScanKeyword438())
+                if (ScanMinusOperator())
                 {
                     jj_scanpos = xsp;
-                    if (ScanKeyword439())
+                    if (ScanAsterisk())
                     {
                         jj_scanpos = xsp;
-                        if (ScanKeyword442())
+                        if (ScanSlash())
                         {
                             jj_scanpos = xsp;
                             if (ScanDoubleKeyword440())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanKeyword440())
+                                if (ScanPipe())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanKeyword418())
+                                    if (ScanAmpersand())
                                     {
                                         jj_scanpos = xsp;
-                                        if (ScanKeyword441())
+                                        if (ScanPercent())
                                         {
                                             jj_scanpos = xsp;
-                                            if (ScanNotKeyword()) return true;
+                                            if (ScanCastOp()) return true;
                                         }
                                     }
                                 }
@@ -463,27 +415,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword54()
-        {
-            if (jj_scan_token(54)) return true;
-            return false;
-        }
-
         private bool ScanMatch()
         {
             if (jj_scan_token(282)) return true;
-            return false;
-        }
-
-        private bool ScanKeyword441Alt()
-        {
-            if (jj_scan_token(441)) return true;
-            return false;
-        }
-
-        private bool ScanKeyword4342()
-        {
-            if (jj_scan_token(434)) return true;
             return false;
         }
 
@@ -497,7 +431,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             Token xsp;
             xsp = jj_scanpos;
             // An opening 434 before token 56 is optional.
-            if (ScanKeyword4342()) jj_scanpos = xsp;
+            if (ScanOpenParen()) jj_scanpos = xsp;
             if (jj_scan_token(56)) return true;
             xsp = jj_scanpos;
             if (ScanIdentifierTail()) jj_scanpos = xsp;
@@ -525,18 +459,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanOperandA()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (jj_3_54()) jj_scanpos = xsp;
-            return false;
-        }
-
-        private bool ScanKeyword418Alt()
-        {
-            if (jj_scan_token(418)) return true;
-            return false;
-        }
-
-        private bool ScanKeyword440Alt()
-        {
-            if (jj_scan_token(440)) return true;
             return false;
         }
 
@@ -578,12 +500,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword434Alt()
-        {
-            if (jj_scan_token(434)) return true;
-            return false;
-        }
-
         private bool ScanDoubleKeyword440Alt()
         {
             if (jj_scan_token(440)) return true;
@@ -591,21 +507,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword438Alt()
-        {
-            if (jj_scan_token(438)) return true;
-            return false;
-        }
-
         private bool ScanTailClause()
         {
             if (ScanTypeDeclaration()) return true;
-            return false;
-        }
-
-        private bool ScanKeyword53Alt()
-        {
-            if (jj_scan_token(53)) return true;
             return false;
         }
 
@@ -624,25 +528,25 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword53Alt())
+            if (ScanPlusOperator())
             {
                 jj_scanpos = xsp;
-                if (ScanKeyword438Alt())
+                if (ScanMinusOperator())
                 {
                     jj_scanpos = xsp;
                     if (ScanDoubleKeyword440Alt())
                     {
                         jj_scanpos = xsp;
-                        if (ScanKeyword440Alt())
+                        if (ScanPipe())
                         {
                             jj_scanpos = xsp;
-                            if (ScanKeyword418Alt())
+                            if (ScanAmpersand())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanKeyword441Alt())
+                                if (ScanPercent())
                                 {
                                     jj_scanpos = xsp;
-                                    if (ScanKeyword54()) return true;
+                                    if (ScanCastOp()) return true;
                                 }
                             }
                         }
@@ -690,12 +594,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 jj_scanpos = xsp;
                 if (jj_scan_token(192)) return true;
             }
-            return false;
-        }
-
-        private bool ScanKeyword434Tail()
-        {
-            if (jj_scan_token(434)) return true;
             return false;
         }
 
@@ -799,7 +697,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(255)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword434Tail()) jj_scanpos = xsp;
+            if (ScanOpenParen()) jj_scanpos = xsp;
             return false;
         }
 
@@ -841,7 +739,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(281)) return true;
             if (ScanOperandWithTail()) return true;
             xsp = jj_scanpos;
-            if (ScanKeyword434Alt()) jj_scanpos = xsp;
+            if (ScanOpenParen()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanMatch()) jj_scanpos = xsp;
             xsp = jj_scanpos;
@@ -1188,12 +1086,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword439Group()
-        {
-            if (jj_scan_token(439)) return true;
-            return false;
-        }
-
         private bool ScanSearchTerm()
         {
             if (ScanTypeDeclaration()) return true;
@@ -1208,7 +1100,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword439Group()) jj_scanpos = xsp;
+            if (ScanAsterisk()) jj_scanpos = xsp;
             if (ScanUnaryOperator()) return true;
             xsp = jj_scanpos;
             if (ScanQualifiedOptional())
@@ -1538,12 +1430,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword165Alt()
-        {
-            if (jj_scan_token(165)) return true;
-            return false;
-        }
-
         private bool ScanIdentifierAlt()
         {
             if (ScanKeywordChoice()) return true;
@@ -1645,7 +1531,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword165Alt()) jj_scanpos = xsp;
+            if (ScanPrior()) jj_scanpos = xsp;
             if (ScanExpressionList()) return true;
             return false;
         }
@@ -1919,12 +1805,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanKeyword47()
-        {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
         private bool ScanOperandS()
         {
             if (jj_3R_213()) return true;
@@ -1938,15 +1818,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanKeyword47()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (jj_scan_token(27)) return true;
             if (jj_3R_213()) return true;
-            return false;
-        }
-
-        private bool ScanKeyword263()
-        {
-            if (jj_scan_token(263)) return true;
             return false;
         }
     }

@@ -13,7 +13,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             // so the optional part consumes nothing when absent. Dropping the restore would leave
             // the cursor past tokens that were never matched.
             xsp = jj_scanpos;
-            if (ScanKeyword263()) jj_scanpos = xsp;
+            if (ScanAutoIncrement()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanKeyword21Optional()) jj_scanpos = xsp;
             xsp = jj_scanpos;
@@ -65,12 +65,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalLeadingSign()
-        {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
     /// <summary>
     /// Token 57 is required first. After it, the operand may be either form, and the second is
     /// tried only after rewinding from a failed first try.
@@ -96,7 +90,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalLeadingSign()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (ScanExpressionBlock()) return true;
             return false;
         }
@@ -200,21 +194,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOpenParenOrKeyword()
-        {
-            if (jj_scan_token(390)) return true;
-            return false;
-        }
-
     private bool ScanIdentifierOperand2()
         {
             if (ScanRepeatedPrimary()) return true;
-            return false;
-        }
-
-    private bool ScanDotPrefix()
-        {
-            if (jj_scan_token(19)) return true;
             return false;
         }
 
@@ -226,7 +208,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOpenParenOrKeyword()) jj_scanpos = xsp;
+            if (ScanVarying()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             xsp = jj_scanpos;
             if (ScanNumberLiteral())
@@ -246,7 +228,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanDotPrefix()) jj_scanpos = xsp;
+            if (ScanComma()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanIdentifierOperand2())
             {
@@ -398,12 +380,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalMinus()
-        {
-            if (jj_scan_token(47)) return true;
-            return false;
-        }
-
     private bool ScanBinary()
         {
             if (jj_scan_token(399)) return true;
@@ -426,7 +402,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalMinus()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             if (ScanArgumentSequence()) return true;
             if (jj_scan_token(435)) return true;
@@ -651,12 +627,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanDotKeyword()
-        {
-            if (jj_scan_token(19)) return true;
-            return false;
-        }
-
     private bool ScanIntervalDayToSecond()
         {
             if (jj_scan_token(415)) return true;
@@ -677,7 +647,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanDotKeyword()) jj_scanpos = xsp;
+            if (ScanComma()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanSimpleIdentifier())
             {
@@ -877,12 +847,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOpenBracketToken()
-        {
-            if (jj_scan_token(434)) return true;
-            return false;
-        }
-
     private bool ScanNotLoggedAlt()
         {
             if (jj_scan_token(47)) return true;
@@ -899,7 +863,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOpenBracketToken()) jj_scanpos = xsp;
+            if (ScanOpenParen()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanPlainIdentifier())
             {
@@ -995,12 +959,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                     if (ScanByte()) return true;
                 }
             }
-            return false;
-        }
-
-    private bool ScanMinusToken()
-        {
-            if (jj_scan_token(399)) return true;
             return false;
         }
 
@@ -1109,12 +1067,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanMultiplyOperator()
-        {
-            if (jj_scan_token(239)) return true;
-            return false;
-        }
-
     private bool ScanOr()
         {
             if (jj_scan_token(50)) return true;
@@ -1124,12 +1076,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     private bool ScanFor()
         {
             if (jj_scan_token(32)) return true;
-            return false;
-        }
-
-    private bool ScanOptionalDistinct()
-        {
-            if (jj_scan_token(390)) return true;
             return false;
         }
 
@@ -1152,7 +1098,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 if (ScanFor())
                 {
                     jj_scanpos = xsp;
-                    if (ScanMultiplyOperator())
+                    if (ScanOffset())
                     {
                         jj_scanpos = xsp;
                         if (ScanLimit()) return true;
@@ -1179,12 +1125,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanRightParenToken()
-        {
-            if (jj_scan_token(427)) return true;
-            return false;
-        }
-
     /// <summary>
     /// Optional 390, then 434 and at least one arithmetic-operator token. The first is required
     /// before the loop adds zero or more. An optional 294 may come before the closing 435.
@@ -1193,7 +1133,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalDistinct()) jj_scanpos = xsp;
+            if (ScanVarying()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             if (ScanArithmeticOperator()) return true;
             while (true)
@@ -1208,18 +1148,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (jj_scan_token(294)) jj_scanpos = xsp;
             if (jj_scan_token(435)) return true;
-            return false;
-        }
-
-    private bool ScanLeftParenToken()
-        {
-            if (jj_scan_token(425)) return true;
-            return false;
-        }
-
-    private bool ScanIdentifierToken2()
-        {
-            if (jj_scan_token(419)) return true;
             return false;
         }
 
@@ -1283,13 +1211,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (ScanSignedStar()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanIdentifierToken2())
+            if (ScanIdentifierToken())
             {
                 jj_scanpos = xsp;
-                if (ScanLeftParenToken())
+                if (ScanQuotedIdentifier())
                 {
                     jj_scanpos = xsp;
-                    if (ScanRightParenToken())
+                    if (ScanQuotedIdentifierInSqlServer())
                     {
                         jj_scanpos = xsp;
                         if (ScanMultiplicativeOperator()) return true;
@@ -1302,12 +1230,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     private bool ScanEnum()
         {
             if (jj_scan_token(410)) return true;
-            return false;
-        }
-
-    private bool ScanOptionalPlus()
-        {
-            if (jj_scan_token(47)) return true;
             return false;
         }
 
@@ -1357,7 +1279,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalPlus()) jj_scanpos = xsp;
+            if (ScanNot()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             if (ScanArgumentSequence()) return true;
             if (jj_scan_token(435)) return true;
@@ -1448,12 +1370,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanStarSuffix()
-        {
-            if (jj_scan_token(398)) return true;
-            return false;
-        }
-
     /// <summary>
     /// 398 is required; 381 may follow it.
     /// </summary>
@@ -1480,7 +1396,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanStarSuffix()) jj_scanpos = xsp;
+            if (ScanLong()) jj_scanpos = xsp;
             if (jj_scan_token(381)) return true;
             return false;
         }
@@ -1503,12 +1419,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanEndKeyword()
-        {
-            if (jj_scan_token(240)) return true;
-            return false;
-        }
-
     private bool ScanChar()
         {
             if (jj_scan_token(380)) return true;
@@ -1518,12 +1428,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     private bool ScanOffset()
         {
             if (jj_scan_token(239)) return true;
-            return false;
-        }
-
-    private bool ScanStarChoice()
-        {
-            if (jj_scan_token(32)) return true;
             return false;
         }
 
@@ -1562,13 +1466,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (ScanValueChoice())
             {
                 jj_scanpos = xsp;
-                if (ScanStarChoice())
+                if (ScanFor())
                 {
                     jj_scanpos = xsp;
                     if (ScanOffset())
                     {
                         jj_scanpos = xsp;
-                        if (ScanEndKeyword())
+                        if (ScanLimit())
                         {
                             jj_scanpos = xsp;
                             if (ScanLock())
@@ -1693,7 +1597,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (ScanInListPredicate()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanMinusToken()) jj_scanpos = xsp;
+            if (ScanBinary()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanSortKeyword()) jj_scanpos = xsp;
             xsp = jj_scanpos;
@@ -1715,12 +1619,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOpenParenToken()
-        {
-            if (jj_scan_token(424)) return true;
-            return false;
-        }
-
     private bool ScanOptionalAliasPair()
         {
             if (jj_scan_token(19)) return true;
@@ -1728,21 +1626,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanCloseBracketToken()
-        {
-            if (jj_scan_token(426)) return true;
-            return false;
-        }
-
     private bool ScanDatabase()
         {
             if (jj_scan_token(59)) return true;
-            return false;
-        }
-
-    private bool ScanCommaToken()
-        {
-            if (jj_scan_token(427)) return true;
             return false;
         }
 
@@ -1754,18 +1640,6 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanSemicolonToken()
-        {
-            if (jj_scan_token(425)) return true;
-            return false;
-        }
-
-    private bool ScanIdentifierSymbol()
-        {
-            if (jj_scan_token(419)) return true;
-            return false;
-        }
-
     /// <summary>
     /// Seven alternatives, single tokens first. ScanOptionalStarTail and ScanTerminalOperand run
     /// only after every single-token form has failed.
@@ -1774,19 +1648,19 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanIdentifierSymbol())
+            if (ScanIdentifierToken())
             {
                 jj_scanpos = xsp;
-                if (ScanSemicolonToken())
+                if (ScanQuotedIdentifier())
                 {
                     jj_scanpos = xsp;
-                    if (ScanCommaToken())
+                    if (ScanQuotedIdentifierInSqlServer())
                     {
                         jj_scanpos = xsp;
-                        if (ScanCloseBracketToken())
+                        if (ScanQuotedIdentifierInMySql())
                         {
                             jj_scanpos = xsp;
-                            if (ScanOpenParenToken())
+                            if (ScanCharLiteral())
                             {
                                 jj_scanpos = xsp;
                                 if (ScanOptionalStarTail())

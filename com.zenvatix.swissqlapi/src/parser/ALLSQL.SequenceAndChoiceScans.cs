@@ -30,12 +30,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken434Alt203()
-		{
-			if (jj_scan_token(434)) return true;
-			return false;
-		}
-
 		private bool ScanBy()
 		{
 			if (jj_scan_token(35)) return true;
@@ -54,12 +48,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken81Alt773()
-		{
-			if (jj_scan_token(81)) return true;
-			return false;
-		}
-
 		/// <summary>
 		/// The first alternative that matches wins and the later ones are not tried. Reordering
 		/// changes which alternative is taken whenever two of them could match the same input.
@@ -70,16 +58,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			if (ScanQuotedIdentifier())
 			{
 				jj_scanpos = c;
-				if (ScanCommaSeparator())
+				if (ScanQuotedIdentifierInSqlServer())
 				{
 					jj_scanpos = c;
-					if (ScanNumberToken())
+					if (ScanCharLiteral())
 					{
 						jj_scanpos = c;
 						if (ScanIdentifierToken())
 						{
 							jj_scanpos = c;
-							if (ScanStringToken())
+							if (ScanQuotedIdentifierInMySql())
 							{
 								jj_scanpos = c;
 								if (ScanDeclaration()) return true;
@@ -98,7 +86,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// Token 171, then an optional ScanOpenMarker, then a required ScanPunctuationSet.
+		/// Token 171, then an optional ScanOpenParen, then a required ScanPunctuationSet.
 		/// </summary>
 		private bool ScanSequence450()
 		{
@@ -106,7 +94,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			Token c = jj_scanpos;
 			// Optional element. On a mismatch the position is restored and scanning goes on as if
 			// it were absent.
-			if (ScanOpenMarker()) jj_scanpos = c;
+			if (ScanOpenParen()) jj_scanpos = c;
 			if (ScanPunctuationSet()) return true;
 			return false;
 		}
@@ -119,29 +107,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(80)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken81Alt773())
+			if (ScanAlways())
 			{
 				jj_scanpos = c;
 				if (ScanBy()) return true;
 			}
-			return false;
-		}
-
-		private bool ScanToken434Alt661()
-		{
-			if (jj_scan_token(434)) return true;
-			return false;
-		}
-
-		private bool ScanToken12Alt504()
-		{
-			if (jj_scan_token(12)) return true;
-			return false;
-		}
-
-		private bool ScanToken35Alt772()
-		{
-			if (jj_scan_token(35)) return true;
 			return false;
 		}
 
@@ -178,21 +148,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken81Alt771()
-		{
-			if (jj_scan_token(81)) return true;
-			return false;
-		}
-
 		private bool ScanRule381Alt299()
 		{
 			if (ScanNamedItem()) return true;
-			return false;
-		}
-
-		private bool ScanToken58Alt244()
-		{
-			if (jj_scan_token(58)) return true;
 			return false;
 		}
 
@@ -213,10 +171,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(80)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken81Alt771())
+			if (ScanAlways())
 			{
 				jj_scanpos = c;
-				if (ScanToken35Alt772()) return true;
+				if (ScanBy()) return true;
 			}
 			return false;
 		}
@@ -225,7 +183,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(164)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken434Alt661()) jj_scanpos = c;
+			if (ScanOpenParen()) jj_scanpos = c;
 			if (ScanPunctuationSet()) return true;
 			return false;
 		}
@@ -233,7 +191,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanSequence121()
 		{
 			Token c = jj_scanpos;
-			if (ScanToken58Alt244()) jj_scanpos = c;
+			if (ScanTable()) jj_scanpos = c;
 			if (jj_3R_213()) return true;
 			return false;
 		}
@@ -273,12 +231,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken35Alt604()
-		{
-			if (jj_scan_token(35)) return true;
-			return false;
-		}
-
 		private bool ScanRule210Alt119()
 		{
 			if (LookaheadExpressionTail210()) return true;
@@ -300,12 +252,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					break;
 				}
 			}
-			return false;
-		}
-
-		private bool ScanToken81Alt603()
-		{
-			if (jj_scan_token(81)) return true;
 			return false;
 		}
 
@@ -341,10 +287,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(80)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken81Alt603())
+			if (ScanAlways())
 			{
 				jj_scanpos = c;
-				if (ScanToken35Alt604()) return true;
+				if (ScanBy()) return true;
 			}
 			return false;
 		}
@@ -391,12 +337,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			if (ScanChoice386()) jj_scanpos = c;
 			c = jj_scanpos;
 			if (ScanLoop298()) jj_scanpos = c;
-			return false;
-		}
-
-		private bool ScanToken434Alt219()
-		{
-			if (jj_scan_token(434)) return true;
 			return false;
 		}
 
@@ -463,18 +403,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken35Alt768()
-		{
-			if (jj_scan_token(35)) return true;
-			return false;
-		}
-
-		private bool ScanToken81Alt767()
-		{
-			if (jj_scan_token(81)) return true;
-			return false;
-		}
-
 		/// <summary>
 		/// A required ScanBoundedOperand, an optional 263, then an optional ScanChoice301.
 		/// </summary>
@@ -523,7 +451,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// Each trailing part is tried independently from the current position. A failure here
 			// never makes the whole rule fail, because only the alternatives above can do that.
 			c = jj_scanpos;
-			if (ScanToken12Alt504()) jj_scanpos = c;
+			if (ScanAs()) jj_scanpos = c;
 			c = jj_scanpos;
 			if (ScanChoice122()) jj_scanpos = c;
 			c = jj_scanpos;
@@ -539,10 +467,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(80)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken81Alt767())
+			if (ScanAlways())
 			{
 				jj_scanpos = c;
-				if (ScanToken35Alt768()) return true;
+				if (ScanBy()) return true;
 			}
 			return false;
 		}
@@ -566,27 +494,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken35Alt598()
-		{
-			if (jj_scan_token(35)) return true;
-			return false;
-		}
-
 		private bool ScanRule381Alt290()
 		{
 			if (ScanNamedItem()) return true;
-			return false;
-		}
-
-		private bool ScanToken81Alt597()
-		{
-			if (jj_scan_token(81)) return true;
-			return false;
-		}
-
-		private bool ScanToken19Alt1068()
-		{
-			if (jj_scan_token(19)) return true;
 			return false;
 		}
 
@@ -596,7 +506,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanSequence1051()
 		{
 			Token c = jj_scanpos;
-			if (ScanToken19Alt1068()) jj_scanpos = c;
+			if (ScanComma()) jj_scanpos = c;
 			if (jj_scan_token(419)) return true;
 			return false;
 		}
@@ -605,10 +515,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(80)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken81Alt597())
+			if (ScanAlways())
 			{
 				jj_scanpos = c;
-				if (ScanToken35Alt598()) return true;
+				if (ScanBy()) return true;
 			}
 			return false;
 		}
@@ -663,12 +573,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken263Alt289()
-		{
-			if (jj_scan_token(263)) return true;
-			return false;
-		}
-
 		/// <summary>
 		/// Tokens 76, 434 and 419, then zero or more ScanSequence1051, then 435.
 		/// </summary>
@@ -716,7 +620,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (ScanPredicateTail()) return true;
 			Token c = jj_scanpos;
-			if (ScanToken263Alt289()) jj_scanpos = c;
+			if (ScanAutoIncrement()) jj_scanpos = c;
 			c = jj_scanpos;
 			if (ScanChoice295()) jj_scanpos = c;
 			return false;
@@ -818,12 +722,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken434Alt775()
-		{
-			if (jj_scan_token(434)) return true;
-			return false;
-		}
-
 		/// <summary>
 		/// One of 419, ScanKeywordChoice or 252 is required, followed by an optional
 		/// ScanSequence1067.
@@ -918,7 +816,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(419)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken434Alt775()) jj_scanpos = c;
+			if (ScanOpenParen()) jj_scanpos = c;
 			return false;
 		}
 
@@ -1003,12 +901,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken76Alt446()
-		{
-			if (jj_scan_token(76)) return true;
-			return false;
-		}
-
 		/// <summary>
 		/// Only ScanPunctuationSet is required. Each later part is optional and restores the
 		/// position on its own, so these may appear in any subset but only in this order.
@@ -1051,7 +943,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanSequence149()
 		{
 			Token c = jj_scanpos;
-			if (ScanToken76Alt446()) jj_scanpos = c;
+			if (ScanWith()) jj_scanpos = c;
 			if (ScanOperandWithTail()) return true;
 			c = jj_scanpos;
 			if (ScanRule150Alt447()) jj_scanpos = c;
@@ -1148,12 +1040,6 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			return false;
 		}
 
-		private bool ScanToken257Alt1086()
-		{
-			if (jj_scan_token(257)) return true;
-			return false;
-		}
-
 		private bool ScanSequence10()
 		{
 			if (jj_scan_token(76)) return true;
@@ -1165,13 +1051,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(236)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken257Alt1086()) jj_scanpos = c;
-			return false;
-		}
-
-		private bool ScanToken257Alt1085()
-		{
-			if (jj_scan_token(257)) return true;
+			if (ScanOuter()) jj_scanpos = c;
 			return false;
 		}
 
@@ -1179,7 +1059,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(256)) return true;
 			Token c = jj_scanpos;
-			if (ScanToken257Alt1085()) jj_scanpos = c;
+			if (ScanOuter()) jj_scanpos = c;
 			return false;
 		}
 
