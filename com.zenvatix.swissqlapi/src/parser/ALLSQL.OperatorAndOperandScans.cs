@@ -326,7 +326,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// Token 398 may optionally precede the required 403. If 398 is absent, the cursor is rewound
     /// so that 403 is tested at the same position.
     /// </summary>
-    private bool ScanOperatorThirteen()
+    private bool ScanLongRaw()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -500,7 +500,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                         if (ScanBFile())
                                         {
                                             jj_scanpos = xsp;
-                                            if (ScanOperatorThirteen())
+                                            if (ScanLongRaw())
                                             {
                                                 jj_scanpos = xsp;
                                                 if (ScanLongText())
