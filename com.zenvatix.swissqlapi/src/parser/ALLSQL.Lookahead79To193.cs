@@ -458,9 +458,6 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_128(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								// ScanBind can succeed without taking any token. That
-								// still counts as a fit, because its result is negated just like
-								// the others.
 								try  { return !ScanBind(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(127, xla); }}

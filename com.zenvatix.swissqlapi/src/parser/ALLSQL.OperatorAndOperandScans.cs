@@ -1701,7 +1701,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     /// <summary>
     /// Token 18 is required, then one of five alternatives tried in order from the same position.
-    /// The semicolon form is tested first.
+    /// The 59 form is tested first.
     /// </summary>
     private bool ScanStatementEnd()
         {
