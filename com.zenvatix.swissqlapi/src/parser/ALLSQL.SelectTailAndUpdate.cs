@@ -31,8 +31,7 @@ public partial class ALLSQL : ALLSQLConstants
         SetOperatorClause setOpClause = new SetOperatorClause();
         SelectQueryStatement selStmt = new SelectQueryStatement();
         System.Text.StringBuilder tokenstr = new System.Text.StringBuilder();
-        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_UNION:
@@ -41,8 +40,7 @@ public partial class ALLSQL : ALLSQLConstants
                 // CommentClass is set once the operator keyword has been consumed, so comments
                 // that follow are tied to this clause and not to the earlier query.
                 CommentClass = setOpClause;
-                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch(jj_ntk_Renamed_Field_temp)
+                switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                 
                     case K_ALL:
@@ -59,8 +57,7 @@ public partial class ALLSQL : ALLSQLConstants
                 jj_consume_token(K_MINUS);
                 tokenstr.Append(getToken(0).image);
                 CommentClass = setOpClause;
-                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch(jj_ntk_Renamed_Field_temp)
+                switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                 
                     case K_ALL:
@@ -83,8 +80,7 @@ public partial class ALLSQL : ALLSQLConstants
                 jj_consume_token(K_EXCEPT);
                 tokenstr.Append(getToken(0).image);
                 CommentClass = setOpClause;
-                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch(jj_ntk_Renamed_Field_temp)
+                switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                 
                     case K_ALL:
@@ -124,8 +120,7 @@ public partial class ALLSQL : ALLSQLConstants
         jj_consume_token(K_FOR);
         tempVal.Append(getToken(0).image);
         CommentClass = forUpdateClause;
-        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_UPDATE:
@@ -145,8 +140,7 @@ public partial class ALLSQL : ALLSQLConstants
         tempVal.Append(" " + getToken(0).image);
         forUpdateClause.ForUpdateClause = tempVal.ToString();
         
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_ONLY:
@@ -157,8 +151,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[343] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_OF:
@@ -172,8 +165,7 @@ public partial class ALLSQL : ALLSQLConstants
                 // token that is not a comma.
                 while (true)
                 {
-                    jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                    if (jj_ntk_Renamed_Field_temp != K_COMMA)
+                    if ((jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) != K_COMMA)
                     {
                         choiceGenerations[344] = jj_gen;
                         break;
@@ -188,8 +180,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[345] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_NO_WAIT:
@@ -228,8 +219,7 @@ public partial class ALLSQL : ALLSQLConstants
             hierarchicalClause.setConnectByClause(strBuf.ToString());
             connectExp = SQLExpression();
             hierarchicalClause.setConnectByCondition(connectExp);
-            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-            switch(jj_ntk_Renamed_Field_temp)
+            switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
             {
             
                 case K_START:
@@ -250,14 +240,12 @@ public partial class ALLSQL : ALLSQLConstants
         }
         else
         {
-            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-            switch(jj_ntk_Renamed_Field_temp)
+            switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
             {
             
                 case K_START:
                 case K_CONNECT:
-                    jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                    switch(jj_ntk_Renamed_Field_temp)
+                    switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                     {
                     
                         case K_START:
@@ -306,8 +294,7 @@ public partial class ALLSQL : ALLSQLConstants
         {
             jj_consume_token(K_LIMIT);
             limitClauseVal.setLimitClause(getToken(0).image);
-            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-            switch(jj_ntk_Renamed_Field_temp)
+            switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
             {
             
                 case K_ALL:
@@ -336,8 +323,7 @@ public partial class ALLSQL : ALLSQLConstants
         {
             jj_consume_token(K_LIMIT);
             limitClauseVal.setLimitClause(getToken(0).image);
-            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-            switch(jj_ntk_Renamed_Field_temp)
+            switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
             {
             
                 case K_ALL:
@@ -370,15 +356,13 @@ public partial class ALLSQL : ALLSQLConstants
             limitClauseVal.OffSetClause = getToken(0).image;
             jj_consume_token(S_NUMBER);
             limitClauseVal.OffSetStart = getToken(0).image;
-            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
             // Only the OFFSET-first form lets LIMIT be left out; with no LIMIT, LimitValue and the
             // limit clause text stay unset.
-            if (jj_ntk_Renamed_Field_temp == K_LIMIT)
+            if ((jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) == K_LIMIT)
             {
                 jj_consume_token(K_LIMIT);
                 limitClauseVal.setLimitClause(getToken(0).image);
-                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch(jj_ntk_Renamed_Field_temp)
+                switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                 
                     case K_ALL:
@@ -404,13 +388,11 @@ public partial class ALLSQL : ALLSQLConstants
         }
         else
         {
-            int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-            if (jj_ntk_Renamed_Field_temp == K_LIMIT)
+            if ((jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field) == K_LIMIT)
             {
                 jj_consume_token(K_LIMIT);
                 limitClauseVal.setLimitClause(getToken(0).image);
-                jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                switch(jj_ntk_Renamed_Field_temp)
+                switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                 {
                 
                     case K_ALL:
@@ -451,8 +433,7 @@ public partial class ALLSQL : ALLSQLConstants
         fetch_str.Append(getToken(0).image);
         jj_consume_token(K_FIRST);
         fetch_str.Append(" " + getToken(0).image);
-        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case S_NUMBER:
@@ -464,8 +445,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[356] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_ROWS:
@@ -516,8 +496,7 @@ public partial class ALLSQL : ALLSQLConstants
         tableExpr = TableExpressionClause();
         queryStmt.TableExpression = tableExpr;
         
-        int jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_WITH:
@@ -535,8 +514,7 @@ public partial class ALLSQL : ALLSQLConstants
         setClause = SetClause();
         queryStmt.SetClause = setClause;
         
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_FROM:
@@ -548,8 +526,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[359] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_WHERE:
@@ -563,8 +540,7 @@ public partial class ALLSQL : ALLSQLConstants
                 }
                 else
                 {
-                    jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-                    switch(jj_ntk_Renamed_Field_temp)
+                    switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
                     {
                     
                         case K_WHERE:
@@ -588,8 +564,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[361] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_OPTION:
@@ -601,8 +576,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[362] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_ORDER:
@@ -614,8 +588,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[363] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_RETURNING:
@@ -627,8 +600,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[364] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             case K_LIMIT:
@@ -642,8 +614,7 @@ public partial class ALLSQL : ALLSQLConstants
                 choiceGenerations[365] = jj_gen; ;
             break;
         }
-        jj_ntk_Renamed_Field_temp = jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field;
-        switch(jj_ntk_Renamed_Field_temp)
+        switch(jj_ntk_Renamed_Field == -1?jj_ntk():jj_ntk_Renamed_Field)
         {
         
             // A trailing WITH is read into the statement itself through withClause and is not kept
