@@ -46,7 +46,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         /// <summary>
         /// Each of these one-token helpers matches exactly one token kind. They exist so the
-        /// ordered choice in ScanKeywordGroup can try each kind in turn.
+        /// ordered choice in ScanNumericType can try each kind in turn.
         /// </summary>
         bool ScanFixed()
         {
@@ -138,7 +138,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// The rule is one item from a long ordered choice, followed by two optional parts. The
         /// choice must match or the rule fails. The two trailing parts never cause failure.
         /// </summary>
-        bool ScanKeywordGroup()
+        bool ScanNumericType()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -234,7 +234,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // so that nothing was consumed. If it matches, its tokens stay consumed. Either way
             // scanning continues.
             xsp = jj_scanpos;
-            if (ScanParenthesizedAlias()) jj_scanpos = xsp;
+            if (ScanPrecisionAndScale()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             // Token 409 is likewise optional. Its absence is not a failure.
             if (jj_scan_token(409)) jj_scanpos = xsp;
@@ -1335,7 +1335,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanDotOrStar()
+        bool ScanCommaScaleB()
         {
             if (jj_scan_token(19)) return true;
             if (jj_scan_token(428)) return true;
@@ -1399,7 +1399,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(428)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanDotOrStar()) jj_scanpos = xsp;
+            if (ScanCommaScaleB()) jj_scanpos = xsp;
             if (jj_scan_token(435)) return true;
             return false;
         }
@@ -1413,7 +1413,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Token 427 is required. Tokens 390 and a bracketed pair may follow, each optional.
         /// </summary>
-        bool ScanUnaryChain()
+        bool ScanQuotedTypeName()
         {
             if (jj_scan_token(427)) return true;
             Token xsp;
@@ -1444,9 +1444,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanUnaryExpression()
+        bool ScanQuotedIdentifierDatatype()
         {
-            if (ScanUnaryChain()) return true;
+            if (ScanQuotedTypeName()) return true;
             return false;
         }
 
@@ -1476,27 +1476,27 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanCaseExpression()
+        bool ScanGeometryClass()
         {
-            if (ScanClosingOperator()) return true;
+            if (ScanGeometryType()) return true;
             return false;
         }
 
-        bool ScanFunctionExpression()
+        bool ScanDateClass()
         {
-            if (ScanPredicateOperator()) return true;
+            if (ScanDateType()) return true;
             return false;
         }
 
-        bool ScanLiteralExpression()
+        bool ScanCharacterClass()
         {
-            if (ScanOperatorSet()) return true;
+            if (ScanCharacterType()) return true;
             return false;
         }
 
-        bool ScanColumnExpression()
+        bool ScanBinClass()
         {
-            if (ScanOperatorChoice3()) return true;
+            if (ScanBinaryType()) return true;
             return false;
         }
 
@@ -1515,9 +1515,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanParameterExpression()
+        bool ScanNumericClass()
         {
-            if (ScanKeywordGroup()) return true;
+            if (ScanNumericType()) return true;
             return false;
         }
 
@@ -1543,29 +1543,29 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Six expression forms are tried in order. ScanKeywordGroup comes first, so any token it
-        /// accepts is never checked by the later forms.
+        /// The six data type forms of Datatype(), tried in order. The numeric form comes first, so
+        /// any token it accepts is never checked by the later forms.
         /// </summary>
-        bool ScanValueExpression2()
+        bool ScanDatatype()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanParameterExpression())
+            if (ScanNumericClass())
             {
                 jj_scanpos = xsp;
-                if (ScanColumnExpression())
+                if (ScanBinClass())
                 {
                     jj_scanpos = xsp;
-                    if (ScanLiteralExpression())
+                    if (ScanCharacterClass())
                     {
                         jj_scanpos = xsp;
-                        if (ScanFunctionExpression())
+                        if (ScanDateClass())
                         {
                             jj_scanpos = xsp;
-                            if (ScanCaseExpression())
+                            if (ScanGeometryClass())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanUnaryExpression()) return true;
+                                if (ScanQuotedIdentifierDatatype()) return true;
                             }
                         }
                     }

@@ -1094,7 +1094,7 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   private bool ScanPredicate() {
-    if (ScanValueExpression2()) return true;
+    if (ScanDatatype()) return true;
     return false;
   }
   /// <summary>

@@ -28,7 +28,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_311(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanColumnExpression(); }
+            try { return !ScanBinClass(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(310, xla); }
 	    }
@@ -133,7 +133,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_326(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanParenthesizedAlias(); }
+            try { return !ScanPrecisionAndScale(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(325, xla); }
 	    }
@@ -147,14 +147,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 	
         private bool jj_2_328(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanStarPrefixed(); }
+            try { return !ScanLongVarChar(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(327, xla); }
 	    }
 
         private bool jj_2_329(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanInListPredicate(); }
+            try { return !ScanCharacterSize(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(328, xla); }
 	    }
@@ -168,14 +168,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_331(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanSortKeyword(); }
+            try { return !ScanAsciiUnicodeOrByte(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(330, xla); }
 	    }
 
         private bool jj_2_332(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanTypeKeyword2(); }
+            try { return !ScanForBitData(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(331, xla); }
 	    }
@@ -189,21 +189,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_334(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanParenthesizedStar(); }
+            try { return !ScanParenthesizedNumber(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(333, xla); }
 	    }
 
         private bool jj_2_335(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOrderDirection(); }
+            try { return !ScanWithTimeZone(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(334, xla); }
 	    }
 
         private bool jj_2_336(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanParenthesizedGroup2(); }
+            try { return !ScanBinarySize(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(335, xla); }
 	    }

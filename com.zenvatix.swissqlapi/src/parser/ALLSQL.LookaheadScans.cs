@@ -110,7 +110,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// comma-led items, each of which may carry a bracketed 434 53 435 suffix, and then 435. A
 		/// missing closing 435 fails the whole rule even after many items have matched.
 		/// </summary>
-		private bool LookaheadParenthesized193()		{			if (jj_scan_token(232)) return true;			if (jj_scan_token(434)) return true;			if (ScanValueExpression2()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRepeatedItem309()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadParenthesized193()		{			if (jj_scan_token(232)) return true;			if (jj_scan_token(434)) return true;			if (ScanDatatype()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRepeatedItem309()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
 		private bool ScanPercent()		{			if (jj_scan_token(441)) return true;			return false;		}
 		private bool LookaheadOptionalChoice364()		{			Token c; c = jj_scanpos;			if (jj_scan_token(284)) 			{				jj_scanpos = c;				if (jj_scan_token(285)) return true;			}			return false;		}
 		private bool LookaheadOptionalChoice363()		{			Token c; c = jj_scanpos;			if (jj_scan_token(127)) 			{				jj_scanpos = c;				if (jj_scan_token(134)) return true;			}			return false;		}
@@ -325,7 +325,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// This has the same shape as LookaheadChoice1074, but it is led by token 321.
 		/// </summary>
 		private bool LookaheadChoice1075()		{			if (jj_scan_token(321)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
-		private bool LookaheadRule1021()		{			if (ScanValueExpression2()) return true;			return false;		}
+		private bool LookaheadRule1021()		{			if (ScanDatatype()) return true;			return false;		}
 		private bool LookaheadCommaName932()		{			if (jj_scan_token(19)) return true;			if (ScanOperatorSequence()) return true;			return false;		}
 		/// <summary>
 		/// Token 20 is optional, and token 434 and ScanSequence316 must follow it.

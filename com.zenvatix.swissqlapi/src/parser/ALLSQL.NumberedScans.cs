@@ -593,7 +593,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3R_722() {
-            if (ScanValueExpression2()) return true;
+            if (ScanDatatype()) return true;
             return false;
         }
 
@@ -1263,7 +1263,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
         /// <summary>
         /// Thirteen-way choice over primary forms. Each miss rewinds to the saved position, and
-        /// only a miss on the last form, ScanValueExpression2, fails the primary.
+        /// only a miss on the last form, ScanDatatype, fails the primary.
         /// </summary>
         private bool jj_3R_535() {
             Token xsp;
@@ -1294,7 +1294,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                                                     if (ScanGlobalIdentifier()) {
                                                         jj_scanpos = xsp;
                                                         // The parenthesized ScanOperandBlock form comes after the
-                                                        // single-token forms. Only ScanValueExpression2 is
+                                                        // single-token forms. Only ScanDatatype is
                                                         // left as a fallback.
                                                         if (jj_3R_213()) {
                                                             jj_scanpos = xsp;
@@ -1354,7 +1354,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
         private bool jj_3_248() {
             if (jj_scan_token(12)) return true;
-            if (ScanValueExpression2()) return true;
+            if (ScanDatatype()) return true;
             return false;
         }
 

@@ -99,7 +99,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// Two tokens scanned in sequence. This requires 417 followed by 437, not either one on its
     /// own.
     /// </summary>
-    private bool ScanSetOperator()
+    private bool ScanMdsysDot()
         {
             if (jj_scan_token(417)) return true;
             if (jj_scan_token(437)) return true;
@@ -135,14 +135,14 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// The set operator pair is optional. Token 416 is mandatory whether or not the pair is
+    /// The MDSYS qualifier pair is optional. Token 416 is mandatory whether or not the pair is
     /// present.
     /// </summary>
-    private bool ScanClosingOperator()
+    private bool ScanGeometryType()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanSetOperator()) jj_scanpos = xsp;
+            if (ScanMdsysDot()) jj_scanpos = xsp;
             if (jj_scan_token(416)) return true;
             return false;
         }
@@ -204,7 +204,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// Shape: an optional 390, then 434, then one of 428 or 429, then 435. If any mandatory token
     /// is absent the whole group fails.
     /// </summary>
-    private bool ScanParenthesizedGroup2()
+    private bool ScanBinarySize()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -467,12 +467,12 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Fifteen single-token operator alternatives, each retried from the same saved position.
-    /// Because every alternative is exactly one token, their order matters only for clarity, not
-    /// for the result. After the operator, a parenthesized group and the 47/224 pair may each
+    /// Fifteen binary type alternatives, each retried from the same saved position. No two
+    /// alternatives begin alike, so their order matters only for clarity, not for the result.
+    /// After the type, a parenthesized size and the 47/224 pair may each
     /// appear or be absent.
     /// </summary>
-    private bool ScanOperatorChoice3()
+    private bool ScanBinaryType()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -534,7 +534,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 }
             }
             xsp = jj_scanpos;
-            if (ScanParenthesizedGroup2()) jj_scanpos = xsp;
+            if (ScanBinarySize()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanNotLogged()) jj_scanpos = xsp;
             return false;
@@ -574,7 +574,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// Sequence: 76, optional 266, then 217 and 218. Each mandatory token must follow directly,
     /// with no gap.
     /// </summary>
-    private bool ScanOrderDirection()
+    private bool ScanWithTimeZone()
         {
             if (jj_scan_token(76)) return true;
             Token xsp;
@@ -613,7 +613,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Fixed three-token form: 434, 428, 435.
     /// </summary>
-    private bool ScanParenthesizedStar()
+    private bool ScanParenthesizedNumber()
         {
             if (jj_scan_token(434)) return true;
             if (jj_scan_token(428)) return true;
@@ -782,10 +782,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Seven single-token alternatives. Each of ScanParenthesizedStar and ScanOrderDirection may
+    /// Seven single-token alternatives. Each of ScanParenthesizedNumber and ScanWithTimeZone may
     /// follow or be absent.
     /// </summary>
-    private bool ScanPredicateOperator()
+    private bool ScanDateType()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -815,9 +815,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 }
             }
             xsp = jj_scanpos;
-            if (ScanParenthesizedStar()) jj_scanpos = xsp;
+            if (ScanParenthesizedNumber()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOrderDirection()) jj_scanpos = xsp;
+            if (ScanWithTimeZone()) jj_scanpos = xsp;
             return false;
         }
 
@@ -896,7 +896,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Three-token sequence: 32, 401, 133.
     /// </summary>
-    private bool ScanTypeKeyword2()
+    private bool ScanForBitData()
         {
             if (jj_scan_token(32)) return true;
             if (jj_scan_token(401)) return true;
@@ -946,7 +946,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Choice among 292, 293 and 294. Exactly one of them must be present.
     /// </summary>
-    private bool ScanSortKeyword()
+    private bool ScanAsciiUnicodeOrByte()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1019,7 +1019,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Choice of one token among 428, 419, 424, 19 and 429.
     /// </summary>
-    private bool ScanArithmeticOperator()
+    private bool ScanSizeToken()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1126,20 +1126,20 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Optional 390, then 434 and at least one arithmetic-operator token. The first is required
+    /// Optional 390, then 434 and at least one size token. The first is required
     /// before the loop adds zero or more. An optional 294 may come before the closing 435.
     /// </summary>
-    private bool ScanInListPredicate()
+    private bool ScanCharacterSize()
         {
             Token xsp;
             xsp = jj_scanpos;
             if (ScanVarying()) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
-            if (ScanArithmeticOperator()) return true;
+            if (ScanSizeToken()) return true;
             while (true)
             {
                 xsp = jj_scanpos;
-                if (ScanArithmeticOperator())
+                if (ScanSizeToken())
                 {
                     jj_scanpos = xsp;
                     break;
@@ -1373,7 +1373,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// 398 is required; 381 may follow it.
     /// </summary>
-    private bool ScanStarOrAlias()
+    private bool ScanLongOptionalVarChar()
         {
             if (jj_scan_token(398)) return true;
             Token xsp;
@@ -1389,10 +1389,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// 398 is optional; 381 is required. This overlaps ScanStarOrAlias when both tokens are
-    /// present, and in that case the earlier alternative in ScanStarOrPrefixed wins.
+    /// 398 is optional; 381 is required. This overlaps ScanLongOptionalVarChar when both tokens are
+    /// present, and in that case the earlier alternative in ScanLongOrVarChar wins.
     /// </summary>
-    private bool ScanStarPrefixed()
+    private bool ScanLongVarChar()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1407,14 +1407,14 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanStarOrPrefixed()
+    private bool ScanLongOrVarChar()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanStarPrefixed())
+            if (ScanLongVarChar())
             {
                 jj_scanpos = xsp;
-                if (ScanStarOrAlias()) return true;
+                if (ScanLongOptionalVarChar()) return true;
             }
             return false;
         }
@@ -1523,11 +1523,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// An optional leading 379, then one required operator from the chain. ScanStarOrPrefixed sits
+    /// An optional leading 379, then one required type keyword. ScanLongOrVarChar sits
     /// second, so 398-led forms are tested before the remaining single tokens. After that come five
     /// independent optional pieces in fixed order, each rewound when absent.
     /// </summary>
-    private bool ScanOperatorSet()
+    private bool ScanCharacterType()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1536,7 +1536,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (ScanChar())
             {
                 jj_scanpos = xsp;
-                if (ScanStarOrPrefixed())
+                if (ScanLongOrVarChar())
                 {
                     jj_scanpos = xsp;
                     if (ScanVarChar2())
@@ -1595,13 +1595,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 }
             }
             xsp = jj_scanpos;
-            if (ScanInListPredicate()) jj_scanpos = xsp;
+            if (ScanCharacterSize()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanBinary()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanSortKeyword()) jj_scanpos = xsp;
+            if (ScanAsciiUnicodeOrByte()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanTypeKeyword2()) jj_scanpos = xsp;
+            if (ScanForBitData()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanNotLoggedAlt()) jj_scanpos = xsp;
             return false;
@@ -1619,7 +1619,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanOptionalAliasPair()
+    private bool ScanCommaScale()
         {
             if (jj_scan_token(19)) return true;
             if (jj_scan_token(428)) return true;
@@ -1688,13 +1688,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// 434 and 428 are required, then an optional 19 and 428 pair, then 435. For example, 434 428
     /// 19 428 435 and 434 428 435 both match.
     /// </summary>
-    private bool ScanParenthesizedAlias()
+    private bool ScanPrecisionAndScale()
         {
             if (jj_scan_token(434)) return true;
             if (jj_scan_token(428)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalAliasPair()) jj_scanpos = xsp;
+            if (ScanCommaScale()) jj_scanpos = xsp;
             if (jj_scan_token(435)) return true;
             return false;
         }

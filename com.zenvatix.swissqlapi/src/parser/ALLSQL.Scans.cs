@@ -178,7 +178,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (LookaheadRule829()) {
             jj_scanpos = xsp;
-            if (ScanValueExpression2()) return true;
+            if (ScanDatatype()) return true;
             }
             }
             }

@@ -839,7 +839,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanRule308Alt609()
 		{
-			if (ScanValueExpression2()) return true;
+			if (ScanDatatype()) return true;
 			return false;
 		}
 
