@@ -773,7 +773,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         bool ScanBracketedList()
         {
             if (jj_scan_token(434)) return true;
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             if (jj_scan_token(435)) return true;
             return false;
         }
@@ -979,7 +979,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanTypeOperand()
         {
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             return false;
         }
 
@@ -990,7 +990,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This is an optional 19, then either an operator sequence or a punctuation set, then a
+        /// This is an optional 19, then either a table column or a punctuation set, then a
         /// required 445.
         /// </summary>
         bool ScanCastOperand()
@@ -1016,7 +1016,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanFunctionName()
         {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             return false;
         }
 
@@ -1027,7 +1027,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// An optional operator choice comes first, followed by a required 437.
+        /// An optional object name comes first, followed by a required 437.
         /// </summary>
         bool ScanOptionalRest()
         {
@@ -1058,8 +1058,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This is a required 437, an optional ScanOptionalRest and a required operator choice.
-        /// When the optional part fails, the position reset lets the operator choice test the token
+        /// This is a required 437, an optional ScanOptionalRest and a required object name.
+        /// When the optional part fails, the position reset lets the object name test the token
         /// that ScanOptionalRest rejected.
         /// </summary>
         bool ScanOptionalTail()
@@ -1068,7 +1068,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             Token xsp;
             xsp = jj_scanpos;
             if (ScanOptionalRest()) jj_scanpos = xsp;
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             return false;
         }
 
@@ -1095,11 +1095,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// A required operator choice is followed by two independent optional tails.
+        /// A required object name is followed by two independent optional tails.
         /// </summary>
         bool ScanOperandWithTail()
         {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             Token xsp;
             xsp = jj_scanpos;
             if (ScanOptionalTail()) jj_scanpos = xsp;
@@ -1268,7 +1268,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanOperandOnly()
         {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             return false;
         }
 
@@ -1288,7 +1288,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This is a required 437, an optional closing part, and then a required operator choice.
+        /// This is a required 437, an optional closing part, and then a required object name.
         /// </summary>
         bool ScanArgumentList()
         {
@@ -1296,7 +1296,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             Token xsp;
             xsp = jj_scanpos;
             if (ScanOptionalClosing()) jj_scanpos = xsp;
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             return false;
         }
 
@@ -1344,7 +1344,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanOperandRequired()
         {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             return false;
         }
 
@@ -1364,17 +1364,17 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanOperandAlternate()
         {
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             return false;
         }
 
         /// <summary>
-        /// A required operator choice is followed by optional call arguments and an optional token
+        /// A required object name is followed by optional call arguments and an optional token
         /// 421.
         /// </summary>
         bool ScanCallOperand()
         {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             Token xsp;
             xsp = jj_scanpos;
             if (ScanCallArguments()) jj_scanpos = xsp;
@@ -1426,7 +1426,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanGroupedOperand()
         {
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             return false;
         }
 

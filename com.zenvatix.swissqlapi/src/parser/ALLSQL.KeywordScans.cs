@@ -573,7 +573,7 @@ public partial class ALLSQL : ALLSQLConstants
   }
   private bool ScanCommaArg() {
     if (jj_scan_token(19)) return true;
-    if (ScanOperatorSequence()) return true;
+    if (ScanTableColumn()) return true;
     return false;
   }
   /// <summary>
@@ -598,11 +598,11 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   /// <summary>
-  /// Token 260, one operator sequence, then any number of comma-led operator sequences.
+  /// Token 260, one table column, then any number of comma-led table columns.
   /// </summary>
   private bool ScanKeyword260Group() {
     if (jj_scan_token(260)) return true;
-    if (ScanOperatorSequence()) return true;
+    if (ScanTableColumn()) return true;
     while (true) {
       Token xsp;
       xsp = jj_scanpos;
@@ -824,7 +824,7 @@ public partial class ALLSQL : ALLSQLConstants
   /// Nine alternatives tried in this order. Single-token checks come before ScanKeywordAlternatives
   /// and the 421 form, so the cheap exact tokens are taken first.
   /// </summary>
-  private bool ScanOperatorChoice() {
+  private bool ScanOracleObjectName() {
     Token xsp;
     xsp = jj_scanpos;
     if (ScanNumberBind()) {
@@ -854,15 +854,15 @@ public partial class ALLSQL : ALLSQLConstants
     }
     return false;
   }
-  private bool ScanOperatorChoiceB() {
-    if (ScanOperatorChoice()) return true;
+  private bool ScanOracleObjectNameB() {
+    if (ScanOracleObjectName()) return true;
     return false;
   }
-  private bool ScanSuffixOperator437() {
+  private bool ScanTrailingDotName() {
     if (jj_scan_token(437)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorChoiceB()) {
+    if (ScanOracleObjectNameB()) {
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
@@ -876,22 +876,22 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(17)) return true;
     return false;
   }
-  private bool ScanOperatorChoiceC() {
-    if (ScanOperatorChoice()) return true;
+  private bool ScanOracleObjectNameC() {
+    if (ScanOracleObjectName()) return true;
     return false;
   }
   /// <summary>
-  /// The operator choice or token 167 is required. A following 437 suffix is optional.
+  /// An object name or token 167 is required. A following 437 suffix is optional.
   /// </summary>
-  private bool ScanOperatorSuffix() {
+  private bool ScanNameOptionalDotName() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorChoiceC()) {
+    if (ScanOracleObjectNameC()) {
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
     xsp = jj_scanpos;
-    if (ScanSuffixOperator437()) jj_scanpos = xsp;
+    if (ScanTrailingDotName()) jj_scanpos = xsp;
     return false;
   }
   private bool ScanSubexpression() {
@@ -908,8 +908,8 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(21)) return true;
     return false;
   }
-  private bool ScanOperatorChoiceD() {
-    if (ScanOperatorChoice()) return true;
+  private bool ScanOracleObjectNameD() {
+    if (ScanOracleObjectName()) return true;
     return false;
   }
   private bool ScanKeyword49Opt() {
@@ -920,11 +920,11 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanOperandWithTail()) return true;
     return false;
   }
-  private bool ScanBracketSuffix() {
+  private bool ScanDotOptionalNames() {
     if (jj_scan_token(437)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorSuffix()) jj_scanpos = xsp;
+    if (ScanNameOptionalDotName()) jj_scanpos = xsp;
     return false;
   }
   private bool ScanKeyword419Pair() {
@@ -932,19 +932,19 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(437)) return true;
     return false;
   }
-  private bool ScanOperatorChoiceE() {
-    if (ScanOperatorChoice()) return true;
+  private bool ScanOracleObjectNameE() {
+    if (ScanOracleObjectName()) return true;
     return false;
   }
   /// <summary>
-  /// ScanOperatorTail tries the 437 437 form before the single 437 form. Otherwise the single form
+  /// ScanDottedNames tries the 437 437 form before the single 437 form. Otherwise the single form
   /// would accept the first 437 and leave the second one unmatched.
   /// </summary>
-  private bool ScanOperatorAlt437() {
+  private bool ScanDotName() {
     if (jj_scan_token(437)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorChoiceD()) {
+    if (ScanOracleObjectNameD()) {
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
@@ -963,12 +963,12 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(419)) return true;
     return false;
   }
-  private bool ScanOperatorAlt437B() {
+  private bool ScanDoubleDotName() {
     if (jj_scan_token(437)) return true;
     if (jj_scan_token(437)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorChoiceE()) {
+    if (ScanOracleObjectNameE()) {
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
@@ -989,15 +989,15 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(435)) return true;
     return false;
   }
-  private bool ScanOperatorTail() {
+  private bool ScanDottedNames() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorAlt437B()) {
+    if (ScanDoubleDotName()) {
     jj_scanpos = xsp;
-    if (ScanOperatorAlt437()) return true;
+    if (ScanDotName()) return true;
     }
     xsp = jj_scanpos;
-    if (ScanBracketSuffix()) jj_scanpos = xsp;
+    if (ScanDotOptionalNames()) jj_scanpos = xsp;
     return false;
   }
   private bool ScanOpenParenExpr() {
@@ -1006,18 +1006,18 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   /// <summary>
-  /// The bracketed form 447 428 19 428 448 is tried before the operator tail.
+  /// The bracketed form 447 428 19 428 448 is tried before the dotted names.
   /// </summary>
-  private bool ScanOperatorTailB() {
+  private bool ScanPositionPairOrDottedNames() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanBracketedForm()) {
+    if (ScanPositionPair()) {
     jj_scanpos = xsp;
-    if (ScanOperatorTail()) return true;
+    if (ScanDottedNames()) return true;
     }
     return false;
   }
-  private bool ScanBracketedForm() {
+  private bool ScanPositionPair() {
     if (jj_scan_token(447)) return true;
     if (jj_scan_token(428)) return true;
     if (jj_scan_token(19)) return true;
@@ -1049,28 +1049,28 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   /// <summary>
-  /// Parenthesized operator or 167, then 435 and 437, then another operator or 167. All of these
+  /// Parenthesized object name or 167, then 435 and 437, then another object name or 167. All of these
   /// parts are mandatory once 434 has matched.
   /// </summary>
   private bool ScanTypeTail() {
     if (jj_scan_token(434)) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorChoiceG()) {
+    if (ScanOracleObjectNameG()) {
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
     if (jj_scan_token(435)) return true;
     if (jj_scan_token(437)) return true;
     xsp = jj_scanpos;
-    if (ScanOperatorChoiceF()) {
+    if (ScanOracleObjectNameF()) {
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
     return false;
   }
-  private bool ScanOperatorChoiceF() {
-    if (ScanOperatorChoice()) return true;
+  private bool ScanOracleObjectNameF() {
+    if (ScanOracleObjectName()) return true;
     return false;
   }
   /// <summary>
@@ -1085,12 +1085,12 @@ public partial class ALLSQL : ALLSQLConstants
     }
     return false;
   }
-  private bool ScanOperatorChoiceG() {
-    if (ScanOperatorChoice()) return true;
+  private bool ScanOracleObjectNameG() {
+    if (ScanOracleObjectName()) return true;
     return false;
   }
-  private bool ScanOperatorChoiceH() {
-    if (ScanOperatorChoice()) return true;
+  private bool ScanOracleObjectNameH() {
+    if (ScanOracleObjectName()) return true;
     return false;
   }
   private bool ScanPredicate() {
@@ -1098,20 +1098,20 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   /// <summary>
-  /// An operator or 167 is required. The type tail and the operator tail that follow are each
-  /// optional.
+  /// An object name or 167 is required. The type tail and the position pair or dotted names
+  /// that follow are each optional.
   /// </summary>
-  private bool ScanOperatorSequence() {
+  private bool ScanTableColumn() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorChoiceH()) {
+    if (ScanOracleObjectNameH()) {
     jj_scanpos = xsp;
     if (ScanRowNum()) return true;
     }
     xsp = jj_scanpos;
     if (ScanTypeTail()) jj_scanpos = xsp;
     xsp = jj_scanpos;
-    if (ScanOperatorTailB()) jj_scanpos = xsp;
+    if (ScanPositionPairOrDottedNames()) jj_scanpos = xsp;
     return false;
   }
   private bool ScanParenKeyword53B() {
@@ -1147,9 +1147,9 @@ public partial class ALLSQL : ALLSQLConstants
   /// 439 form.
   /// </summary>
   private bool ScanFourPartSeq() {
-    if (ScanOperatorChoice()) return true;
+    if (ScanOracleObjectName()) return true;
     if (jj_scan_token(437)) return true;
-    if (ScanOperatorChoice()) return true;
+    if (ScanOracleObjectName()) return true;
     if (jj_scan_token(437)) return true;
     if (jj_scan_token(439)) return true;
     return false;
@@ -1168,8 +1168,8 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanOptionalKeyword136B()) return true;
     return false;
   }
-  private bool ScanOperatorSequenceB() {
-    if (ScanOperatorSequence()) return true;
+  private bool ScanTableColumnB() {
+    if (ScanTableColumn()) return true;
     return false;
   }
   /// <summary>
@@ -1199,7 +1199,7 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   private bool ScanThreePartSeq() {
-    if (ScanOperatorChoice()) return true;
+    if (ScanOracleObjectName()) return true;
     if (jj_scan_token(437)) return true;
     if (jj_scan_token(439)) return true;
     return false;

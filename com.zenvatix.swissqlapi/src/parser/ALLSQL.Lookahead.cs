@@ -513,7 +513,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_73(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOperatorSequence(); }
+            try { return !ScanTableColumn(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(72, xla); }
         }

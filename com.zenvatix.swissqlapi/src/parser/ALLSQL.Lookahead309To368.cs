@@ -598,11 +598,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// A sequence from ScanOperatorSequence, then 434, 53 and 435 in that order. Any missing
+        /// A sequence from ScanTableColumn, then 434, 53 and 435 in that order. Any missing
         /// token fails the whole scan.
         /// </summary>
-        private bool ScanBracketedIndex() {
-            if (ScanOperatorSequence()) return true;
+        private bool ScanOuterJoinColumn() {
+            if (ScanTableColumn()) return true;
             if (jj_scan_token(434)) return true;
             if (jj_scan_token(53)) return true;
             if (jj_scan_token(435)) return true;
@@ -957,9 +957,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// is tried.
         /// </summary>
         private bool ScanTripleRule188() {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             if (jj_scan_token(437)) return true;
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             if (jj_scan_token(437)) return true;
             if (jj_scan_token(439)) return true;
             return false;
@@ -1031,11 +1031,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Reads choice, 437, 439. Both this and ScanTripleRule188 begin with ScanOperatorChoice
+        /// Reads choice, 437, 439. Both this and ScanTripleRule188 begin with ScanOracleObjectName
         /// and 437.
         /// </summary>
         private bool ScanPairRule188() {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             if (jj_scan_token(437)) return true;
             if (jj_scan_token(439)) return true;
             return false;

@@ -72,7 +72,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 								// With an xla of zero, whether the result is a fit depends on how
 								// the scan reacts to the limit. This method passes the value on
 								// without checking it.
-								try  { return !ScanOperatorSequenceB(); }
+								try  { return !ScanTableColumnB(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(82, xla); }}
 
@@ -81,9 +81,9 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
 								// Scan routines for the same kind of alternative, such as the
-								// ScanOperatorChoice routines, are separate methods. Each
+								// ScanOracleObjectName routines, are separate methods. Each
 								// jj_2_N check is tied to exactly one of them.
-								try  { return !ScanOperatorChoiceH(); }
+								try  { return !ScanOracleObjectNameH(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(83, xla); }}
 
@@ -91,7 +91,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_85(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorChoiceG(); }
+								try  { return !ScanOracleObjectNameG(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(84, xla); }}
 
@@ -99,7 +99,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_86(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorChoiceF(); }
+								try  { return !ScanOracleObjectNameF(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(85, xla); }}
 
@@ -118,7 +118,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_88(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorChoiceE(); }
+								try  { return !ScanOracleObjectNameE(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(87, xla); }}
 
@@ -126,7 +126,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_89(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorChoiceD(); }
+								try  { return !ScanOracleObjectNameD(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(88, xla); }}
 
@@ -134,10 +134,10 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_90(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								// ScanOperatorAlt437B and ScanOperatorAlt437 (used by method 91)
+								// ScanDoubleDotName and ScanDotName (used by method 91)
 								// are separate routines with their own slots, 89 and 90. They must
 								// not be merged without renumbering the slots.
-								try  { return !ScanOperatorAlt437B(); }
+								try  { return !ScanDoubleDotName(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(89, xla); }}
 
@@ -145,7 +145,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_91(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorAlt437(); }
+								try  { return !ScanDotName(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(90, xla); }}
 
@@ -153,7 +153,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_92(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorChoiceC(); }
+								try  { return !ScanOracleObjectNameC(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(91, xla); }}
 
@@ -161,7 +161,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_93(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorChoiceB(); }
+								try  { return !ScanOracleObjectNameB(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(92, xla); }}
 
@@ -169,7 +169,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_94(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorSuffix(); }
+								try  { return !ScanNameOptionalDotName(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(93, xla); }}
 
@@ -177,7 +177,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_95(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanBracketSuffix(); }
+								try  { return !ScanDotOptionalNames(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(94, xla); }}
 

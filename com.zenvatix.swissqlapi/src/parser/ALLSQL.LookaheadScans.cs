@@ -33,7 +33,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// ahead of longer rules, so any input starting with token 22 or token 48 is always taken
 		/// by the first two branches.
 		/// </summary>
-		private bool LookaheadChoice819()		{			Token c; c = jj_scanpos;			if (ScanDefault()) 			{				jj_scanpos = c;				if (ScanNull())				{					jj_scanpos = c;					if (LookaheadOptionalTail952())					{						jj_scanpos = c;						if (ScanSpecRef())						{							jj_scanpos = c;							if (ScanExprRefB())							{								jj_scanpos = c;								if (ScanOperatorSequenceB())								{									jj_scanpos = c;									if (ScanSelectPart())									{										jj_scanpos = c;										if (ScanNumberLiteral())										{											jj_scanpos = c;											if (ScanCharLiteral())											{												jj_scanpos = c;												if (ScanBind())												{													jj_scanpos = c;													if (ScanGlobalIdentifier())													{														jj_scanpos = c;														if (ScanNamedPredicate()) return true;													}												}											}										}									}								}							}						}					}				}			}			return false;		}
+		private bool LookaheadChoice819()		{			Token c; c = jj_scanpos;			if (ScanDefault()) 			{				jj_scanpos = c;				if (ScanNull())				{					jj_scanpos = c;					if (LookaheadOptionalTail952())					{						jj_scanpos = c;						if (ScanSpecRef())						{							jj_scanpos = c;							if (ScanExprRefB())							{								jj_scanpos = c;								if (ScanTableColumnB())								{									jj_scanpos = c;									if (ScanSelectPart())									{										jj_scanpos = c;										if (ScanNumberLiteral())										{											jj_scanpos = c;											if (ScanCharLiteral())											{												jj_scanpos = c;												if (ScanBind())												{													jj_scanpos = c;													if (ScanGlobalIdentifier())													{														jj_scanpos = c;														if (ScanNamedPredicate()) return true;													}												}											}										}									}								}							}						}					}				}			}			return false;		}
 		/// <summary>
 		/// All three tokens, 456, 102 and 103, must appear in this order for this alternative to
 		/// match.
@@ -78,7 +78,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// the repetition optional.
 		/// </summary>
 		private bool LookaheadOptionalSign830()		{			Token c; c = jj_scanpos;			if (jj_scan_token(443)) 			{				jj_scanpos = c;				if (jj_scan_token(444)) return true;			}			return false;		}
-		private bool LookaheadRule188()		{			if (ScanOperatorSequence()) return true;			return false;		}
+		private bool LookaheadRule188()		{			if (ScanTableColumn()) return true;			return false;		}
 		/// <summary>
 		/// An ordered choice of nine leading alternatives comes first. jj_scanpos is reset to c
 		/// before each retry, so every alternative starts from the same token. The first one that
@@ -326,7 +326,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadChoice1075()		{			if (jj_scan_token(321)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule1021()		{			if (ScanDatatype()) return true;			return false;		}
-		private bool LookaheadCommaName932()		{			if (jj_scan_token(19)) return true;			if (ScanOperatorSequence()) return true;			return false;		}
+		private bool LookaheadCommaName932()		{			if (jj_scan_token(19)) return true;			if (ScanTableColumn()) return true;			return false;		}
 		/// <summary>
 		/// Token 20 is optional, and token 434 and ScanSequence316 must follow it.
 		/// </summary>
@@ -339,10 +339,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadChoice1074()		{			if (jj_scan_token(320)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		/// <summary>
-		/// The rule is token 35, one operator sequence, and then zero or more comma-led operator
-		/// sequences.
+		/// The rule is token 35, one table column, and then zero or more comma-led table
+		/// columns.
 		/// </summary>
-		private bool LookaheadRule806()		{			if (jj_scan_token(35)) return true;			if (ScanOperatorSequence()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadCommaName932()) { jj_scanpos = c; break; }			}			return false;		}
+		private bool LookaheadRule806()		{			if (jj_scan_token(35)) return true;			if (ScanTableColumn()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadCommaName932()) { jj_scanpos = c; break; }			}			return false;		}
 		/// <summary>
 		/// This is a nine-way ordered choice. Every branch starts with its own distinct token, from
 		/// 320 to 330, so at most one branch can get past its first token.

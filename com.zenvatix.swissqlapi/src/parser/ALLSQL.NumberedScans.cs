@@ -228,11 +228,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// Token 289 followed by an operator choice. Both are required.
+        /// Token 289 followed by an object name. Both are required.
         /// </summary>
         private bool jj_3R_421() {
             if (jj_scan_token(289)) return true;
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             return false;
         }
 
@@ -387,17 +387,17 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3_355() {
-            if (ScanOperatorChoice()) return true;
+            if (ScanOracleObjectName()) return true;
             return false;
         }
 
         /// <summary>
-        /// Token 288 followed by one or more operator choices.
+        /// Token 288 followed by one or more object names.
         /// </summary>
         private bool jj_3R_571() {
             if (jj_scan_token(288)) return true;
             if (jj_3_355()) return true;
-            // Repeats greedily until an operator choice fails, then rewinds past the failed
+            // Repeats greedily until an object name fails, then rewinds past the failed
             // attempt. Because jj_3_355 always advances when it succeeds, the loop ends on the
             // first mismatch.
             while (true) {
@@ -579,11 +579,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// Token 439 followed by an operator sequence.
+        /// Token 439 followed by a table column.
         /// </summary>
         private bool jj_3R_295() {
             if (jj_scan_token(439)) return true;
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             return false;
         }
 
@@ -681,10 +681,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// Operator sequence followed by the exact tokens 434, 53, 435.
+        /// Table column followed by the exact tokens 434, 53, 435.
         /// </summary>
         private bool jj_3R_536() {
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             if (jj_scan_token(434)) return true;
             if (jj_scan_token(53)) return true;
             if (jj_scan_token(435)) return true;
@@ -739,7 +739,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3_174() {
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             return false;
         }
 
@@ -918,7 +918,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3R_715() {
-            if (ScanBracketedIndex()) return true;
+            if (ScanOuterJoinColumn()) return true;
             return false;
         }
 

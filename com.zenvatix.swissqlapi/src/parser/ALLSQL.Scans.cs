@@ -166,7 +166,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (LookaheadExpressionTail210()) {
             jj_scanpos = xsp;
-            if (ScanOperatorSequence()) {
+            if (ScanTableColumn()) {
             jj_scanpos = xsp;
             if (ScanNumberWithDays()) {
             jj_scanpos = xsp;
@@ -432,11 +432,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanComputeBy() {
             if (jj_scan_token(35)) return true;
-            if (ScanOperatorSequence()) return true;
+            if (ScanTableColumn()) return true;
             Token xsp;
             while (true) {
                 xsp = jj_scanpos;
-                if (jj_scan_token(19) || ScanOperatorSequence()) { jj_scanpos = xsp; break; }
+                if (jj_scan_token(19) || ScanTableColumn()) { jj_scanpos = xsp; break; }
             }
             return false;
         }

@@ -227,7 +227,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanRule211Alt202()
 		{
-			if (ScanOperatorSequence()) return true;
+			if (ScanTableColumn()) return true;
 			return false;
 		}
 
@@ -316,7 +316,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanRule211Alt201()
 		{
-			if (ScanOperatorSequence()) return true;
+			if (ScanTableColumn()) return true;
 			return false;
 		}
 
@@ -758,7 +758,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// One of 19, 10 or 50, followed by a ScanOperatorSequence. The three tokens are tried in
+		/// One of 19, 10 or 50, followed by a ScanTableColumn. The three tokens are tried in
 		/// that order, and the first match wins.
 		/// </summary>
 		private bool ScanSequence1089()
@@ -773,7 +773,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					if (jj_scan_token(50)) return true;
 				}
 			}
-			if (ScanOperatorSequence()) return true;
+			if (ScanTableColumn()) return true;
 			return false;
 		}
 
@@ -844,13 +844,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// Tokens 258 and 434, a ScanOperatorSequence, zero or more ScanSequence1089, then 435.
+		/// Tokens 258 and 434, a ScanTableColumn, zero or more ScanSequence1089, then 435.
 		/// </summary>
 		private bool ScanSequence242()
 		{
 			if (jj_scan_token(258)) return true;
 			if (jj_scan_token(434)) return true;
-			if (ScanOperatorSequence()) return true;
+			if (ScanTableColumn()) return true;
 			while (true)
 			{
 				Token c = jj_scanpos;
@@ -882,7 +882,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 					if (jj_scan_token(50)) return true;
 				}
 			}
-			if (ScanOperatorSequence()) return true;
+			if (ScanTableColumn()) return true;
 			return false;
 		}
 
@@ -966,7 +966,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// ScanParenthesizedArgs, tokens 258 and 434, a ScanOperatorSequence, zero or more
+		/// ScanParenthesizedArgs, tokens 258 and 434, a ScanTableColumn, zero or more
 		/// ScanSequence1088, then 435.
 		/// </summary>
 		private bool ScanChoice241()
@@ -974,7 +974,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			if (ScanParenthesizedArgs()) return true;
 			if (jj_scan_token(258)) return true;
 			if (jj_scan_token(434)) return true;
-			if (ScanOperatorSequence()) return true;
+			if (ScanTableColumn()) return true;
 			while (true)
 			{
 				Token c = jj_scanpos;
