@@ -355,7 +355,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanFieldOperand()
         {
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -443,7 +443,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanNameOperand2()
         {
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -893,7 +893,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalOpenBracket()
+        bool ScanPlusOrMinusB()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -925,7 +925,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(345)) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalOpenBracket()) jj_scanpos = xsp;
+            if (ScanPlusOrMinusB()) jj_scanpos = xsp;
             if (jj_scan_token(428)) return true;
             return false;
         }
@@ -973,7 +973,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanCompoundOperand()
         {
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -990,7 +990,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This is an optional 19, then either a table column or a punctuation set, then a
+        /// This is an optional 19, then either a table column or a name or literal, then a
         /// required 445.
         /// </summary>
         bool ScanCastOperand()
@@ -1111,12 +1111,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// A leading token 12 is optional. A punctuation set is required.
         /// </summary>
-        bool ScanOptionalUnaryOperand()
+        bool ScanAsName()
         {
             Token xsp;
             xsp = jj_scanpos;
             if (jj_scan_token(12)) jj_scanpos = xsp;
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -1168,12 +1168,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalUnaryPrefix()
+        bool ScanAsNameB()
         {
             Token xsp;
             xsp = jj_scanpos;
             if (jj_scan_token(12)) jj_scanpos = xsp;
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -1314,12 +1314,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalLeadingToken()
+        bool ScanAsNameC()
         {
             Token xsp;
             xsp = jj_scanpos;
             if (jj_scan_token(12)) jj_scanpos = xsp;
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -1460,7 +1460,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// This matches exactly one of 419, 427 or 428.
         /// </summary>
-        bool ScanOperatorToken()
+        bool ScanNameOrNumber()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1588,12 +1588,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Token 436 is required, followed by a punctuation set.
+        /// Token 436 is required, followed by a name or literal.
         /// </summary>
-        bool ScanAsKeyword()
+        bool ScanDbLink()
         {
             if (jj_scan_token(436)) return true;
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -1661,7 +1661,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         /// <summary>
         /// This is an optional 76, a required 434 and an optional 419 19 pair. Then come a required
-        /// 288, an optional 445, either a paren group or a single operator token, and finally a
+        /// 288, an optional 445, either a paren group or a single name or number, and finally a
         /// required 435.
         /// </summary>
         bool ScanNamedSelect()
@@ -1678,12 +1678,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // token.
             if (jj_scan_token(445)) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            // ScanParenGroup is tried before ScanOperatorToken. Both can begin with tokens other
+            // ScanParenGroup is tried before ScanNameOrNumber. Both can begin with tokens other
             // than 434, but only the paren group accepts 434.
             if (ScanParenGroup())
             {
                 jj_scanpos = xsp;
-                if (ScanOperatorToken()) return true;
+                if (ScanNameOrNumber()) return true;
             }
             if (jj_scan_token(435)) return true;
             return false;
@@ -1721,7 +1721,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanOrderOperand())
             {
                 jj_scanpos = xsp;
-                if (ScanAsKeyword())
+                if (ScanDbLink())
                 {
                     jj_scanpos = xsp;
                     if (ScanComparisonOperand()) return true;
@@ -1805,7 +1805,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanFirstAlternative()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalLeadingToken()) jj_scanpos = xsp;
+            if (ScanAsNameC()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1833,12 +1833,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// A leading token 12 is optional. A punctuation set is required.
         /// </summary>
-        bool ScanOptionalLeading()
+        bool ScanAsNameD()
         {
             Token xsp;
             xsp = jj_scanpos;
             if (jj_scan_token(12)) jj_scanpos = xsp;
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
     }

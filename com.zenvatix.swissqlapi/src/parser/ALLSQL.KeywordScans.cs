@@ -726,7 +726,7 @@ public partial class ALLSQL : ALLSQLConstants
   }
   private bool ScanNamedRef() {
     if (jj_scan_token(19)) return true;
-    if (ScanPunctuationSet()) return true;
+    if (ScanNameOrLiteral()) return true;
     return false;
   }
   private bool ScanKeyword70Opt() {
@@ -742,7 +742,7 @@ public partial class ALLSQL : ALLSQLConstants
   }
   private bool ScanNamedRefB() {
     if (jj_scan_token(19)) return true;
-    if (ScanPunctuationSet()) return true;
+    if (ScanNameOrLiteral()) return true;
     return false;
   }
   private bool ScanValueAny() {
@@ -1131,7 +1131,7 @@ public partial class ALLSQL : ALLSQLConstants
   }
   private bool ScanNamedRefC() {
     if (jj_scan_token(19)) return true;
-    if (ScanPunctuationSet()) return true;
+    if (ScanNameOrLiteral()) return true;
     return false;
   }
   private bool ScanExprRef() {
@@ -1155,13 +1155,13 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   /// <summary>
-  /// The 20 is optional and the punctuation set is required.
+  /// The 20 is optional and the name or literal is required.
   /// </summary>
   private bool ScanTailRef() {
     Token xsp;
     xsp = jj_scanpos;
     if (ScanColumn()) jj_scanpos = xsp;
-    if (ScanPunctuationSet()) return true;
+    if (ScanNameOrLiteral()) return true;
     return false;
   }
   private bool ScanDropOption() {

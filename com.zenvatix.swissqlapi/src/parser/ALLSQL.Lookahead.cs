@@ -107,7 +107,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_15(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOptionalLeading(); }
+            try { return !ScanAsNameD(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(14, xla); }
         }
@@ -128,21 +128,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_18(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOptionalLeadingToken(); }
+            try { return !ScanAsNameC(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(17, xla); }
         }
 
         private bool jj_2_19(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOptionalUnaryPrefix(); }
+            try { return !ScanAsNameB(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(18, xla); }
         }
 
         private bool jj_2_20(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOptionalUnaryOperand(); }
+            try { return !ScanAsName(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(19, xla); }
         }
@@ -191,7 +191,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_27(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanSignedStar(); }
+            try { return !ScanNameThenDot(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(26, xla); }
         }
@@ -226,7 +226,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_32(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanDottedSuffix(); }
+            try { return !ScanOptionalCommaThenValue(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(31, xla); }
         }
@@ -443,7 +443,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_63(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanOperatorAlternatives(); }
+            try { return !ScanSelectItemAlias(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(62, xla); }
         }

@@ -825,7 +825,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// Token 12 is optional. After it, exactly one of seven alternatives must fit, tried in the
         /// listed order from the same position.
         /// </summary>
-        private bool ScanOperatorAlternatives() {
+        private bool ScanSelectItemAlias() {
             Token xsp;
             xsp = jj_scanpos;
             // This reset lets an input without token 12 still reach the alternatives at the
@@ -1093,7 +1093,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         /// <summary>
         /// A pair rule, a triple rule, a lone 439, or a repeated primary, tried in that order;
-        /// after it, an optional operator group. If the trailing operator fails it is undone, and
+        /// after it, an optional alias. If the alias fails it is undone, and
         /// the expression still fits without it.
         /// </summary>
         private bool ScanPrimaryExpression() {
@@ -1112,7 +1112,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // The cursor is saved again after the chosen alternative, so a failed operator only
             // rewinds to the end of the expression, not to its start.
             xsp = jj_scanpos;
-            if (ScanOperatorAlternatives()) jj_scanpos = xsp;
+            if (ScanSelectItemAlias()) jj_scanpos = xsp;
             return false;
         }
 

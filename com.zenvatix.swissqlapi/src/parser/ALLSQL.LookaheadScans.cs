@@ -14,13 +14,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// <summary>
 		/// Each routine here is a speculative scan. It returns true when the tokens at jj_scanpos
 		/// do not fit the rule, and false when they do. The early returns on true depend on that
-		/// reversed sense. This one needs token 32 followed by a full ScanPunctuationSet match, and
+		/// reversed sense. This one needs token 32 followed by a full ScanNameOrLiteral match, and
 		/// neither part may be skipped.
 		/// </summary>
-		private bool LookaheadTokenThenRule307()		{			if (jj_scan_token(32)) return true;			if (ScanPunctuationSet()) return true;			return false;		}
+		private bool LookaheadTokenThenRule307()		{			if (jj_scan_token(32)) return true;			if (ScanNameOrLiteral()) return true;			return false;		}
 		private bool LookaheadOptionalTail952()		{			if (jj_scan_token(216)) return true;			Token c; c = jj_scanpos;			if (ScanOptionalKeyword221()) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule364()		{			if (ScanParenthesizedList2()) return true;			return false;		}
-		private bool LookaheadRule304()		{			if (ScanPunctuationSet()) return true;			return false;		}
+		private bool LookaheadRule304()		{			if (ScanNameOrLiteral()) return true;			return false;		}
 		/// <summary>
 		/// Only one of 175, 176 or 177 is accepted, and the caller treats this whole choice as
 		/// optional.

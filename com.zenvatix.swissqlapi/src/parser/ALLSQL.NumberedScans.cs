@@ -1348,7 +1348,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3R_980() {
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -1407,7 +1407,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             }
             xsp = jj_scanpos;
             // The expression tail is tried first. Token 48 is only reached when both the tail and
-            // the punctuation set fail.
+            // the name or literal fail.
             if (jj_3_353()) {
                 jj_scanpos = xsp;
                 if (jj_3R_980()) {

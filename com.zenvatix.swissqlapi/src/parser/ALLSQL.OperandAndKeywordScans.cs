@@ -1330,7 +1330,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanNameOperand()
         {
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -1349,12 +1349,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This requires 434 followed by a punctuation set.
+        /// This requires 434 followed by a name or literal.
         /// </summary>
         private bool ScanKeyword434Name()
         {
             if (jj_scan_token(434)) return true;
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
@@ -1510,7 +1510,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// Either token 426 or a punctuation set must be present.
+        /// Either token 426 or a name or literal must be present.
         /// </summary>
         private bool ScanNameOptional()
         {
@@ -1771,12 +1771,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanOptionalOperand2()
         {
-            if (ScanPunctuationSet()) return true;
+            if (ScanNameOrLiteral()) return true;
             return false;
         }
 
         /// <summary>
-        /// Token 21 is required, and a punctuation set may follow it.
+        /// Token 21 is required, and a name or literal may follow it.
         /// </summary>
         private bool ScanKeyword21Optional()
         {

@@ -640,10 +640,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// One step of a dotted chain: an optional 19, then a name. It is used as the body of the
-    /// repeat loop in ScanQualifiedColumn.
+    /// One further value of a VALUES list: an optional 19, then an expression or a parenthesized
+    /// query. It is used as the body of the repeat loop in ScanValuesList.
     /// </summary>
-    private bool ScanDottedSuffix()
+    private bool ScanOptionalCommaThenValue()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -855,11 +855,11 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// An optional opening 434, then a name, then any number of dotted suffixes, an optional 435,
+    /// An optional opening 434, then a value, then any number of further values, an optional 435,
     /// and any number of further VALUES group starts. Both loops accept zero repetitions, so a
-    /// single bare name matches.
+    /// single bare value matches.
     /// </summary>
-    private bool ScanQualifiedColumn()
+    private bool ScanValuesList()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -873,7 +873,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             while (true)
             {
                 xsp = jj_scanpos;
-                if (ScanDottedSuffix())
+                if (ScanOptionalCommaThenValue())
                 {
                     jj_scanpos = xsp;
                     break;
@@ -939,7 +939,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanTableReference2()
         {
-            if (ScanQualifiedColumn()) return true;
+            if (ScanValuesList()) return true;
             return false;
         }
 
@@ -1088,7 +1088,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Keyword choice first, then 32, then 239, then 240. The first single match ends the choice.
     /// </summary>
-    private bool ScanMultiplicativeOperator()
+    private bool ScanKeywordOrForOffsetLimit()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1188,7 +1188,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Either 419 or 427, followed by the required 437.
     /// </summary>
-    private bool ScanSignedStar()
+    private bool ScanNameThenDot()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1202,14 +1202,14 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// An optional signed-star prefix, then one of four alternatives. The multiplicative operator
-    /// is tried last.
+    /// An optional name-then-dot prefix, then one of four alternatives. The keyword form is tried
+    /// last.
     /// </summary>
     private bool ScanSelectItem2()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanSignedStar()) jj_scanpos = xsp;
+            if (ScanNameThenDot()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanIdentifierToken())
             {
@@ -1220,7 +1220,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                     if (ScanQuotedIdentifierInSqlServer())
                     {
                         jj_scanpos = xsp;
-                        if (ScanMultiplicativeOperator()) return true;
+                        if (ScanKeywordOrForOffsetLimit()) return true;
                     }
                 }
             }
@@ -1490,7 +1490,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Choice between token 53 and 438.
     /// </summary>
-    private bool ScanOptionalSuffix2()
+    private bool ScanPlusOrMinus()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1608,13 +1608,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Suffix 53 or 438 is optional; token 428 is required.
+    /// Sign 53 or 438 is optional; token 428 is required.
     /// </summary>
-    private bool ScanOptionalStarTail()
+    private bool ScanSignedNumber()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalSuffix2()) jj_scanpos = xsp;
+            if (ScanPlusOrMinus()) jj_scanpos = xsp;
             if (jj_scan_token(428)) return true;
             return false;
         }
@@ -1641,10 +1641,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Seven alternatives, single tokens first. ScanOptionalStarTail and ScanTerminalOperand run
+    /// Seven alternatives, single tokens first. ScanSignedNumber and ScanTerminalOperand run
     /// only after every single-token form has failed.
     /// </summary>
-    private bool ScanPunctuationSet()
+    private bool ScanNameOrLiteral()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1663,7 +1663,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                             if (ScanCharLiteral())
                             {
                                 jj_scanpos = xsp;
-                                if (ScanOptionalStarTail())
+                                if (ScanSignedNumber())
                                 {
                                     jj_scanpos = xsp;
                                     if (ScanTerminalOperand()) return true;

@@ -86,7 +86,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// Token 171, then an optional ScanOpenParen, then a required ScanPunctuationSet.
+		/// Token 171, then an optional ScanOpenParen, then a required ScanNameOrLiteral.
 		/// </summary>
 		private bool ScanSequence450()
 		{
@@ -95,7 +95,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			// Optional element. On a mismatch the position is restored and scanning goes on as if
 			// it were absent.
 			if (ScanOpenParen()) jj_scanpos = c;
-			if (ScanPunctuationSet()) return true;
+			if (ScanNameOrLiteral()) return true;
 			return false;
 		}
 
@@ -184,7 +184,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			if (jj_scan_token(164)) return true;
 			Token c = jj_scanpos;
 			if (ScanOpenParen()) jj_scanpos = c;
-			if (ScanPunctuationSet()) return true;
+			if (ScanNameOrLiteral()) return true;
 			return false;
 		}
 
@@ -304,7 +304,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanChoice154()
 		{
 			if (jj_scan_token(436)) return true;
-			if (ScanPunctuationSet()) return true;
+			if (ScanNameOrLiteral()) return true;
 			return false;
 		}
 
@@ -718,7 +718,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanSequence288()
 		{
 			if (jj_scan_token(132)) return true;
-			if (ScanPunctuationSet()) return true;
+			if (ScanNameOrLiteral()) return true;
 			return false;
 		}
 
@@ -902,12 +902,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// Only ScanPunctuationSet is required. Each later part is optional and restores the
+		/// Only ScanNameOrLiteral is required. Each later part is optional and restores the
 		/// position on its own, so these may appear in any subset but only in this order.
 		/// </summary>
 		private bool ScanSequence309()
 		{
-			if (ScanPunctuationSet()) return true;
+			if (ScanNameOrLiteral()) return true;
 			Token c = jj_scanpos;
 			if (ScanChoice391()) jj_scanpos = c;
 			c = jj_scanpos;
