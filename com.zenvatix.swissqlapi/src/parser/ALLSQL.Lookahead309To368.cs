@@ -543,7 +543,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (ScanConcat()) {
             jj_scanpos = xsp;
-            if (ScanUnaryOperator()) return true;
+            if (ScanComparisonOperator()) return true;
             }
             }
             }
@@ -878,7 +878,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Exactly one of 449 or 451.
         /// </summary>
-        private bool ScanSignOrMinus() {
+        private bool ScanExclamationOrLess() {
             Token xsp;
             xsp = jj_scanpos;
             if (ScanExclamation()) {
@@ -896,10 +896,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// An optional 449 or 451, then a required 450.
         /// </summary>
-        private bool ScanOptionalSignThenToken450() {
+        private bool ScanOptionalToken449Or451Then450() {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanSignOrMinus()) jj_scanpos = xsp;
+            if (ScanExclamationOrLess()) jj_scanpos = xsp;
             if (jj_scan_token(450)) return true;
             return false;
         }
@@ -996,12 +996,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// optional sign-like token, so the same leading 449 can be read as part of different
         /// alternatives. The one listed first wins, so reordering changes which form is taken.
         /// </summary>
-        private bool ScanUnaryOperator() {
+        private bool ScanComparisonOperator() {
             Token xsp;
             xsp = jj_scanpos;
             if (ScanOptionalGroup298Then445()) {
             jj_scanpos = xsp;
-            if (ScanOptionalSignThenToken450()) {
+            if (ScanOptionalToken449Or451Then450()) {
             jj_scanpos = xsp;
             if (ScanOptionalToken449Then451()) {
             jj_scanpos = xsp;
@@ -1200,7 +1200,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Exactly one of 41, 45, 42, 43 or 44, tried in that order.
         /// </summary>
-        private bool ScanToken41To44() {
+        private bool ScanLikeOperator() {
             Token xsp;
             xsp = jj_scanpos;
             if (jj_scan_token(41)) {

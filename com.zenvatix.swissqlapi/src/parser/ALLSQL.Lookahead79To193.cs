@@ -744,7 +744,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_163(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOperatorOrList(); }
+								try  { return !ScanOperatorThenColumnList(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(162, xla); }}
 
@@ -883,7 +883,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_180(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanOptionalSignThenToken450(); }
+								try  { return !ScanOptionalToken449Or451Then450(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(179, xla); }}
 

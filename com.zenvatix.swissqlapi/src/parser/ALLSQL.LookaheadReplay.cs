@@ -199,7 +199,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 159: ScanPrior(); break;
 							case 160: ScanAsterisk(); break;
 							case 161: ScanKeyword259Or7Or242(); break;
-							case 162: ScanOperatorOrList(); break;
+							case 162: ScanOperatorThenColumnList(); break;
 							case 163: ScanDoubleKeyword440Alt(); break;
 							case 164: ScanDoubleKeyword440(); break;
 							case 165: ScanParenthesizedList5(); break;
@@ -216,7 +216,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 176: jj_3_177(); break;
 							case 177: ScanToken39Or47Or48(); break;
 							case 178: ScanOptionalGroup298Then445(); break;
-							case 179: ScanOptionalSignThenToken450(); break;
+							case 179: ScanOptionalToken449Or451Then450(); break;
 							case 180: ScanOptionalToken449Then451(); break;
 							case 181: LookaheadRule182(); break;
 							case 182: LookaheadRule183(); break;

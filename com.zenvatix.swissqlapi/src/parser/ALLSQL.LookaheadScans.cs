@@ -77,7 +77,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// Exactly one of 443 or 444 must match here. The loop in LookaheadRepeatedOperand500 makes
 		/// the repetition optional.
 		/// </summary>
-		private bool LookaheadOptionalSign830()		{			Token c; c = jj_scanpos;			if (jj_scan_token(443)) 			{				jj_scanpos = c;				if (jj_scan_token(444)) return true;			}			return false;		}
+		private bool LookaheadPowerOperator830()		{			Token c; c = jj_scanpos;			if (jj_scan_token(443)) 			{				jj_scanpos = c;				if (jj_scan_token(444)) return true;			}			return false;		}
 		private bool LookaheadRule188()		{			if (ScanTableColumn()) return true;			return false;		}
 		/// <summary>
 		/// An ordered choice of nine leading alternatives comes first. jj_scanpos is reset to c
@@ -93,7 +93,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// back to c, so the token that stopped the loop is left for the caller. A failure inside
 		/// the loop never fails this method; only the leading LookaheadOptionalPrefix705 can.
 		/// </summary>
-		private bool LookaheadRepeatedOperand500()		{			if (LookaheadOptionalPrefix705()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadOptionalSign830()) { jj_scanpos = c; break; }			}			return false;		}
+		private bool LookaheadRepeatedOperand500()		{			if (LookaheadOptionalPrefix705()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadPowerOperator830()) { jj_scanpos = c; break; }			}			return false;		}
 		private bool ScanStorage()		{			if (jj_scan_token(290)) return true;			return false;		}
 		private bool LookaheadOperatorChoice723()		{			Token c; c = jj_scanpos;			if (ScanAsterisk()) 			{				jj_scanpos = c;				if (ScanSlash()) return true;			}			return false;		}
 		private bool LookaheadRule367()		{			if (LookaheadFunctionCall430()) return true;			return false;		}
@@ -162,7 +162,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadParenthesizedList362()		{			if (jj_scan_token(434)) return true;			if (ScanSequence316()) return true;			Token c;			while (true) 			{				c = jj_scanpos;				if (ScanComma()) { jj_scanpos = c; break; }			}			c = jj_scanpos;			if (LookaheadChoice592()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
 		private bool LookaheadRule271()		{			if (jj_3R_320()) return true;			return false;		}
-		private bool LookaheadChoice187()		{			if (LookaheadRule301()) return true;			if (ScanUnaryOperator()) return true;			return false;		}
+		private bool LookaheadChoice187()		{			if (LookaheadRule301()) return true;			if (ScanComparisonOperator()) return true;			return false;		}
 		/// <summary>
 		/// Token 32 and token 227 must be followed by exactly one of 403, 229 or 230. The two
 		/// comma-led pairs after that are each optional and are checked in a fixed order, 19 228
@@ -179,7 +179,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// The repeated form is tried only after the single jj_3R_319 scan fails and is rewound.
 		/// </summary>
 		private bool LookaheadChoice272()		{			Token c; c = jj_scanpos;			if (LookaheadRule358()) 			{				jj_scanpos = c;				if (LookaheadRepeatedRule359()) 				{					jj_scanpos = c;					if (LookaheadRule360()) return true;				}			}			return false;		}
-		private bool LookaheadChoice186()		{			if (jj_scan_token(434)) return true;			if (LookaheadRule301()) return true;			if (ScanUnaryOperator()) return true;			return false;		}
+		private bool LookaheadChoice186()		{			if (jj_scan_token(434)) return true;			if (LookaheadRule301()) return true;			if (ScanComparisonOperator()) return true;			return false;		}
 		private bool LookaheadItem1028()		{			if (jj_scan_token(19)) return true;			if (ScanPrimaryExpression()) return true;			return false;		}
 		/// <summary>
 		/// The trailing choice is optional, so ScanSequence316 alone is enough to match.

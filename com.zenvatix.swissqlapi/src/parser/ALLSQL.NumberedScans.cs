@@ -16,7 +16,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         /// Matches token 47, then one of tokens 41, 45, 42, 43 or 44. A missing 47 fails the whole
         /// rule before any alternative is tried.
         /// </summary>
-        private bool ScanComparisonOperator() {
+        private bool ScanNotLikeOperator() {
             if (jj_scan_token(47)) return true;
             Token xsp;
             // Saves the scan position so each failed alternative can be undone and the next one
@@ -43,17 +43,17 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         /// <summary>
-        /// The first part accepts either the comparison sequence or the alternative scanned by
-        /// ScanToken41To44. An expression list must follow in both cases.
+        /// The first part accepts either NOT and a LIKE-family keyword (ScanNotLikeOperator) or the
+        /// keyword alone (ScanLikeOperator). An expression list must follow in both cases.
         /// </summary>
-        private bool ScanOperatorOperand() {
+        private bool ScanLikeCondition() {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanComparisonOperator()) {
-                // Rewinds before the second alternative, because ScanComparisonOperator may have
+            if (ScanNotLikeOperator()) {
+                // Rewinds before the second alternative, because ScanNotLikeOperator may have
                 // consumed token 47 before failing.
                 jj_scanpos = xsp;
-                if (ScanToken41To44()) return true;
+                if (ScanLikeOperator()) return true;
             }
             // This runs whichever first alternative matched. A failing expression list fails the
             // operand as a whole.

@@ -524,7 +524,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// parenthesized form. Double 440 again precedes single 440 so that the pair is taken as
         /// one operator.
         /// </summary>
-        private bool ScanOperatorOrList()
+        private bool ScanOperatorThenColumnList()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -616,12 +616,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
         private bool ScanExpressionList()
         {
             if (ScanColumnList()) return true;
-            // The loop exits only through the break. If ScanOperatorOrList could match without
-            // consuming a token, it would never stop here.
+            // The loop exits only through the break. If ScanOperatorThenColumnList could match
+            // without consuming a token, it would never stop here.
             while (true)
             {
                 Token xsp = jj_scanpos;
-                if (ScanOperatorOrList()) { jj_scanpos = xsp; break; }
+                if (ScanOperatorThenColumnList()) { jj_scanpos = xsp; break; }
             }
             return false;
         }
@@ -1101,7 +1101,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             Token xsp;
             xsp = jj_scanpos;
             if (ScanAsterisk()) jj_scanpos = xsp;
-            if (ScanUnaryOperator()) return true;
+            if (ScanComparisonOperator()) return true;
             xsp = jj_scanpos;
             if (ScanQualifiedOptional())
             {
@@ -1238,7 +1238,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanPrimaryAlt()
         {
-            if (ScanOperatorOperand()) return true;
+            if (ScanLikeCondition()) return true;
             return false;
         }
 
@@ -1282,7 +1282,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This tries jj_3R_276 first and then ScanOperatorOperand.
+        /// This tries jj_3R_276 first and then ScanLikeCondition.
         /// </summary>
         private bool ScanSelectItemAlt()
         {

@@ -311,7 +311,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     private bool ScanNamedOperand()
         {
             if (jj_scan_token(167)) return true;
-            if (ScanUnaryOperator()) return true;
+            if (ScanComparisonOperator()) return true;
             Token xsp;
             xsp = jj_scanpos;
             if (ScanIdentifierTerm())

@@ -119,7 +119,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             Token xsp;
             while (true) {
                 xsp = jj_scanpos;
-                if (LookaheadOptionalSign830() || ScanSQLBooleanExpression()) { jj_scanpos = xsp; break; }
+                if (LookaheadPowerOperator830() || ScanSQLBooleanExpression()) { jj_scanpos = xsp; break; }
             }
             return false;
         }
