@@ -8,7 +8,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// true never means success. This method requires one of token kinds 10, 50 or 49, followed
         /// by one of three operand forms.
         /// </summary>
-        bool ScanSignedOperand2()
+        bool ScanAndOrOnOperand2()
         {
             // xsp saves the scan position before an ordered choice. Each failed alternative has
             // moved jj_scanpos forward, so it must be put back before the next alternative is
@@ -242,7 +242,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This requires 434, an argument sequence and 435, then zero or more signed operands.
+        /// This requires 434, an argument sequence and 435, then zero or more AND/OR/ON operands.
         /// </summary>
         bool ScanBracketedArguments()
         {
@@ -256,7 +256,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             {
                 Token xsp;
                 xsp = jj_scanpos;
-                if (ScanSignedOperand2())
+                if (ScanAndOrOnOperand2())
                 {
                     jj_scanpos = xsp;
                     break;
@@ -685,7 +685,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// An optional 47 is followed by a required 48.
         /// </summary>
-        bool ScanBracketedOperand2()
+        bool ScanNotNullLiteral2()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -778,7 +778,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalSign()
+        bool ScanOutfileOrDumpfile()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -865,11 +865,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// An optional 214 or 213 comes first, followed by a required 419.
         /// </summary>
-        bool ScanTerminator()
+        bool ScanOutfileName()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalSign()) jj_scanpos = xsp;
+            if (ScanOutfileOrDumpfile()) jj_scanpos = xsp;
             if (jj_scan_token(419)) return true;
             return false;
         }
@@ -931,7 +931,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// ScanOptionalQualifier3 is tried first. ScanTerminator is retried from the same saved
+        /// ScanOptionalQualifier3 is tried first. ScanOutfileName is retried from the same saved
         /// position if it fails.
         /// </summary>
         bool ScanQualifiedOperand()
@@ -941,7 +941,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanOptionalQualifier3())
             {
                 jj_scanpos = xsp;
-                if (ScanTerminator()) return true;
+                if (ScanOutfileName()) return true;
             }
             return false;
         }
@@ -1123,7 +1123,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Token 19 is required. A repeated primary is then tried before jj_3R_213.
         /// </summary>
-        bool ScanDottedOperand()
+        bool ScanCommaOperand()
         {
             if (jj_scan_token(19)) return true;
             Token xsp;
@@ -1330,7 +1330,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanSearchCondition())
             {
                 jj_scanpos = xsp;
-                if (ScanBracketedOperand2()) return true;
+                if (ScanNotNullLiteral2()) return true;
             }
             return false;
         }
@@ -1383,7 +1383,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanNotOperator()
+        bool ScanSubpartitionParen()
         {
             if (jj_scan_token(171)) return true;
             if (jj_scan_token(434)) return true;
@@ -1450,7 +1450,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanIsKeyword()
+        bool ScanPartitionParen()
         {
             if (jj_scan_token(164)) return true;
             if (jj_scan_token(434)) return true;
@@ -1503,14 +1503,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Two two-token forms are tried: 164 434, then 171 434.
         /// </summary>
-        bool ScanComparisonOperand()
+        bool ScanPartitionOrSubpartitionParen()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanIsKeyword())
+            if (ScanPartitionParen())
             {
                 jj_scanpos = xsp;
-                if (ScanNotOperator()) return true;
+                if (ScanSubpartitionParen()) return true;
             }
             return false;
         }
@@ -1580,7 +1580,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanDotPair()
+        bool ScanIdentifierComma()
         {
             if (jj_scan_token(419)) return true;
             if (jj_scan_token(19)) return true;
@@ -1606,7 +1606,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// This is the two-token sequence 35 22.
         /// </summary>
-        bool ScanDoubleDot()
+        bool ScanByDefault()
         {
             if (jj_scan_token(35)) return true;
             if (jj_scan_token(22)) return true;
@@ -1622,7 +1622,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// One of 37 or 86 is required, and is then followed by 250.
         /// </summary>
-        bool ScanSignedKeyword()
+        bool ScanInOrOffRow()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1671,7 +1671,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (jj_scan_token(76)) jj_scanpos = xsp;
             if (jj_scan_token(434)) return true;
             xsp = jj_scanpos;
-            if (ScanDotPair()) jj_scanpos = xsp;
+            if (ScanIdentifierComma()) jj_scanpos = xsp;
             if (jj_scan_token(288)) return true;
             xsp = jj_scanpos;
             // Token 445 may be absent. The reset keeps the following choice aligned with the next
@@ -1724,7 +1724,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
                 if (ScanDbLink())
                 {
                     jj_scanpos = xsp;
-                    if (ScanComparisonOperand()) return true;
+                    if (ScanPartitionOrSubpartitionParen()) return true;
                 }
             }
             return false;
@@ -1740,7 +1740,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// Token 80 is required. It is followed by either 81 or the pair 35 22, and then by a
         /// required 12.
         /// </summary>
-        bool ScanColonKeyword()
+        bool ScanGeneratedAs()
         {
             if (jj_scan_token(80)) return true;
             Token xsp;
@@ -1748,7 +1748,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanAlways())
             {
                 jj_scanpos = xsp;
-                if (ScanDoubleDot()) return true;
+                if (ScanByDefault()) return true;
             }
             if (jj_scan_token(12)) return true;
             return false;
@@ -1797,7 +1797,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// Token 19 and an operand with tail are required. Two optional parts follow, each reset
         /// independently when absent.
         /// </summary>
-        bool ScanDottedAlternative()
+        bool ScanCommaTableItem()
         {
             if (jj_scan_token(19)) return true;
             if (ScanOperandWithTail()) return true;
@@ -1817,7 +1817,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanColonKeyword()) jj_scanpos = xsp;
+            if (ScanGeneratedAs()) jj_scanpos = xsp;
             if (ScanRepeatedItem()) return true;
             // The loop stops at the first named item that fails to match and restores the position
             // it saved for that attempt. That keeps the scan position at the end of the last item

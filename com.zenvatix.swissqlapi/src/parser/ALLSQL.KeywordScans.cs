@@ -153,7 +153,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(435)) return true;
     return false;
   }
-  private bool ScanSignOption() {
+  private bool ScanAddScopeOrRowGuidCol() {
     if (jj_scan_token(8)) return true;
     Token xsp;
     xsp = jj_scanpos;
@@ -222,7 +222,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(30)) return true;
     return false;
   }
-  private bool ScanDottedName() {
+  private bool ScanParenthesizedNumberB() {
     if (jj_scan_token(434)) return true;
     if (jj_scan_token(428)) return true;
     if (jj_scan_token(435)) return true;
@@ -320,7 +320,7 @@ public partial class ALLSQL : ALLSQLConstants
     }
     if (jj_3R_816()) return true;
     xsp = jj_scanpos;
-    if (ScanDottedName()) jj_scanpos = xsp;
+    if (ScanParenthesizedNumberB()) jj_scanpos = xsp;
     xsp = jj_scanpos;
     if (ScanPrefixedName()) jj_scanpos = xsp;
     return false;
@@ -329,7 +329,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_3R_319()) return true;
     return false;
   }
-  private bool ScanDottedPair() {
+  private bool ScanParenthesizedNumberC() {
     if (jj_scan_token(434)) return true;
     if (jj_scan_token(428)) return true;
     if (jj_scan_token(435)) return true;
@@ -420,7 +420,7 @@ public partial class ALLSQL : ALLSQLConstants
     }
     if (jj_3R_816()) return true;
     xsp = jj_scanpos;
-    if (ScanDottedPair()) jj_scanpos = xsp;
+    if (ScanParenthesizedNumberC()) jj_scanpos = xsp;
     xsp = jj_scanpos;
     if (ScanPrefixedNameB()) jj_scanpos = xsp;
     // Zero-or-more entries. A failed suffix rewinds so the closing 435 is checked at the right
@@ -432,26 +432,26 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(435)) return true;
     return false;
   }
-  private bool ScanTypedValue() {
+  private bool ScanStartWith() {
     if (jj_scan_token(169)) return true;
     if (jj_scan_token(76)) return true;
     if (ScanArgumentSequence()) return true;
     return false;
   }
   /// <summary>
-  /// The typed-value part is optional and precedes 170. ScanComparison puts the same typed part
+  /// The START WITH part is optional and precedes 170. ScanConnectByFirst puts the same part
   /// after the argument sequence instead.
   /// </summary>
-  private bool ScanRelationalPart() {
+  private bool ScanStartWithFirst() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanTypedValue()) jj_scanpos = xsp;
+    if (ScanStartWith()) jj_scanpos = xsp;
     if (jj_scan_token(170)) return true;
     if (jj_scan_token(35)) return true;
     if (ScanArgumentSequence()) return true;
     return false;
   }
-  private bool ScanDotOrParen() {
+  private bool ScanEqualsParen() {
     if (jj_scan_token(445)) return true;
     if (jj_scan_token(434)) return true;
     return false;
@@ -479,7 +479,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanParenthesizedList()) return true;
     return false;
   }
-  private bool ScanTypedValueOpt() {
+  private bool ScanStartWithB() {
     if (jj_scan_token(169)) return true;
     if (jj_scan_token(76)) return true;
     if (ScanArgumentSequence()) return true;
@@ -502,13 +502,13 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(435)) return true;
     return false;
   }
-  private bool ScanComparison() {
+  private bool ScanConnectByFirst() {
     if (jj_scan_token(170)) return true;
     if (jj_scan_token(35)) return true;
     if (ScanArgumentSequence()) return true;
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanTypedValueOpt()) jj_scanpos = xsp;
+    if (ScanStartWithB()) jj_scanpos = xsp;
     return false;
   }
   private bool ScanEquals() {
@@ -516,15 +516,15 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   /// <summary>
-  /// ScanComparison is tried first. ScanRelationalPart also accepts input that begins with 170, so
-  /// keeping this order lets a trailing typed value be matched by the first form.
+  /// ScanConnectByFirst is tried first. ScanStartWithFirst also accepts input that begins with
+  /// 170, so keeping this order lets a trailing START WITH be matched by the first form.
   /// </summary>
-  private bool ScanComparisonChoice() {
+  private bool ScanHierarchicalClause() {
     Token xsp;
     xsp = jj_scanpos;
-    if (ScanComparison()) {
+    if (ScanConnectByFirst()) {
     jj_scanpos = xsp;
-    if (ScanRelationalPart()) return true;
+    if (ScanStartWithFirst()) return true;
     }
     return false;
   }
@@ -539,14 +539,14 @@ public partial class ALLSQL : ALLSQLConstants
     if (jj_scan_token(434)) return true;
     if (jj_scan_token(288)) return true;
     xsp = jj_scanpos;
-    // ScanEquals matches the bare 445 before ScanDotOrParen is tried. So for input 445 434,
+    // ScanEquals matches the bare 445 before ScanEqualsParen is tried. So for input 445 434,
     // the third alternative is reached only if the first two fail, which the first will not. The
     // scan then continues from the 434.
     if (ScanEquals()) {
     jj_scanpos = xsp;
     if (jj_scan_token(434)) {
     jj_scanpos = xsp;
-    if (ScanDotOrParen()) return true;
+    if (ScanEqualsParen()) return true;
     }
     }
     if (jj_scan_token(419)) return true;
@@ -674,7 +674,7 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   private bool ScanLeadingItem2() {
-    if (ScanStatementEnd()) return true;
+    if (ScanCreateHead()) return true;
     return false;
   }
   private bool ScanValueOnly() {

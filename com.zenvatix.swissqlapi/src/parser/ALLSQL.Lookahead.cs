@@ -114,7 +114,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_16(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanDottedAlternative(); }
+            try { return !ScanCommaTableItem(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(15, xla); }
         }

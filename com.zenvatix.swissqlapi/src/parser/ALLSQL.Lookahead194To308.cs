@@ -61,13 +61,13 @@ public partial class ALLSQL : ALLSQLConstants {
   }
 
   /// <summary>
-  /// Same trial pattern, using ScanComparison and slot 195.
+  /// Same trial pattern, using ScanConnectByFirst and slot 195.
   /// </summary>
   private bool jj_2_196(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanComparison();
+      return !ScanConnectByFirst();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -334,7 +334,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanDottedOperand();
+      return !ScanCommaOperand();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -512,7 +512,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanNotKeyword3();
+      return !ScanWithOrWithoutReduced();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -948,13 +948,13 @@ public partial class ALLSQL : ALLSQLConstants {
   }
 
   /// <summary>
-  /// Same trial pattern, using ScanCommaToken419 and slot 253.
+  /// Same trial pattern, using ScanCommaIdentifier and slot 253.
   /// </summary>
   private bool jj_2_254(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanCommaToken419();
+      return !ScanCommaIdentifier();
     }
     catch(LookaheadSuccess) {
       return true;
@@ -1386,13 +1386,13 @@ public partial class ALLSQL : ALLSQLConstants {
   }
 
   /// <summary>
-  /// Same trial pattern, using ScanSignOption and slot 283.
+  /// Same trial pattern, using ScanAddScopeOrRowGuidCol and slot 283.
   /// </summary>
   private bool jj_2_284(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanSignOption();
+      return !ScanAddScopeOrRowGuidCol();
     }
     catch(LookaheadSuccess) {
       return true;

@@ -21,7 +21,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_310(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !ScanSignedKeyword(); }
+            try { return !ScanInOrOffRow(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(309, xla); }
 	    }
@@ -584,7 +584,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Token 140 is optional; token 255 is required. A lone 255 therefore fits.
         /// </summary>
-        private bool ScanOptionalSignThenToken255() {
+        private bool ScanFulltextKey() {
             Token xsp;
             xsp = jj_scanpos;
             if (jj_scan_token(140)) jj_scanpos = xsp;
@@ -699,7 +699,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             // 140/255 form is tried.
             if (ScanOptionalPrefixes()) {
             jj_scanpos = xsp;
-            if (ScanOptionalSignThenToken255()) return true;
+            if (ScanFulltextKey()) return true;
             }
             xsp = jj_scanpos;
             if (ScanRule157()) jj_scanpos = xsp;
@@ -965,7 +965,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanCommaToken419() {
+        private bool ScanCommaIdentifier() {
             if (jj_scan_token(19)) return true;
             if (jj_scan_token(419)) return true;
             return false;

@@ -514,7 +514,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_135(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanSignedOperand2(); }
+								try  { return !ScanAndOrOnOperand2(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(134, xla); }}
 
@@ -573,7 +573,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 								// Shared cursor state means a check must never be called in the
 								// middle of another check's scan unless the outer scan's state is
 								// saved first.
-								try  { return !ScanUnaryTail(); }
+								try  { return !ScanAndOrOnOperand(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(141, xla); }}
 

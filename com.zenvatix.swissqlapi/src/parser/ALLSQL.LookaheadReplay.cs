@@ -52,7 +52,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 12: ScanChoice13(); break;
 							case 13: ScanChoice14(); break;
 							case 14: ScanAsNameD(); break;
-							case 15: ScanDottedAlternative(); break;
+							case 15: ScanCommaTableItem(); break;
 							case 16: ScanFirstAlternative(); break;
 							case 17: ScanAsNameC(); break;
 							case 18: ScanAsNameB(); break;
@@ -171,14 +171,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 131: ScanSubqueryOperand(); break;
 							case 132: ScanNot(); break;
 							case 133: ScanNot(); break;
-							case 134: ScanSignedOperand2(); break;
+							case 134: ScanAndOrOnOperand2(); break;
 							case 135: ScanNestedExpression(); break;
 							case 136: ScanParenOperand(); break;
 							case 137: ScanParenthesizedCall(); break;
 							case 138: ScanParenthesizedOperand(); break;
 							case 139: ScanCompoundOperand2(); break;
 							case 140: ScanTermExpression(); break;
-							case 141: ScanUnaryTail(); break;
+							case 141: ScanAndOrOnOperand(); break;
 							case 142: ScanMultiplicativeExpression(); break;
 							case 143: ScanAdditiveExpression(); break;
 							case 144: ScanParenthesizedArgument(); break;
@@ -232,7 +232,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 192: LookaheadParenthesized193(); break;
 							case 193: ScanKeyword419Pair(); break;
 							case 194: ScanInvocation(); break;
-							case 195: ScanComparison(); break;
+							case 195: ScanConnectByFirst(); break;
 							case 196: ScanColumnDefault(); break;
 							case 197: ScanQualifiedCall(); break;
 							case 198: ScanDefaultClause(); break;
@@ -248,7 +248,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 208: ScanOperandAlternate(); break;
 							case 209: ScanOpenParen(); break;
 							case 210: ScanReferenceOperand(); break;
-							case 211: ScanDottedOperand(); break;
+							case 211: ScanCommaOperand(); break;
 							case 212: ScanAliasOperand(); break;
 							case 213: ScanNumericOperand2(); break;
 							case 214: ScanTypeOperand(); break;
@@ -260,7 +260,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 220: ScanJoinOperand(); break;
 							case 221: ScanOrKeyword(); break;
 							case 222: ScanCharKeyword(); break;
-							case 223: ScanNotKeyword3(); break;
+							case 223: ScanWithOrWithoutReduced(); break;
 							case 224: ScanNamedCall(); break;
 							case 225: ScanCastKeyword(); break;
 							case 226: ScanFunctionCall2(); break;
@@ -290,7 +290,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 250: jj_3_251(); break;
 							case 251: jj_3_252(); break;
 							case 252: jj_3_253(); break;
-							case 253: ScanCommaToken419(); break;
+							case 253: ScanCommaIdentifier(); break;
 							case 254: ScanCommaRule316(); break;
 							case 255: ScanOperand326(); break;
 							case 256: ScanCommaOperand326(); break;
@@ -320,7 +320,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 280: ScanColumn(); break;
 							case 281: ScanAlterAction(); break;
 							case 282: ScanAlterTarget(); break;
-							case 283: ScanSignOption(); break;
+							case 283: ScanAddScopeOrRowGuidCol(); break;
 							case 284: ScanOptionalKeyword136(); break;
 							case 285: ScanIdentifierToken(); break;
 							case 286: ScanSequence287(); break;
@@ -346,7 +346,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 306: ScanChoice307(); break;
 							case 307: ScanRepeatedItem(); break;
 							case 308: ScanSequence309(); break;
-							case 309: ScanSignedKeyword(); break;
+							case 309: ScanInOrOffRow(); break;
 							case 310: ScanBinClass(); break;
 							case 311: ScanVarying(); break;
 							case 312: ScanBracketedPair(); break;

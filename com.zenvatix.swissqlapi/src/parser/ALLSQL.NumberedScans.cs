@@ -676,7 +676,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool ScanQueryAlternative() {
-            if (ScanComparisonChoice()) return true;
+            if (ScanHierarchicalClause()) return true;
             return false;
         }
 

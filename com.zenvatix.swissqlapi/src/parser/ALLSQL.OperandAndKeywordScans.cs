@@ -85,7 +85,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// This requires the sequence 17, then 434, then an argument sequence.
         /// </summary>
-        private bool ScanAssignmentClause()
+        private bool ScanCheckCondition()
         {
             if (jj_scan_token(17)) return true;
             if (jj_scan_token(434)) return true;
@@ -144,7 +144,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanSelectItemGroup()
         {
-            if (ScanComparisonChoice()) return true;
+            if (ScanHierarchicalClause()) return true;
             return false;
         }
 
@@ -569,7 +569,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// Both leading groups are optional. Exactly one of 288 or 255 must then close the
         /// specification, so an input made only of the optional prefixes fails.
         /// </summary>
-        private bool ScanSortSpecification()
+        private bool ScanIndexHead()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1747,7 +1747,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanEntryD()
         {
-            if (ScanAssignmentClause()) return true;
+            if (ScanCheckCondition()) return true;
             return false;
         }
 

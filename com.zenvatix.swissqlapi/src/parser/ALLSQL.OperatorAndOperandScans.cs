@@ -83,10 +83,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// The sign token is optional: a missing sign rewinds and still lets the expression block be
+    /// The NOT token is optional: a missing NOT rewinds and still lets the expression block be
     /// scanned at the original position.
     /// </summary>
-    private bool ScanSignedOperand()
+    private bool ScanNotExpressionBlock()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -129,7 +129,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (ScanExpressionAlternative2())
             {
                 jj_scanpos = xsp;
-                if (ScanSignedOperand()) return true;
+                if (ScanNotExpressionBlock()) return true;
             }
             return false;
         }
@@ -367,7 +367,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     /// <summary>
     /// Optional 47, then an argument sequence enclosed by 434 and 435. This has the same structure
-    /// as ScanBracketedArgument, ScanSignedBracket and ScanParenthesizedCall.
+    /// as ScanBracketedArgument, ScanBracketedArgument2 and ScanParenthesizedCall.
     /// </summary>
     private bool ScanParenthesizedArgument()
         {
@@ -598,7 +598,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Choice between 265 and 266. Exactly one token is consumed when it matches.
     /// </summary>
-    private bool ScanOptionalSign2()
+    private bool ScanGlobalOrLocal()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -670,13 +670,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// The sign choice is optional; token 241 is required.
+    /// GLOBAL or LOCAL is optional; token 241 is required.
     /// </summary>
-    private bool ScanNullableSuffix()
+    private bool ScanGlobalOrLocalTemporary()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalSign2()) jj_scanpos = xsp;
+            if (ScanGlobalOrLocal()) jj_scanpos = xsp;
             if (jj_scan_token(241)) return true;
             return false;
         }
@@ -736,7 +736,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// Either 76 or 191 must appear, followed by 190.
     /// </summary>
-    private bool ScanNotKeyword3()
+    private bool ScanWithOrWithoutReduced()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -776,7 +776,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (ScanTemp())
             {
                 jj_scanpos = xsp;
-                if (ScanNullableSuffix()) return true;
+                if (ScanGlobalOrLocalTemporary()) return true;
             }
             return false;
         }
@@ -982,7 +982,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// One of 10, 50 or 49 is required first. Then the bracketed operand is tried before the
     /// general operand choice, so input beginning with 434 takes the bracketed path first.
     /// </summary>
-    private bool ScanUnaryTail()
+    private bool ScanAndOrOnOperand()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1052,7 +1052,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// <summary>
     /// 271 is optional before the required 272.
     /// </summary>
-    private bool ScanOptionalNotNull()
+    private bool ScanNoForce()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1112,13 +1112,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// Three independent optional pieces, each rewound when missing, then the required token 74.
     /// Because each optional piece is tried once in this order, they can only appear in this order.
     /// </summary>
-    private bool ScanComparisonSuffix()
+    private bool ScanViewHead()
         {
             Token xsp;
             xsp = jj_scanpos;
             if (ScanOr()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalNotNull()) jj_scanpos = xsp;
+            if (ScanNoForce()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanMaterialized()) jj_scanpos = xsp;
             if (jj_scan_token(74)) return true;
@@ -1246,7 +1246,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// A term (named operand preferred over numeric), followed by zero or more unary tails.
+    /// A term (named operand preferred over numeric), followed by zero or more AND/OR/ON operands.
     /// </summary>
     private bool ScanLogicalTerm()
         {
@@ -1260,7 +1260,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             while (true)
             {
                 xsp = jj_scanpos;
-                if (ScanUnaryTail())
+                if (ScanAndOrOnOperand())
                 {
                     jj_scanpos = xsp;
                     break;
@@ -1275,7 +1275,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanSignedBracket()
+    private bool ScanBracketedArgument2()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1516,7 +1516,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
                 if (ScanSignedNumeric())
                 {
                     jj_scanpos = xsp;
-                    if (ScanSignedBracket()) return true;
+                    if (ScanBracketedArgument2()) return true;
                 }
             }
             return false;
@@ -1703,7 +1703,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
     /// Token 18 is required, then one of five alternatives tried in order from the same position.
     /// The 59 form is tested first.
     /// </summary>
-    private bool ScanStatementEnd()
+    private bool ScanCreateHead()
         {
             if (jj_scan_token(18)) return true;
             Token xsp;
@@ -1711,13 +1711,13 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             if (ScanDatabase())
             {
                 jj_scanpos = xsp;
-                if (ScanComparisonSuffix())
+                if (ScanViewHead())
                 {
                     jj_scanpos = xsp;
                     if (ScanOptionalQualifier())
                     {
                         jj_scanpos = xsp;
-                        if (ScanSortSpecification())
+                        if (ScanIndexHead())
                         {
                             jj_scanpos = xsp;
                             if (ScanSequence()) return true;

@@ -921,7 +921,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		/// <summary>
 		/// If ScanSequence309 fails, ScanRepeatedClauses is tried from the same start. The
-		/// ScanSignedKeyword after them is optional either way.
+		/// ScanInOrOffRow after them is optional either way.
 		/// </summary>
 		private bool ScanSequence316()
 		{
@@ -932,7 +932,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 				if (ScanRepeatedClauses()) return true;
 			}
 			c = jj_scanpos;
-			if (ScanSignedKeyword()) jj_scanpos = c;
+			if (ScanInOrOffRow()) jj_scanpos = c;
 			return false;
 		}
 
