@@ -361,7 +361,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanIdentifierOperand()
         {
-            if (LookaheadExpressionTail210()) return true;
+            if (LookaheadFunctionCall210()) return true;
             return false;
         }
 
@@ -421,7 +421,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// The leading token 53 is optional. Token 79 is then required, token 47 is optional, and
         /// an argument sequence must close the rule.
         /// </summary>
-        bool ScanFunctionCall()
+        bool ScanWhereClause()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -449,7 +449,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         bool ScanIdentifierAlternative()
         {
-            if (LookaheadExpressionTail210()) return true;
+            if (LookaheadFunctionCall210()) return true;
             return false;
         }
 
@@ -1180,7 +1180,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Token 40 is required first. A prefix choice is tried before a qualified operand.
         /// </summary>
-        bool ScanStarredItem()
+        bool ScanIntoTarget()
         {
             if (jj_scan_token(40)) return true;
             Token xsp;
@@ -1433,7 +1433,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// An optional 76 comes first, then the exact three-token sequence 434 419 435.
         /// </summary>
-        bool ScanSignedParen()
+        bool ScanTableHint()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1664,7 +1664,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// 288, an optional 445, either a paren group or a single name or number, and finally a
         /// required 435.
         /// </summary>
-        bool ScanNamedSelect()
+        bool ScanIndexHint()
         {
             Token xsp;
             xsp = jj_scanpos;

@@ -532,7 +532,7 @@ public partial class ALLSQL : ALLSQLConstants
   /// After an optional 76 and tokens 434 and 288, one of 445, 434, or 445 followed by 434 must
   /// appear.
   /// </summary>
-  private bool ScanCallSuffix() {
+  private bool ScanIndexHintB() {
     Token xsp;
     xsp = jj_scanpos;
     if (jj_scan_token(76)) jj_scanpos = xsp;
@@ -646,7 +646,7 @@ public partial class ALLSQL : ALLSQLConstants
     xsp = jj_scanpos;
     if (ScanOperandChoice3()) jj_scanpos = xsp;
     xsp = jj_scanpos;
-    if (ScanCallSuffix()) jj_scanpos = xsp;
+    if (ScanIndexHintB()) jj_scanpos = xsp;
     xsp = jj_scanpos;
     if (ScanIndexedItem()) jj_scanpos = xsp;
     return false;
@@ -1135,7 +1135,7 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   private bool ScanExprRef() {
-    if (LookaheadExpressionTail210()) return true;
+    if (LookaheadFunctionCall210()) return true;
     return false;
   }
   private bool ScanSelectPart() {
@@ -1191,7 +1191,7 @@ public partial class ALLSQL : ALLSQLConstants
     return false;
   }
   private bool ScanExprRefB() {
-    if (LookaheadExpressionTail210()) return true;
+    if (LookaheadFunctionCall210()) return true;
     return false;
   }
   private bool ScanSpecRef() {

@@ -499,14 +499,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_71(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !LookaheadExpressionTail210(); }
+            try { return !LookaheadFunctionCall210(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(70, xla); }
         }
 
         private bool jj_2_72(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !LookaheadExpressionTail210(); }
+            try { return !LookaheadFunctionCall210(); }
             catch (LookaheadSuccess) { return true; }
             finally { jj_save(71, xla); }
         }

@@ -1240,13 +1240,13 @@ public partial class ALLSQL : ALLSQLConstants {
   }
 
   /// <summary>
-  /// Same trial pattern, using LookaheadOperatorChoice274 and slot 273.
+  /// Same trial pattern, using LookaheadConstraintChoice274 and slot 273.
   /// </summary>
   private bool jj_2_274(int xla) {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !LookaheadOperatorChoice274();
+      return !LookaheadConstraintChoice274();
     }
     catch(LookaheadSuccess) {
       return true;

@@ -364,7 +364,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool jj_2_359(int xla) {
             lookaheadLimit = xla; jj_lastpos = jj_scanpos = token;
-            try { return !LookaheadOptionalSign359(); }
+            try { return !LookaheadSize359(); }
             catch (LookaheadSuccess ls) { return true; }
 		    finally { jj_save(358, xla); }
 	    }

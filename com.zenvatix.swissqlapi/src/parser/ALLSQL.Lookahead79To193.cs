@@ -241,7 +241,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_102(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanCallSuffix(); }
+								try  { return !ScanIndexHintB(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(101, xla); }}
 
@@ -423,7 +423,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_124(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanNamedSelect(); }
+								try  { return !ScanIndexHint(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(123, xla); }}
 
@@ -434,7 +434,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 								// lookaheadLimit is overwritten on every call and not restored
 								// afterwards. A scan routine that starts a nested trial of its own
 								// would change the limit for the outer trial.
-								try  { return !ScanSignedParen(); }
+								try  { return !ScanTableHint(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(124, xla); }}
 
@@ -919,7 +919,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_184(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !LookaheadParenthesizedCall184(); }
+								try  { return !LookaheadGroupingSets184(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(183, xla); }}
 
@@ -995,7 +995,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
 	jj_lastpos = jj_scanpos = token;
 								// This is the last check in the file. It saves slot 192, so the
 								// highest slot used by these checks is 192.
-								try  { return !LookaheadParenthesized193(); }
+								try  { return !LookaheadConvertCall193(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(192, xla); }}
 }

@@ -107,8 +107,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 67: jj_3_68(); break;
 							case 68: jj_3_68(); break;
 							case 69: jj_3_70(); break;
-							case 70: LookaheadExpressionTail210(); break;
-							case 71: LookaheadExpressionTail210(); break;
+							case 70: LookaheadFunctionCall210(); break;
+							case 71: LookaheadFunctionCall210(); break;
 							case 72: ScanTableColumn(); break;
 							case 73: LookaheadRule74(); break;
 							case 74: LookaheadRule75(); break;
@@ -138,7 +138,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 98: ScanOperandChoice3(); break;
 							case 99: ScanEquals(); break;
 							case 100: ScanDoubleParen(); break;
-							case 101: ScanCallSuffix(); break;
+							case 101: ScanIndexHintB(); break;
 							case 102: ScanIndexedItem(); break;
 							case 103: ScanBracketedArgList(); break;
 							case 104: ScanPrefixedOperand(); break;
@@ -160,8 +160,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 120: ScanSequence121(); break;
 							case 121: ScanChoice122(); break;
 							case 122: ScanBooleanKeyword(); break;
-							case 123: ScanNamedSelect(); break;
-							case 124: ScanSignedParen(); break;
+							case 123: ScanIndexHint(); break;
+							case 124: ScanTableHint(); break;
 							case 125: ScanOperandRequired(); break;
 							case 126: ScanOptionalClosing(); break;
 							case 127: ScanBind(); break;
@@ -220,7 +220,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 180: ScanOptionalToken449Then451(); break;
 							case 181: LookaheadRule182(); break;
 							case 182: LookaheadRule183(); break;
-							case 183: LookaheadParenthesizedCall184(); break;
+							case 183: LookaheadGroupingSets184(); break;
 							case 184: LookaheadRule185(); break;
 							case 185: LookaheadChoice186(); break;
 							case 186: LookaheadChoice187(); break;
@@ -229,7 +229,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 189: ScanThreePartSeq(); break;
 							case 190: ScanFourPartSeq(); break;
 							case 191: LookaheadSequence192(); break;
-							case 192: LookaheadParenthesized193(); break;
+							case 192: LookaheadConvertCall193(); break;
 							case 193: ScanKeyword419Pair(); break;
 							case 194: ScanInvocation(); break;
 							case 195: ScanConnectByFirst(); break;
@@ -310,7 +310,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 270: LookaheadRule271(); break;
 							case 271: LookaheadChoice272(); break;
 							case 272: LookaheadChoice273(); break;
-							case 273: LookaheadOperatorChoice274(); break;
+							case 273: LookaheadConstraintChoice274(); break;
 							case 274: ScanAlterSpec(); break;
 							case 275: ScanColumn(); break;
 							case 276: ScanNamedRefC(); break;
@@ -395,7 +395,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 355: jj_3_356(); break;
 							case 356: ScanComma(); break;
 							case 357: ScanDiskAttribute(); break;
-							case 358: LookaheadOptionalSign359(); break;
+							case 358: LookaheadSize359(); break;
 							case 359: LookaheadCommaItem360(); break;
 							case 360: LookaheadRule361b(); break;
 							case 361: LookaheadRule362(); break;

@@ -25,7 +25,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// Only one of 175, 176 or 177 is accepted, and the caller treats this whole choice as
 		/// optional.
 		/// </summary>
-		private bool LookaheadSignChoice303()		{			Token c; c = jj_scanpos;			if (jj_scan_token(175)) 			{				jj_scanpos = c;				if (jj_scan_token(176)) 				{					jj_scanpos = c;					if (jj_scan_token(177)) return true;				}			}			return false;		}
+		private bool LookaheadTrimSide303()		{			Token c; c = jj_scanpos;			if (jj_scan_token(175)) 			{				jj_scanpos = c;				if (jj_scan_token(176)) 				{					jj_scanpos = c;					if (jj_scan_token(177)) return true;				}			}			return false;		}
 		/// <summary>
 		/// This is a twelve-way ordered choice. Each failed alternative restores jj_scanpos to c
 		/// before the next is tried, so a partial match cannot leak tokens into later attempts. The
@@ -45,10 +45,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// jj_scanpos. Token 33 and a primary expression are then required. Two more optional parts
 		/// close the sequence. So the shortest match is just 33 followed by a primary expression.
 		/// </summary>
-		private bool LookaheadSequence192()		{			Token c; c = jj_scanpos;			if (LookaheadSignChoice303()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadRule304()) jj_scanpos = c;			if (jj_scan_token(33)) return true;			if (ScanPrimaryExpression()) return true;			c = jj_scanpos;			if (ScanParenKeyword53C()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadTokenThenRule307()) jj_scanpos = c;			return false;		}
+		private bool LookaheadSequence192()		{			Token c; c = jj_scanpos;			if (LookaheadTrimSide303()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadRule304()) jj_scanpos = c;			if (jj_scan_token(33)) return true;			if (ScanPrimaryExpression()) return true;			c = jj_scanpos;			if (ScanParenKeyword53C()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadTokenThenRule307()) jj_scanpos = c;			return false;		}
 		/// <summary>
 		/// LookaheadSequence192 is tried first. LookaheadChoice817 is tried only after a rewind.
-		/// The whole body stays optional to LookaheadBracketedChoice495, which restores the
+		/// The whole body stays optional to LookaheadNamedCall495, which restores the
 		/// position if both fail.
 		/// </summary>
 		private bool LookaheadOptionalChoice699()		{			Token c; c = jj_scanpos;			if (LookaheadSequence192()) 			{				jj_scanpos = c;				if (LookaheadChoice817()) return true;			}			return false;		}
@@ -86,7 +86,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// token 434 and token 435 must bracket an optional LookaheadOptionalChoice699 body. For
 		/// example, a stream of 236, 434, 435 matches through ScanRight with an empty body.
 		/// </summary>
-		private bool LookaheadBracketedChoice495()		{			Token c; c = jj_scanpos;			if (LookaheadRule188()) 			{				jj_scanpos = c;				if (ScanRight()) 				{					jj_scanpos = c;					if (ScanLeft())					{						jj_scanpos = c;						if (ScanReplace())						{							jj_scanpos = c;							if (ScanGrouping())							{								jj_scanpos = c;								if (ScanReverse())								{									jj_scanpos = c;									if (ScanIdentity())									{										jj_scanpos = c;										if (LookaheadRule697())										{											jj_scanpos = c;											if (LookaheadChoice698()) return true;										}									}								}							}						}					}				}			}			if (jj_scan_token(434)) return true;			c = jj_scanpos;			if (LookaheadOptionalChoice699()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadNamedCall495()		{			Token c; c = jj_scanpos;			if (LookaheadRule188()) 			{				jj_scanpos = c;				if (ScanRight()) 				{					jj_scanpos = c;					if (ScanLeft())					{						jj_scanpos = c;						if (ScanReplace())						{							jj_scanpos = c;							if (ScanGrouping())							{								jj_scanpos = c;								if (ScanReverse())								{									jj_scanpos = c;									if (ScanIdentity())									{										jj_scanpos = c;										if (LookaheadRule697())										{											jj_scanpos = c;											if (LookaheadChoice698()) return true;										}									}								}							}						}					}				}			}			if (jj_scan_token(434)) return true;			c = jj_scanpos;			if (LookaheadOptionalChoice699()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			return false;		}
 		private bool LookaheadRule369()		{			if (ScanTailRefB()) return true;			return false;		}
 		/// <summary>
 		/// The loop repeats zero or more times. When the optional sign scan fails, jj_scanpos goes
@@ -96,7 +96,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool LookaheadRepeatedOperand500()		{			if (LookaheadOptionalPrefix705()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadPowerOperator830()) { jj_scanpos = c; break; }			}			return false;		}
 		private bool ScanStorage()		{			if (jj_scan_token(290)) return true;			return false;		}
 		private bool LookaheadOperatorChoice723()		{			Token c; c = jj_scanpos;			if (ScanAsterisk()) 			{				jj_scanpos = c;				if (ScanSlash()) return true;			}			return false;		}
-		private bool LookaheadRule367()		{			if (LookaheadFunctionCall430()) return true;			return false;		}
+		private bool LookaheadRule367()		{			if (LookaheadPartitionLessThan430()) return true;			return false;		}
 		private bool LookaheadOptionalChoice366()		{			Token c; c = jj_scanpos;			if (jj_scan_token(144)) 			{				jj_scanpos = c;				if (jj_scan_token(147)) return true;			}			return false;		}
 		private bool LookaheadOptionalChoice365()		{			Token c; c = jj_scanpos;			if (jj_scan_token(286)) 			{				jj_scanpos = c;				if (jj_scan_token(287)) return true;			}			return false;		}
 		/// <summary>
@@ -106,11 +106,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadOperandList220()		{			if (LookaheadRepeatedOperand500()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadOperatorChoice723()) { jj_scanpos = c; break; }			}			return false;		}
 		/// <summary>
-		/// This requires 232, then 434, then a value expression. That is followed by zero or more
+		/// This requires 232, then 434, then a data type. That is followed by zero or more
 		/// comma-led items, each of which may carry a bracketed 434 53 435 suffix, and then 435. A
 		/// missing closing 435 fails the whole rule even after many items have matched.
 		/// </summary>
-		private bool LookaheadParenthesized193()		{			if (jj_scan_token(232)) return true;			if (jj_scan_token(434)) return true;			if (ScanDatatype()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRepeatedItem309()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadConvertCall193()		{			if (jj_scan_token(232)) return true;			if (jj_scan_token(434)) return true;			if (ScanDatatype()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRepeatedItem309()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
 		private bool ScanPercent()		{			if (jj_scan_token(441)) return true;			return false;		}
 		private bool LookaheadOptionalChoice364()		{			Token c; c = jj_scanpos;			if (jj_scan_token(284)) 			{				jj_scanpos = c;				if (jj_scan_token(285)) return true;			}			return false;		}
 		private bool LookaheadOptionalChoice363()		{			Token c; c = jj_scanpos;			if (jj_scan_token(127)) 			{				jj_scanpos = c;				if (jj_scan_token(134)) return true;			}			return false;		}
@@ -121,16 +121,16 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// </summary>
 		private bool LookaheadDoubleToken79()		{			if (jj_scan_token(440)) return true;			if (jj_scan_token(440)) return true;			return false;		}
 		/// <summary>
-		/// The parenthesized form is tried before the bracketed choice. Token 457 and an invocation
+		/// The CONVERT call is tried before the named call. Token 457 and an invocation
 		/// may follow, and each is optional and rewound on failure.
 		/// </summary>
-		private bool LookaheadExpressionTail210()		{			Token c; c = jj_scanpos;			if (LookaheadParenthesized193()) 			{				jj_scanpos = c;				if (LookaheadBracketedChoice495()) return true;			}			c = jj_scanpos;			if (jj_scan_token(457)) jj_scanpos = c;			c = jj_scanpos;			if (ScanInvocation()) jj_scanpos = c;			return false;		}
+		private bool LookaheadFunctionCall210()		{			Token c; c = jj_scanpos;			if (LookaheadConvertCall193()) 			{				jj_scanpos = c;				if (LookaheadNamedCall495()) return true;			}			c = jj_scanpos;			if (jj_scan_token(457)) jj_scanpos = c;			c = jj_scanpos;			if (ScanInvocation()) jj_scanpos = c;			return false;		}
 		/// <summary>
 		/// Token 21 must come first. The seven alternatives after it are ordered. LookaheadRule367
-		/// in that list is a full function-call scan and can consume many tokens before it fails,
+		/// in that list is a full partition scan and can consume many tokens before it fails,
 		/// which is why the rewind to c before ScanStorage is needed.
 		/// </summary>
-		private bool LookaheadOperatorChoice274()		{			if (jj_scan_token(21)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalChoice363()) 			{				jj_scanpos = c;				if (LookaheadOptionalChoice364()) 				{					jj_scanpos = c;					if (LookaheadOptionalChoice365())					{						jj_scanpos = c;						if (LookaheadOptionalChoice366())						{							jj_scanpos = c;							if (LookaheadRule367())							{								jj_scanpos = c;								if (ScanStorage())								{									jj_scanpos = c;									if (LookaheadRule369()) return true;								}							}						}					}				}			}			return false;		}
+		private bool LookaheadConstraintChoice274()		{			if (jj_scan_token(21)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalChoice363()) 			{				jj_scanpos = c;				if (LookaheadOptionalChoice364()) 				{					jj_scanpos = c;					if (LookaheadOptionalChoice365())					{						jj_scanpos = c;						if (LookaheadOptionalChoice366())						{							jj_scanpos = c;							if (LookaheadRule367())							{								jj_scanpos = c;								if (ScanStorage())								{									jj_scanpos = c;									if (LookaheadRule369()) return true;								}							}						}					}				}			}			return false;		}
 		private bool LookaheadRule758()		{			if (ScanKeywordPair291Or12()) return true;			return false;		}
 		private bool LookaheadRule900()		{			if (jj_3R_320()) return true;			return false;		}
 		/// <summary>
@@ -197,7 +197,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// with the optional 419 absent. The variable c is reused by both loops, and each loop
 		/// saves it again before every attempt.
 		/// </summary>
-		private bool LookaheadFunctionCall430()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			if (jj_scan_token(73)) return true;			if (jj_scan_token(313)) return true;			if (jj_scan_token(314)) return true;			if (jj_scan_token(434)) return true;			if (ScanPrimaryExpression()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadItem1028()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule362()) { jj_scanpos = c; break; }			}			return false;		}
+		private bool LookaheadPartitionLessThan430()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			if (jj_scan_token(73)) return true;			if (jj_scan_token(313)) return true;			if (jj_scan_token(314)) return true;			if (jj_scan_token(434)) return true;			if (ScanPrimaryExpression()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadItem1028()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule362()) { jj_scanpos = c; break; }			}			return false;		}
 		private bool LookaheadOptionalClause1098()		{			if (jj_scan_token(26)) return true;			if (ScanRepeatedPrimary()) return true;			return false;		}
 		private bool LookaheadRule361b()		{			if (jj_3R_326()) return true;			return false;		}
 		private bool LookaheadRule76()		{			if (ScanArgumentSequence()) return true;			return false;		}
@@ -205,15 +205,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// <summary>
 		/// Token 164 is required, and the 419 after it is optional.
 		/// </summary>
-		private bool LookaheadOptionalSign969()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
+		private bool LookaheadPartitionName969()		{			if (jj_scan_token(164)) return true;			Token c; c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		private bool LookaheadAliasClause922()		{			if (jj_scan_token(36)) return true;			if (ScanArgumentSequence()) return true;			return false;		}
 		private bool LookaheadRule1115()		{			if (ScanArgumentSequence()) return true;			return false;		}
 		/// <summary>
 		/// Token 266 is required. The 164 with an optional 419 is optional, and any number of
 		/// jj_3R_326 matches may follow it.
 		/// </summary>
-		private bool LookaheadSelectList881()		{			if (jj_scan_token(266)) return true;			Token c; c = jj_scanpos;			if (LookaheadOptionalSign969()) jj_scanpos = c;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule361b()) { jj_scanpos = c; break; }			}			return false;		}
-		private bool LookaheadCommaItem360()		{			if (jj_scan_token(19)) return true;			if (LookaheadFunctionCall430()) return true;			return false;		}
+		private bool LookaheadSelectList881()		{			if (jj_scan_token(266)) return true;			Token c; c = jj_scanpos;			if (LookaheadPartitionName969()) jj_scanpos = c;			while (true) 			{				c = jj_scanpos;				if (LookaheadRule361b()) { jj_scanpos = c; break; }			}			return false;		}
+		private bool LookaheadCommaItem360()		{			if (jj_scan_token(19)) return true;			if (LookaheadPartitionLessThan430()) return true;			return false;		}
 		/// <summary>
 		/// Token 78 is followed by an argument sequence or, failing that, an expression list.
 		/// Tokens 69 and a repeated primary are then required.
@@ -239,7 +239,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// The first holds expressions separated by 19. The second holds function-call scans
 		/// separated by 19. At least one entry is required in each list.
 		/// </summary>
-		private bool LookaheadSelectStatement880()		{			if (jj_scan_token(265)) return true;			if (jj_scan_token(164)) return true;			if (jj_scan_token(35)) return true;			if (jj_scan_token(312)) return true;			if (jj_scan_token(434)) return true;			if (ScanPrimaryExpression()) return true;			Token c;			while (true) 			{				c = jj_scanpos;				if (LookaheadCommaExpression968()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			if (jj_scan_token(434)) return true;			if (LookaheadFunctionCall430()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadCommaItem360()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadSelectStatement880()		{			if (jj_scan_token(265)) return true;			if (jj_scan_token(164)) return true;			if (jj_scan_token(35)) return true;			if (jj_scan_token(312)) return true;			if (jj_scan_token(434)) return true;			if (ScanPrimaryExpression()) return true;			Token c;			while (true) 			{				c = jj_scanpos;				if (LookaheadCommaExpression968()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			if (jj_scan_token(434)) return true;			if (LookaheadPartitionLessThan430()) return true;			while (true) 			{				c = jj_scanpos;				if (LookaheadCommaItem360()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
 		private bool ScanOverflow()		{			if (jj_scan_token(150)) return true;			return false;		}
 		/// <summary>
 		/// The select-statement form is tried first because it is longer. A failed partial match is
@@ -263,21 +263,21 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// also optional and is rewound when absent.
 		/// </summary>
 		private bool LookaheadRule183()		{			if (jj_scan_token(434)) return true;			Token c; c = jj_scanpos;			if (LookaheadNameList300()) jj_scanpos = c;			if (jj_scan_token(435)) return true;			c = jj_scanpos;			if (jj_scan_token(19)) jj_scanpos = c;			return false;		}
-		private bool LookaheadRule752()		{			if (LookaheadFunctionCall430()) return true;			return false;		}
+		private bool LookaheadRule752()		{			if (LookaheadPartitionLessThan430()) return true;			return false;		}
 		private bool LookaheadChoice1082()		{			if (jj_scan_token(330)) return true;			Token c; c = jj_scanpos;			if (ScanKeep()) 			{				jj_scanpos = c;				if (ScanRecycle())				{					jj_scanpos = c;					if (ScanDefault()) return true;				}			}			return false;		}
 		private bool LookaheadRule351()		{			if (ScanKeywordPair291Or12()) return true;			return false;		}
 		private bool LookaheadRule265()		{			if (jj_3R_320()) return true;			return false;		}
 		private bool LookaheadChoice586()		{			Token c; c = jj_scanpos;			if (LookaheadRule752()) 			{				jj_scanpos = c;				if (ScanPartitioning()) return true;			}			return false;		}
 		private bool LookaheadRepeatedRule350()		{			if (LookaheadRule265()) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRule265()) { jj_scanpos = c; break; }			}			return false;		}
 		/// <summary>
-		/// LookaheadOptionalSign359 is tried first. ScanNull is tried only after a
+		/// LookaheadSize359 is tried first. ScanNull is tried only after a
 		/// rewind.
 		/// </summary>
-		private bool LookaheadOptionalChoice1103()		{			Token c; c = jj_scanpos;			if (LookaheadOptionalSign359()) 			{				jj_scanpos = c;				if (ScanNull()) return true;			}			return false;		}
+		private bool LookaheadOptionalChoice1103()		{			Token c; c = jj_scanpos;			if (LookaheadSize359()) 			{				jj_scanpos = c;				if (ScanNull()) return true;			}			return false;		}
 		/// <summary>
 		/// One of 428, 429 or 419 is required, and it may be followed by an optional 419.
 		/// </summary>
-		private bool LookaheadOptionalSign359()		{			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
+		private bool LookaheadSize359()		{			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			c = jj_scanpos;			if (ScanIdentifierToken()) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule349()		{			if (jj_3R_319()) return true;			return false;		}
 		private bool LookaheadRule214()		{			if (jj_scan_token(78)) return true;			if (ScanArgumentSequence()) return true;			if (jj_scan_token(69)) return true;			if (ScanRepeatedPrimary()) return true;			return false;		}
 		/// <summary>
@@ -294,7 +294,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// The body between 434 and 435 is zero or more LookaheadRule1049 matches, so an empty list
 		/// matches too.
 		/// </summary>
-		private bool LookaheadParenthesizedCall184()		{			if (jj_scan_token(221)) return true;			if (jj_scan_token(222)) return true;			if (jj_scan_token(434)) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRule1049()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
+		private bool LookaheadGroupingSets184()		{			if (jj_scan_token(221)) return true;			if (jj_scan_token(222)) return true;			if (jj_scan_token(434)) return true;			while (true) 			{				Token c; c = jj_scanpos;				if (LookaheadRule1049()) { jj_scanpos = c; break; }			}			if (jj_scan_token(435)) return true;			return false;		}
 		private bool LookaheadChoice1079()		{			if (jj_scan_token(326)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
 		private bool ScanUnlimited()		{			if (jj_scan_token(324)) return true;			return false;		}
 		private bool LookaheadOptionalToken1101()		{			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
@@ -318,7 +318,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// parenthesized call or a name list must follow, and the parenthesized call is tried
 		/// first.
 		/// </summary>
-		private bool LookaheadRule921()		{			if (jj_scan_token(34)) return true;			if (jj_scan_token(35)) return true;			Token c; c = jj_scanpos;			if (LookaheadRule1002()) jj_scanpos = c;			c = jj_scanpos;			if (ScanAll()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadParenthesizedCall184()) 			{				jj_scanpos = c;				if (LookaheadNameList1004()) return true;			}			c = jj_scanpos;			if (LookaheadRule185()) jj_scanpos = c;			return false;		}
+		private bool LookaheadRule921()		{			if (jj_scan_token(34)) return true;			if (jj_scan_token(35)) return true;			Token c; c = jj_scanpos;			if (LookaheadRule1002()) jj_scanpos = c;			c = jj_scanpos;			if (ScanAll()) jj_scanpos = c;			c = jj_scanpos;			if (LookaheadGroupingSets184()) 			{				jj_scanpos = c;				if (LookaheadNameList1004()) return true;			}			c = jj_scanpos;			if (LookaheadRule185()) jj_scanpos = c;			return false;		}
 		private bool LookaheadRule264()		{			if (jj_scan_token(19)) return true;			if (ScanSequence316()) return true;			return false;		}
 		private bool LookaheadChoice1076()		{			if (jj_scan_token(322)) return true;			Token c; c = jj_scanpos;			if (jj_scan_token(428)) 			{				jj_scanpos = c;				if (jj_scan_token(429)) 				{					jj_scanpos = c;					if (jj_scan_token(419)) return true;				}			}			return false;		}
 		/// <summary>
@@ -348,7 +348,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		/// 320 to 330, so at most one branch can get past its first token.
 		/// </summary>
 		private bool LookaheadChoice1062()		{			Token c; c = jj_scanpos;			if (LookaheadChoice1074()) 			{				jj_scanpos = c;				if (LookaheadChoice1075()) 				{					jj_scanpos = c;					if (LookaheadChoice1076())					{						jj_scanpos = c;						if (LookaheadChoice1077())						{							jj_scanpos = c;							if (LookaheadChoice1078())							{								jj_scanpos = c;								if (LookaheadChoice1079())								{									jj_scanpos = c;									if (LookaheadChoice1080())									{										jj_scanpos = c;										if (LookaheadChoice1081())										{											jj_scanpos = c;											if (LookaheadChoice1082()) return true;										}									}								}							}						}					}				}			}			return false;		}
-		private bool LookaheadRule182()		{			if (jj_scan_token(19)) return true;			if (LookaheadExpressionTail210()) return true;			return false;		}
+		private bool LookaheadRule182()		{			if (jj_scan_token(19)) return true;			if (LookaheadFunctionCall210()) return true;			return false;		}
 		private bool LookaheadRule1020()		{			if (LookaheadRule829()) return true;			return false;		}
 	}
 }

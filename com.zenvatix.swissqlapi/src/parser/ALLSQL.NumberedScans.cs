@@ -472,7 +472,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         /// Token 25 is required. The parenthesized list from jj_3R_482 may be absent, so "25" alone
         /// already matches.
         /// </summary>
-        private bool ScanOptionalParenthesizedList() {
+        private bool ScanDistinctOn() {
             if (jj_scan_token(25)) return true;
             Token xsp;
             xsp = jj_scanpos;
@@ -540,7 +540,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             xsp = jj_scanpos;
             if (ScanAll()) {
                 jj_scanpos = xsp;
-                if (ScanOptionalParenthesizedList()) {
+                if (ScanDistinctOn()) {
                     jj_scanpos = xsp;
                     if (ScanUnique()) return true;
                 }
@@ -734,7 +734,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3R_681() {
-            if (ScanFunctionCall()) return true;
+            if (ScanWhereClause()) return true;
             return false;
         }
 
@@ -967,7 +967,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3R_679() {
-            if (ScanStarredItem()) return true;
+            if (ScanIntoTarget()) return true;
             return false;
         }
 
@@ -1044,7 +1044,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3_171() {
-            if (LookaheadExpressionTail210()) return true;
+            if (LookaheadFunctionCall210()) return true;
             return false;
         }
 
@@ -1095,7 +1095,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         /// trailers are independent, so either, both or neither may appear.
         /// </summary>
         private bool jj_3R_714() {
-            if (LookaheadExpressionTail210()) return true;
+            if (LookaheadFunctionCall210()) return true;
             Token xsp;
             xsp = jj_scanpos;
             // Rewinding on failure keeps a partly matched "434 ..." that is not "434 53 435" from
@@ -1372,7 +1372,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
         private bool jj_3_353() {
-            if (LookaheadExpressionTail210()) return true;
+            if (LookaheadFunctionCall210()) return true;
             return false;
         }
 

@@ -148,9 +148,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanFunctionCallTail()
+        private bool ScanWhereClauseB()
         {
-            if (ScanFunctionCall()) return true;
+            if (ScanWhereClause()) return true;
             return false;
         }
 
@@ -208,7 +208,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// This tries ScanSequence178 first and otherwise ScanFunctionCall, both from the same
+        /// This tries ScanSequence178 first and otherwise ScanWhereClause, both from the same
         /// start position.
         /// </summary>
         private bool ScanOperandChoice()
@@ -218,7 +218,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             if (ScanOperandB())
             {
                 jj_scanpos = xsp;
-                if (ScanFunctionCallTail()) return true;
+                if (ScanWhereClauseB()) return true;
             }
             return false;
         }
@@ -326,9 +326,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanLiteralTail()
+        private bool ScanIntoTargetB()
         {
-            if (ScanStarredItem()) return true;
+            if (ScanIntoTarget()) return true;
             return false;
         }
 
@@ -446,7 +446,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanKeyword93Or94()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanLiteralTail()) jj_scanpos = xsp;
+            if (ScanIntoTargetB()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanSearchCondition2()) jj_scanpos = xsp;
             xsp = jj_scanpos;
@@ -603,7 +603,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanListTail()
+        private bool ScanComputeClauseB()
         {
             if (jj_3R_651()) return true;
             return false;
@@ -637,15 +637,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// One or more jj_3R_651 matches. The loop keeps going while further jj_3R_651 items match.
+        /// One or more COMPUTE clauses (jj_3R_651). The loop keeps going while further ones match.
         /// </summary>
-        private bool ScanFieldList()
+        private bool ScanComputeClausesB()
         {
             if (jj_3R_651()) return true;
             while (true)
             {
                 Token xsp = jj_scanpos;
-                if (ScanListTail()) { jj_scanpos = xsp; break; }
+                if (ScanComputeClauseB()) { jj_scanpos = xsp; break; }
             }
             return false;
         }
@@ -757,7 +757,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanLeadingItem()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanFieldList()) jj_scanpos = xsp;
+            if (ScanComputeClausesB()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanOperandD()) jj_scanpos = xsp;
             xsp = jj_scanpos;
@@ -1316,7 +1316,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        private bool ScanListSeparator()
+        private bool ScanComputeClause()
         {
             if (jj_3R_651()) return true;
             return false;
@@ -1335,15 +1335,15 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// One or more jj_3R_651 matches.
+        /// One or more COMPUTE clauses (jj_3R_651).
         /// </summary>
-        private bool ScanListWithTail()
+        private bool ScanComputeClauses()
         {
             if (jj_3R_651()) return true;
             while (true)
             {
                 Token xsp = jj_scanpos;
-                if (ScanListSeparator()) { jj_scanpos = xsp; break; }
+                if (ScanComputeClause()) { jj_scanpos = xsp; break; }
             }
             return false;
         }
@@ -1469,7 +1469,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             xsp = jj_scanpos;
             if (ScanOperandP()) jj_scanpos = xsp;
             xsp = jj_scanpos;
-            if (ScanListWithTail()) jj_scanpos = xsp;
+            if (ScanComputeClauses()) jj_scanpos = xsp;
             xsp = jj_scanpos;
             if (ScanOperandM()) jj_scanpos = xsp;
             xsp = jj_scanpos;

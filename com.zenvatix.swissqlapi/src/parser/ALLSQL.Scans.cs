@@ -164,7 +164,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
             jj_scanpos = xsp;
             if (jj_3R_213()) {
             jj_scanpos = xsp;
-            if (LookaheadExpressionTail210()) {
+            if (LookaheadFunctionCall210()) {
             jj_scanpos = xsp;
             if (ScanTableColumn()) {
             jj_scanpos = xsp;
@@ -419,11 +419,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
         // computeClause: COMPUTE FunctionCall ("," FunctionCall)* [BY TableColumn ("," TableColumn)*]
         private bool jj_3R_651() {
             if (jj_scan_token(304)) return true;
-            if (LookaheadExpressionTail210()) return true;
+            if (LookaheadFunctionCall210()) return true;
             Token xsp;
             while (true) {
                 xsp = jj_scanpos;
-                if (jj_scan_token(19) || LookaheadExpressionTail210()) { jj_scanpos = xsp; break; }
+                if (jj_scan_token(19) || LookaheadFunctionCall210()) { jj_scanpos = xsp; break; }
             }
             xsp = jj_scanpos;
             if (ScanComputeBy()) jj_scanpos = xsp;

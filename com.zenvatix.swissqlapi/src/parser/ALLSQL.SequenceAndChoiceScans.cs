@@ -162,7 +162,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		{
 			if (jj_scan_token(58)) return true;
 			if (jj_scan_token(434)) return true;
-			if (LookaheadExpressionTail210()) return true;
+			if (LookaheadFunctionCall210()) return true;
 			if (jj_scan_token(435)) return true;
 			return false;
 		}
@@ -233,7 +233,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanRule210Alt119()
 		{
-			if (LookaheadExpressionTail210()) return true;
+			if (LookaheadFunctionCall210()) return true;
 			return false;
 		}
 
@@ -297,7 +297,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanRule210Alt501()
 		{
-			if (LookaheadExpressionTail210()) return true;
+			if (LookaheadFunctionCall210()) return true;
 			return false;
 		}
 
@@ -457,9 +457,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			c = jj_scanpos;
 			if (ScanBooleanKeyword()) jj_scanpos = c;
 			c = jj_scanpos;
-			if (ScanNamedSelect()) jj_scanpos = c;
+			if (ScanIndexHint()) jj_scanpos = c;
 			c = jj_scanpos;
-			if (ScanSignedParen()) jj_scanpos = c;
+			if (ScanTableHint()) jj_scanpos = c;
 			return false;
 		}
 
