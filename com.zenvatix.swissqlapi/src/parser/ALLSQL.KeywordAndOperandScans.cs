@@ -557,7 +557,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// A leading 76 is optional and 22 is required. A following operand is optional, so "22"
         /// alone matches.
         /// </summary>
-        bool ScanBoundedOperand()
+        bool ScanWithDefault()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1303,7 +1303,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// <summary>
         /// Token 276 is required. Both following parts are optional and are reset independently.
         /// </summary>
-        bool ScanSearchCondition()
+        bool ScanIdentityClause()
         {
             if (jj_scan_token(276)) return true;
             Token xsp;
@@ -1323,11 +1323,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanPredicateTail()
+        bool ScanIdentityOrNull()
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanSearchCondition())
+            if (ScanIdentityClause())
             {
                 jj_scanpos = xsp;
                 if (ScanNotNullLiteral2()) return true;
@@ -1635,9 +1635,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanOptionalTrailingTail()
+        bool ScanWithDefaultB()
         {
-            if (ScanBoundedOperand()) return true;
+            if (ScanWithDefault()) return true;
             return false;
         }
 
@@ -1705,9 +1705,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
             return false;
         }
 
-        bool ScanPredicateOperand()
+        bool ScanIdentityOrNullB()
         {
-            if (ScanPredicateTail()) return true;
+            if (ScanIdentityOrNull()) return true;
             return false;
         }
 
@@ -1755,14 +1755,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// A required predicate tail is followed by an optional bounded operand.
+        /// A required IDENTITY or NULL part is followed by an optional DEFAULT part.
         /// </summary>
-        bool ScanTailOperand()
+        bool ScanIdentityOrNullThenDefault()
         {
-            if (ScanPredicateTail()) return true;
+            if (ScanIdentityOrNull()) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanOptionalTrailingTail()) jj_scanpos = xsp;
+            if (ScanWithDefaultB()) jj_scanpos = xsp;
             return false;
         }
 
@@ -1782,14 +1782,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
         }
 
         /// <summary>
-        /// A required bounded operand is followed by an optional predicate tail.
+        /// A required DEFAULT part is followed by an optional IDENTITY or NULL part.
         /// </summary>
-        bool ScanOptionalPredicate()
+        bool ScanDefaultThenIdentityOrNull()
         {
-            if (ScanBoundedOperand()) return true;
+            if (ScanWithDefault()) return true;
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanPredicateOperand()) jj_scanpos = xsp;
+            if (ScanIdentityOrNullB()) jj_scanpos = xsp;
             return false;
         }
 

@@ -1093,7 +1093,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanOracleObjectName()) return true;
     return false;
   }
-  private bool ScanPredicate() {
+  private bool ScanDatatypeB() {
     if (ScanDatatype()) return true;
     return false;
   }
@@ -1124,7 +1124,7 @@ public partial class ALLSQL : ALLSQLConstants
     if (ScanRepeatedPrimary()) return true;
     return false;
   }
-  private bool ScanNamedPredicate() {
+  private bool ScanParenthesizedExpressionStart() {
     if (jj_scan_token(434)) return true;
     if (LookaheadRule301()) return true;
     return false;

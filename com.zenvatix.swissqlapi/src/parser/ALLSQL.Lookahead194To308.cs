@@ -1667,7 +1667,7 @@ public partial class ALLSQL : ALLSQLConstants {
     lookaheadLimit = xla;
     jj_lastpos = jj_scanpos = token;
     try {
-      return !ScanOptionalTrailingTail();
+      return !ScanWithDefaultB();
     }
     catch(LookaheadSuccess) {
       return true;

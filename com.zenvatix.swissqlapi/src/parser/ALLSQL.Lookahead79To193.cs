@@ -581,7 +581,7 @@ namespace com.zenvatix.swissqlapi.sql.parser{
   private bool jj_2_143(int xla) {
 	lookaheadLimit = xla; 
 	jj_lastpos = jj_scanpos = token;
-								try  { return !ScanMultiplicativeExpression(); }
+								try  { return !ScanRowNumConditionB(); }
 					 catch(LookaheadSuccess ) { 
 					 return true; } finally { jj_save(142, xla); }}
 

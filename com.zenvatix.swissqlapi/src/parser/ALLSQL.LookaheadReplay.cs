@@ -179,7 +179,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 139: ScanCompoundOperand2(); break;
 							case 140: ScanTermExpression(); break;
 							case 141: ScanAndOrOnOperand(); break;
-							case 142: ScanMultiplicativeExpression(); break;
+							case 142: ScanRowNumConditionB(); break;
 							case 143: ScanAdditiveExpression(); break;
 							case 144: ScanParenthesizedArgument(); break;
 							case 145: ScanBracketedExpression(); break;
@@ -339,7 +339,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 							case 299: ScanSequence300(); break;
 							case 300: ScanChoice301(); break;
 							case 301: ScanRule381Alt302(); break;
-							case 302: ScanOptionalTrailingTail(); break;
+							case 302: ScanWithDefaultB(); break;
 							case 303: ScanChoice304(); break;
 							case 304: ScanSequence305(); break;
 							case 305: ScanSequence306(); break;

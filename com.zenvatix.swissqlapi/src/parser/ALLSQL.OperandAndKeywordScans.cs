@@ -1612,7 +1612,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// The opening part must be either the pair 277 255 or 172 with its optional tail. All six
         /// groups after it are optional, and they are tried in this order.
         /// </summary>
-        private bool ScanPredicateSequence()
+        private bool ScanPrimaryOrUniqueConstraint()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -1729,7 +1729,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanEntryA()
         {
-            if (ScanPredicateTail()) return true;
+            if (ScanIdentityOrNull()) return true;
             return false;
         }
 
@@ -1759,7 +1759,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         private bool ScanEntryF()
         {
-            if (ScanPredicateSequence()) return true;
+            if (ScanPrimaryOrUniqueConstraint()) return true;
             return false;
         }
 

@@ -122,7 +122,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanValueOrSigned()
+    private bool ScanExistsOrExpressionBlock()
         {
             Token xsp;
             xsp = jj_scanpos;
@@ -190,7 +190,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             Token xsp;
             xsp = jj_scanpos;
             if (ScanNot()) jj_scanpos = xsp;
-            if (ScanValueOrSigned()) return true;
+            if (ScanExistsOrExpressionBlock()) return true;
             return false;
         }
 
@@ -305,10 +305,10 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         }
 
     /// <summary>
-    /// Token 167 and a unary operator are both required before the operand. The operand then
+    /// Token 167 and a comparison operator are both required before the operand. The operand then
     /// prefers the repeated-primary form over a plain name.
     /// </summary>
-    private bool ScanNamedOperand()
+    private bool ScanRowNumCondition()
         {
             if (jj_scan_token(167)) return true;
             if (ScanComparisonOperator()) return true;
@@ -663,9 +663,9 @@ namespace com.zenvatix.swissqlapi.sql.parser {
             return false;
         }
 
-    private bool ScanMultiplicativeExpression()
+    private bool ScanRowNumConditionB()
         {
-            if (ScanNamedOperand()) return true;
+            if (ScanRowNumCondition()) return true;
             return false;
         }
 
@@ -719,7 +719,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
         {
             Token xsp;
             xsp = jj_scanpos;
-            if (ScanMultiplicativeExpression())
+            if (ScanRowNumConditionB())
             {
                 jj_scanpos = xsp;
                 if (ScanNumericOperand()) return true;
@@ -1181,7 +1181,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanTermExpression()
         {
-            if (ScanNamedOperand()) return true;
+            if (ScanRowNumCondition()) return true;
             return false;
         }
 
@@ -1445,7 +1445,7 @@ namespace com.zenvatix.swissqlapi.sql.parser {
 
     private bool ScanNestedExpression()
         {
-            if (ScanNamedOperand()) return true;
+            if (ScanRowNumCondition()) return true;
             return false;
         }
 

@@ -20,12 +20,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		private bool ScanChoice304()
 		{
 			Token c = jj_scanpos;
-			if (ScanOptionalPredicate())
+			if (ScanDefaultThenIdentityOrNull())
 			{
 				// This rewinds any tokens the failed first alternative consumed, so the second
 				// alternative starts at the same token.
 				jj_scanpos = c;
-				if (ScanTailOperand()) return true;
+				if (ScanIdentityOrNullThenDefault()) return true;
 			}
 			return false;
 		}
@@ -81,7 +81,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanRule385Alt606()
 		{
-			if (ScanPredicateTail()) return true;
+			if (ScanIdentityOrNull()) return true;
 			return false;
 		}
 
@@ -197,7 +197,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// Same shape as ScanSequence390, with ScanChoice605 as the prefix and ScanPredicateTail as
+		/// Same shape as ScanSequence390, with ScanChoice605 as the prefix and ScanIdentityOrNull as
 		/// the optional tail.
 		/// </summary>
 		private bool ScanSequence387()
@@ -327,12 +327,12 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// Only the leading ScanPredicateTail is required. The two following parts are each
+		/// Only the leading ScanIdentityOrNull is required. The two following parts are each
 		/// optional, and each restores the position on its own.
 		/// </summary>
 		private bool ScanSequence300()
 		{
-			if (ScanPredicateTail()) return true;
+			if (ScanIdentityOrNull()) return true;
 			Token c = jj_scanpos;
 			if (ScanChoice386()) jj_scanpos = c;
 			c = jj_scanpos;
@@ -357,13 +357,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanRule383Alt293()
 		{
-			if (ScanBoundedOperand()) return true;
+			if (ScanWithDefault()) return true;
 			return false;
 		}
 
 		/// <summary>
 		/// ScanSequence300 is tried before ScanSequence387. Both may begin with a
-		/// ScanPredicateTail, so this order decides which one wins on such input.
+		/// ScanIdentityOrNull, so this order decides which one wins on such input.
 		/// </summary>
 		private bool ScanChoice301()
 		{
@@ -404,11 +404,11 @@ namespace com.zenvatix.swissqlapi.sql.parser
 		}
 
 		/// <summary>
-		/// A required ScanBoundedOperand, an optional 263, then an optional ScanChoice301.
+		/// A required ScanWithDefault, an optional 263, then an optional ScanChoice301.
 		/// </summary>
 		private bool ScanSequence306()
 		{
-			if (ScanBoundedOperand()) return true;
+			if (ScanWithDefault()) return true;
 			Token c = jj_scanpos;
 			if (ScanAutoIncrement()) jj_scanpos = c;
 			c = jj_scanpos;
@@ -552,14 +552,14 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanSequence294()
 		{
-			if (ScanBoundedOperand()) return true;
+			if (ScanWithDefault()) return true;
 			Token c = jj_scanpos;
 			if (ScanSequence291()) jj_scanpos = c;
 			return false;
 		}
 
 		/// <summary>
-		/// ScanSequence294 is tried first. It needs only a ScanBoundedOperand, so ScanSequence384
+		/// ScanSequence294 is tried first. It needs only a ScanWithDefault, so ScanSequence384
 		/// is reached only when that operand form does not match.
 		/// </summary>
 		private bool ScanChoice295()
@@ -618,7 +618,7 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
 		private bool ScanSequence305()
 		{
-			if (ScanPredicateTail()) return true;
+			if (ScanIdentityOrNull()) return true;
 			Token c = jj_scanpos;
 			if (ScanAutoIncrement()) jj_scanpos = c;
 			c = jj_scanpos;
