@@ -13,6 +13,7 @@ using CastingUtil = com.zenvatix.swissqlapi.util.misc.CastingUtil;
 
 
 using SwisSQLOptions = com.zenvatix.swissqlapi.config.SwisSQLOptions;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.functions
 {
@@ -913,7 +914,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
                             // first 30 characters.
                             if (objName.Length > 30)
                                 objName = objName.Substring(0, (30) - (0));
-                            objName = CustomizeUtil.objectNamesToQuotedIdentifier(objName, com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(1), null, 1);
+                            objName = CustomizeUtil.objectNamesToQuotedIdentifier(objName, com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE);
                             functionName.setColumnName(objName);
                             functionName.setTableName(null);
                         }
@@ -1740,7 +1741,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
         /// </summary>
         private bool isSQLServerSystemFunction(System.String functionname)
         {
-            System.String[] systemfunctions = com.zenvatix.swissqlapi.util.SwisSQLUtils.getSystemFunctions(2);
+            System.String[] systemfunctions = com.zenvatix.swissqlapi.util.SwisSQLUtils.getSystemFunctions(ISQLTranslator.MSSQLSERVER);
             for (int i = 0; i < systemfunctions.Length; i++)
             {
                 if (systemfunctions[i].ToUpper().Equals(functionname.ToUpper()))
@@ -1757,7 +1758,7 @@ namespace com.zenvatix.swissqlapi.sql.functions
         /// </summary>
         private bool isSybaseSystemFunction(System.String functionname)
         {
-            System.String[] systemfunctions = com.zenvatix.swissqlapi.util.SwisSQLUtils.getSystemFunctions(7);
+            System.String[] systemfunctions = com.zenvatix.swissqlapi.util.SwisSQLUtils.getSystemFunctions(ISQLTranslator.SYBASE);
             for (int i = 0; i < systemfunctions.Length; i++)
             {
                 if (systemfunctions[i].ToUpper().Equals(functionname.ToUpper()))

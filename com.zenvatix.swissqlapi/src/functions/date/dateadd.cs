@@ -3,6 +3,7 @@ using SelectQueryStatement = com.zenvatix.swissqlapi.sql.statement.select.Select
 using SelectColumn = com.zenvatix.swissqlapi.sql.statement.select.SelectColumn;
 using TableColumn = com.zenvatix.swissqlapi.sql.statement.select.TableColumn;
 using ConvertException = com.zenvatix.swissqlapi.sql.exception.ConvertException;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 namespace com.zenvatix.swissqlapi.sql.functions.date
 {
 	
@@ -610,7 +611,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 			{
 				// If the utility returns null, the input is returned unchanged. Callers detect
 				// "not a date literal" by comparing the result with the input.
-				dateFormat = com.zenvatix.swissqlapi.util.SwisSQLUtils.getDateFormat(str,1);
+				dateFormat = com.zenvatix.swissqlapi.util.SwisSQLUtils.getDateFormat(str,ISQLTranslator.ORACLE);
 				if (dateFormat != null)
 				{
 					// A result beginning with a quoted 1900 date already holds the full value, so

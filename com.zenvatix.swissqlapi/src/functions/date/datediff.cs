@@ -5,6 +5,7 @@ using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.exception;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.sql.functions;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.functions.date
 {
@@ -590,7 +591,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 				// SwisSQLUtils.getDateFormat.
 				if (retMMDDYYYYFormat.Equals(""))
 				{
-					retMMDDYYYYFormat = SwisSQLUtils.getDateFormat(str, 1);
+					retMMDDYYYYFormat = SwisSQLUtils.getDateFormat(str, ISQLTranslator.ORACLE);
 					if (retMMDDYYYYFormat != null)
 					{
 						// A result that begins with '1900 is used as the value itself and gets the

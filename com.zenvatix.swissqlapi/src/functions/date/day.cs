@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.util;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.functions.date
 {
@@ -49,7 +50,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 					// The format is inferred from the literal text and may be null, in which case
 					// TO_DATE gets the literal alone and relies on the session's default date
 					// format.
-					string toCharFormat = SwisSQLUtils.getDateFormat(morphedArgs.ToString().Trim(),1);
+					string toCharFormat = SwisSQLUtils.getDateFormat(morphedArgs.ToString().Trim(),ISQLTranslator.ORACLE);
 					SelectColumn mysqlToDateSelCol = new SelectColumn();
 					ArrayList mysqlToDateSelColExp = new ArrayList(10);
 					FunctionCalls mysqlToDateFucCall = new FunctionCalls();

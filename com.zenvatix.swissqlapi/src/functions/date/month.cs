@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.util;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.functions.date
 {
@@ -44,7 +45,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.date
 					object morphedArgs = toArgumentValuesList[0];
 					// The inferred format can be null, in which case TO_DATE is given the literal
 					// alone.
-					string toCharFormat =SwisSQLUtils.getDateFormat(morphedArgs.ToString().Trim(),1);
+					string toCharFormat =SwisSQLUtils.getDateFormat(morphedArgs.ToString().Trim(),ISQLTranslator.ORACLE);
 					SelectColumn mysqlToDateSelCol = new SelectColumn();
 					ArrayList mysqlToDateSelColExp = new ArrayList(10);
 					FunctionCalls mysqlToDateFucCall = new FunctionCalls();

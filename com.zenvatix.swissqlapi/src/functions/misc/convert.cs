@@ -6,6 +6,7 @@ using com.zenvatix.swissqlapi.sql.statement.create;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.sql.exception;
 using com.zenvatix.swissqlapi.sql.parser;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.functions.misc
 {
@@ -1007,7 +1008,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                 funcArg.Add("'YYYY-MM-DD'");
                             if (functionArguments[1].ToString().StartsWith("'"))
                             {
-                                String dateFormat = SwisSQLUtils.getDateFormat(functionArguments[1].ToString().Trim(), 1);
+                                String dateFormat = SwisSQLUtils.getDateFormat(functionArguments[1].ToString().Trim(), ISQLTranslator.ORACLE);
                                 if (dateFormat != null)
                                     if (dateFormat.StartsWith("'1900"))
                                     {
@@ -1679,7 +1680,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
 						if (functionArguments[1].ToString().Trim().StartsWith("'"))
 						{
 							String cvDtFormat_sl = functionArguments[1].ToString().Trim();
-							String dateFormat = SwisSQLUtils.getDateFormat(cvDtFormat_sl, 10);
+							String dateFormat = SwisSQLUtils.getDateFormat(cvDtFormat_sl, ISQLTranslator.TIMESTEN);
 							if (dateFormat != null)
 							{
 								// These are the default formats, which are given no mask. A

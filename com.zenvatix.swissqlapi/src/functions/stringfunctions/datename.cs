@@ -2,6 +2,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 {
 	using com.zenvatix.swissqlapi.sql.statement.select;
 	using com.zenvatix.swissqlapi.util;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 	
 	/*
 	* class to handle the DATENAME Function
@@ -111,7 +112,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 									// The format is derived from the literal itself so the
 									// conversion call can parse it; a null result leaves the call
 									// with the literal as its only argument.
-									System.String format = SwisSQLUtils.getDateFormat(date.ToString().Trim(), 1);
+									System.String format = SwisSQLUtils.getDateFormat(date.ToString().Trim(), ISQLTranslator.ORACLE);
 									com.zenvatix.swissqlapi.sql.statement.select.SelectColumn col = new com.zenvatix.swissqlapi.sql.statement.select.SelectColumn();
 									System.Collections.ArrayList SelColexpr = new System.Collections.ArrayList(10);
 									com.zenvatix.swissqlapi.sql.functions.FunctionCalls func = new com.zenvatix.swissqlapi.sql.functions.FunctionCalls();

@@ -7,6 +7,7 @@ using com.zenvatix.swissqlapi.sql.statement.select;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.util.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.sql.statement.create
 {
@@ -602,9 +603,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
                 String[] msKeywords = null;
                 // Column names that are SQL Server keywords are wrapped as bracketed identifiers.
                 // Keyword list 2 is the one used for SQL Server here.
-                if (SwisSQLUtils.getKeywords(2) != null)
+                if (SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER) != null)
                 {
-                    msKeywords = SwisSQLUtils.getKeywords(2);
+                    msKeywords = SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER);
                     if (columnName.Trim().Length > 0)
                         columnName = CustomizeUtil.objectNamesToBracedIdentifier(columnName,msKeywords,null);
                 }
@@ -1046,7 +1047,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				if (columnName.ToUpper().Equals("SIZE".ToUpper()))
 					columnName = "SIZE_1";
 
-				columnName=CustomizeUtil.objectNamesToQuotedIdentifier(columnName,SwisSQLUtils.getKeywords(1),null,1);
+				columnName=CustomizeUtil.objectNamesToQuotedIdentifier(columnName,SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE),null,ISQLTranslator.ORACLE);
 			}
 
 			// Oracle has no identity columns here. An identity becomes a separate CREATE SEQUENCE
@@ -1945,7 +1946,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
                             // When a date format is recognised, the default becomes TO_DATE(value,
                             // format) and DefaultValue is cleared, so only the function is
                             // emitted.
-                            String dateFormatValue = SwisSQLUtils.getDateFormat(defaultValue,1);
+                            String dateFormatValue = SwisSQLUtils.getDateFormat(defaultValue,ISQLTranslator.ORACLE);
 							if(dateFormatValue != null)
 							{
 								FunctionCalls fc = new FunctionCalls();

@@ -2344,8 +2344,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
             ModifiedObjectAttr names = new ModifiedObjectAttr();
             string origTableName = null;
 
-            if (SwisSQLUtils.getKeywords(1) != null)
-                keywords = SwisSQLUtils.getKeywords(1);
+            if (SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE) != null)
+                keywords = SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE);
 			
 			//Reset the truncate count to 0, if it has reach the upper value (more than limit)
 			if (SwisSQLAPI.truncateTableCount > 99)
@@ -2400,7 +2400,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 				origTableName = tName;
 				// Names that clash with Oracle keywords are quoted. Every rename is recorded with
 				// its original so callers can map old names to new ones.
-				tName = CustomizeUtil.objectNamesToQuotedIdentifier(tName, keywords, names, 1);
+				tName = CustomizeUtil.objectNamesToQuotedIdentifier(tName, keywords, names, ISQLTranslator.ORACLE);
 
                 names.OriginalName = origTableName;
                 if ((tName != null) && !tName.Equals(origTableName))
@@ -2496,7 +2496,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
                 {
                     string tName = tableName.TableName;
                     ModifiedObjectAttr names1 = new ModifiedObjectAttr();
-                    string tempString = CustomizeUtil.objectNamesToQuotedIdentifier(tName, keywords, names1, 1);
+                    string tempString = CustomizeUtil.objectNamesToQuotedIdentifier(tName, keywords, names1, ISQLTranslator.ORACLE);
 
                     names1.OriginalName = tName;
                     // The index name is rewritten only when quoting changed it and it fits in 30
@@ -2561,7 +2561,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						if (cName != null)
 						{
                             ModifiedObjectAttr tempName = new ModifiedObjectAttr();
-							createCol.ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(createCol.ColumnName, keywords, tempName, 1);
+							createCol.ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(createCol.ColumnName, keywords, tempName, ISQLTranslator.ORACLE);
 							// Column renames are recorded against the original table name, not the
 							// truncated one.
 							string cName1 = createCol.ColumnName;
@@ -2649,7 +2649,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
                                     names.ModifiedName = constName1 + "\"";
                                     modifiedObjects.addModifiedConstraints(names);
                                 }
-                                constCl.ConstraintName = CustomizeUtil.objectNamesToQuotedIdentifier(constCl.ConstraintName, keywords, names, 1);
+                                constCl.ConstraintName = CustomizeUtil.objectNamesToQuotedIdentifier(constCl.ConstraintName, keywords, names, ISQLTranslator.ORACLE);
 								string constName2 = constCl.ConstraintName;
 								if (constName1 != null && !constName1.Equals(constName2))
 								{
@@ -2714,7 +2714,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
                                             string tableString = referencedTable.TableName;
                                             if (tableString != null)
                                             {
-                                                string tempString = CustomizeUtil.objectNamesToQuotedIdentifier(tableString, keywords, names, 1);
+                                                string tempString = CustomizeUtil.objectNamesToQuotedIdentifier(tableString, keywords, names, ISQLTranslator.ORACLE);
                                                 if (!tempString.Equals(tableString))
                                                 {
                                                     referencedTable.TableName = tempString;
@@ -2897,7 +2897,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						if (colName1 != null)
 						{
 							ModifiedObjectAttr names = new ModifiedObjectAttr();
-							string tempString = CustomizeUtil.objectNamesToQuotedIdentifier(colName1, keywords, names, 1);
+							string tempString = CustomizeUtil.objectNamesToQuotedIdentifier(colName1, keywords, names, ISQLTranslator.ORACLE);
 							colNames[i] = tempString;
 							if (!tempString.Equals(colName1))
                             {
@@ -3336,7 +3336,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						CreateColumn createCol = (CreateColumn) columnVector[i];
 						
 						//scan out for the double quotes and replace it with [] if exists
-                        createCol.ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(createCol.ColumnName, SwisSQLUtils.getKeywords(10), null, 10);
+                        createCol.ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(createCol.ColumnName, SwisSQLUtils.getKeywords(ISQLTranslator.TIMESTEN), null, ISQLTranslator.TIMESTEN);
                         
                         if (createObject.TableObject != null)
 						{

@@ -1,6 +1,7 @@
 namespace com.zenvatix.swissqlapi.sql.statement.create
 {
 	using System;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 	public class PrimaryOrUniqueConstraintClause:ConstraintType
 	{
 		virtual public UserObjectContext ObjectContext
@@ -291,9 +292,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						System.String[] allKeywords;
 						// Column names are checked against keyword list 2 and may come back in
 						// bracketed form; blank names are passed through unchanged.
-						if (com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(2) != null)
+						if (com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER) != null)
 						{
-							allKeywords = com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(2);
+							allKeywords = com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER);
 							if (columnNamees.Trim().Length > 0)
 							{
 								columnNamees = com.zenvatix.swissqlapi.util.misc.CustomizeUtil.objectNamesToBracedIdentifier(columnNamees, allKeywords, null);
@@ -417,7 +418,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 						// Column names are checked against keyword list 1 with mode 1 before the
 						// bracket or backtick quoting is stripped, so both steps apply to every
 						// column.
-						columnNamees = com.zenvatix.swissqlapi.util.misc.CustomizeUtil.objectNamesToQuotedIdentifier(columnNamees, com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(1), null, 1);
+						columnNamees = com.zenvatix.swissqlapi.util.misc.CustomizeUtil.objectNamesToQuotedIdentifier(columnNamees, com.zenvatix.swissqlapi.util.SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE);
 						if (columnNamees.StartsWith("[") && columnNamees.EndsWith("]") || columnNamees.StartsWith("`") && columnNamees.EndsWith("`"))
 						{
 							columnNamees = columnNamees.Substring(1, (columnNamees.Length - 1) - (1));

@@ -154,8 +154,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
         /// </summary>
         public virtual void toOracle(InsertQueryStatement q) {
             string[] keys = null;
-            if (SwisSQLUtils.getKeywords(1) != null) {
-                keys = SwisSQLUtils.getKeywords(1);
+            if (SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE) != null) {
+                keys = SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE);
             }
 
             // Oracle always gets an explicit INTO, whether or not the source statement had one.
@@ -176,7 +176,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                     // The quoted table name is written back to the table object and reused below.
                     // It becomes the name in LOCK TABLE and the key for the metadata lookups,
                     // which ignore case.
-                    tableName = CustomizeUtil.objectNamesToQuotedIdentifier(tableName, keys, null, 1);
+                    tableName = CustomizeUtil.objectNamesToQuotedIdentifier(tableName, keys, null, ISQLTranslator.ORACLE);
                     tableObject.TableName = tableName;
                 }
             }
@@ -284,7 +284,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                 if (selCol is SelectColumn) {
                                     // When no format is recognised, dateFormat is null and the
                                     // literal is left unchanged.
-                                    string dateFormat = SwisSQLUtils.getDateFormat(str, 1);
+                                    string dateFormat = SwisSQLUtils.getDateFormat(str, ISQLTranslator.ORACLE);
                                     FunctionCalls fc = new FunctionCalls();
                                     TableColumn tableColumn = new TableColumn();
                                     tableColumn.setColumnName("TO_DATE");
@@ -317,7 +317,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                     if (columnList[i] is string) {
                         string colname = (string)columnList[i];
                         if (!colname.Trim().Equals(",")) {
-                            colname = CustomizeUtil.objectNamesToQuotedIdentifier(colname, keys, null, 1);
+                            colname = CustomizeUtil.objectNamesToQuotedIdentifier(colname, keys, null, ISQLTranslator.ORACLE);
                         }
 
                         // Bracket and backtick delimiters are not valid in Oracle, so they are
@@ -419,7 +419,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                                     str = str.Substring(0, str.Length - 1);
                                 }
 
-                                string dateFormat = SwisSQLUtils.getDateFormat(str, 1);
+                                string dateFormat = SwisSQLUtils.getDateFormat(str, ISQLTranslator.ORACLE);
                                 FunctionCalls fc = new FunctionCalls();
                                 TableColumn tableColumn = new TableColumn();
                                 tableColumn.setColumnName("TO_DATE");
@@ -465,7 +465,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                         string colname = (string)columnList[i];
                         if (!colname.Trim().Equals(",")) {
                             // Names that clash with keyword set 2 are wrapped in brackets.
-                            colname = CustomizeUtil.objectNamesToBracedIdentifier(colname, SwisSQLUtils.getKeywords(2), null);
+                            colname = CustomizeUtil.objectNamesToBracedIdentifier(colname, SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER), null);
                         }
 
                         // Backticks are not valid in SQL Server, so they are removed. Names
@@ -734,7 +734,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.insert {
                         if (datePositionsList.Contains(pos) || (columnList != null && dateColList.Contains(columnList[i - row].ToString().Trim().ToLower()))) {
                             object selCol = valuesList[i];
                             if (selCol is SelectColumn) {
-                                string dateFormat = SwisSQLUtils.getDateFormat(str, 10);
+                                string dateFormat = SwisSQLUtils.getDateFormat(str, ISQLTranslator.TIMESTEN);
                                 if (dateFormat != null) {
                                     // A plain date or plain time literal is widened only for
                                     // DATETIME columns. For other columns it is kept as written,

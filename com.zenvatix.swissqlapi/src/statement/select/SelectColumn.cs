@@ -315,8 +315,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				}
 			}
 			string[] keywords = null;
-			if (SwisSQLUtils.getKeywords(2) != null)
-				keywords = SwisSQLUtils.getKeywords(2);
+			if (SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER) != null)
+				keywords = SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER);
 			sc.setOpenBrace(OpenBrace);
 			for (int i = 0; i < columnExpression.Count; i++)
 			{
@@ -506,7 +506,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							// Both operands of "||" are cast to VARCHAR before "||" is emitted as
 							// "+", because "+" on a number and a string would attempt numeric
 							// addition.
-							checkConcatenationString(selectNewVector, columnExpression, i, 2);
+							checkConcatenationString(selectNewVector, columnExpression, i, ISQLTranslator.MSSQLSERVER);
 							selectNewVector.Add("+");
 						}
 						else
@@ -783,7 +783,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			sc.setOpenBrace(OpenBrace);
 			// Quoted-name rewriting runs before the loop because it changes items in place that
 			// the loop reads.
-			handleTableColumn(columnExpression, from_sqs, 10);
+			handleTableColumn(columnExpression, from_sqs, ISQLTranslator.TIMESTEN);
 			for (int i = 0; i < columnExpression.Count; i++)
 			{
 				if (columnExpression[i] is TableColumn)
@@ -992,13 +992,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						sc.AliasName = "\"" + checkAlias + "\"";
 					else
 					{
-						checkAlias = CustomizeUtil.objectNamesToQuotedIdentifier(checkAlias, SwisSQLUtils.getKeywords(10), null, 10);
+						checkAlias = CustomizeUtil.objectNamesToQuotedIdentifier(checkAlias, SwisSQLUtils.getKeywords(ISQLTranslator.TIMESTEN), null, ISQLTranslator.TIMESTEN);
 						sc.AliasName = checkAlias;
 					}
 				}
 				else
 				{
-					aliasName = CustomizeUtil.objectNamesToQuotedIdentifier(aliasName, SwisSQLUtils.getKeywords(10), null, 10);
+					aliasName = CustomizeUtil.objectNamesToQuotedIdentifier(aliasName, SwisSQLUtils.getKeywords(ISQLTranslator.TIMESTEN), null, ISQLTranslator.TIMESTEN);
 					sc.AliasName = aliasName;
 				}
 			return sc;
@@ -1575,12 +1575,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 									}
 								}
 								else
-									checkConcatenationString(selectNewVector, columnExpression, i, 3);
+									checkConcatenationString(selectNewVector, columnExpression, i, ISQLTranslator.DB2);
 							}
 							else if (i == 1 && selectNewVector[0].ToString().Trim().Equals("CAST(NULL AS INT)"))
 								selectNewVector[0] = "CAST(NULL AS CHAR)";
 							else
-								checkConcatenationString(selectNewVector, columnExpression, i, 3);
+								checkConcatenationString(selectNewVector, columnExpression, i, ISQLTranslator.DB2);
 							selectNewVector.Add(expVal);
 						}
 						else
@@ -1929,8 +1929,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		public virtual void  checkConcatenationString(ArrayList v_ce, ArrayList columnExpression, int i, int database)
 		{
 			// Wraps the operands on both sides of a concatenation operator so that they are
-			// character typed. Database code 3 gives RTRIM(CHAR(x)). Code 2 gives CAST(x AS
-			// VARCHAR), code 6 CAST(x AS LVARCHAR) (an Informix VARCHAR needs a size).
+			// character typed. DB2 gives RTRIM(CHAR(x)). MSSQLSERVER gives CAST(x AS VARCHAR),
+			// INFORMIX CAST(x AS LVARCHAR) (an Informix VARCHAR needs a size).
 			var sc = new SelectColumn();
 			var sc_rep = new SelectColumn();
 			var columnExpr = new ArrayList(10);
@@ -1951,7 +1951,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			var funcArgVectorTemp1 = new ArrayList(10);
 			var funcNameRtrim1 = new TableColumn();
 			var funcRtrimTemp1 = new FunctionCalls();
-			if (database == 3)
+			if (database == ISQLTranslator.DB2)
 			{
 				funcName.setColumnName("CHAR");
 				funcNameRtrim.setColumnName("RTRIM");
@@ -1963,7 +1963,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			if (i - 1 <= v_ce.Count - 1)
 			{
 				object obj = v_ce[i - 1];
-				if (!leftTableColProcessed || database != 3)
+				if (!leftTableColProcessed || database != ISQLTranslator.DB2)
 					if (!(obj.ToString()[0] == '\'') && !obj.ToString().ToLower().StartsWith("cast") && !obj.ToString().ToLower().StartsWith("char(") && !obj.ToString().ToLower().StartsWith("rtrim(char("))
 					{
 						columnExpr.Add(obj);
@@ -1975,9 +1975,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						
 						fc.FunctionArguments = funArgVect;
 						fc.FunctionName = funcName;
-						if (database != 3)
+						if (database != ISQLTranslator.DB2)
 							fc.AsDatatype = "AS";
-						if (database == 3)
+						if (database == ISQLTranslator.DB2)
 						{
 							selColVectTemp.Add(fc);
 							selColTemp.ColumnExpression = selColVectTemp;
@@ -1990,7 +1990,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							v_ce[i - 1] = fc;
 					}
 			}
-			if (database == 3)
+			if (database == ISQLTranslator.DB2)
 			{
 				funcName1.setColumnName("CHAR");
 				funcNameRtrim1.setColumnName("RTRIM");
@@ -1998,7 +1998,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			else
 				funcName1.setColumnName("CAST");
 			object obj_1 = columnExpression[i + 1];
-			if (!rightTableColProcessed || database != 3)
+			if (!rightTableColProcessed || database != ISQLTranslator.DB2)
 				if (!(obj_1.ToString()[0] == '\'') && !obj_1.ToString().ToLower().StartsWith("cast") && !obj_1.ToString().ToLower().StartsWith("char(") && !obj_1.ToString().ToLower().StartsWith("rtrim(char("))
 				{
 					columnExpr_rep.Add(obj_1);
@@ -2010,9 +2010,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					
 					fc1.FunctionArguments = funArgVect1;
 					fc1.FunctionName = funcName1;
-					if (database != 3)
+					if (database != ISQLTranslator.DB2)
 						fc1.AsDatatype = "AS";
-					if (database == 3)
+					if (database == ISQLTranslator.DB2)
 					{
 						selColVectTemp1.Add(fc1);
 						selColTemp1.ColumnExpression = selColVectTemp1;
@@ -2107,13 +2107,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			var expVal = new StringBuilder().ToString();
 			var selectNewVector = new ArrayList(10);
 			string[] keywords = null;
-			if (SwisSQLUtils.getKeywords(1) != null)
-				keywords = SwisSQLUtils.getKeywords(1);
+			if (SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE) != null)
+				keywords = SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE);
 			sc.setOpenBrace(OpenBrace);
 			// ORDER BY items skip the quoted-name rewriting so that their column references are
 			// left as written.
 			if (!isOrderItem)
-				handleTableColumn(columnExpression, from_sqs, 1);
+				handleTableColumn(columnExpression, from_sqs, ISQLTranslator.ORACLE);
 			
 			for (int i = 0; i < columnExpression.Count; i++)
 			{
@@ -2248,7 +2248,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					// reserved table name stays valid before the star.
 					if (i + 1 < columnExpression.Count && columnExpression[i + 1].ToString().ToUpper().Equals(".*".ToUpper()))
 					{
-						expVal = CustomizeUtil.objectNamesToQuotedIdentifier(expVal, keywords, null, 1);
+						expVal = CustomizeUtil.objectNamesToQuotedIdentifier(expVal, keywords, null, ISQLTranslator.ORACLE);
 					}
 					// Bracket- and backtick-quoted names lose their quotes. The name gets double
 					// quotes back only if it contains a space, because Oracle accepts the bare
@@ -2595,7 +2595,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				// The alias is quoted by the keyword rules before the checks below. A
 				// single-quoted alias is then switched to double quotes. A bracketed alias is
 				// unwrapped and double-quoted only if it contains a space.
-				aliasName = CustomizeUtil.objectNamesToQuotedIdentifier(aliasName, keywords, null, 1);
+				aliasName = CustomizeUtil.objectNamesToQuotedIdentifier(aliasName, keywords, null, ISQLTranslator.ORACLE);
 				if (aliasName != null && aliasName[0] == '\'')
 					sc.AliasName = aliasName.Replace('\'', '"');
 				else if (aliasName != null && aliasName.StartsWith("["))
@@ -2615,7 +2615,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 		/// <summary>
 		/// Rewrites bare double-quoted column names in place, before the conversion loop reads
 		/// them, so that each target later sees a string literal or an identifier. The target code
-		/// is 1 for Oracle and 10 for TimesTen. Only columns without a table qualifier are touched.
+		/// is ORACLE or TIMESTEN. Only columns without a table qualifier are touched.
 		/// A quoted name followed by "=" is skipped because it is the alias of the "alias = expr"
 		/// form.
 		/// </summary>
@@ -2635,7 +2635,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						System.String value_Renamed = tc.getColumnName();
 						if (value_Renamed.Trim().Length > 0)
 							if (value_Renamed.ToUpper().Equals("\"\"".ToUpper()))
-								if (target == 10)
+								if (target == ISQLTranslator.TIMESTEN)
 									if (SwisSQLOptions.fromSybase)
 										tc.setColumnName("' '");
 									else
@@ -3144,7 +3144,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					expVal = (System.String) columnExpression[i];
 					if (expVal.ToUpper().Equals("||".ToUpper()))
 					{
-						checkConcatenationString(selectNewVector, columnExpression, i, 6);
+						checkConcatenationString(selectNewVector, columnExpression, i, ISQLTranslator.INFORMIX);
 						selectNewVector.Add(expVal);
 					}
 					else if (expVal.ToUpper().Equals("%".ToUpper()))

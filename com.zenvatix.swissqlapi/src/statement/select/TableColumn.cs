@@ -16,6 +16,7 @@ using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.statement.delete;
 using com.zenvatix.swissqlapi.sql.statement.insert;
 using com.zenvatix.swissqlapi.sql.statement.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 
 namespace com.zenvatix.swissqlapi.sql.statement.select
@@ -649,7 +650,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			// Function names are left unquoted; only table and column names pass through the
 			// keyword quoting.
 			if (TableName != null && !isFunctionName)
-				TableName = CustomizeUtil.objectNamesToQuotedIdentifier(TableName, SwisSQLUtils.getKeywords(1), null, 1);
+				TableName = CustomizeUtil.objectNamesToQuotedIdentifier(TableName, SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE);
 
 			// A double-quoted column with no table prefix is handled by the second branch further
 			// down.
@@ -711,7 +712,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						}
 
 				if (quotedIdentifier)
-					ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(ColumnName, SwisSQLUtils.getKeywords(1), null, 1);
+					ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(ColumnName, SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE);
 			}
 
 			if (TableName != null)
@@ -1123,10 +1124,10 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						TableName = "\"" + TableName + "\"";
 				}
 			if (TableName != null && !isFunctionName)
-				TableName = CustomizeUtil.objectNamesToQuotedIdentifier(TableName, SwisSQLUtils.getKeywords(10), null, 10);
+				TableName = CustomizeUtil.objectNamesToQuotedIdentifier(TableName, SwisSQLUtils.getKeywords(ISQLTranslator.TIMESTEN), null, ISQLTranslator.TIMESTEN);
     		if (ColumnName != null && !isFunctionName && !ColumnName.ToUpper().Equals("user".ToUpper()))
     			if(!(ColumnName.ToUpper().Equals("sysdate".ToUpper()) && SwisSQLOptions.SOURCE_DB_IS_ORACLE))
-    				ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(ColumnName, SwisSQLUtils.getKeywords(10), null, 10);
+    				ColumnName = CustomizeUtil.objectNamesToQuotedIdentifier(ColumnName, SwisSQLUtils.getKeywords(ISQLTranslator.TIMESTEN), null, ISQLTranslator.TIMESTEN);
 			if (ColumnName != null)
 				if ((ColumnName.StartsWith("[") && ColumnName.EndsWith("]")) || (ColumnName.StartsWith("`") && ColumnName.EndsWith("`")))
 				{

@@ -13,6 +13,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 	using CastingUtil = com.zenvatix.swissqlapi.util.misc.CastingUtil;
 	using StringFunctions = com.zenvatix.swissqlapi.util.misc.StringFunctions;
 	using MetadataInfoUtil = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil;
+	using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 	
 	public class WhereColumn
 	{
@@ -747,7 +748,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							tc.FromDQS = fromDQS;
 						
 						if (!LHSExpr)
-							handleTableColumn(tc, from_sqs, 1);
+							handleTableColumn(tc, from_sqs, ISQLTranslator.ORACLE);
 						
 						System.String col_name;
 						if (tc.getColumnName() != null)
@@ -1842,7 +1843,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						// Only right-hand-side columns go through double-quote handling. The value
 						// 10 selects the TimesTen handling of an empty "" literal.
 						if (!LHSExpr)
-							handleTableColumn(tc, from_sqs, 10);
+							handleTableColumn(tc, from_sqs, ISQLTranslator.TIMESTEN);
 						tempArrayList.Add(tc.toTimesTenSelect(to_sqs, from_sqs));
 					}
 					else if (columnExpression[i] is FunctionCalls)
@@ -2098,7 +2099,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 		/// <summary>
 		/// Decides whether an unqualified double-quoted name is a column or a string literal. An
-		/// empty "" always becomes an empty string literal; for TimesTen (target 10) with Sybase
+		/// empty "" always becomes an empty string literal; for TIMESTEN with Sybase
 		/// input it becomes ' '. Other quoted names become single-quoted literals unless a FROM
 		/// table's column metadata lists them.
 		/// </summary>
@@ -2111,7 +2112,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			{
 				if (column.ToUpper().Equals("\"\"".ToUpper()))
 				{
-					if (target == 10)
+					if (target == ISQLTranslator.TIMESTEN)
 					{
 						if (com.zenvatix.swissqlapi.config.SwisSQLOptions.fromSybase)
 							tc.setColumnName("' '");

@@ -2315,7 +2315,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						// The lookup uses from_sqs, the source statement.
 						FromTable t = MetadataInfoUtil.getTableOfColumn(from_sqs, "rownum");
 						if (t != null)
-							rownumClause.setRownumClause(CustomizeUtil.objectNamesToQuotedIdentifier(rownumClause.getRownumClause(), SwisSQLUtils.getKeywords(1), null, 1));
+							rownumClause.setRownumClause(CustomizeUtil.objectNamesToQuotedIdentifier(rownumClause.getRownumClause(), SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE));
 					}
 				}
 				
@@ -2362,7 +2362,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 									System.String rightExpr = colExprList[0].ToString().Trim();
 									if (datatype.ToLower().EndsWith("datetime"))
 									{
-										System.String dateFormat = SwisSQLUtils.getDateFormat(rightExpr, 1);
+										System.String dateFormat = SwisSQLUtils.getDateFormat(rightExpr, ISQLTranslator.ORACLE);
 										if (dateFormat != null)
 										{ 
 											FunctionCalls fc = new FunctionCalls();
@@ -2946,7 +2946,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 								// directly.
 								if (datatype.ToLower().IndexOf("date") != - 1 || datatype.ToLower().IndexOf("time") != - 1)
 								{
-									System.String dateFormat = SwisSQLUtils.getDateFormat(rightExpr, 10);
+									System.String dateFormat = SwisSQLUtils.getDateFormat(rightExpr, ISQLTranslator.TIMESTEN);
 									if (dateFormat != null)
 									{ /// MAY BE DATE, TIME, OR TIMESTAMP, NO DIRECT CORRESPONDENCE IN SQL SERVER.
 								

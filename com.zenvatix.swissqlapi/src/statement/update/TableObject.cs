@@ -1,6 +1,7 @@
 using System;
 using com.zenvatix.swissqlapi.util;
 using com.zenvatix.swissqlapi.util.misc;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 namespace com.zenvatix.swissqlapi.sql.statement.update
 {
 	/// <summary> TableObject is an object representation of the  table clause in an 
@@ -206,7 +207,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			owner = null;
 			if (user != null)
 			{
-				user = (System.String) CustomizeUtil.objectNamesToQuotedIdentifier(user, SwisSQLUtils.getKeywords(1), null, 1);
+				user = (System.String) CustomizeUtil.objectNamesToQuotedIdentifier(user, SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE);
 				if (dotDot != null)
 				{
 					// In the user.dbo..table form (dotDot set), a "tempdb" user is dropped after
@@ -215,7 +216,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 						user = null;
 				}
 			}
-			tableName = (System.String) CustomizeUtil.objectNamesToQuotedIdentifier(tableName, SwisSQLUtils.getKeywords(1), null, 1);
+			tableName = (System.String) CustomizeUtil.objectNamesToQuotedIdentifier(tableName, SwisSQLUtils.getKeywords(ISQLTranslator.ORACLE), null, ISQLTranslator.ORACLE);
 			if (dotDot != null)
 			{
 				if (owner != null)
@@ -244,7 +245,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
 			dot = new System.Text.StringBuilder("..").ToString();
 			if (!tableName.StartsWith("\"") && (!tableName.StartsWith("[")))
 			{
-				System.String[] keywords = SwisSQLUtils.getKeywords(2);
+				System.String[] keywords = SwisSQLUtils.getKeywords(ISQLTranslator.MSSQLSERVER);
 				// Blank names are left alone so that bracing does not act on whitespace.
 				if (tableName.Trim().Length > 0)
 					tableName = CustomizeUtil.objectNamesToBracedIdentifier(tableName, keywords, null);
@@ -330,7 +331,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
                         user = null;
                 }
             }
-            tableName = (System.String)CustomizeUtil.objectNamesToQuotedIdentifier(tableName, SwisSQLUtils.getKeywords(10), null, 10);
+            tableName = (System.String)CustomizeUtil.objectNamesToQuotedIdentifier(tableName, SwisSQLUtils.getKeywords(ISQLTranslator.TIMESTEN), null, ISQLTranslator.TIMESTEN);
         }
 		
 		/// <summary>  Returns the converted SQL statement</summary>

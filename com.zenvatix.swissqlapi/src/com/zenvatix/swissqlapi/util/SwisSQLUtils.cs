@@ -8,6 +8,7 @@ using com.zenvatix.swissqlapi.sql.statement;
 using com.zenvatix.swissqlapi.sql.statement.insert;
 using com.zenvatix.swissqlapi.sql.statement.update;
 using com.zenvatix.swissqlapi.sql.functions;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 
 namespace com.zenvatix.swissqlapi.util
 {
@@ -719,11 +720,11 @@ namespace com.zenvatix.swissqlapi.util
 		/// <returns>array of system functions or null if other than sqlserver, sybase</returns>
 		public static String[] getSystemFunctions(int dialecttype)
 		{
-			// Codes 2 and 7 select the two function lists. Any other code returns null, so callers
-			// must check before use.
-			if(dialecttype == 2)
+			// MSSQLSERVER and SYBASE select the two function lists. Any other code returns null, so
+			// callers must check before use.
+			if(dialecttype == ISQLTranslator.MSSQLSERVER)
 				return sqlServerSystemFunctionsArray;
-			else if(dialecttype == 7)
+			else if(dialecttype == ISQLTranslator.SYBASE)
 				return sybaseSystemFunctionsArray;
 			else
 				return null;
@@ -736,12 +737,12 @@ namespace com.zenvatix.swissqlapi.util
 		/// <returns>array of reserved keywords or null if other than oracle, sqlserver, timesten</returns>
 		public static String[] getKeywords(int dialecttype)
 		{
-			// Codes 1, 2 and 10 select a keyword list. Any other code returns null.
-			if(dialecttype == 1)
+			// ORACLE, MSSQLSERVER and TIMESTEN select a keyword list. Any other code returns null.
+			if(dialecttype == ISQLTranslator.ORACLE)
 				return oracleKeywordsArray;
-			else if(dialecttype == 2)
+			else if(dialecttype == ISQLTranslator.MSSQLSERVER)
 				return sqlServerKeywordsArray;
-			else if(dialecttype == 10)
+			else if(dialecttype == ISQLTranslator.TIMESTEN)
 				return timestenReservedWordsArray;
 			else
 				return null;
@@ -1164,7 +1165,7 @@ namespace com.zenvatix.swissqlapi.util
 						if(len == 8)
 						{
 							//for this target the literal is returned as it is
-							if(targetdb == 10)
+							if(targetdb == ISQLTranslator.TIMESTEN)
 								return "'"+dateTimeLiteralValue+"'";
 							else
 								ret += "YYYYMMDD";
@@ -1172,7 +1173,7 @@ namespace com.zenvatix.swissqlapi.util
 						else if(len == 6)
 						{
 							//for this target the literal is returned as it is
-							if(targetdb == 10)
+							if(targetdb == ISQLTranslator.TIMESTEN)
 								return "'"+dateTimeLiteralValue+"'";
 							else
 								ret += "YYMMDD";
@@ -1265,7 +1266,7 @@ namespace com.zenvatix.swissqlapi.util
 							if(times.Length > 3) 
 							{
 								frac_sec=true;
-								if(targetdb == 1)
+								if(targetdb == ISQLTranslator.ORACLE)
 								{
 									// For target 1 the fraction precision is the digit count. For
 									// example "12:00:00:000" gives "HH24:MI:SS:FF3".
@@ -1276,7 +1277,7 @@ namespace com.zenvatix.swissqlapi.util
 							else
 							{
 								//Normally in SQLServer fractional second part will be specified with '.' delimeter
-								if(targetdb == 1)
+								if(targetdb == ISQLTranslator.ORACLE)
 								{
 									// A dot fraction in the seconds, as in "00:00:21.703", gives
 									// ".FF3" for target 1. It does not set frac_sec.
@@ -1343,9 +1344,9 @@ namespace com.zenvatix.swissqlapi.util
 				//the return that format. Because timesten supports date and timestamp only, and both 
 				//are compatible to other. Timesten returns 'YYYY-MM-DD' or 'YYYY-MM-DD HH24:MI:SS' or 'HH24:MI:SS' for
 				//Date, Timestamp and Time, where TO_DATE() which returns 'YYYY-MM-DD HH24:MI:SS' is not needed.
-				if(targetdb == 10)
+				if(targetdb == ISQLTranslator.TIMESTEN)
 				{
-					// For target 10, a plain date or a plain time without a colon fraction is
+					// For TIMESTEN, a plain date or a plain time without a colon fraction is
 					// returned unquoted. A full date-time without a fraction returns null.
 					if(ret.Equals("YYYY-MM-DD") || ret.Equals("YYYY-MM-DD HH24:MI:SS") || ret.Equals("HH24:MI:SS"))
 					{
@@ -1358,7 +1359,7 @@ namespace com.zenvatix.swissqlapi.util
 						}
 					}
 				}
-                else if(targetdb == 1)
+                else if(targetdb == ISQLTranslator.ORACLE)
                 {
                     // For target 1, the DD-MON forms are returned as null rather than as a quoted
                     // mask.

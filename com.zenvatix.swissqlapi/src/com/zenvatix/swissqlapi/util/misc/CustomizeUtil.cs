@@ -3,6 +3,7 @@ using System.Text;
 
 using com.zenvatix.swissqlapi.sql.statement.create;
 using ModifiedObjectAttr = com.zenvatix.swissqlapi.sql.statement.ModifiedObjectAttr;
+using ISQLTranslator = com.zenvatix.swissqlapi.converter.ISQLTranslator;
 namespace com.zenvatix.swissqlapi.util.misc
 {
 	public class CustomizeUtil
@@ -60,10 +61,10 @@ namespace com.zenvatix.swissqlapi.util.misc
 										// compared with the keyword.
 										if (keywords[i].Trim().ToUpper().Equals(objectName.Trim().Substring(1, (objectName.Length - 1) - (1)).ToUpper()))
 										{
-											// When targetdb is 1 and quotedOracleIdentifier is
+											// When targetdb is ORACLE and quotedOracleIdentifier is
 											// false, a '_' is appended instead of quotes, so
 											// select becomes select_.
-											if (targetdb == 1)
+											if (targetdb == ISQLTranslator.ORACLE)
 											{
 												if (com.zenvatix.swissqlapi.SwisSQLAPI.quotedOracleIdentifier)
 													objectName = "\"" + objectName.Trim().Substring(1, (objectName.Length - 1) - (1)) + "\"";
@@ -83,7 +84,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 									{
 										if (keywords[i].Trim().ToUpper().Equals(objectName.Trim().ToUpper()))
 										{
-											if (targetdb == 1)
+											if (targetdb == ISQLTranslator.ORACLE)
 											{
 												if (com.zenvatix.swissqlapi.SwisSQLAPI.quotedOracleIdentifier)
 													objectName = "\"" + objectName + "\"";
