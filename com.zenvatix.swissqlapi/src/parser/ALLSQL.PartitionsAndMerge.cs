@@ -734,10 +734,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
 			{
 				columnList = TableColumnList();
 				insertClause.ColumnList = columnList;
-				// The InsertClause is attached to the statement only on this path, when a column
-				// list is present.
-				insertqueryStatement.InsertClause = insertClause;
 			}
+			insertqueryStatement.InsertClause = insertClause;
 			valuesClause = ValuesClause();
 			insertqueryStatement.ValuesClause = valuesClause;
 			return insertqueryStatement;
