@@ -116,11 +116,13 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal(expected, Convert(sql, target));
         }
 
-        // Where the target drops the alias of the updated or deleted table, the columns it
-        // qualified take the table's name and the SET columns none.
+        // Where the target drops the alias of the updated or deleted table (or subquery), the
+        // columns it qualified take the table's name and the SET columns none.
         [Theory]
         [InlineData("UPDATE emp e SET e.salary = e.salary + 1 WHERE e.id = 1", 4, "UPDATEEMPSETSALARY=EMP.SALARY+1WHEREEMP.ID=1")]
         [InlineData("DELETE FROM emp e WHERE e.id = 1", 8, "DELETEFROMEMPWHEREEMP.ID=1")]
+        [InlineData("UPDATE (SELECT a FROM t) v SET v.a = 1 WHERE v.a = 2", 4, "UPDATETSETA=1WHERET.A=2")]
+        [InlineData("DELETE FROM (SELECT a FROM t) v WHERE v.a = 2", 5, "DELETEFROMTWHERET.A=2")]
         public void DroppedAliasLeavesNoQualifierBehind(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

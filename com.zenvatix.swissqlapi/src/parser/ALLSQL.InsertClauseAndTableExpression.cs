@@ -171,8 +171,9 @@ namespace com.zenvatix.swissqlapi.sql.parser
 
         /// <summary>
         /// Three forms are accepted: a list of table names separated by commas, a subquery in
-        /// parentheses, or a collection expression that starts with token 58. Only the first form
-        /// fills TableClauseList. The other two set SubQuery or TableCollectionExpression instead.
+        /// parentheses, or a collection expression that starts with token 58. The first form fills
+        /// TableClauseList. The other two set SubQuery or TableCollectionExpression instead; a
+        /// subquery's alias goes on a TableClause with an empty table name, alone in TableClauseList.
         /// </summary>
         public TableExpression TableExpressionClause()
         {
@@ -627,6 +628,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         }
                         tblName = GenericObjectName();
                         Dummytable.Alias = tblName;
+                        // The empty table name is filled when TableExpression.toGeneric flattens the subquery.
+                        tableobject.TableName = ""; Dummytable.TableObject = tableobject; list.Add(Dummytable); tableexpression.TableClauseList = list;
                     }
 
                     break;

@@ -171,9 +171,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
                 String TableName = (String)ftable.TableName;
 
                 // After flattening, the list holds a string rather than a TableClause, so later
-                // conversions skip it and ToString renders it as is.
+                // conversions skip it and ToString renders it as is. A subquery's alias keeps its
+                // TableClause, which takes the table's name.
+                TableClause aliased = tableClauseList == null ? null : tableClauseList[0] as TableClause;
                 tableClauseList = new ArrayList();
                 tableClauseList.Add(TableName);
+                if (aliased != null)
+                {
+                    aliased.TableObject = new TableObject();
+                    aliased.TableObject.TableName = TableName;
+                    tableClauseList[0] = aliased;
+                }
                 subQuery = null;
             }
                 // These parts have no generic form and are dropped for every target.
