@@ -175,11 +175,12 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("SELECT*FROM(SELECTEMP_NAMEFROMEMP)SUBQUERY1", Convert("SELECT * FROM (SELECT emp_name FROM emp)", ISQLTranslator.POSTGRESQL));
         }
 
-        // ANSI has no TOP or FIRST, and MySQL no sub-query among the columns: both end in the
-        // code's own ConvertException.
+        // ANSI has no TOP or FIRST, and MySQL no sub-query among the columns, nor in a CASE
+        // there: each ends in the code's own ConvertException.
         [Theory]
         [InlineData("SELECT TOP 5 a FROM t ORDER BY a", 8)]
         [InlineData("SELECT a, (SELECT MAX(b) FROM u) AS m FROM t", 5)]
+        [InlineData("SELECT CASE WHEN a = 1 THEN (SELECT MAX(b) FROM u) ELSE 0 END FROM t", 5)]
         public void TargetRefusesWhatItLacks(string sql, int target)
         {
             Assert.Throws<ConvertException>(() => new SwisSQLAPI(sql).convert(target));

@@ -576,8 +576,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
         public virtual CaseStatement toMySQLSelect(SelectQueryStatement to_sqs, SelectQueryStatement from_sqs)
         {
             CaseStatement converted = new CaseStatement();
-            // Any exception during conversion is written to standard error and swallowed. The
-            // partly filled copy is still returned, so fields set after the failure stay null.
+            // Any exception during conversion is written to standard error and thrown on, so no
+            // partly filled copy is returned.
             try
             {
                 System.Collections.ArrayList newList = new System.Collections.ArrayList(10);
@@ -601,6 +601,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             {
                 System.Console.Error.WriteLine("Exception in Query : " + from_sqs);
                 SupportClass.WriteStackTrace(e, System.Console.Error);
+                throw;
             }
             return converted;
         }
