@@ -636,12 +636,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (left_list != null)
 				{
 					System.String tmp = left_list[0].ToString();
-					// MATCHES wildcards are rewritten for LIKE: '*' becomes '%' and '_' becomes
-					// '?'. For example, 'ab*_' becomes 'ab%?'. Only the first right token is kept.
+					// MATCHES wildcards are rewritten for LIKE: '*' becomes '%' and '?' becomes
+					// '_'. For example, 'ab*?' becomes 'ab%_'. Only the first right token is kept.
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -913,8 +913,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -1195,8 +1195,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -1288,8 +1288,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -1530,8 +1530,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -2010,8 +2010,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						System.String tmp = left_list[0].ToString();
 						if (tmp.IndexOf("*") != - 1)
 							tmp = tmp.Replace('*', '%');
-						if (tmp.IndexOf("_") != - 1)
-							tmp = tmp.Replace('_', '?');
+						if (tmp.IndexOf("?") != - 1)
+							tmp = tmp.Replace('?', '_');
 						newRightExpList.Add(tmp);
 						tmpWc.ColumnExpression = newRightExpList;
 					}
@@ -2610,8 +2610,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							System.String tmp = left_list[0].ToString();
 							if (tmp.IndexOf("*") != - 1)
 								tmp = tmp.Replace('*', '%');
-							if (tmp.IndexOf("_") != - 1)
-								tmp = tmp.Replace('_', '?');
+							if (tmp.IndexOf("?") != - 1)
+								tmp = tmp.Replace('?', '_');
 							newRightExpList.Add(tmp);
 							tmpWc.ColumnExpression = newRightExpList;
 						}
@@ -3273,8 +3273,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						System.String tmp = left_list[0].ToString();
 						if (tmp.IndexOf("*") != - 1)
 							tmp = tmp.Replace('*', '%');
-						if (tmp.IndexOf("_") != - 1)
-							tmp = tmp.Replace('_', '?');
+						if (tmp.IndexOf("?") != - 1)
+							tmp = tmp.Replace('?', '_');
 						newRightExpList.Add(tmp);
 						tmpWc.ColumnExpression = newRightExpList;
 					}
