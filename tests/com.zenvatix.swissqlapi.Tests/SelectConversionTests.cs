@@ -96,6 +96,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT TRUNC(d, 'MONTH') FROM t", 2, "SELECTCONVERT(DATETIME,CONVERT(VARCHAR,D,112))-DATEPART(DAY,D)+1FROMT")]
         [InlineData("SELECT a FROM t WHERE b MATCHES 'a?c*'", 4, "SELECTAFROMTWHEREBLIKE'A_C%'")]
         [InlineData("SELECT a FROM t WHERE b NOT MATCHES 'a?c*'", 2, "SELECTAFROMTWHEREBNOTLIKE'A_C%'")]
+        [InlineData("SELECT a FROM t WHERE b LIKE '[ab]_c%'", 6, "SELECTAFROMTWHEREBMATCHES'[AB]?C*'")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

@@ -2709,8 +2709,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (left_list != null)
 				{
 					System.String tmp = left_list[0].ToString();
-					// A LIKE pattern containing '[' becomes MATCHES: '%' becomes '*' and '?'
-					// becomes '_'. Without '[' the LIKE operator is kept as it is.
+					// A LIKE pattern containing '[' becomes MATCHES: '%' becomes '*' and '_'
+					// becomes '?'. Without '[' the LIKE operator is kept as it is.
 					if (tmp.IndexOf("[") != - 1)
 					{
 						if (operator_Renamed.ToUpper().Equals("LIKE".ToUpper()))
@@ -2719,8 +2719,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							toWhereItem.Operator = "NOT MATCHES";
 						if (tmp.IndexOf("%") != - 1)
 							tmp = tmp.Replace('%', '*');
-						if (tmp.IndexOf("?") != - 1)
-							tmp = tmp.Replace('?', '_');
+						if (tmp.IndexOf("_") != - 1)
+							tmp = tmp.Replace('_', '?');
 						newRightExpList.Add(tmp);
 						tmpWc.ColumnExpression = newRightExpList;
 					}
