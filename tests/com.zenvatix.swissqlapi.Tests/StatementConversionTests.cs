@@ -25,6 +25,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("UPDATE emp SET sal = sal * 2, name = 'x' WHERE id = 1", 5, "UPDATE`EMP`SETSAL=SAL*2,NAME='X'WHEREID=1")]
         [InlineData("UPDATE t SET a = 1 WHERE b = 2 LIMIT 10", 1, "UPDATETSETA=1WHEREB=2ANDROWNUM<11")]
         [InlineData("UPDATE t SET a = 1 WHERE b = 2 LIMIT 10", 2, "UPDATETOP(10)TSETA=1WHEREB=2")]
+        [InlineData("UPDATE t SET a = 1 WHERE b = 2 OR c = 3 LIMIT 10", 1, "UPDATETSETA=1WHERE(B=2ORC=3)ANDROWNUM<11")]
         [InlineData("UPDATE [dbo].[t] SET [a] = GETDATE() WHERE [b] IS NULL", 4, "UPDATETSETA=(CURRENT_TIMESTAMP)WHEREBISNULL")]
         [InlineData("UPDATE [my user].t SET a = 1", 1, "UPDATE\"MYUSER\".TSETA=1")]
         [InlineData("UPDATE [my user].t SET a = 1", 5, "UPDATE`MYUSER`.`T`SETA=1")]

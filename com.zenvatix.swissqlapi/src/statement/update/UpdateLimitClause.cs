@@ -68,9 +68,21 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
             wc1.ColumnExpression = col1;
             wherItem.RightWhereExp = wc1;
             // An existing WHERE is extended with AND, so the row limit applies on top of the
-            // original condition; otherwise a new WHERE clause holds only the limit.
+            // original condition, which is put in braces first when it joins several items (an OR
+            // in it would otherwise bind the limit to its last branch); otherwise a new WHERE
+            // clause holds only the limit.
             if (uqs.WhereExpression != null)
             {
+                if (uqs.WhereExpression.Operator.Count > 0)
+                {
+                    WhereExpression grouped = new WhereExpression();
+                    grouped.addOpenBrace("(");
+                    grouped.addWhereExpression(uqs.WhereExpression);
+                    grouped.addCloseBrace(")");
+                    WhereExpression whereExp = new WhereExpression();
+                    whereExp.addWhereExpression(grouped);
+                    uqs.WhereClause = whereExp;
+                }
                 uqs.WhereExpression.addOperator(" AND ");
                 uqs.WhereExpression.addWhereItem(wherItem);
             }
