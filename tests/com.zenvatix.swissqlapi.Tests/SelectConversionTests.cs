@@ -161,6 +161,17 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("DECODE(NOTE,NULL,1,0)", Squash(new com.zenvatix.swissqlapi.sql.statement.select.CaseStatement().convertToBooleanFunction(test)));
         }
 
+        // A bare CONTAINS predicate, with no operator, stays as it is for SQL Server.
+        [Fact]
+        public void BareContainsConvertsForSqlServer()
+        {
+            var sqs = (com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement)new com.zenvatix.swissqlapi.sql.parser.ALLSQL(new System.IO.StringReader("SELECT a FROM t WHERE CONTAINS(a, 'x') > 0")).CompilationUnit();
+            var item = (com.zenvatix.swissqlapi.sql.statement.select.WhereItem)sqs.WhereExpression.WhereItems[0];
+            item.Operator = null;
+            item.RightWhereExp = null;
+            Assert.Equal("CONTAINS(A,'X')", Squash(item.toMSSQLServerSelect(new com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement(), sqs).ToString()));
+        }
+
         // A ROWNUM condition becomes the target's row limit and leaves no operator behind.
         [Theory]
         [InlineData(10, "SELECTFIRST2*FROMEMPWHEREDEPT_ID=10")]

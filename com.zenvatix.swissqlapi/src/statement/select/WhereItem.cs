@@ -1808,9 +1808,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 			// With a CONTAINS call on the left, the operator mapping above is skipped and the
 			// result has no Operator. A source operator of "=" or "<" instead becomes a leading
-			// NOT in Operator1. This reads the Operator property of this source item, not of the
-			// result.
-			if (isContainsFunction)
+			// NOT in Operator1; a bare CONTAINS has none and stays as it is. This reads the
+			// Operator property of this source item, not of the result.
+			if (isContainsFunction && operator_Renamed != null)
 				if (Operator.Trim().Equals("=")|| Operator.Trim().Equals("<"))
 					toWhereItem.Operator1 = "NOT";
 			return toWhereItem;
