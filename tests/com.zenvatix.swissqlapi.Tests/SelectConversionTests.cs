@@ -172,6 +172,21 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("CONTAINS(A,'X')", Squash(item.toMSSQLServerSelect(new com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement(), sqs).ToString()));
         }
 
+        // ROWNUM < n keeps n - 1 rows, so its LIMIT is n - 1.
+        [Fact]
+        public void RownumLessThanGivesLimitOfOneLess()
+        {
+            var rownum = new com.zenvatix.swissqlapi.sql.statement.select.TableColumn();
+            rownum.setColumnName("ROWNUM");
+            var item = new com.zenvatix.swissqlapi.sql.statement.select.WhereItem();
+            item.LeftWhereExp = new com.zenvatix.swissqlapi.sql.statement.select.WhereColumn { ColumnExpression = new System.Collections.ArrayList { rownum } };
+            item.Operator = "<";
+            item.RightWhereExp = new com.zenvatix.swissqlapi.sql.statement.select.WhereColumn { ColumnExpression = new System.Collections.ArrayList { "10" } };
+            var to = new com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement();
+            Assert.True(item.convertRownumToLimitClause(to, new com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement()));
+            Assert.Equal("9", to.LimitClause.LimitValue);
+        }
+
         // A ROWNUM condition becomes the target's row limit and leaves no operator behind.
         [Theory]
         [InlineData(10, "SELECTFIRST2*FROMEMPWHEREDEPT_ID=10")]

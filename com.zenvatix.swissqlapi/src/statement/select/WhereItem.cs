@@ -809,8 +809,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					throw new ConvertException();
 				LimitClause limClause = new LimitClause();
 				limClause.setLimitClause("LIMIT");
-				// The converted right value is used verbatim, so ROWNUM < 10 gives LIMIT 10.
-				limClause.LimitValue = rightWhereExp.toMySQLSelect(to_sqs, from_sqs).ToString();
+				// ROWNUM < n keeps n - 1 rows, so ROWNUM < 10 gives LIMIT 9; the right value must
+				// be a whole number, or Parse throws.
+				limClause.LimitValue = (System.Int32.Parse(rightWhereExp.toMySQLSelect(to_sqs, from_sqs).ToString().Trim()) - 1) + "";
 				to_sqs.LimitClause = limClause;
 			}
 			else
