@@ -33,6 +33,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("UPDATE t SET (a, c) = (SELECT (MAX(b)), d FROM u WHERE u.id = t.id)", 7, "UPDATETSETA=(SELECT(MAX(B))FROMUWHEREU.ID=T.ID),C=(SELECTDFROMUWHEREU.ID=T.ID)")]
         [InlineData("DELETE FROM emp WHERE id = 1 AND name LIKE 'a%'", 1, "DELETEFROMEMPWHEREID=1ANDNAMELIKE'A%'")]
         [InlineData("DELETE t WHERE id = 3", 8, "DELETEFROMTWHEREID=3")]
+        [InlineData("DELETE FROM t WHERE b = 2 OR c = 3 LIMIT 10", 1, "DELETEFROMTWHERE(B=2ORC=3)ANDROWNUM<11")]
         [InlineData("DELETE FROM t WHERE id = 1 RETURNING id INTO :x", 4, "DELETEFROMTWHEREID=1RETURNINGID")]
         [InlineData("INSERT INTO emp (id, name) VALUES (1, 'a')", 1, "INSERTINTOEMP(ID,NAME)VALUES(1,'A')")]
         [InlineData("INSERT INTO emp (id, name) SELECT id, name FROM old_emp WHERE id > 3", 4, "INSERTINTOEMP(ID,NAME)SELECTID,NAMEFROMOLD_EMPWHEREID>3")]

@@ -71,10 +71,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.delete
 			rightWhere.ColumnExpression = col;
 			whereItem.RightWhereExp = rightWhere;
 			
-			// An existing condition gets this item appended after an AND; otherwise a new
-			// expression holding only this item becomes the where clause.
+			// An existing condition gets this item appended after an AND, in braces first when it
+			// joins several items (an OR in it would otherwise bind the limit to its last branch);
+			// otherwise a new expression holding only this item becomes the where clause.
 			if (uqs.WhereExpression != null)
 			{
+				uqs.WhereClause = LimitClause.getGroupedWhereExpression(uqs.WhereExpression);
 				uqs.WhereExpression.addOperator("AND");
 				uqs.WhereExpression.addWhereItem(whereItem);
 			}

@@ -187,13 +187,15 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 	    //where exists
 	    if (to_we != null && to_we.CheckWhere == true)
 	    {
+		to_sqs.WhereExpression = LimitClause.getGroupedWhereExpression(to_sqs.WhereExpression);
 		to_sqs.WhereExpression.addOperator("AND");
 		to_sqs.WhereExpression.addWhereItem(wi);
 	    }
 	    else if (to_we != null) 
 	    {
-		// The WHERE is converted first so the ROWNUM item can be appended to the Oracle form.
-		to_sqs.WhereExpression = to_we.toOracleSelect(to_sqs, from_sqs);
+		// The WHERE is converted first so the ROWNUM item can be appended to the Oracle form, in
+		// braces when it joins several items.
+		to_sqs.WhereExpression = LimitClause.getGroupedWhereExpression(to_we.toOracleSelect(to_sqs, from_sqs));
 		to_sqs.WhereExpression.addOperator("AND");
 		to_sqs.WhereExpression.addWhereItem(wi);
 	    }

@@ -447,16 +447,18 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				whereitem.RightWhereExp = column;
 				// When CheckWhere is set, to_sqs already holds the converted WHERE clause and the
 				// item is appended to it. Otherwise the source WHERE clause is converted first,
-				// and its result replaces to_sqs.WhereExpression.
+				// and its result replaces to_sqs.WhereExpression. Either WHERE is put in braces
+				// first when it joins several items.
 				if (where != null && where.CheckWhere)
 				{
+					to_sqs.WhereExpression = getGroupedWhereExpression(to_sqs.WhereExpression);
 					to_sqs.WhereExpression.addOperator("AND");
 					to_sqs.WhereExpression.addWhereItem(whereitem);
 				}
 					
 				else if (where != null)
 				{
-					to_sqs.WhereExpression = where.toOracleSelect(to_sqs, from_sqs);
+					to_sqs.WhereExpression = getGroupedWhereExpression(where.toOracleSelect(to_sqs, from_sqs));
 					to_sqs.WhereExpression.addOperator("AND");
 					to_sqs.WhereExpression.addWhereItem(whereitem);
 				}
@@ -530,12 +532,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 				if (whereclause != null && whereclause.CheckWhere)
 				{
+					to_sqs.WhereExpression = getGroupedWhereExpression(to_sqs.WhereExpression);
 					to_sqs.WhereExpression.addOperator("AND");
 					to_sqs.WhereExpression.addWhereItem(whereitem);
 				}
 				else if (whereclause != null)
 				{
-					to_sqs.WhereExpression = whereclause.toOracleSelect(to_sqs, from_sqs);
+					to_sqs.WhereExpression = getGroupedWhereExpression(whereclause.toOracleSelect(to_sqs, from_sqs));
 					to_sqs.WhereExpression.addOperator("AND");
 					to_sqs.WhereExpression.addWhereItem(whereitem);
 				}
@@ -634,12 +637,13 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 				if (whereclause != null && whereclause.CheckWhere)
 				{
+					to_sqs.WhereExpression = getGroupedWhereExpression(to_sqs.WhereExpression);
 					to_sqs.WhereExpression.addOperator("AND");
 					to_sqs.WhereExpression.addWhereItem(whereitem);
 				}
 				else if (whereclause != null)
 				{
-					to_sqs.WhereExpression = whereclause.toOracleSelect(to_sqs, from_sqs);
+					to_sqs.WhereExpression = getGroupedWhereExpression(whereclause.toOracleSelect(to_sqs, from_sqs));
 					to_sqs.WhereExpression.addOperator("AND");
 					to_sqs.WhereExpression.addWhereItem(whereitem);
 				}
@@ -658,6 +662,25 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 			}
 			tempLimitClause = null;
 			return tempLimitClause;
+		}
+
+		/// <summary>
+		/// Returns the given WHERE expression put in braces inside a new one when it joins several
+		/// items, else the expression itself, so that a condition ANDed to the result applies to
+		/// all of it (an OR in it would otherwise bind the condition to its last branch).
+		/// </summary>
+		/// <param name="whereExpression">WHERE expression a condition is to be ANDed to.</param>
+		internal static WhereExpression getGroupedWhereExpression(WhereExpression whereExpression)
+		{
+			if (whereExpression.Operator.Count == 0)
+				return whereExpression;
+			WhereExpression grouped = new WhereExpression();
+			grouped.addOpenBrace("(");
+			grouped.addWhereExpression(whereExpression);
+			grouped.addCloseBrace(")");
+			WhereExpression tempWhereExpression = new WhereExpression();
+			tempWhereExpression.addWhereExpression(grouped);
+			return tempWhereExpression;
 		}
 
 		/// <summary>

@@ -1369,7 +1369,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                 {
                     if (wStmt != null)
                     {
-                        to_sqs.WhereExpression = wStmt.toOracleSelect(to_sqs, from_sqs);
+                        to_sqs.WhereExpression = LimitClause.getGroupedWhereExpression(wStmt.toOracleSelect(to_sqs, from_sqs));
                         to_sqs.WhereExpression.addOperator("AND");
                         to_sqs.WhereExpression.addWhereExpression(createQuery(from_sqs.FromClause, to_sqs, from_sqs));
                     }
@@ -1441,15 +1441,17 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                     newWI.RightWhereExp = wc;
 
                     // When CheckWhere is set, to_sqs already holds the converted WHERE, so the
-                    // condition is appended rather than converted a second time.
+                    // condition is appended rather than converted a second time. Either WHERE is
+                    // put in braces first when it joins several items.
                     if (wStmt != null && wStmt.CheckWhere)
                     {
+                        to_sqs.WhereExpression = LimitClause.getGroupedWhereExpression(to_sqs.WhereExpression);
                         to_sqs.WhereExpression.addOperator("AND");
                         to_sqs.WhereExpression.addWhereItem(newWI);
                     }
                     else if (wStmt != null)
                     {
-                        to_sqs.WhereExpression = wStmt.toOracleSelect(to_sqs, from_sqs);
+                        to_sqs.WhereExpression = LimitClause.getGroupedWhereExpression(wStmt.toOracleSelect(to_sqs, from_sqs));
                         to_sqs.WhereExpression.addOperator("AND");
                         to_sqs.WhereExpression.addWhereItem(newWI);
                     }
@@ -1831,12 +1833,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
                 WhereExpression newWE = new WhereExpression();
 
                 // DISTINCT ON is emulated with the ROWID/MIN subquery from createQuery, joined
-                // with AND to the converted WHERE clause.
+                // with AND to the converted WHERE clause, in braces when it joins several items.
                 if (selectQualifier.ToUpper().Equals(("DISTINCT ON").ToUpper()))
                 {
                     if (wStmt != null)
                     {
-                        to_sqs.WhereExpression = wStmt.toTimesTenSelect(to_sqs, from_sqs);
+                        to_sqs.WhereExpression = LimitClause.getGroupedWhereExpression(wStmt.toTimesTenSelect(to_sqs, from_sqs));
                         to_sqs.WhereExpression.addOperator("AND");
                         to_sqs.WhereExpression.addWhereExpression(createQuery(from_sqs.FromClause, to_sqs, from_sqs));
                     }
