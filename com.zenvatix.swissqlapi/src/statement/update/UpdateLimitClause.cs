@@ -73,16 +73,7 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
             // clause holds only the limit.
             if (uqs.WhereExpression != null)
             {
-                if (uqs.WhereExpression.Operator.Count > 0)
-                {
-                    WhereExpression grouped = new WhereExpression();
-                    grouped.addOpenBrace("(");
-                    grouped.addWhereExpression(uqs.WhereExpression);
-                    grouped.addCloseBrace(")");
-                    WhereExpression whereExp = new WhereExpression();
-                    whereExp.addWhereExpression(grouped);
-                    uqs.WhereClause = whereExp;
-                }
+                uqs.WhereClause = LimitClause.getGroupedWhereExpression(uqs.WhereExpression);
                 uqs.WhereExpression.addOperator(" AND ");
                 uqs.WhereExpression.addWhereItem(wherItem);
             }
