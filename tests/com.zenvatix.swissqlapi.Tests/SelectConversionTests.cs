@@ -28,6 +28,9 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT a FROM t WHERE ROWNUM = 1", 6, "SELECTFIRST1AFROMT")]
         [InlineData("SELECT TOP n a FROM t", 2, "SELECTTOP(N)AFROMT")]
         [InlineData("SELECT a FROM t WHERE b = 1 LIMIT 5", 1, "SELECTAFROMTWHEREB=1ANDROWNUM<6")]
+        [InlineData("SELECT a FROM t WHERE b = 1 OR c = 2 LIMIT 5", 1, "SELECTAFROMTWHERE(B=1ORC=2)ANDROWNUM<6")]
+        [InlineData("SELECT TOP 5 a FROM t WHERE b = 1 OR c = 2", 1, "SELECTAFROMTWHERE(B=1ORC=2)ANDROWNUM<6")]
+        [InlineData("SELECT a FROM t WHERE b = 1 OR c = 2 FETCH FIRST 5 ROWS ONLY", 1, "SELECTAFROMTWHERE(B=1ORC=2)ANDROWNUM<6")]
         [InlineData("SELECT a FROM t LIMIT 5", 8, "SELECTAFROMTFETCHFIRST5ROWSONLY")]
         [InlineData("SELECT NVL(a, 0) FROM t", 2, "SELECTISNULL(A,0)FROMT")]
         [InlineData("SELECT ISNULL(a, 0) FROM t", 1, "SELECTNVL(A,0)FROMT")]
@@ -94,6 +97,9 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT TRUNC(-2.7), TRUNC(-12.345, 2) FROM t", 2, "SELECTROUND(-2.7,0,1),(ROUND(-12.345,0,1)+CAST(ROUND((-12.345-ROUND(-12.345,0,1))*POWER(10,2),0,1)/POWER(10,2)ASFLOAT))FROMT")]
         [InlineData("SELECT TRUNC(-2.7) FROM t", 5, "SELECTTRUNCATE(-2.7,0)FROMT")]
         [InlineData("SELECT TRUNC(d, 'MONTH') FROM t", 2, "SELECTCONVERT(DATETIME,CONVERT(VARCHAR,D,112))-DATEPART(DAY,D)+1FROMT")]
+        [InlineData("SELECT a FROM t WHERE b MATCHES 'a?c*'", 4, "SELECTAFROMTWHEREBLIKE'A_C%'")]
+        [InlineData("SELECT a FROM t WHERE b NOT MATCHES 'a?c*'", 2, "SELECTAFROMTWHEREBNOTLIKE'A_C%'")]
+        [InlineData("SELECT a FROM t WHERE b LIKE '[ab]_c%'", 6, "SELECTAFROMTWHEREBMATCHES'[AB]?C*'")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
@@ -158,6 +164,32 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("DECODE(NOTE,NULL,1,0)", Squash(new com.zenvatix.swissqlapi.sql.statement.select.CaseStatement().convertToBooleanFunction(test)));
         }
 
+        // A bare CONTAINS predicate, with no operator, stays as it is for SQL Server.
+        [Fact]
+        public void BareContainsConvertsForSqlServer()
+        {
+            var sqs = (com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement)new com.zenvatix.swissqlapi.sql.parser.ALLSQL(new System.IO.StringReader("SELECT a FROM t WHERE CONTAINS(a, 'x') > 0")).CompilationUnit();
+            var item = (com.zenvatix.swissqlapi.sql.statement.select.WhereItem)sqs.WhereExpression.WhereItems[0];
+            item.Operator = null;
+            item.RightWhereExp = null;
+            Assert.Equal("CONTAINS(A,'X')", Squash(item.toMSSQLServerSelect(new com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement(), sqs).ToString()));
+        }
+
+        // ROWNUM < n keeps n - 1 rows, so its LIMIT is n - 1.
+        [Fact]
+        public void RownumLessThanGivesLimitOfOneLess()
+        {
+            var rownum = new com.zenvatix.swissqlapi.sql.statement.select.TableColumn();
+            rownum.setColumnName("ROWNUM");
+            var item = new com.zenvatix.swissqlapi.sql.statement.select.WhereItem();
+            item.LeftWhereExp = new com.zenvatix.swissqlapi.sql.statement.select.WhereColumn { ColumnExpression = new System.Collections.ArrayList { rownum } };
+            item.Operator = "<";
+            item.RightWhereExp = new com.zenvatix.swissqlapi.sql.statement.select.WhereColumn { ColumnExpression = new System.Collections.ArrayList { "10" } };
+            var to = new com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement();
+            Assert.True(item.convertRownumToLimitClause(to, new com.zenvatix.swissqlapi.sql.statement.select.SelectQueryStatement()));
+            Assert.Equal("9", to.LimitClause.LimitValue);
+        }
+
         // A ROWNUM condition becomes the target's row limit and leaves no operator behind.
         [Theory]
         [InlineData(10, "SELECTFIRST2*FROMEMPWHEREDEPT_ID=10")]
@@ -175,11 +207,12 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Equal("SELECT*FROM(SELECTEMP_NAMEFROMEMP)SUBQUERY1", Convert("SELECT * FROM (SELECT emp_name FROM emp)", ISQLTranslator.POSTGRESQL));
         }
 
-        // ANSI has no TOP or FIRST, and MySQL no sub-query among the columns: both end in the
-        // code's own ConvertException.
+        // ANSI has no TOP or FIRST, and MySQL no sub-query among the columns, nor in a CASE
+        // there: each ends in the code's own ConvertException.
         [Theory]
         [InlineData("SELECT TOP 5 a FROM t ORDER BY a", 8)]
         [InlineData("SELECT a, (SELECT MAX(b) FROM u) AS m FROM t", 5)]
+        [InlineData("SELECT CASE WHEN a = 1 THEN (SELECT MAX(b) FROM u) ELSE 0 END FROM t", 5)]
         public void TargetRefusesWhatItLacks(string sql, int target)
         {
             Assert.Throws<ConvertException>(() => new SwisSQLAPI(sql).convert(target));

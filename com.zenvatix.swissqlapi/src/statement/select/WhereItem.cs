@@ -636,12 +636,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (left_list != null)
 				{
 					System.String tmp = left_list[0].ToString();
-					// MATCHES wildcards are rewritten for LIKE: '*' becomes '%' and '_' becomes
-					// '?'. For example, 'ab*_' becomes 'ab%?'. Only the first right token is kept.
+					// MATCHES wildcards are rewritten for LIKE: '*' becomes '%' and '?' becomes
+					// '_'. For example, 'ab*?' becomes 'ab%_'. Only the first right token is kept.
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -809,8 +809,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					throw new ConvertException();
 				LimitClause limClause = new LimitClause();
 				limClause.setLimitClause("LIMIT");
-				// The converted right value is used verbatim, so ROWNUM < 10 gives LIMIT 10.
-				limClause.LimitValue = rightWhereExp.toMySQLSelect(to_sqs, from_sqs).ToString();
+				// ROWNUM < n keeps n - 1 rows, so ROWNUM < 10 gives LIMIT 9; the right value must
+				// be a whole number, or Parse throws.
+				limClause.LimitValue = (System.Int32.Parse(rightWhereExp.toMySQLSelect(to_sqs, from_sqs).ToString().Trim()) - 1) + "";
 				to_sqs.LimitClause = limClause;
 			}
 			else
@@ -913,8 +914,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -1195,8 +1196,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -1288,8 +1289,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -1530,8 +1531,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 					System.String tmp = left_list[0].ToString();
 					if (tmp.IndexOf("*") != - 1)
 						tmp = tmp.Replace('*', '%');
-					if (tmp.IndexOf("_") != - 1)
-						tmp = tmp.Replace('_', '?');
+					if (tmp.IndexOf("?") != - 1)
+						tmp = tmp.Replace('?', '_');
 					newRightExpList.Add(tmp);
 					tmpWc.ColumnExpression = newRightExpList;
 				}
@@ -1808,9 +1809,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 
 			// With a CONTAINS call on the left, the operator mapping above is skipped and the
 			// result has no Operator. A source operator of "=" or "<" instead becomes a leading
-			// NOT in Operator1. This reads the Operator property of this source item, not of the
-			// result.
-			if (isContainsFunction)
+			// NOT in Operator1; a bare CONTAINS has none and stays as it is. This reads the
+			// Operator property of this source item, not of the result.
+			if (isContainsFunction && operator_Renamed != null)
 				if (Operator.Trim().Equals("=")|| Operator.Trim().Equals("<"))
 					toWhereItem.Operator1 = "NOT";
 			return toWhereItem;
@@ -2010,8 +2011,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						System.String tmp = left_list[0].ToString();
 						if (tmp.IndexOf("*") != - 1)
 							tmp = tmp.Replace('*', '%');
-						if (tmp.IndexOf("_") != - 1)
-							tmp = tmp.Replace('_', '?');
+						if (tmp.IndexOf("?") != - 1)
+							tmp = tmp.Replace('?', '_');
 						newRightExpList.Add(tmp);
 						tmpWc.ColumnExpression = newRightExpList;
 					}
@@ -2610,8 +2611,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							System.String tmp = left_list[0].ToString();
 							if (tmp.IndexOf("*") != - 1)
 								tmp = tmp.Replace('*', '%');
-							if (tmp.IndexOf("_") != - 1)
-								tmp = tmp.Replace('_', '?');
+							if (tmp.IndexOf("?") != - 1)
+								tmp = tmp.Replace('?', '_');
 							newRightExpList.Add(tmp);
 							tmpWc.ColumnExpression = newRightExpList;
 						}
@@ -2709,8 +2710,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 				if (left_list != null)
 				{
 					System.String tmp = left_list[0].ToString();
-					// A LIKE pattern containing '[' becomes MATCHES: '%' becomes '*' and '?'
-					// becomes '_'. Without '[' the LIKE operator is kept as it is.
+					// A LIKE pattern containing '[' becomes MATCHES: '%' becomes '*' and '_'
+					// becomes '?'. Without '[' the LIKE operator is kept as it is.
 					if (tmp.IndexOf("[") != - 1)
 					{
 						if (operator_Renamed.ToUpper().Equals("LIKE".ToUpper()))
@@ -2719,8 +2720,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 							toWhereItem.Operator = "NOT MATCHES";
 						if (tmp.IndexOf("%") != - 1)
 							tmp = tmp.Replace('%', '*');
-						if (tmp.IndexOf("?") != - 1)
-							tmp = tmp.Replace('?', '_');
+						if (tmp.IndexOf("_") != - 1)
+							tmp = tmp.Replace('_', '?');
 						newRightExpList.Add(tmp);
 						tmpWc.ColumnExpression = newRightExpList;
 					}
@@ -3273,8 +3274,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
 						System.String tmp = left_list[0].ToString();
 						if (tmp.IndexOf("*") != - 1)
 							tmp = tmp.Replace('*', '%');
-						if (tmp.IndexOf("_") != - 1)
-							tmp = tmp.Replace('_', '?');
+						if (tmp.IndexOf("?") != - 1)
+							tmp = tmp.Replace('?', '_');
 						newRightExpList.Add(tmp);
 						tmpWc.ColumnExpression = newRightExpList;
 					}

@@ -68,9 +68,12 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
             wc1.ColumnExpression = col1;
             wherItem.RightWhereExp = wc1;
             // An existing WHERE is extended with AND, so the row limit applies on top of the
-            // original condition; otherwise a new WHERE clause holds only the limit.
+            // original condition, which is put in braces first when it joins several items (an OR
+            // in it would otherwise bind the limit to its last branch); otherwise a new WHERE
+            // clause holds only the limit.
             if (uqs.WhereExpression != null)
             {
+                uqs.WhereClause = LimitClause.getGroupedWhereExpression(uqs.WhereExpression);
                 uqs.WhereExpression.addOperator(" AND ");
                 uqs.WhereExpression.addWhereItem(wherItem);
             }
