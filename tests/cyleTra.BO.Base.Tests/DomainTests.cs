@@ -92,6 +92,19 @@ namespace cyleTra.BO.Base.Tests
         }
 
         [Fact]
+        public void SolutionInfoUpdateAddsAMissingVersionWithItsStatus()
+        {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(Files.GetDomainBaseDataFile());
+            System.Xml.XmlNode versao = doc.SelectSingleNode("//Solution/Version");
+            versao.ParentNode.RemoveChild(versao);
+            doc.Save(Files.GetDomainBaseDataFile());
+            new DomainInfo().Update(new DomainInfo { Version = "2.0.0.0", VersionStatus = "Produção" });
+            DomainInfo lido = new DomainInfo().GetDomainInfo();
+            Assert.Equal("2.0.0.0 Produção", lido.Version + " " + lido.VersionStatus);
+        }
+
+        [Fact]
         public void ModulesAreKept()
         {
             DomainModuleInfo modulos = new DomainModuleInfo();

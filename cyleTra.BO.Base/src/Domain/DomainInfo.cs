@@ -165,9 +165,16 @@ namespace cyleTra.BO.Base.Domain {
 
                 XmlOperations nmxDoc = new XmlOperations();
 
-                if (!VersionOK)
+                if (!VersionOK) {
 
-                    nmxDoc.InsertTextNode(mxDoc, domainnode, "Version", c.Version);
+                    // Number and Status under Version, as GetDomainInfo builds and reads them.
+                    XmlNode versionnode = nmxDoc.InsertTextNode(mxDoc, domainnode, "Version", "");
+
+                    nmxDoc.InsertTextNode(mxDoc, versionnode, "Number", c.Version);
+
+                    nmxDoc.InsertTextNode(mxDoc, versionnode, "Status", c.VersionStatus);
+
+                }
 
                 if (!ClasseAcessoDadosOk)
 
