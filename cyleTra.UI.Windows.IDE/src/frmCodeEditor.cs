@@ -521,13 +521,14 @@ namespace cyleTra.UI.Windows.IDE
 				{
 					DialogResult Opcao = MessageBox.Show("Deseja salvar as alterações no arquivo '" + cecCodigo.FileName + "'?",  "cyleTra Studio", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
-					// Setting Cancel to true keeps the window open; No and Yes let it close.
+					// Setting Cancel to true keeps the window open; No lets it close, and Yes once the
+					// file is saved (a cancelled Save As keeps it open).
 					if (Opcao == DialogResult.No)
 						e.Cancel = false;
 					else if (Opcao == DialogResult.Yes)
 					{
 						Salvar();
-						e.Cancel = false;
+						e.Cancel = !cecCodigo.Saved;
 					}
 					else
 						e.Cancel = true;

@@ -129,6 +129,33 @@ namespace cyleTra.UI.Windows.IDE.Tests
         }
 
         [Fact]
+        public void Closing_an_untitled_document_with_yes_and_a_cancelled_save_as_keeps_it_open()
+        {
+            NaTela(main =>
+            {
+                frmCodeEditor e = new frmCodeEditor { Modo = frmCodeEditor.ModoEditor.ScriptSql, MdiParent = main };
+                e.Show();
+                e.TextoEditor = "SELECT 1";
+                // "Sim" to the question, then the Save As dialog is closed.
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, a) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && d.Visible).ToList())
+                        if (d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null)
+                            d.DialogResult = DialogResult.Yes;
+                        else
+                            d.Close();
+                };
+                timer.Start();
+                e.Close();
+                timer.Dispose();
+                Assert.False(e.IsDisposed);
+                Assert.Equal("SELECT 1", e.TextoEditor);
+                Editor(e).Saved = true;
+            });
+        }
+
+        [Fact]
         public void A_sql_script_file_runs_each_of_its_commands()
         {
             Banco(vsDataBase.PostgreSQL);
