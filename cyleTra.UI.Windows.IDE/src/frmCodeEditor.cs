@@ -1290,10 +1290,13 @@ namespace cyleTra.UI.Windows.IDE
 				{
                     Query qry = new Query();
 					ScriptSql script = new ScriptSql();
-					// The script branch reads its statements from the file named by NomeArquivo.
-					// The command argument is only used in query mode.
-					script.NomeArquivo = NomeArquivo;
+					// The script splits the text RunQuery passes (the selection or the whole
+					// editor, saved or not), written to a temporary file for ScriptSql to read.
+					string arquivo = Path.GetTempFileName();
+					File.WriteAllText(arquivo, command);
+					script.NomeArquivo = arquivo;
 					string[] comandos = script.ProcessaArquivo();
+					File.Delete(arquivo);
 
 					foreach (string cmd in comandos)
 					{

@@ -172,6 +172,28 @@ namespace cyleTra.UI.Windows.IDE.Tests
         }
 
         [Fact]
+        public void A_script_runs_the_editor_text_unsaved_or_untitled_and_only_its_selection()
+        {
+            Banco(vsDataBase.PostgreSQL);
+            string arquivo = Path.Combine(Dir, "e.sql");
+            File.WriteAllText(arquivo, "CREATE TABLE velha (id INTEGER);");
+            NaTela(main =>
+            {
+                main.ConectarBD();
+                frmCodeEditor e = main.AbrirArquivo(arquivo);
+                e.TextoEditor = "CREATE TABLE t (id INTEGER);\nINSERT INTO t VALUES (1);";
+                Executa(main, main.mnuExecutarCodigo);
+                frmCodeEditor novo = new frmCodeEditor { Modo = frmCodeEditor.ModoEditor.ScriptSql, MdiParent = main };
+                novo.Show();
+                novo.TextoEditor = "INSERT INTO t VALUES (2);\nINSERT INTO t VALUES (40);";
+                ((TextBox)Editor(novo).Controls[0]).Select(0, 25);
+                Executa(main, main.mnuExecutarCodigo);
+                Editor(e).Saved = Editor(novo).Saved = true;
+            });
+            Assert.Equal(3L, new Query().ExecuteCommandDataSet("SELECT SUM(id) FROM t", false).Tables[0].Rows[0][0]);
+        }
+
+        [Fact]
         public void The_script_is_split_on_go_lines_semicolons_outside_quotes_and_firebird_set_term()
         {
             string arquivo = Path.Combine(Dir, "s.sql");
