@@ -521,13 +521,14 @@ namespace cyleTra.UI.Windows.IDE
 				{
 					DialogResult Opcao = MessageBox.Show("Deseja salvar as alterações no arquivo '" + cecCodigo.FileName + "'?",  "cyleTra Studio", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
-					// Setting Cancel to true keeps the window open; No and Yes let it close.
+					// Setting Cancel to true keeps the window open; No lets it close, and Yes once the
+					// file is saved (a cancelled Save As keeps it open).
 					if (Opcao == DialogResult.No)
 						e.Cancel = false;
 					else if (Opcao == DialogResult.Yes)
 					{
 						Salvar();
-						e.Cancel = false;
+						e.Cancel = !cecCodigo.Saved;
 					}
 					else
 						e.Cancel = true;
@@ -1289,10 +1290,13 @@ namespace cyleTra.UI.Windows.IDE
 				{
                     Query qry = new Query();
 					ScriptSql script = new ScriptSql();
-					// The script branch reads its statements from the file named by NomeArquivo.
-					// The command argument is only used in query mode.
-					script.NomeArquivo = NomeArquivo;
+					// The script splits the text RunQuery passes (the selection or the whole
+					// editor, saved or not), written to a temporary file for ScriptSql to read.
+					string arquivo = Path.GetTempFileName();
+					File.WriteAllText(arquivo, command);
+					script.NomeArquivo = arquivo;
 					string[] comandos = script.ProcessaArquivo();
+					File.Delete(arquivo);
 
 					foreach (string cmd in comandos)
 					{

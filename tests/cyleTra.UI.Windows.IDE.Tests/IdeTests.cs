@@ -129,6 +129,33 @@ namespace cyleTra.UI.Windows.IDE.Tests
         }
 
         [Fact]
+        public void Closing_an_untitled_document_with_yes_and_a_cancelled_save_as_keeps_it_open()
+        {
+            NaTela(main =>
+            {
+                frmCodeEditor e = new frmCodeEditor { Modo = frmCodeEditor.ModoEditor.ScriptSql, MdiParent = main };
+                e.Show();
+                e.TextoEditor = "SELECT 1";
+                // "Sim" to the question, then the Save As dialog is closed.
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (s, a) =>
+                {
+                    foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && d.Visible).ToList())
+                        if (d.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance) != null)
+                            d.DialogResult = DialogResult.Yes;
+                        else
+                            d.Close();
+                };
+                timer.Start();
+                e.Close();
+                timer.Dispose();
+                Assert.False(e.IsDisposed);
+                Assert.Equal("SELECT 1", e.TextoEditor);
+                Editor(e).Saved = true;
+            });
+        }
+
+        [Fact]
         public void A_sql_script_file_runs_each_of_its_commands()
         {
             Banco(vsDataBase.PostgreSQL);
@@ -142,6 +169,28 @@ namespace cyleTra.UI.Windows.IDE.Tests
                 Executa(main, main.mnuExecutarCodigo);
             });
             Assert.Equal(30L, new Query().ExecuteCommandDataSet("SELECT SUM(id) FROM t", false).Tables[0].Rows[0][0]);
+        }
+
+        [Fact]
+        public void A_script_runs_the_editor_text_unsaved_or_untitled_and_only_its_selection()
+        {
+            Banco(vsDataBase.PostgreSQL);
+            string arquivo = Path.Combine(Dir, "e.sql");
+            File.WriteAllText(arquivo, "CREATE TABLE velha (id INTEGER);");
+            NaTela(main =>
+            {
+                main.ConectarBD();
+                frmCodeEditor e = main.AbrirArquivo(arquivo);
+                e.TextoEditor = "CREATE TABLE t (id INTEGER);\nINSERT INTO t VALUES (1);";
+                Executa(main, main.mnuExecutarCodigo);
+                frmCodeEditor novo = new frmCodeEditor { Modo = frmCodeEditor.ModoEditor.ScriptSql, MdiParent = main };
+                novo.Show();
+                novo.TextoEditor = "INSERT INTO t VALUES (2);\nINSERT INTO t VALUES (40);";
+                ((TextBox)Editor(novo).Controls[0]).Select(0, 25);
+                Executa(main, main.mnuExecutarCodigo);
+                Editor(e).Saved = Editor(novo).Saved = true;
+            });
+            Assert.Equal(3L, new Query().ExecuteCommandDataSet("SELECT SUM(id) FROM t", false).Tables[0].Rows[0][0]);
         }
 
         [Fact]
