@@ -387,7 +387,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				// A start of zero or less is folded into start 1 with a shorter length, the same
 				// as for Oracle. For example, start -1 with length 4 becomes start 1 with length
 				// 2.
-				if (functionArguments.Count > 1)
+				if (functionArguments.Count > 2)
 				{
 					SelectColumn scol1 = (SelectColumn) functionArguments[1];
 					SelectColumn scol2 = (SelectColumn) functionArguments[2];
