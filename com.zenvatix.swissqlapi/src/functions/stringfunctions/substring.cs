@@ -485,9 +485,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			{
 				functionName.setColumnName("SUBSTRING");
 				
-				// Only the comma form has its start folded. FROM/FOR syntax is left unchanged for
-				// this target.
-				if (functionArguments.Count > 1)
+				// Only the comma form with a length has its start folded. FROM/FOR syntax is left
+				// unchanged for this target.
+				if (functionArguments.Count > 2)
 				{
 					
 					SelectColumn scol1 = (SelectColumn) functionArguments[1];
