@@ -96,6 +96,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT TRUNC(d, 'MONTH') FROM t", 2, "SELECTCONVERT(DATETIME,CONVERT(VARCHAR,D,112))-DATEPART(DAY,D)+1FROMT")]
         [InlineData("SELECT SUBSTRING(a, 2) FROM t", 3, "SELECTSUBSTR(A,2)FROMT")]
         [InlineData("SELECT SUBSTRING(a, 2) FROM t", 4, "SELECTSUBSTRING(A,2)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 2) FROM t", 5, "SELECTSUBSTRING(A,2)FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

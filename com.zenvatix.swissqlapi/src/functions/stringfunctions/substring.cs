@@ -579,7 +579,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			{
 				// A start of zero or less is folded into start 1 with a shorter length. For
 				// example, start 0 with length 3 gives length 2.
-				if (functionArguments.Count > 1)
+				if (functionArguments.Count > 2)
 				{
 					SelectColumn scol1 = (SelectColumn) functionArguments[1];
 					SelectColumn scol2 = (SelectColumn) functionArguments[2];
