@@ -97,6 +97,8 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT SUBSTRING(a, 2) FROM t", 3, "SELECTSUBSTR(A,2)FROMT")]
         [InlineData("SELECT SUBSTRING(a, 2) FROM t", 4, "SELECTSUBSTRING(A,2)FROMT")]
         [InlineData("SELECT SUBSTRING(a, 2) FROM t", 5, "SELECTSUBSTRING(A,2)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 1 + n, 3) FROM t", 4, "SELECTSUBSTRING(A,1+N,3)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 1 + n, 3) FROM t", 5, "SELECTSUBSTRING(A,1+N,3)FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

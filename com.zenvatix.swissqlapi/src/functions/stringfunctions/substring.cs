@@ -396,7 +396,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 						String arg1 = (new System.Text.StringBuilder()).ToString();
 						for (int j = 0; j < scol1.ColumnExpression.Count; j++)
 						{
-							arg1 += (String) scol1.ColumnExpression[j];
+							arg1 += scol1.ColumnExpression[j].ToString();
 						}
 						String arg2 = (new System.Text.StringBuilder()).ToString();
 						for (int j = 0; j < scol2.ColumnExpression.Count; j++)
@@ -497,7 +497,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 						String arg1 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol1.ColumnExpression.Count; i++)
 						{
-							arg1 += (String) scol1.ColumnExpression[i];
+							arg1 += scol1.ColumnExpression[i].ToString();
 						}
 						String arg2 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol2.ColumnExpression.Count; i++)
@@ -588,7 +588,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 						String arg1 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol1.ColumnExpression.Count; i++)
 						{
-							arg1 += (String) scol1.ColumnExpression[i];
+							arg1 += scol1.ColumnExpression[i].ToString();
 						}
 						String arg2 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol2.ColumnExpression.Count; i++)
