@@ -464,6 +464,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					// With two arguments, either order is accepted: (date, 'UNIT') is handled
 					// first, then ('UNIT', date). A later match overwrites the name set by an
 					// earlier one.
+					String truncName = FunctionName.getColumnName();
 					String syntaxArg1 = tempFunArgList[0].ToString();
 					String syntaxArg2 = tempFunArgList[1].ToString();
 					// A leading TIMESTAMP keyword on the date argument is stripped before the
@@ -514,10 +515,13 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 					}
 					// The whole expression now lives in the function name. The argument list is
 					// emptied and the automatic parentheses are turned off so the text is emitted
-					// as written.
-					ArrayList tempFunArgs = new ArrayList(10);
-					FunctionArguments = tempFunArgs;
-					OpenBracesForFunctionNameRequired = false;
+					// as written. A unit not listed above keeps the name and the arguments.
+					if(!FunctionName.getColumnName().Equals(truncName))
+					{
+						ArrayList tempFunArgs = new ArrayList(10);
+						FunctionArguments = tempFunArgs;
+						OpenBracesForFunctionNameRequired = false;
+					}
 				}
 			}
 		}
