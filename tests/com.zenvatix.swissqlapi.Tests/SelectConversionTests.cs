@@ -130,6 +130,25 @@ namespace com.zenvatix.swissqlapi.Tests
             Assert.Contains("CAST(a AS FLOAT)", new SwisSQLAPI("SELECT POWER(a, 2) FROM t").convert(ISQLTranslator.MSSQLSERVER));
         }
 
+        // FLOOR of a date difference turns dates into day numbers; a column the metadata
+        // knows as a number stays a number.
+        [Theory]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(7)]
+        public void FloorLeavesANumberColumnANumber(int target)
+        {
+            SwisSQLAPI.dataTypesFromMetaDataHT["floor_t"] = new System.Collections.Hashtable { { "ndays", "NUMBER" } };
+            try
+            {
+                Assert.Contains("-NDAYS)", Convert("SELECT FLOOR(SYSDATE - ndays) FROM floor_t", target));
+            }
+            finally
+            {
+                SwisSQLAPI.dataTypesFromMetaDataHT.Remove("floor_t");
+            }
+        }
+
         // The words each function writes keep their blanks, and the casts name a type (blank
         // runs count as one).
         [Theory]

@@ -93,7 +93,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									// hasDateVlaue is set only by an earlier element in the same
 									// expression, so a TO_DATE or SYSDATE must come before a
 									// column for that column to be converted as well.
-									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || hasDateVlaue) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
+									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 									{
 										String strObj = tc.ToString();
 										tc.setColumnName("(DATEDIFF(dd,0," + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)");
@@ -158,7 +158,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 													else if (colName != null)
 													{
 														String dataType = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil.getDatatypeName(from_sqs, tc);
-														if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || hasDateVlaue) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
+														if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 														{
 															fnCall = fnCall.toMSSQLServerSelect(to_sqs, from_sqs);
 															TableColumn tc1 = new TableColumn();
@@ -221,7 +221,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 								else if (colName != null)
 								{
 									String dataType = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil.getDatatypeName(from_sqs, tc);
-									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || hasDateVlaue) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
+									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 									{
 										String strObj = tc.ToString();
 										tc.setColumnName("(YEAR(" + strObj + ")*365 + MONTH(" + strObj + ")*31 + DAY(" + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)");
@@ -268,7 +268,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 													else if (colName != null)
 													{
 														String dataType = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil.getDatatypeName(from_sqs, tc);
-														if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || hasDateVlaue) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
+														if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 														{
 															fnCall = fnCall.toSybaseSelect(to_sqs, from_sqs);
 															TableColumn tc1 = new TableColumn();
@@ -329,7 +329,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 								else if (colName != null)
 								{
 									String dataType = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil.getDatatypeName(from_sqs, tc);
-									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || hasDateVlaue) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
+									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 									{
 										String strObj = tc.ToString();
 										tc.setColumnName("(YEAR(" + strObj + ")*365 + MONTH(" + strObj + ")*31 + DAY(" + strObj + ") + HOUR(" + strObj + ")/24.0 + MINUTE(" + strObj + ")/1440.0 + SECOND(" + strObj + ")/86400.0)");
@@ -376,7 +376,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 													else if (colName != null)
 													{
 														String dataType = com.zenvatix.swissqlapi.util.database.MetadataInfoUtil.getDatatypeName(from_sqs, tc);
-														if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || hasDateVlaue) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
+														if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 														{
 															fnCall = fnCall.toDB2Select(to_sqs, from_sqs);
 															TableColumn tc1 = new TableColumn();
