@@ -100,6 +100,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT SUBSTRING(a, 2) FROM t", 5, "SELECTSUBSTRING(A,2)FROMT")]
         [InlineData("SELECT SUBSTRING(a, 1 + n, 3) FROM t", 4, "SELECTSUBSTRING(A,1+N,3)FROMT")]
         [InlineData("SELECT SUBSTRING(a, 1 + n, 3) FROM t", 5, "SELECTSUBSTRING(A,1+N,3)FROMT")]
+        [InlineData("SELECT FLOOR(SYSDATE - d) FROM t", 2, "SELECTFLOOR((DATEDIFF(DD,0,GETDATE())+DATEPART(HH,GETDATE())/24.0+DATEPART(MI,GETDATE())/1440.0+DATEPART(SS,GETDATE())/86400.0)-(DATEDIFF(DD,0,D)+DATEPART(HH,D)/24.0+DATEPART(MI,D)/1440.0+DATEPART(SS,D)/86400.0))FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

@@ -82,7 +82,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									// fraction. For 1900-01-03 12:00:00 this is 2 + 0.5 = 2.5,
 									// which floors to 2. The difference of two such values is a
 									// true count of days between dates.
-									tc.setColumnName("(DATEDIFF(dd,0,GETDATE()) + DATEPART(hh,GETDATE())/24.0 + DATEPART(mi,GETDATE())/1440.0 + DATEPART(ss,GETDATE())/86400.0)");
+									columnExp[j] = "(DATEDIFF(dd,0,GETDATE()) + DATEPART(hh,GETDATE())/24.0 + DATEPART(mi,GETDATE())/1440.0 + DATEPART(ss,GETDATE())/86400.0)";
 								}
 								else if (colName != null)
 								{
@@ -96,12 +96,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 									{
 										String strObj = tc.ToString();
-										tc.setColumnName("(DATEDIFF(dd,0," + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)");
-										// The new expression already holds the qualified column
-										// text through strObj, so the table name is removed to
-										// keep it from being written a second time in front of the
-										// expression.
-										tc.setTableName(null); // since this is the dateadd expression above TableReference object is not required
+										columnExp[j] = "(DATEDIFF(dd,0," + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)";
 									}
 								}
 							}
@@ -118,9 +113,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									// text is then put into each date part of the numeric formula.
 									// The call is therefore written four times in the output.
 									fnCall = fnCall.toMSSQLServerSelect(to_sqs, from_sqs);
-									TableColumn tc = new TableColumn();
-									tc.setColumnName("(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
-									columnExp[j] = tc;
+									columnExp[j] = "(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)";
 								}
 								else if (fnCallName.ToUpper().Equals("TRUNC".ToUpper()))
 								{
@@ -151,9 +144,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														// turned into a number. A TRUNC with a non-date
 														// column is left unchanged.
 														fnCall = fnCall.toMSSQLServerSelect(to_sqs, from_sqs);
-														TableColumn tc1 = new TableColumn();
-														tc1.setColumnName("(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
-														columnExp[j] = tc1;
+														columnExp[j] = "(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)";
 													}
 													else if (colName != null)
 													{
@@ -161,9 +152,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 														{
 															fnCall = fnCall.toMSSQLServerSelect(to_sqs, from_sqs);
-															TableColumn tc1 = new TableColumn();
-															tc1.setColumnName("(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
-															columnExp[j] = tc1;
+															columnExp[j] = "(DATEDIFF(dd,0," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)";
 														}
 													}
 												}
