@@ -203,9 +203,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 								if (colName != null && colName.ToUpper().Equals("SYSDATE".ToUpper()))
 								{
 									hasDateVlaue = true;
-									// Sybase uses the same GETDATE and DATEPART formula as SQL
-									// Server.
-									tc.setColumnName("(YEAR(GETDATE())*365 + MONTH(GETDATE())*31 + DAY(GETDATE()) + DATEPART(hh,GETDATE())/24.0 + DATEPART(mi,GETDATE())/1440.0 + DATEPART(ss,GETDATE())/86400.0)");
+									// Sybase uses the same GETDATE, DATEDIFF and DATEPART formula
+									// as SQL Server, with the 1900-01-01 start written as a string.
+									tc.setColumnName("(DATEDIFF(dd,'19000101',GETDATE()) + DATEPART(hh,GETDATE())/24.0 + DATEPART(mi,GETDATE())/1440.0 + DATEPART(ss,GETDATE())/86400.0)");
 								}
 								else if (colName != null)
 								{
@@ -213,7 +213,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 									{
 										String strObj = tc.ToString();
-										tc.setColumnName("(YEAR(" + strObj + ")*365 + MONTH(" + strObj + ")*31 + DAY(" + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)");
+										tc.setColumnName("(DATEDIFF(dd,'19000101'," + strObj + ") + DATEPART(hh," + strObj + ")/24.0 + DATEPART(mi," + strObj + ")/1440.0 + DATEPART(ss," + strObj + ")/86400.0)");
 										tc.setTableName(null); // since this is the dateadd expression above TableReference object is not required
 									}
 								}
@@ -227,7 +227,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									hasDateVlaue = true;
 									fnCall = fnCall.toSybaseSelect(to_sqs, from_sqs);
 									TableColumn tc = new TableColumn();
-									tc.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
+									tc.setColumnName("(DATEDIFF(dd,'19000101'," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
 									columnExp[j] = tc;
 								}
 								else if (fnCallName.ToUpper().Equals("TRUNC".ToUpper()))
@@ -251,7 +251,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														hasDateVlaue = true;
 														fnCall = fnCall.toSybaseSelect(to_sqs, from_sqs);
 														TableColumn tc1 = new TableColumn();
-														tc1.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
+														tc1.setColumnName("(DATEDIFF(dd,'19000101'," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
 														columnExp[j] = tc1;
 													}
 													else if (colName != null)
@@ -261,7 +261,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														{
 															fnCall = fnCall.toSybaseSelect(to_sqs, from_sqs);
 															TableColumn tc1 = new TableColumn();
-															tc1.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
+															tc1.setColumnName("(DATEDIFF(dd,'19000101'," + fnCall.ToString() + ") + DATEPART(hh," + fnCall.ToString() + ")/24.0 + DATEPART(mi," + fnCall.ToString() + ")/1440.0 + DATEPART(ss," + fnCall.ToString() + ")/86400.0)");
 															columnExp[j] = tc1;
 														}
 													}
@@ -310,10 +310,10 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 								if (colName != null && colName.ToUpper().Equals("SYSDATE".ToUpper()))
 								{
 									hasDateVlaue = true;
-									// DB2 uses CURRENT TIMESTAMP and HOUR, MINUTE and SECOND in
-									// place of GETDATE and DATEPART, and applies the same year*365
-									// + month*31 + day weighting.
-									tc.setColumnName("(YEAR(CURRENT TIMESTAMP)*365 + MONTH(CURRENT TIMESTAMP)*31 + DAY(CURRENT TIMESTAMP) + HOUR(CURRENT TIMESTAMP)/24.0 + MINUTE(CURRENT TIMESTAMP)/1440.0 + SECOND(CURRENT TIMESTAMP)/86400.0)");
+									// DB2 uses CURRENT TIMESTAMP, DAYS and HOUR, MINUTE and SECOND
+									// in place of GETDATE, DATEDIFF and DATEPART, for the same
+									// count of days.
+									tc.setColumnName("(DAYS(CURRENT TIMESTAMP) + HOUR(CURRENT TIMESTAMP)/24.0 + MINUTE(CURRENT TIMESTAMP)/1440.0 + SECOND(CURRENT TIMESTAMP)/86400.0)");
 								}
 								else if (colName != null)
 								{
@@ -321,7 +321,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									if ((dataType != null && dataType.ToLower().IndexOf("date") != -1) || (dataType == null && hasDateVlaue)) // here hasDateVlaue is used since if it is TO_DATE function then DatType will be null.
 									{
 										String strObj = tc.ToString();
-										tc.setColumnName("(YEAR(" + strObj + ")*365 + MONTH(" + strObj + ")*31 + DAY(" + strObj + ") + HOUR(" + strObj + ")/24.0 + MINUTE(" + strObj + ")/1440.0 + SECOND(" + strObj + ")/86400.0)");
+										tc.setColumnName("(DAYS(" + strObj + ") + HOUR(" + strObj + ")/24.0 + MINUTE(" + strObj + ")/1440.0 + SECOND(" + strObj + ")/86400.0)");
 										tc.setTableName(null); // since this is the dateadd expression above TableReference object is not required
 									}
 								}
@@ -335,7 +335,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 									hasDateVlaue = true;
 									fnCall = fnCall.toDB2Select(to_sqs, from_sqs);
 									TableColumn tc = new TableColumn();
-									tc.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + HOUR(" + fnCall.ToString() + ")/24.0 + MINUTE(" + fnCall.ToString() + ")/1440.0 + SECOND(" + fnCall.ToString() + ")/86400.0)");
+									tc.setColumnName("(DAYS(" + fnCall.ToString() + ") + HOUR(" + fnCall.ToString() + ")/24.0 + MINUTE(" + fnCall.ToString() + ")/1440.0 + SECOND(" + fnCall.ToString() + ")/86400.0)");
 									columnExp[j] = tc;
 								}
 								else if (fnCallName.ToUpper().Equals("TRUNC".ToUpper()))
@@ -359,7 +359,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														hasDateVlaue = true;
 														fnCall = fnCall.toDB2Select(to_sqs, from_sqs);
 														TableColumn tc1 = new TableColumn();
-														tc1.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + HOUR(" + fnCall.ToString() + ")/24.0 + MINUTE(" + fnCall.ToString() + ")/1440.0 + SECOND(" + fnCall.ToString() + ")/86400.0)");
+														tc1.setColumnName("(DAYS(" + fnCall.ToString() + ") + HOUR(" + fnCall.ToString() + ")/24.0 + MINUTE(" + fnCall.ToString() + ")/1440.0 + SECOND(" + fnCall.ToString() + ")/86400.0)");
 														columnExp[j] = tc1;
 													}
 													else if (colName != null)
@@ -369,7 +369,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.math
 														{
 															fnCall = fnCall.toDB2Select(to_sqs, from_sqs);
 															TableColumn tc1 = new TableColumn();
-															tc1.setColumnName("(YEAR(" + fnCall.ToString() + ")*365 + MONTH(" + fnCall.ToString() + ")*31 + DAY(" + fnCall.ToString() + ") + HOUR(" + fnCall.ToString() + ")/24.0 + MINUTE(" + fnCall.ToString() + ")/1440.0 + SECOND(" + fnCall.ToString() + ")/86400.0)");
+															tc1.setColumnName("(DAYS(" + fnCall.ToString() + ") + HOUR(" + fnCall.ToString() + ")/24.0 + MINUTE(" + fnCall.ToString() + ")/1440.0 + SECOND(" + fnCall.ToString() + ")/86400.0)");
 															columnExp[j] = tc1;
 														}
 													}
