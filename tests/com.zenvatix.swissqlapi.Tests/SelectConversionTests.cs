@@ -100,6 +100,15 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT a FROM t WHERE b MATCHES 'a?c*'", 4, "SELECTAFROMTWHEREBLIKE'A_C%'")]
         [InlineData("SELECT a FROM t WHERE b NOT MATCHES 'a?c*'", 2, "SELECTAFROMTWHEREBNOTLIKE'A_C%'")]
         [InlineData("SELECT a FROM t WHERE b LIKE '[ab]_c%'", 6, "SELECTAFROMTWHEREBMATCHES'[AB]?C*'")]
+        [InlineData("SELECT TRUNC(SYSDATE, 'MM') FROM t", 2, "SELECTTRUNC(GETDATE(),'MM')FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 2) FROM t", 3, "SELECTSUBSTR(A,2)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 2) FROM t", 4, "SELECTSUBSTRING(A,2)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 2) FROM t", 5, "SELECTSUBSTRING(A,2)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 1 + n, 3) FROM t", 4, "SELECTSUBSTRING(A,1+N,3)FROMT")]
+        [InlineData("SELECT SUBSTRING(a, 1 + n, 3) FROM t", 5, "SELECTSUBSTRING(A,1+N,3)FROMT")]
+        [InlineData("SELECT FLOOR(SYSDATE - d) FROM t", 2, "SELECTFLOOR((DATEDIFF(DD,0,GETDATE())+DATEPART(HH,GETDATE())/24.0+DATEPART(MI,GETDATE())/1440.0+DATEPART(SS,GETDATE())/86400.0)-(DATEDIFF(DD,0,D)+DATEPART(HH,D)/24.0+DATEPART(MI,D)/1440.0+DATEPART(SS,D)/86400.0))FROMT")]
+        [InlineData("SELECT FLOOR(SYSDATE - d) FROM t", 7, "SELECTFLOOR((DATEDIFF(DD,'19000101',GETDATE())+DATEPART(HH,GETDATE())/24.0+DATEPART(MI,GETDATE())/1440.0+DATEPART(SS,GETDATE())/86400.0)-(DATEDIFF(DD,'19000101',D)+DATEPART(HH,D)/24.0+DATEPART(MI,D)/1440.0+DATEPART(SS,D)/86400.0))FROMT")]
+        [InlineData("SELECT FLOOR(SYSDATE - d) FROM t", 3, "SELECTCAST(FLOOR(DOUBLE((DAYS(CURRENTTIMESTAMP)+HOUR(CURRENTTIMESTAMP)/24.0+MINUTE(CURRENTTIMESTAMP)/1440.0+SECOND(CURRENTTIMESTAMP)/86400.0))-DOUBLE((DAYS(D)+HOUR(D)/24.0+MINUTE(D)/1440.0+SECOND(D)/86400.0)))ASINTEGER)FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
@@ -128,6 +137,25 @@ namespace com.zenvatix.swissqlapi.Tests
         public void PowerCastKeepsItsBlank()
         {
             Assert.Contains("CAST(a AS FLOAT)", new SwisSQLAPI("SELECT POWER(a, 2) FROM t").convert(ISQLTranslator.MSSQLSERVER));
+        }
+
+        // FLOOR of a date difference turns dates into day numbers; a column the metadata
+        // knows as a number stays a number.
+        [Theory]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(7)]
+        public void FloorLeavesANumberColumnANumber(int target)
+        {
+            SwisSQLAPI.dataTypesFromMetaDataHT["floor_t"] = new System.Collections.Hashtable { { "ndays", "NUMBER" } };
+            try
+            {
+                Assert.Contains("-NDAYS)", Convert("SELECT FLOOR(SYSDATE - ndays) FROM floor_t", target));
+            }
+            finally
+            {
+                SwisSQLAPI.dataTypesFromMetaDataHT.Remove("floor_t");
+            }
         }
 
         // The words each function writes keep their blanks, and the casts name a type (blank

@@ -387,7 +387,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 				// A start of zero or less is folded into start 1 with a shorter length, the same
 				// as for Oracle. For example, start -1 with length 4 becomes start 1 with length
 				// 2.
-				if (functionArguments.Count > 1)
+				if (functionArguments.Count > 2)
 				{
 					SelectColumn scol1 = (SelectColumn) functionArguments[1];
 					SelectColumn scol2 = (SelectColumn) functionArguments[2];
@@ -396,7 +396,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 						String arg1 = (new System.Text.StringBuilder()).ToString();
 						for (int j = 0; j < scol1.ColumnExpression.Count; j++)
 						{
-							arg1 += (String) scol1.ColumnExpression[j];
+							arg1 += scol1.ColumnExpression[j].ToString();
 						}
 						String arg2 = (new System.Text.StringBuilder()).ToString();
 						for (int j = 0; j < scol2.ColumnExpression.Count; j++)
@@ -485,9 +485,9 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			{
 				functionName.setColumnName("SUBSTRING");
 				
-				// Only the comma form has its start folded. FROM/FOR syntax is left unchanged for
-				// this target.
-				if (functionArguments.Count > 1)
+				// Only the comma form with a length has its start folded. FROM/FOR syntax is left
+				// unchanged for this target.
+				if (functionArguments.Count > 2)
 				{
 					
 					SelectColumn scol1 = (SelectColumn) functionArguments[1];
@@ -497,7 +497,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 						String arg1 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol1.ColumnExpression.Count; i++)
 						{
-							arg1 += (String) scol1.ColumnExpression[i];
+							arg1 += scol1.ColumnExpression[i].ToString();
 						}
 						String arg2 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol2.ColumnExpression.Count; i++)
@@ -579,7 +579,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 			{
 				// A start of zero or less is folded into start 1 with a shorter length. For
 				// example, start 0 with length 3 gives length 2.
-				if (functionArguments.Count > 1)
+				if (functionArguments.Count > 2)
 				{
 					SelectColumn scol1 = (SelectColumn) functionArguments[1];
 					SelectColumn scol2 = (SelectColumn) functionArguments[2];
@@ -588,7 +588,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.stringfunctions
 						String arg1 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol1.ColumnExpression.Count; i++)
 						{
-							arg1 += (String) scol1.ColumnExpression[i];
+							arg1 += scol1.ColumnExpression[i].ToString();
 						}
 						String arg2 = (new System.Text.StringBuilder()).ToString();
 						for (int i = 0; i < scol2.ColumnExpression.Count; i++)
