@@ -629,7 +629,10 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         tblName = GenericObjectName();
                         Dummytable.Alias = tblName;
                         // The empty table name is filled when TableExpression.toGeneric flattens the subquery.
-                        tableobject.TableName = ""; Dummytable.TableObject = tableobject; list.Add(Dummytable); tableexpression.TableClauseList = list;
+                        tableobject.TableName = "";
+                        Dummytable.TableObject = tableobject;
+                        list.Add(Dummytable);
+                        tableexpression.TableClauseList = list;
                     }
 
                     break;

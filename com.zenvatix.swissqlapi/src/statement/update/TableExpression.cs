@@ -175,13 +175,14 @@ namespace com.zenvatix.swissqlapi.sql.statement.update
                 // TableClause, which takes the table's name.
                 TableClause aliased = tableClauseList == null ? null : tableClauseList[0] as TableClause;
                 tableClauseList = new ArrayList();
-                tableClauseList.Add(TableName);
                 if (aliased != null)
                 {
                     aliased.TableObject = new TableObject();
                     aliased.TableObject.TableName = TableName;
-                    tableClauseList[0] = aliased;
+                    tableClauseList.Add(aliased);
                 }
+                else
+                    tableClauseList.Add(TableName);
                 subQuery = null;
             }
                 // These parts have no generic form and are dropped for every target.
