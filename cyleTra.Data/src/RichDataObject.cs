@@ -147,9 +147,10 @@ namespace cyleTra.Data {
                     // the joined table's name.
                     h += 5;
                     while (tableSource[++h] == ' ');
-                    // The joined name must be followed by a space (an alias or ON); if it ends the
-                    // source, the index is -1 and Substring throws.
-                    f = tableSource.IndexOf(' ', h);
+                    // The joined name ends at the next space (an alias or ON), or at the end of the
+                    // source for a CROSS JOIN with nothing after it.
+                    if ((f = tableSource.IndexOf(' ', h)) == -1)
+                        f = tableSource.Length;
                     tables.Add(tableSource.Substring(h, f - h));
                 }
             }

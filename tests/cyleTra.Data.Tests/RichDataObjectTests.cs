@@ -20,6 +20,12 @@ namespace cyleTra.Data.Tests
                 resultado, false);
             Assert.Equal(new[] { "Nome", "TOTAL", "Código" }, resultado.Columns.Cast<DataColumn>().Select(c => c.Caption));
             Assert.Equal("CLIENTE", resultado.Columns[2].ExtendedProperties["EntityName"]);
+
+            // A CROSS JOIN whose table ends the query still adds that table.
+            resultado = new DataTable();
+            resultado.Columns.Add("Nome");
+            new RichDataObject().RichDataTable("SELECT Nome FROM Pedido CROSS JOIN Cliente", resultado, false);
+            Assert.Equal("CLIENTE", resultado.Columns[0].ExtendedProperties["EntityName"]);
         }
 
         /// <summary>
