@@ -30,6 +30,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("UPDATE [my user].t SET a = 1", 1, "UPDATE\"MYUSER\".TSETA=1")]
         [InlineData("UPDATE [my user].t SET a = 1", 5, "UPDATE`MYUSER`.`T`SETA=1")]
         [InlineData("UPDATE t SAMPLE (10) e SET e.a = 1", 5, "UPDATE`T`SETA=1")]
+        [InlineData("UPDATE TABLE(c) v SET v.a = 1", 1, "UPDATETABLE(C)VSETV.A=1")]
         [InlineData("UPDATE t SET (a, c) = (SELECT (MAX(b)), d FROM u WHERE u.id = t.id)", 7, "UPDATETSETA=(SELECT(MAX(B))FROMUWHEREU.ID=T.ID),C=(SELECTDFROMUWHEREU.ID=T.ID)")]
         [InlineData("DELETE FROM emp WHERE id = 1 AND name LIKE 'a%'", 1, "DELETEFROMEMPWHEREID=1ANDNAMELIKE'A%'")]
         [InlineData("DELETE t WHERE id = 3", 8, "DELETEFROMTWHEREID=3")]

@@ -173,7 +173,8 @@ namespace com.zenvatix.swissqlapi.sql.parser
         /// Three forms are accepted: a list of table names separated by commas, a subquery in
         /// parentheses, or a collection expression that starts with token 58. The first form fills
         /// TableClauseList. The other two set SubQuery or TableCollectionExpression instead; a
-        /// subquery's alias goes on a TableClause with an empty table name, alone in TableClauseList.
+        /// subquery's alias goes on a TableClause with an empty table name, alone in TableClauseList,
+        /// and a collection's alias on a TableClause whose table is the collection, in its place.
         /// </summary>
         public TableExpression TableExpressionClause()
         {
@@ -651,6 +652,13 @@ namespace com.zenvatix.swissqlapi.sql.parser
                         }
                         tblName = GenericObjectName();
                         Dummytable.Alias = tblName;
+                        // An aliased collection becomes the TableClause's table, so it is written
+                        // before its alias, and not a second time after the list.
+                        tableobject.TableName = tblCollExp.ToString();
+                        Dummytable.TableObject = tableobject;
+                        list.Add(Dummytable);
+                        tableexpression.TableClauseList = list;
+                        tableexpression.TableCollectionExpression = null;
                     }
                     break;
                 default:
