@@ -1773,8 +1773,8 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
             if (v_glist == null)
             {
 
-                // The ALL-option branch returns the rows the original WHERE rejected. Prefixing
-                // every condition with NOT selects exactly those.
+                // The ALL-option branch returns the rows the original WHERE rejected. Negating the
+                // whole WHERE selects those.
                 non_soc_sqs.WhereExpression = changeOperator(non_soc_sqs.WhereExpression);
                 //add to columns
                 for (int i = 0; i < GroupByItemList.Count; i++)
@@ -1800,28 +1800,19 @@ namespace com.zenvatix.swissqlapi.sql.statement.select
         }
 
         /*
-		This method changes the operator from "IN" -> "NOT IN" "NOT IN" -> "IN"
-		for the third query of the particular set
+		This method negates the whole WHERE, as NOT ( where ), for the ALL-option branch;
+		the WHERE is wrapped, so a NOT it already begins with stays inside
 		*/
         public virtual WhereExpression changeOperator(WhereExpression we)
         {
             if (we == null)
                 return null;
-            System.Collections.ArrayList whereItemList = we.WhereItem;
-            for (int i = 0; i < whereItemList.Count; i++)
-            {
-                if (whereItemList[i] is WhereItem)
-                {
-                    WhereItem wi = (WhereItem)whereItemList[i];
-                    wi.BeginOperator = "NOT ";
-                }
-                else
-                    if (whereItemList[i] is WhereExpression)
-                {
-                    changeOperator((WhereExpression)whereItemList[i]);
-                }
-            }
-            return we;
+            WhereExpression notWe = new WhereExpression();
+            notWe.BeginOperator = "NOT";
+            notWe.OpenBrace = "(";
+            notWe.CloseBrace = ")";
+            notWe.addWhereExpression(we);
+            return notWe;
         }
 
         /*
