@@ -158,6 +158,25 @@ namespace com.zenvatix.swissqlapi.Tests
             }
         }
 
+        // DB2 casts a column by its type from the metadata: a float with a precision is still a
+        // float, cast like one where an integer is compared.
+        [Theory]
+        [InlineData("float(10)", "SELECTAFROMDB2_TWHEREDB2_T.X=INTEGER(DB2_T.F)")]
+        public void Db2CastsAColumnByItsMetadataType(string type, string expected)
+        {
+            SwisSQLAPI.dataTypesFromMetaDataHT["db2_t"] = new System.Collections.Hashtable { { "f", type } };
+            SwisSQLAPI.targetDataTypesMetaDataHash["db2_t"] = new System.Collections.Hashtable { { "x", "integer" } };
+            try
+            {
+                Assert.Equal(expected, Convert("SELECT a FROM db2_t WHERE db2_t.x = db2_t.f", ISQLTranslator.DB2));
+            }
+            finally
+            {
+                SwisSQLAPI.dataTypesFromMetaDataHT.Remove("db2_t");
+                SwisSQLAPI.targetDataTypesMetaDataHash.Remove("db2_t");
+            }
+        }
+
         // The words each function writes keep their blanks, and the casts name a type (blank
         // runs count as one).
         [Theory]

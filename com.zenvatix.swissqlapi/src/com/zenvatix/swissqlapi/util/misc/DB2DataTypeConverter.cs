@@ -29,8 +29,9 @@ namespace com.zenvatix.swissqlapi.util.misc
 					datatype = "DECIMAL(31,0)";
 			}
 			
-			// since we generally don't get floats with precisions when it is given as number
-			// then we can correctly convert it to either INTEGER,BIGINT or DECIMAL
+			// A number with a precision and no scale holds whole numbers, so it is converted to
+			// SMALLINT, INTEGER, BIGINT or DECIMAL by its precision. A float, with or without a
+			// precision, stays FLOAT.
 			else if (datatype.StartsWith("number") || datatype.StartsWith("float"))
 			{
 				if (datatype.IndexOf(",") != - 1)
@@ -51,7 +52,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 						datatype = newnum + "(" + 31 + "," + str2 + ")";
 					}
 				}
-				else if (datatype.Equals("float"))
+				else if (datatype.StartsWith("float"))
 					datatype = "FLOAT";
 				else
 				{
