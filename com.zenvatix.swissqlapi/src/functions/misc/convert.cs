@@ -878,7 +878,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                             {
                                                 SelectColumn newColumn = new SelectColumn();
                                                 System.Collections.ArrayList newColarray = new System.Collections.ArrayList(10);
-                                                newColarray.Add("'YYY/MM/DD'");
+                                                newColarray.Add("'YY.MM.DD'");
                                                 newColumn.ColumnExpression = newColarray;
                                                 funcArg.Add(newColumn);
                                             }
@@ -1196,7 +1196,7 @@ namespace com.zenvatix.swissqlapi.sql.functions.misc
                                             {
                                                 SelectColumn newColumn = new SelectColumn();
                                                 System.Collections.ArrayList newColarray = new System.Collections.ArrayList(10);
-                                                newColarray.Add("'YYY/MM/DD'");
+                                                newColarray.Add("'YY.MM.DD'");
                                                 newColumn.ColumnExpression = newColarray;
                                                 funcArg.Add(newColumn);
                                             }
