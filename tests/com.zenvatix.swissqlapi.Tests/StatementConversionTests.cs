@@ -68,6 +68,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("INSERT INTO t SET a = 1, b = 'x'", 10, "INSERTINTOT(A,B)VALUES(1,'X')")]
         [InlineData("INSERT INTO t (a) VALUES (UPPER('say \"hi\"'))", 1, "INSERTINTOT(A)VALUES(UPPER('SAY\"HI\"'))")]
         [InlineData("INSERT INTO t (a) VALUES (UPPER('say \"hi\"'))", 7, "INSERTINTOT(A)VALUES(UPPER('SAY\"HI\"'))")]
+        [InlineData("CREATE TABLE t (a INT, b INT, c INT, PRIMARY KEY (a, c), UNIQUE (b, c))", 1, "CREATETABLET(ANUMBER(10),BNUMBER(10),CNUMBER(10),PRIMARYKEY(A,C),UNIQUE(B,C))")]
         public void StatementConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));

@@ -3211,7 +3211,9 @@ namespace com.zenvatix.swissqlapi.sql.statement.create
 															//get both the vectors and compare each element 
 															for (int y = 0; y < pccColVector.Count; y++)
 															{
-																if (primKeyColumn[y].ToString().ToUpper().Equals(pccColVector[y].ToString().ToUpper()) && y == pccColVector.Count - 1)
+																if (!primKeyColumn[y].ToString().ToUpper().Equals(pccColVector[y].ToString().ToUpper()))
+																	break;
+																if (y == pccColVector.Count - 1)
 																{
 																	// This removes the whole column entry that holds the
 																	// unique constraint. The outer index is stepped back
