@@ -160,9 +160,11 @@ namespace com.zenvatix.swissqlapi.Tests
         }
 
         // DB2 casts a column by its type from the metadata: a float with a precision is still a
-        // float, cast like one where an integer is compared.
+        // float, cast like one where an integer is compared, and an nchar with no length is a
+        // VARCHAR.
         [Theory]
         [InlineData("float(10)", "SELECTAFROMDB2_TWHEREDB2_T.X=INTEGER(DB2_T.F)")]
+        [InlineData("nchar", "SELECTAFROMDB2_TWHEREDB2_T.X=INTEGER(DB2_T.F)")]
         public void Db2CastsAColumnByItsMetadataType(string type, string expected)
         {
             SwisSQLAPI.dataTypesFromMetaDataHT["db2_t"] = new System.Collections.Hashtable { { "f", type } };

@@ -86,7 +86,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("raw"))
 			{
-				System.String precStr = datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1));
+				System.String precStr = datatype.IndexOf("(") != - 1 ? datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1)) : datatype;
 				try
 				{
 					int precision = Int32.Parse(precStr);
@@ -140,8 +140,8 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("string"))
 			{
-				System.String variableType = datatype.Substring(0, (datatype.IndexOf("(")) - (0));
-				System.String precStr = datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1));
+				System.String variableType = datatype.IndexOf("(") != - 1 ? datatype.Substring(0, (datatype.IndexOf("(")) - (0)) : datatype;
+				System.String precStr = datatype.IndexOf("(") != - 1 ? datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1)) : datatype;
 				try
 				{
 					int precision = Int32.Parse(precStr);
@@ -176,9 +176,9 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("national") || datatype.StartsWith("nvarchar") || datatype.StartsWith("nchar"))
 			{
-				// Expects a '(' in the type. With none, Substring is given a negative length and
-				// throws.
-				System.String variableType = datatype.Substring(0, (datatype.IndexOf("(")) - (0));
+				// The name before any '(' is replaced, so nchar(10) becomes VARCHAR(10) and a bare
+				// nchar becomes VARCHAR.
+				System.String variableType = datatype.IndexOf("(") != - 1 ? datatype.Substring(0, (datatype.IndexOf("(")) - (0)) : datatype;
 				datatype = datatype.Replace(variableType, "VARCHAR");
 			}
 			else if (datatype.StartsWith("bfile") || datatype.StartsWith("longraw") || datatype.StartsWith("blob"))
