@@ -110,6 +110,7 @@ namespace com.zenvatix.swissqlapi.Tests
         [InlineData("SELECT FLOOR(SYSDATE - d) FROM t", 7, "SELECTFLOOR((DATEDIFF(DD,'19000101',GETDATE())+DATEPART(HH,GETDATE())/24.0+DATEPART(MI,GETDATE())/1440.0+DATEPART(SS,GETDATE())/86400.0)-(DATEDIFF(DD,'19000101',D)+DATEPART(HH,D)/24.0+DATEPART(MI,D)/1440.0+DATEPART(SS,D)/86400.0))FROMT")]
         [InlineData("SELECT FLOOR(SYSDATE - d) FROM t", 3, "SELECTCAST(FLOOR(DOUBLE((DAYS(CURRENTTIMESTAMP)+HOUR(CURRENTTIMESTAMP)/24.0+MINUTE(CURRENTTIMESTAMP)/1440.0+SECOND(CURRENTTIMESTAMP)/86400.0))-DOUBLE((DAYS(D)+HOUR(D)/24.0+MINUTE(D)/1440.0+SECOND(D)/86400.0)))ASINTEGER)FROMT")]
         [InlineData("SELECT a, COUNT(*) FROM t WHERE b = 1 AND c = 2 GROUP BY ALL a", 4, "SELECTA,COUNT(*)FROMTWHEREB=1ANDC=2GROUPBYAUNIONALLSELECTA,0*NULLFROMTWHERENOT(B=1ANDC=2)GROUPBYA")]
+        [InlineData("SELECT CONVERT(DATETIME, d, 2) FROM t", 1, "SELECTTO_DATE(D,'YY.MM.DD')FROMT")]
         public void SelectConvertsToTheTargetsForms(string sql, int target, string expected)
         {
             Assert.Equal(expected, Convert(sql, target));
@@ -156,6 +157,27 @@ namespace com.zenvatix.swissqlapi.Tests
             finally
             {
                 SwisSQLAPI.dataTypesFromMetaDataHT.Remove("floor_t");
+            }
+        }
+
+        // DB2 casts a column by its type from the metadata: a float with a precision is still a
+        // float, cast like one where an integer is compared, and an nchar with no length is a
+        // VARCHAR.
+        [Theory]
+        [InlineData("float(10)", "SELECTAFROMDB2_TWHEREDB2_T.X=INTEGER(DB2_T.F)")]
+        [InlineData("nchar", "SELECTAFROMDB2_TWHEREDB2_T.X=INTEGER(DB2_T.F)")]
+        public void Db2CastsAColumnByItsMetadataType(string type, string expected)
+        {
+            SwisSQLAPI.dataTypesFromMetaDataHT["db2_t"] = new System.Collections.Hashtable { { "f", type } };
+            SwisSQLAPI.targetDataTypesMetaDataHash["db2_t"] = new System.Collections.Hashtable { { "x", "integer" } };
+            try
+            {
+                Assert.Equal(expected, Convert("SELECT a FROM db2_t WHERE db2_t.x = db2_t.f", ISQLTranslator.DB2));
+            }
+            finally
+            {
+                SwisSQLAPI.dataTypesFromMetaDataHT.Remove("db2_t");
+                SwisSQLAPI.targetDataTypesMetaDataHash.Remove("db2_t");
             }
         }
 

@@ -29,8 +29,9 @@ namespace com.zenvatix.swissqlapi.util.misc
 					datatype = "DECIMAL(31,0)";
 			}
 			
-			// since we generally don't get floats with precisions when it is given as number
-			// then we can correctly convert it to either INTEGER,BIGINT or DECIMAL
+			// A number with a precision and no scale holds whole numbers, so it is converted to
+			// SMALLINT, INTEGER, BIGINT or DECIMAL by its precision. A float, with or without a
+			// precision, stays FLOAT.
 			else if (datatype.StartsWith("number") || datatype.StartsWith("float"))
 			{
 				if (datatype.IndexOf(",") != - 1)
@@ -51,7 +52,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 						datatype = newnum + "(" + 31 + "," + str2 + ")";
 					}
 				}
-				else if (datatype.Equals("float"))
+				else if (datatype.StartsWith("float"))
 					datatype = "FLOAT";
 				else
 				{
@@ -85,7 +86,7 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("raw"))
 			{
-				System.String precStr = datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1));
+				System.String precStr = datatype.IndexOf("(") != - 1 ? datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1)) : datatype;
 				try
 				{
 					int precision = Int32.Parse(precStr);
@@ -139,8 +140,8 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("string"))
 			{
-				System.String variableType = datatype.Substring(0, (datatype.IndexOf("(")) - (0));
-				System.String precStr = datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1));
+				System.String variableType = datatype.IndexOf("(") != - 1 ? datatype.Substring(0, (datatype.IndexOf("(")) - (0)) : datatype;
+				System.String precStr = datatype.IndexOf("(") != - 1 ? datatype.Substring(datatype.IndexOf("(") + 1, (datatype.IndexOf(")")) - (datatype.IndexOf("(") + 1)) : datatype;
 				try
 				{
 					int precision = Int32.Parse(precStr);
@@ -175,9 +176,9 @@ namespace com.zenvatix.swissqlapi.util.misc
 			}
 			else if (datatype.StartsWith("national") || datatype.StartsWith("nvarchar") || datatype.StartsWith("nchar"))
 			{
-				// Expects a '(' in the type. With none, Substring is given a negative length and
-				// throws.
-				System.String variableType = datatype.Substring(0, (datatype.IndexOf("(")) - (0));
+				// The name before any '(' is replaced, so nchar(10) becomes VARCHAR(10) and a bare
+				// nchar becomes VARCHAR.
+				System.String variableType = datatype.IndexOf("(") != - 1 ? datatype.Substring(0, (datatype.IndexOf("(")) - (0)) : datatype;
 				datatype = datatype.Replace(variableType, "VARCHAR");
 			}
 			else if (datatype.StartsWith("bfile") || datatype.StartsWith("longraw") || datatype.StartsWith("blob"))
